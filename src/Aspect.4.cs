@@ -1,0 +1,765 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+#pragma warning disable 0162
+#pragma warning disable 0219
+#pragma warning disable 0414
+
+public partial class Aspect : uScriptLogic
+{
+   void Relay_In_17()
+   {
+      // The post-increment counts this call even when the limit is already reached, so the counter
+      // keeps growing after the first overflow. Every node reached down the chain adds one more,
+      // so a long chain uses up the budget as fast as a real loop does.
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         // CheckDebugBreak gets this node's id, its label and this method. When it returns true,
+         // this node does nothing and does not pass control on to the next node.
+         if( CheckDebugBreak( "b4d9fb8c-3de3-4eec-b6ba-5e1debefc831", "Set_Scale", Relay_In_17)){
+            return;
+         }
+         
+         {
+            {
+               // index always starts at 0, so each call writes the targets from the front of the
+               // same shared array.
+               int index = (int)(0);
+               // Whichever way the test comes out, the previous field ends up equal to the current
+               // object. The condition only decides whether the assignment runs.
+               if (local_18_UnityEngine_GameObject_previous != local_18_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_18_UnityEngine_GameObject_previous = local_18_UnityEngine_GameObject;
+               }
+               // The array only grows and never shrinks. If it was ever longer than needed, the
+               // entries past index keep whatever was stored there before and are still passed to
+               // In.
+               if (logic_uScriptAct_SetGameObjectScale_Target_17.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_17, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_17[index++] = local_18_UnityEngine_GameObject;
+               // Out decides whether the chain goes on. When Out is false, Relay_In_20 and
+               // everything after it are skipped.
+               logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_17.In(logic_uScriptAct_SetGameObjectScale_Target_17, logic_uScriptAct_SetGameObjectScale_Scale_17);
+               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_17.Out;
+               if (test == true)
+               {
+                  // This call is nested, so each later step runs on top of this frame's stack.
+                  // Scale 17 leads to position 20, then 23, then 30, then 70, and each one adds to
+                  // relayCallCount.
+                  Relay_In_20();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          // This branch runs only once relayCallCount has reached MaxRelayCallCount. Nothing else
+          // in the node runs, so the scale is not set and the chain stops here.
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Scale.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// This is the start of the second position chain: 19, then 24, then 31, then 72. It runs in
+   /// parallel with the chain that starts at scale 17, and each node takes its target from a
+   /// different local.
+   /// </summary>
+   void Relay_In_19()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "2671f004-497c-4689-a03a-e938a0e78cb2", "Set_Position", Relay_In_19)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_21_UnityEngine_GameObject_previous != local_21_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_21_UnityEngine_GameObject_previous = local_21_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_19.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_19, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_19[index++] = local_21_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_19.In(logic_uScriptAct_SetGameObjectPosition_Target_19, logic_uScriptAct_SetGameObjectPosition_Position_19, logic_uScriptAct_SetGameObjectPosition_AsOffset_19, logic_uScriptAct_SetGameObjectPosition_AsLocal_19);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_19.Out;
+               if (test == true)
+               {
+                  // This only fires when the position action reports Out as true.
+                  Relay_In_24();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Node 20 sets the same local_21 object as node 19, but with its own position and flags. Which
+   /// one wins depends on the order in which they run.
+   /// </summary>
+   void Relay_In_20()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "72fc393b-0790-4501-ab52-6e970adc25bc", "Set_Position", Relay_In_20)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_21_UnityEngine_GameObject_previous != local_21_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_21_UnityEngine_GameObject_previous = local_21_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_20.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_20, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_20[index++] = local_21_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_20.In(logic_uScriptAct_SetGameObjectPosition_Target_20, logic_uScriptAct_SetGameObjectPosition_Position_20, logic_uScriptAct_SetGameObjectPosition_AsOffset_20, logic_uScriptAct_SetGameObjectPosition_AsLocal_20);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_20.Out;
+               if (test == true)
+               {
+                  Relay_In_23();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Node 23 and node 24 both target local_22, and each has its own Position, AsOffset and AsLocal
+   /// fields.
+   /// </summary>
+   void Relay_In_23()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "d67155e9-ded4-4178-9a71-f5d4730857a5", "Set_Position", Relay_In_23)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_22_UnityEngine_GameObject_previous != local_22_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_22_UnityEngine_GameObject_previous = local_22_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_23.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_23, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_23[index++] = local_22_UnityEngine_GameObject;
+               // If AsOffset is set, the position may be applied relative to where the object is
+               // now. Running this node twice could then move the object twice as far.
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_23.In(logic_uScriptAct_SetGameObjectPosition_Target_23, logic_uScriptAct_SetGameObjectPosition_Position_23, logic_uScriptAct_SetGameObjectPosition_AsOffset_23, logic_uScriptAct_SetGameObjectPosition_AsLocal_23);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_23.Out;
+               if (test == true)
+               {
+                  Relay_In_30();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   void Relay_In_24()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "195fd212-0fa5-436f-bc6d-17036d9ff5bd", "Set_Position", Relay_In_24)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_22_UnityEngine_GameObject_previous != local_22_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_22_UnityEngine_GameObject_previous = local_22_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_24.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_24, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_24[index++] = local_22_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_24.In(logic_uScriptAct_SetGameObjectPosition_Target_24, logic_uScriptAct_SetGameObjectPosition_Position_24, logic_uScriptAct_SetGameObjectPosition_AsOffset_24, logic_uScriptAct_SetGameObjectPosition_AsLocal_24);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_24.Out;
+               if (test == true)
+               {
+                  Relay_In_31();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Nodes 30 and 31 both move local_29. They continue to 70 and 72 respectively.
+   /// </summary>
+   void Relay_In_30()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "489f33a9-29b2-464e-b1c5-9aeb1932afe6", "Set_Position", Relay_In_30)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_29_UnityEngine_GameObject_previous != local_29_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_29_UnityEngine_GameObject_previous = local_29_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_30.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_30, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_30[index++] = local_29_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_30.In(logic_uScriptAct_SetGameObjectPosition_Target_30, logic_uScriptAct_SetGameObjectPosition_Position_30, logic_uScriptAct_SetGameObjectPosition_AsOffset_30, logic_uScriptAct_SetGameObjectPosition_AsLocal_30);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_30.Out;
+               if (test == true)
+               {
+                  Relay_In_70();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   void Relay_In_31()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "bc85e81f-e1ae-4b56-82ba-ef495c7566a6", "Set_Position", Relay_In_31)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_29_UnityEngine_GameObject_previous != local_29_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_29_UnityEngine_GameObject_previous = local_29_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_31.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_31, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_31[index++] = local_29_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_31.In(logic_uScriptAct_SetGameObjectPosition_Target_31, logic_uScriptAct_SetGameObjectPosition_Position_31, logic_uScriptAct_SetGameObjectPosition_AsOffset_31, logic_uScriptAct_SetGameObjectPosition_AsLocal_31);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_31.Out;
+               if (test == true)
+               {
+                  Relay_In_72();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// This is the second threshold check. It is reached only from node 34 when the value is below
+   /// B_34.
+   /// </summary>
+   void Relay_In_33()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "b80f4fcc-bc0d-4376-bd2a-86687275bd88", "Compare_Float", Relay_In_33)){
+            return;
+         }
+         
+         {
+            // A is copied from local_32 on every call, so the comparison always uses the value as
+            // it is right now.
+            logic_uScriptCon_CompareFloat_A_33 = local_32_System_Single;
+            logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.In(logic_uScriptCon_CompareFloat_A_33, logic_uScriptCon_CompareFloat_B_33);
+            bool test1 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.GreaterThan;
+            bool test2 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.LessThan;
+            // The two outputs are tested separately, not as if/else. When A equals B, neither
+            // output is true and the chain ends here with no layout change. For example, with B_33
+            // at 1.3, a value of 1.4 goes to 49, 1.2 goes to 53, and exactly 1.3 goes nowhere.
+            if (test1 == true){
+               // The greater-than branch runs first. If both outputs were ever true, everything
+               // under 49 would finish before 53 starts.
+               Relay_In_49();
+            }
+            if (test2 == true){
+               Relay_In_53();
+            }
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Compare Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// This is the first threshold check on local_32. Above B_34 it goes to Relay_In_2. Below B_34
+   /// it falls through to the second check at node 33. For example, with B_34 at 1.5 and B_33 at
+   /// 1.3, a value of 1.6 goes to node 2, 1.4 goes to node 49 and 1.2 goes to node 53.
+   /// </summary>
+   void Relay_In_34()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "865d411a-167e-4428-ba66-8c81ad9c6eb4", "Compare_Float", Relay_In_34)){
+            return;
+         }
+         
+         {
+            // Both compare nodes read the same local_32, so the two thresholds are checked against
+            // one measured value.
+            logic_uScriptCon_CompareFloat_A_34 = local_32_System_Single;
+            logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.In(logic_uScriptCon_CompareFloat_A_34, logic_uScriptCon_CompareFloat_B_34);
+            bool test1 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.GreaterThan;
+            bool test2 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.LessThan;
+            // As in node 33, a value equal to B_34 fires neither branch.
+            if (test1 == true){
+               Relay_In_2();
+            }
+            if (test2 == true){
+               // Falling through to node 33 adds to relayCallCount, on top of the count used by
+               // the chain that follows.
+               Relay_In_33();
+            }
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Compare Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Node 35 moves local_50 and then goes on to node 51.
+   /// </summary>
+   void Relay_In_35()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "1219aabc-cefc-4d6e-a5fb-3f8ef547a0c9", "Set_Position", Relay_In_35)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_50_UnityEngine_GameObject_previous != local_50_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_50_UnityEngine_GameObject_previous = local_50_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_35.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_35, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_35[index++] = local_50_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_35.In(logic_uScriptAct_SetGameObjectPosition_Target_35, logic_uScriptAct_SetGameObjectPosition_Position_35, logic_uScriptAct_SetGameObjectPosition_AsOffset_35, logic_uScriptAct_SetGameObjectPosition_AsLocal_35);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_35.Out;
+               if (test == true)
+               {
+                  Relay_In_51();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Nodes 36 and 43 both scale local_52, each with its own Scale field. They continue to 63 and
+   /// 64.
+   /// </summary>
+   void Relay_In_36()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "81364b69-d449-46f7-8e75-9d164503e16c", "Set_Scale", Relay_In_36)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_52_UnityEngine_GameObject_previous != local_52_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_52_UnityEngine_GameObject_previous = local_52_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_36.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_36, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_36[index++] = local_52_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_36.In(logic_uScriptAct_SetGameObjectScale_Target_36, logic_uScriptAct_SetGameObjectScale_Scale_36);
+               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_36.Out;
+               if (test == true)
+               {
+                  Relay_In_63();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Scale.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Nodes 37 and 45 both scale local_47. They continue to 60 and 59.
+   /// </summary>
+   void Relay_In_37()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "54784b9e-199a-4e0a-b239-28dcf887d7f0", "Set_Scale", Relay_In_37)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_37.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_37, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_37[index++] = local_47_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_37.In(logic_uScriptAct_SetGameObjectScale_Target_37, logic_uScriptAct_SetGameObjectScale_Scale_37);
+               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_37.Out;
+               if (test == true)
+               {
+                  Relay_In_60();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Scale.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Node 39 also moves local_50, but with its own settings. It continues to node 55.
+   /// </summary>
+   void Relay_In_39()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "7834a214-106a-43e5-bd9d-017b356e22bc", "Set_Position", Relay_In_39)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_50_UnityEngine_GameObject_previous != local_50_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_50_UnityEngine_GameObject_previous = local_50_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_39.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_39, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_39[index++] = local_50_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_39.In(logic_uScriptAct_SetGameObjectPosition_Target_39, logic_uScriptAct_SetGameObjectPosition_Position_39, logic_uScriptAct_SetGameObjectPosition_AsOffset_39, logic_uScriptAct_SetGameObjectPosition_AsLocal_39);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_39.Out;
+               if (test == true)
+               {
+                  Relay_In_55();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   void Relay_In_43()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "30c7ac75-7ee1-4e12-a8e9-193d89a57a45", "Set_Scale", Relay_In_43)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_52_UnityEngine_GameObject_previous != local_52_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_52_UnityEngine_GameObject_previous = local_52_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_43.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_43, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_43[index++] = local_52_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_43.In(logic_uScriptAct_SetGameObjectScale_Target_43, logic_uScriptAct_SetGameObjectScale_Scale_43);
+               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_43.Out;
+               if (test == true)
+               {
+                  Relay_In_64();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Scale.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   void Relay_In_45()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "7b2224a7-47a8-4445-aadb-9bbca87e0237", "Set_Scale", Relay_In_45)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_45.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_45, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_45[index++] = local_47_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_45.In(logic_uScriptAct_SetGameObjectScale_Target_45, logic_uScriptAct_SetGameObjectScale_Scale_45);
+               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_45.Out;
+               if (test == true)
+               {
+                  Relay_In_59();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Scale.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Node 48 has two targets in one call. local_54 and local_57 get the same position and flags.
+   /// </summary>
+   void Relay_In_48()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "d5513dfe-c6de-4ffc-9f10-0dd6a65ed148", "Set_Position", Relay_In_48)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               // The check on the previous value is repeated separately for each target.
+               if (local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_48.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_48, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_48[index++] = local_54_UnityEngine_GameObject;
+               if (local_57_UnityEngine_GameObject_previous != local_57_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_57_UnityEngine_GameObject_previous = local_57_UnityEngine_GameObject;
+               }
+               // This check grows the array to length 2 on the first run. After that, later runs
+               // reuse the same array without resizing it.
+               if (logic_uScriptAct_SetGameObjectPosition_Target_48.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_48, index + 1);
+               }
+               // After this line index is 2, and In receives both objects in array order.
+               logic_uScriptAct_SetGameObjectPosition_Target_48[index++] = local_57_UnityEngine_GameObject;
+               // Both targets share one Out result, so the step after this goes on or stops for
+               // the pair together.
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_48.In(logic_uScriptAct_SetGameObjectPosition_Target_48, logic_uScriptAct_SetGameObjectPosition_Position_48, logic_uScriptAct_SetGameObjectPosition_AsOffset_48, logic_uScriptAct_SetGameObjectPosition_AsLocal_48);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_48.Out;
+               if (test == true)
+               {
+                  Relay_In_62();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Node 49 is reached only when local_32 lies between B_33 and B_34. It moves local_46 and then
+   /// goes on to node 79.
+   /// </summary>
+   void Relay_In_49()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "ef588708-0b4a-4145-aabf-22cef11899f6", "Set_Position", Relay_In_49)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_46_UnityEngine_GameObject_previous != local_46_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_46_UnityEngine_GameObject_previous = local_46_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_49.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_49, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_49[index++] = local_46_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_49.In(logic_uScriptAct_SetGameObjectPosition_Target_49, logic_uScriptAct_SetGameObjectPosition_Position_49, logic_uScriptAct_SetGameObjectPosition_AsOffset_49, logic_uScriptAct_SetGameObjectPosition_AsLocal_49);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_49.Out;
+               if (test == true)
+               {
+                  Relay_In_79();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Node 51 moves local_44 and local_87 together with one set of position values, and then goes
+   /// on to node 68.
+   /// </summary>
+   void Relay_In_51()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "f43163f6-e8ac-4e31-98a1-b02fddd8acda", "Set_Position", Relay_In_51)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_44_UnityEngine_GameObject_previous != local_44_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_44_UnityEngine_GameObject_previous = local_44_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_51.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_51, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_51[index++] = local_44_UnityEngine_GameObject;
+               if (local_87_UnityEngine_GameObject_previous != local_87_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_87_UnityEngine_GameObject_previous = local_87_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_51.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_51, index + 1);
+               }
+               // As in node 48, the second slot is filled at index 1. Any slots past it that are
+               // left over from earlier use are still passed to In.
+               logic_uScriptAct_SetGameObjectPosition_Target_51[index++] = local_87_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_51.In(logic_uScriptAct_SetGameObjectPosition_Target_51, logic_uScriptAct_SetGameObjectPosition_Position_51, logic_uScriptAct_SetGameObjectPosition_AsOffset_51, logic_uScriptAct_SetGameObjectPosition_AsLocal_51);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_51.Out;
+               if (test == true)
+               {
+                  Relay_In_68();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+}

@@ -1,0 +1,272 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+using Object = UnityEngine.Object;
+[FriendlyName("Untitled", "")]
+[NodePath("Graphs")]
+[System.SerializableAttribute()]
+public partial class SavePrefs : uScriptLogic
+{
+    /// <summary>
+    /// Relay methods count nested calls against this limit so that a graph whose links loop back on
+    /// themselves stops after 1000 relays instead of recursing until the stack overflows.
+    /// </summary>
+    private const int MaxRelayCallCount = 1000;
+    private UnityEngine.GameObject parentGameObject;
+    private uScript_GUI thisScriptsOnGuiListener;
+    /// <summary>
+    /// Guards against hooking the same event sources twice; a second registration would make each
+    /// event fire this graph's handlers twice.
+    /// </summary>
+    private bool m_RegisteredForEvents = false;
+    /// <summary>
+    /// Lets a breakpoint pause the graph and later resume from where it stopped; Continue means no
+    /// pause is pending.
+    /// </summary>
+    private SavePrefs.ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+    private bool m_Breakpoint = false;
+    /// <summary>
+    /// Number of relay calls made in the current pass; it is compared against MaxRelayCallCount, so
+    /// it has to be reset before each new entry into the graph or later passes are cut short.
+    /// </summary>
+    private int relayCallCount;
+    private int local_11_System_Int32;
+    private int local_129_System_Int32;
+    private float local_13_System_Single;
+    private UnityEngine.GameObject local_134_UnityEngine_GameObject;
+    /// <summary>
+    /// Each GameObject variable is paired with a previous value so that a change of reference can
+    /// be detected, letting listeners be moved from the old object to the new one rather than left
+    /// on the old one.
+    /// </summary>
+    private UnityEngine.GameObject local_134_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_135_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_135_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_136_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_136_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_137_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_137_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_138_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_138_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_139_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_139_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_140_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_140_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_141_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_141_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_142_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_142_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_148_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_148_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_149_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_149_UnityEngine_GameObject_previous = null;
+    private float local_30_System_Single;
+    private int local_34_System_Int32;
+    private UnityEngine.GameObject local_360_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_360_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_364_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_364_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_366_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_366_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_368_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_368_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_370_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_370_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_373_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_373_UnityEngine_GameObject_previous = null;
+    private int local_46_System_Int32;
+    private UnityEngine.GameObject local_47_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_47_UnityEngine_GameObject_previous = null;
+    private int local_69_System_Int32;
+    private int local_79_System_Int32;
+    private int local_86_System_Int32;
+    private UnityEngine.GameObject local_90_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_90_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_91_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_91_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_92_UnityEngine_GameObject;
+    private UnityEngine.GameObject local_92_UnityEngine_GameObject_previous = null;
+    /// <summary>
+    /// When the float key has never been saved, the read returns 10 rather than 0, so a fresh
+    /// install starts at 10.
+    /// </summary>
+    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_0 = (float)10f;
+    private float logic_uScriptAct_GetPreferenceKeyFloat_Value_0 = (float)0f;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_2 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_Value_2 = (int)0;
+    /// <summary>
+    /// Each ForEachListStringAuto node keeps three fields: the current item, the index reached so
+    /// far, and whether the loop is being stepped from outside. All three are kept between calls so
+    /// iteration can continue over several passes, and the index has to go back to 0 before the
+    /// list is walked again.
+    /// </summary>
+    private string logic_uScriptAct_ForEachListStringAuto_Value_4 = (string)"";
+    private int logic_uScriptAct_ForEachListStringAuto_currentIndex_4 = 0;
+    private bool logic_uScriptAct_ForEachListStringAuto_Driven_4 = false;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_6 = (int)0;
+    private float logic_uScriptAct_SetPreferenceKeyFloat_Value_7 = (float)0f;
+    private string logic_uScriptAct_ForEachListStringAuto_Value_8 = (string)"";
+    private int logic_uScriptAct_ForEachListStringAuto_currentIndex_8 = 0;
+    private bool logic_uScriptAct_ForEachListStringAuto_Driven_8 = false;
+    private string logic_uScriptAct_Concatenate_Result_9 = (string)"";
+    private string logic_uScriptAct_Concatenate_Result_12 = (string)"";
+    private float logic_uScriptAct_SetPreferenceKeyFloat_Value_21 = (float)0f;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_22 = (int)0;
+    private string logic_uScriptAct_Concatenate_Result_23 = (string)"";
+    /// <summary>
+    /// When the float key has never been saved, this second read returns 4, unlike the read above
+    /// that returns 10.
+    /// </summary>
+    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_26 = (float)4f;
+    private float logic_uScriptAct_GetPreferenceKeyFloat_Value_26 = (float)0f;
+    private string logic_uScriptAct_ForEachListStringAuto_Value_29 = (string)"";
+    private int logic_uScriptAct_ForEachListStringAuto_currentIndex_29 = 0;
+    private bool logic_uScriptAct_ForEachListStringAuto_Driven_29 = false;
+    private string logic_uScriptAct_ForEachListStringAuto_Value_31 = (string)"";
+    private int logic_uScriptAct_ForEachListStringAuto_currentIndex_31 = 0;
+    private bool logic_uScriptAct_ForEachListStringAuto_Driven_31 = false;
+    private string logic_uScriptAct_Concatenate_Result_33 = (string)"";
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_35 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_Value_35 = (int)0;
+    /// <summary>
+    /// Holds the system date both as text and as day, month and year numbers, read once per trigger
+    /// and not refreshed between reads.
+    /// </summary>
+    private string logic_uScriptAct_GetSystemDate_FullDate_37 = (string)"";
+    private string logic_uScriptAct_GetSystemDate_Day_37 = (string)"";
+    private int logic_uScriptAct_GetSystemDate_DayOfMonth_37 = 0;
+    private int logic_uScriptAct_GetSystemDate_Month_37 = 0;
+    private int logic_uScriptAct_GetSystemDate_Year_37 = 0;
+    private string logic_uScriptAct_Concatenate_Result_38 = (string)"";
+    private string logic_uScriptAct_ForEachListStringAuto_Value_42 = (string)"";
+    private int logic_uScriptAct_ForEachListStringAuto_currentIndex_42 = 0;
+    private bool logic_uScriptAct_ForEachListStringAuto_Driven_42 = false;
+    private int logic_uScriptAct_AccessListGameObject_Index_45 = (int)0;
+    private UnityEngine.GameObject logic_uScriptAct_AccessListGameObject_GameObj_45 = default(UnityEngine.GameObject);
+    /// <summary>
+    /// Only this SetString node and the lower-casing node further down change case; together they
+    /// let stored text be compared regardless of case.
+    /// </summary>
+    private bool logic_uScriptAct_SetString_ToUpperCase_49 = (bool)true;
+    private bool logic_uScriptAct_SetString_ToLowerCase_49 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_49 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_49 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_51 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_51 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_51 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_51 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_53 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_53 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_53 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_53 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_55 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_55 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_55 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_55 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_57 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_57 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_57 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_57 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_58 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_58 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_58 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_58 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_60 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_60 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_60 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_60 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_61 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_61 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_61 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_61 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_65 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_65 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_65 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_65 = (string)"";
+    /// <summary>
+    /// Index filled in by an IsInListString check; it has meaning only when the value was found in
+    /// the list.
+    /// </summary>
+    private int logic_uScriptAct_IsInListString_Index_67 = (int)0;
+    private int logic_uScriptAct_AccessListString_Index_70 = (int)0;
+    private string logic_uScriptAct_AccessListString_Value_70 = (string)"";
+    private int logic_uScriptAct_AccessListString_Index_75 = (int)0;
+    private string logic_uScriptAct_AccessListString_Value_75 = (string)"";
+    private bool logic_uScriptCon_CompareBool_Bool_76 = (bool)false;
+    private int logic_uScriptAct_IsInListString_Index_80 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_81 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_Value_81 = (int)0;
+    private int logic_uScriptAct_AccessListString_Index_82 = (int)0;
+    private string logic_uScriptAct_AccessListString_Value_82 = (string)"";
+    /// <summary>
+    /// Constant left-hand operand; the comparison tests whether the other value is 1.
+    /// </summary>
+    private int logic_uScriptCon_CompareInt_A_85 = (int)1;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_94 = (int)0;
+    private bool logic_uScriptAct_SetString_ToUpperCase_97 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_97 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_97 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_97 = (string)"";
+    private string logic_uScriptAct_GetPreferenceKeyString_Value_99 = (string)"";
+    private string logic_uScriptAct_Concatenate_Result_101 = (string)"";
+    private string logic_uScriptAct_GetPreferenceKeyString_Value_104 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_106 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_106 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_106 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_106 = (string)"";
+    /// <summary>
+    /// SingleFrame false means the delay runs for its set duration and not just one frame; the
+    /// DrivenDelay flag records whether the delay is being advanced from outside.
+    /// </summary>
+    private bool logic_uScriptAct_Delay_SingleFrame_109 = (bool)false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_109 = false;
+    /// <summary>
+    /// The default time scale of 1 runs the game at normal speed; 0 would pause time-based updates
+    /// and larger values would speed them up.
+    /// </summary>
+    private float logic_uScriptAct_SetGameTime_TimeScale_110 = (float)1f;
+    private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_111 = default(UnityEngine.AudioClip);
+    private bool logic_uScriptAct_SetString_ToUpperCase_113 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_113 = (bool)true;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_113 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_113 = (string)"";
+    private string logic_uScriptAct_Concatenate_Result_115 = (string)"";
+    private string logic_uScriptAct_Concatenate_Result_118 = (string)"";
+    private string logic_uScriptAct_GetPreferenceKeyString_Value_120 = (string)"";
+    private string logic_uScriptAct_Concatenate_Result_121 = (string)"";
+    private bool logic_uScriptAct_Delay_SingleFrame_123 = (bool)false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_123 = false;
+    private string logic_uScriptAct_GetPreferenceKeyString_Value_124 = (string)"";
+    private int logic_uScriptAct_GetStringLength_IntValue_125 = 0;
+    private float logic_uScriptAct_GetStringLength_FloatValue_125 = 0f;
+    private string logic_uScriptAct_GetStringLength_StringValue_125 = (string)"";
+    /// <summary>
+    /// Constant left-hand operand; a string length is compared against 3 before a substring is
+    /// taken from position 0, which keeps the substring from reading past the end of a shorter
+    /// string.
+    /// </summary>
+    private int logic_uScriptCon_CompareInt_A_126 = (int)3;
+    private string logic_uScriptAct_Concatenate_Result_127 = (string)"";
+    /// <summary>
+    /// The substring always starts at the first character.
+    /// </summary>
+    private int logic_uScriptAct_GetSubString_StartPos_128 = (int)0;
+    private string logic_uScriptAct_GetSubString_Result_128 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_132 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_132 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_132 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_132 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_133 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_133 = (bool)false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_133 = (bool)false;
+    private string logic_uScriptAct_SetString_Target_133 = (string)"";
+    private bool logic_uScriptAct_Delay_SingleFrame_146 = (bool)false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_146 = false;
+    private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_147 = default(UnityEngine.AudioClip);
+    /// <summary>
+    /// Holds the GameObject reported by the most recent event; it stays set after that event has
+    /// been handled.
+    /// </summary>
+    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_41 = default(UnityEngine.GameObject);
+
+}

@@ -1,0 +1,76 @@
+using System;
+using UnityEngine;
+[AddComponentMenu("uScript/Graphs/Settings")]
+public class Settings_Component : uScriptCode
+{
+   /// <summary>
+   /// All graph state lives in this instance. The Texture2D properties below read and write its
+   /// fields directly, so values set in the Inspector reach the graph.
+   /// </summary>
+   public Settings ExposedVariables = new Settings();//Instance of the class.
+
+    public UnityEngine.Texture2D Tutorial1
+    {
+        get{ return this.ExposedVariables.Tutorial1;}
+        set{ this.ExposedVariables.Tutorial1 = value;}
+    }
+    public UnityEngine.Texture2D Tutorial2
+    {
+        get{ return this.ExposedVariables.Tutorial2;}
+        set{ this.ExposedVariables.Tutorial2 = value;}
+    }
+    public UnityEngine.Texture2D Tutorial3
+    {
+        get{ return this.ExposedVariables.Tutorial3;}
+        set{ this.ExposedVariables.Tutorial3 = value;}
+    }
+    public UnityEngine.Texture2D Tutorial4
+    {
+        get{ return this.ExposedVariables.Tutorial4;}
+        set{ this.ExposedVariables.Tutorial4 = value;}
+    }
+
+    void Awake()
+    {
+        useGUILayout = false;
+        ExposedVariables.Awake();//Pass Along the Awake Call.
+        // SetParent is called only after the graph's own Awake has run, so the graph is tied to
+        // the GameObject that holds this component.
+        ExposedVariables.SetParent(this.gameObject);
+        // The runtime version must match "1.CMR" exactly. On a mismatch, ExposedVariables is set
+        // to null and the editor pauses. The later lifecycle calls and the Tutorial properties do
+        // not check for null.
+        if(!"1.CMR".Equals(uScript_MasterComponent.Version))
+        {
+            uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+            ExposedVariables = null;
+            UnityEngine.Debug.Break();
+        }
+    }
+    // Use this for initialization
+    void Start()
+    {
+        ExposedVariables.Start();//Pass Along the Start Call.
+    }
+
+    void OnEnable()
+    {
+        ExposedVariables.OnEnable();//Pass Along the OnEnable Call.
+    }
+
+    void OnDisable()
+    {
+        ExposedVariables.OnDisable();//Pass Along the OnDisable Call.
+    }
+    // Update is called once per frame
+    void Update()
+    {
+        ExposedVariables.Update();//Pass Along the Update Call.
+    }
+    //Called when we are being destroyed.
+    void OnDestroy()
+    {
+        //Pass Along the OnDestroy Call.
+        ExposedVariables.OnDestroy();
+    }
+}

@@ -1,0 +1,483 @@
+using UnityEngine;
+
+public partial class menu : uScriptLogic
+{
+    /// <summary>
+    /// Re-runnable sync of event subscriptions: each tracked GameObject is compared with the value
+    /// it had at the last sync, and only a changed slot (or every slot, while m_RegisteredForEvents
+    /// is false) is reprocessed. Running it again with nothing changed and the flag set does
+    /// nothing, so repeated calls do not stack handlers.
+    /// </summary>
+    private void RegisterForUnityHooks ()
+    {
+        // Listeners for start and update run first, so they are bound before any per-object mouse
+        // handlers.
+        SyncEventListeners ();
+        
+        // Slots like this one only record the current object; nothing is subscribed for them, so
+        // updating the stored value is all that is needed to keep later comparisons accurate.
+        if ((local_17_UnityEngine_GameObject_previous != local_17_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_17_UnityEngine_GameObject_previous = local_17_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_18_UnityEngine_GameObject_previous != local_18_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_18_UnityEngine_GameObject_previous = local_18_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_22_UnityEngine_GameObject_previous != local_22_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_22_UnityEngine_GameObject_previous = local_22_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_27_UnityEngine_GameObject_previous != local_27_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_27_UnityEngine_GameObject_previous = local_27_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_29_UnityEngine_GameObject_previous != local_29_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            // Unsubscribing from the old object comes first so that replacing the object in this
+            // slot leaves no stale handlers behind. The same six handler methods are removed that
+            // were added, and delegate removal matches on target and method, so building fresh
+            // delegate instances still detaches the earlier ones.
+            if (null != local_29_UnityEngine_GameObject_previous)
+            {
+                // GetComponent is used alone here, without AddComponent, because an object with no
+                // uScript_Mouse cannot hold any of these handlers and there is nothing to detach.
+                uScript_Mouse temp = local_29_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != temp)
+                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_25); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_25); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_25); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_25); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_25); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_25); }
+            }
+            
+            // The stored value is updated before subscribing, so the next call compares against
+            // the object that now holds the handlers. If the slot is set to null, the old object
+            // is detached and nothing new is attached.
+            local_29_UnityEngine_GameObject_previous = local_29_UnityEngine_GameObject;
+            if (null != local_29_UnityEngine_GameObject)
+            {
+                // A uScript_Mouse component is added when one is missing, so any object placed in
+                // this slot starts sending mouse events without needing setup in the scene.
+                uScript_Mouse temp = local_29_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == temp)
+                { temp = local_29_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                // Even when m_RegisteredForEvents is false, the old object was detached above
+                // before this point. For that reason a forced re-sync that reaches an unchanged
+                // object removes and then re-adds its handlers instead of doubling them.
+                if (null != temp)
+                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_25); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_25); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_25); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_25); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_25); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_25); }
+            }
+            
+        }
+        
+        if ((local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_30_UnityEngine_GameObject_previous = local_30_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_31_UnityEngine_GameObject_previous != local_31_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_31_UnityEngine_GameObject_previous = local_31_UnityEngine_GameObject;
+            
+        }
+        
+        // Same detach, update, attach pattern as above, here bound to the handlers suffixed 33.
+        // Every -= list must stay identical to its += list; otherwise, handlers would build up on
+        // an object each time it is swapped out.
+        if ((local_34_UnityEngine_GameObject_previous != local_34_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            if (null != local_34_UnityEngine_GameObject_previous)
+            {
+                uScript_Mouse temp = local_34_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != temp)
+                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_33); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_33); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_33); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_33); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_33); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_33); }
+            }
+            
+            local_34_UnityEngine_GameObject_previous = local_34_UnityEngine_GameObject;
+            if (null != local_34_UnityEngine_GameObject)
+            {
+                uScript_Mouse temp = local_34_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == temp)
+                { temp = local_34_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != temp)
+                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_33); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_33); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_33); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_33); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_33); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_33); }
+            }
+            
+        }
+        
+        // Same pattern, bound to the handlers suffixed 36.
+        if ((local_35_UnityEngine_GameObject_previous != local_35_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            if (null != local_35_UnityEngine_GameObject_previous)
+            {
+                uScript_Mouse temp = local_35_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != temp)
+                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_36); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_36); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_36); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_36); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_36); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_36); }
+            }
+            
+            local_35_UnityEngine_GameObject_previous = local_35_UnityEngine_GameObject;
+            if (null != local_35_UnityEngine_GameObject)
+            {
+                uScript_Mouse temp = local_35_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == temp)
+                { temp = local_35_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != temp)
+                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_36); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_36); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_36); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_36); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_36); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_36); }
+            }
+            
+        }
+        
+        if ((local_39_UnityEngine_GameObject_previous != local_39_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_39_UnityEngine_GameObject_previous = local_39_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_41_UnityEngine_GameObject_previous != local_41_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_41_UnityEngine_GameObject_previous = local_41_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_43_UnityEngine_GameObject_previous != local_43_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_43_UnityEngine_GameObject_previous = local_43_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_44_UnityEngine_GameObject_previous != local_44_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_44_UnityEngine_GameObject_previous = local_44_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_45_UnityEngine_GameObject_previous != local_45_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_45_UnityEngine_GameObject_previous = local_45_UnityEngine_GameObject;
+            
+        }
+        
+        // Same pattern, bound to the handlers suffixed 49.
+        if ((local_50_UnityEngine_GameObject_previous != local_50_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            if (null != local_50_UnityEngine_GameObject_previous)
+            {
+                uScript_Mouse temp = local_50_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != temp)
+                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_49); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_49); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_49); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_49); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_49); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_49); }
+            }
+            
+            local_50_UnityEngine_GameObject_previous = local_50_UnityEngine_GameObject;
+            if (null != local_50_UnityEngine_GameObject)
+            {
+                uScript_Mouse temp = local_50_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == temp)
+                { temp = local_50_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != temp)
+                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_49); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_49); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_49); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_49); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_49); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_49); }
+            }
+            
+        }
+        
+        // Same pattern, bound to the handlers suffixed 56.
+        if ((local_52_UnityEngine_GameObject_previous != local_52_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            if (null != local_52_UnityEngine_GameObject_previous)
+            {
+                uScript_Mouse temp = local_52_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != temp)
+                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_56); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_56); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_56); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_56); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_56); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_56); }
+            }
+            
+            local_52_UnityEngine_GameObject_previous = local_52_UnityEngine_GameObject;
+            if (null != local_52_UnityEngine_GameObject)
+            {
+                uScript_Mouse temp = local_52_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == temp)
+                { temp = local_52_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != temp)
+                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_56); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_56); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_56); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_56); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_56); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_56); }
+            }
+            
+        }
+        
+        if ((local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_55_UnityEngine_GameObject_previous != local_55_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_55_UnityEngine_GameObject_previous = local_55_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_58_UnityEngine_GameObject_previous != local_58_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_58_UnityEngine_GameObject_previous = local_58_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_59_UnityEngine_GameObject_previous != local_59_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_59_UnityEngine_GameObject_previous = local_59_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_60_UnityEngine_GameObject_previous != local_60_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_60_UnityEngine_GameObject_previous = local_60_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_61_UnityEngine_GameObject_previous != local_61_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_61_UnityEngine_GameObject_previous = local_61_UnityEngine_GameObject;
+            
+        }
+        
+        // Same pattern, bound to the handlers suffixed 65.
+        if ((local_66_UnityEngine_GameObject_previous != local_66_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            if (null != local_66_UnityEngine_GameObject_previous)
+            {
+                uScript_Mouse temp = local_66_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != temp)
+                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_65); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_65); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_65); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_65); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_65); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_65); }
+            }
+            
+            local_66_UnityEngine_GameObject_previous = local_66_UnityEngine_GameObject;
+            if (null != local_66_UnityEngine_GameObject)
+            {
+                uScript_Mouse temp = local_66_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == temp)
+                { temp = local_66_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != temp)
+                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_65); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_65); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_65); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_65); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_65); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_65); }
+            }
+            
+        }
+        
+        if ((local_67_UnityEngine_GameObject_previous != local_67_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_67_UnityEngine_GameObject_previous = local_67_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_68_UnityEngine_GameObject_previous != local_68_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_68_UnityEngine_GameObject_previous = local_68_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_71_UnityEngine_GameObject_previous != local_71_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_71_UnityEngine_GameObject_previous = local_71_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_72_UnityEngine_GameObject_previous != local_72_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_72_UnityEngine_GameObject_previous = local_72_UnityEngine_GameObject;
+            
+        }
+        
+        // Same pattern, bound to the handlers suffixed 77.
+        if ((local_73_UnityEngine_GameObject_previous != local_73_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            if (null != local_73_UnityEngine_GameObject_previous)
+            {
+                uScript_Mouse temp = local_73_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != temp)
+                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_77); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_77); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_77); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_77); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_77); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_77); }
+            }
+            
+            local_73_UnityEngine_GameObject_previous = local_73_UnityEngine_GameObject;
+            if (null != local_73_UnityEngine_GameObject)
+            {
+                uScript_Mouse temp = local_73_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == temp)
+                { temp = local_73_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != temp)
+                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_77); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_77); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_77); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_77); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_77); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_77); }
+            }
+            
+        }
+        
+        if ((local_74_UnityEngine_GameObject_previous != local_74_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_74_UnityEngine_GameObject_previous = local_74_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_75_UnityEngine_GameObject_previous != local_75_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_75_UnityEngine_GameObject_previous = local_75_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_76_UnityEngine_GameObject_previous != local_76_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_76_UnityEngine_GameObject_previous = local_76_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_80_UnityEngine_GameObject_previous != local_80_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_80_UnityEngine_GameObject_previous = local_80_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_81_UnityEngine_GameObject_previous != local_81_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_81_UnityEngine_GameObject_previous = local_81_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_83_UnityEngine_GameObject_previous != local_83_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_83_UnityEngine_GameObject_previous = local_83_UnityEngine_GameObject;
+            
+        }
+        
+        // Same pattern, bound to the handlers suffixed 85.
+        if ((local_86_UnityEngine_GameObject_previous != local_86_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            if (null != local_86_UnityEngine_GameObject_previous)
+            {
+                uScript_Mouse temp = local_86_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != temp)
+                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_85); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_85); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_85); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_85); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_85); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_85); }
+            }
+            
+            local_86_UnityEngine_GameObject_previous = local_86_UnityEngine_GameObject;
+            if (null != local_86_UnityEngine_GameObject)
+            {
+                uScript_Mouse temp = local_86_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == temp)
+                { temp = local_86_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != temp)
+                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_85); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_85); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_85); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_85); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_85); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_85); }
+            }
+            
+        }
+        
+        if ((local_89_UnityEngine_GameObject_previous != local_89_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_89_UnityEngine_GameObject_previous = local_89_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_91_UnityEngine_GameObject_previous != local_91_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_91_UnityEngine_GameObject_previous = local_91_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_100_UnityEngine_GameObject_previous != local_100_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_100_UnityEngine_GameObject_previous = local_100_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_101_UnityEngine_GameObject_previous != local_101_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_101_UnityEngine_GameObject_previous = local_101_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_103_UnityEngine_GameObject_previous != local_103_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_103_UnityEngine_GameObject_previous = local_103_UnityEngine_GameObject;
+            
+        }
+        
+        if ((local_104_UnityEngine_GameObject_previous != local_104_UnityEngine_GameObject || m_RegisteredForEvents == false))
+        {
+            local_104_UnityEngine_GameObject_previous = local_104_UnityEngine_GameObject;
+            
+        }
+        
+    }
+    
+    /// <summary>
+    /// Binds graph-level start and update events to the current uScript master object. Each binding
+    /// is redone only when its stored instance is null or m_RegisteredForEvents is false.
+    /// </summary>
+    private void SyncEventListeners ()
+    {
+        // Unlike the mouse slots, the old instance is not detached before rebinding. A second pass
+        // while m_RegisteredForEvents is false, reaching the same master, would therefore add
+        // these handlers a second time.
+        if ((null == event_UnityEngine_GameObject_Instance_0 || m_RegisteredForEvents == false))
+        {
+            // The master is read from uScript_MasterComponent.LatestMaster at call time. When it
+            // is null, the stored instance remains null and this block runs again on the next
+            // call.
+            event_UnityEngine_GameObject_Instance_0 = uScript_MasterComponent.LatestMaster;
+            
+            if (null != event_UnityEngine_GameObject_Instance_0)
+            {
+                uScript_Global temp = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Global>();
+                // The uScript_Global component is created on the master when it is missing, so
+                // start events always have a source once a master exists.
+                if (null == temp)
+                { temp = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Global>(); }
+                // Start and late start are both bound here. The graph receives these only if this
+                // sync happens before the master raises them.
+                if (null != temp)
+                { temp.uScriptStart += new uScript_Global.uScriptEventHandler(Instance_uScriptStart_0); temp.uScriptLateStart += new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_0); }
+                
+            }
+            
+            
+        }
+        
+        
+        
+        // Kept separate from the start binding, so each event source gets its own null check and
+        // its own retry.
+        if ((null == event_UnityEngine_GameObject_Instance_1 || m_RegisteredForEvents == false))
+        {
+            event_UnityEngine_GameObject_Instance_1 = uScript_MasterComponent.LatestMaster;
+            
+            if (null != event_UnityEngine_GameObject_Instance_1)
+            {
+                // Update, late update and fixed update handlers all go on one uScript_Update
+                // component, which is created if absent.
+                uScript_Update temp = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Update>();
+                if (null == temp)
+                { temp = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Update>(); }
+                if (null != temp)
+                { temp.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_1); temp.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_1); temp.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_1); }
+                
+            }
+            
+            
+        }
+        
+        
+        
+    }
+    
+    
+}
