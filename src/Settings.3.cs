@@ -1,10 +1,6 @@
 using System;
-using MorrowindData;
 using UnityEngine;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class Settings : uScriptLogic
 {
     /// <summary>

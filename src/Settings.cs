@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using Object = UnityEngine.Object;
 
 [FriendlyNameAttribute("Untitled", "")]
@@ -17,10 +16,10 @@ public partial class Settings : uScriptLogic
     public Texture2D Tutorial3;
     public Texture2D Tutorial4;
     /// <summary>
-    /// Upper bound of 1000 for relayCallCount, kept in a constant so the limit is named in one
-    /// place.
+    /// Upper bound of 1000 for relayCallCount, kept in one read-only field so the limit is named in
+    /// one place.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private readonly int MaxRelayCallCount = 1000;
     private GameObject parentGameObject;
     private uScript_GUI thisScriptsOnGuiListener;
     private bool m_RegisteredForEvents = false;

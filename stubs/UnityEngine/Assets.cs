@@ -1,0 +1,199 @@
+// Stand-in for the Unity engine (not Unity's code): textures, materials and audio clips are blank
+// placeholders (the art is missing) that keep the values set on them; the components that show or
+// play them (renderers, GUI text and textures, audio sources, cameras) keep their values too.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Texture : Object
+    {
+    }
+
+    public class Texture2D : Texture
+    {
+    }
+
+    public class AudioClip : Object
+    {
+        /// <summary>Seconds; a placeholder clip is silent and has no length.</summary>
+        public float length { get; internal set; }
+    }
+
+    public class Material : Object
+    {
+        readonly Dictionary<string, object> properties = new Dictionary<string, object>();
+
+        public Material() { name = "Material"; }
+
+        public Material(Material source)
+        {
+            name = source.name;
+            properties = new Dictionary<string, object>(source.properties);
+        }
+
+        public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
+
+        public Texture mainTexture
+        {
+            get { return properties.TryGetValue("_MainTex", out object t) ? (Texture)t : null; }
+            set { properties["_MainTex"] = value; }
+        }
+
+        public void SetColor(string propertyName, Color value) { properties[propertyName] = value; }
+        public Color GetColor(string propertyName) { return properties.TryGetValue(propertyName, out object c) ? (Color)c : Color.white; }
+        public void SetFloat(string propertyName, float value) { properties[propertyName] = value; }
+        public float GetFloat(string propertyName) { return properties.TryGetValue(propertyName, out object f) ? (float)f : 0f; }
+
+        /// <summary>Every property set, by name (for the host's print).</summary>
+        public IEnumerable<KeyValuePair<string, object>> Properties() { return properties; }
+
+        internal override Object CloneAsset() { return new Material(this); }
+    }
+
+    public class Renderer : Component
+    {
+        Material shared;
+        bool instanced;
+
+        public bool enabled { get; set; } = true;
+
+        public Material sharedMaterial
+        {
+            get { return shared; }
+            set { shared = value; instanced = false; }
+        }
+
+        /// <summary>The renderer's own copy of its material, made at first use, as Unity does.</summary>
+        public Material material
+        {
+            get
+            {
+                if (!instanced && shared != null)
+                {
+                    shared = new Material(shared) { name = shared.name + " (Instance)" };
+                    instanced = true;
+                }
+                return shared;
+            }
+            set { shared = value; instanced = true; }
+        }
+    }
+
+    public class MeshRenderer : Renderer
+    {
+    }
+
+    public class GUIElement : Behaviour
+    {
+    }
+
+    public class GUIText : GUIElement
+    {
+        public string text { get; set; } = "";
+        public Color color { get; set; } = Color.white;
+        public Material material { get; set; }
+    }
+
+    public class GUITexture : GUIElement
+    {
+        public Texture texture { get; set; }
+        public Color color { get; set; } = new Color(0.5f, 0.5f, 0.5f, 0.5f);
+        public Rect pixelInset { get; set; }
+    }
+
+    public class Camera : Behaviour
+    {
+        public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
+    }
+
+    public class AudioSource : Behaviour
+    {
+        float startedAt = float.NegativeInfinity;
+
+        public AudioClip clip { get; set; }
+        public float volume { get; set; } = 1f;
+        public bool loop { get; set; }
+
+        /// <summary>Audio runs on real time, so a paused game still plays it out.</summary>
+        public bool isPlaying
+        {
+            get { return loop && startedAt > float.NegativeInfinity || clip != null && Time.unscaledTime < startedAt + clip.length; }
+        }
+
+        public void Play() { startedAt = Time.unscaledTime; }
+
+        public void Stop() { startedAt = float.NegativeInfinity; }
+    }
+
+    public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
+
+    /// <summary>Keeps its velocities; forces and torques change them, nothing moves (no physics).</summary>
+    public class Rigidbody : Component
+    {
+        public Vector3 velocity { get; set; }
+        public Vector3 angularVelocity { get; set; }
+        public float mass { get; set; } = 1f;
+        public bool isKinematic { get; set; }
+
+        public void AddTorque(Vector3 torque, ForceMode mode = ForceMode.Force)
+        {
+            angularVelocity += Change(torque, mode);
+        }
+
+        public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force)
+        {
+            velocity += Change(force, mode);
+        }
+
+        Vector3 Change(Vector3 v, ForceMode mode)
+        {
+            switch (mode)
+            {
+                case ForceMode.Force: return v * (Time.fixedDeltaTime / mass);
+                case ForceMode.Acceleration: return v * Time.fixedDeltaTime;
+                case ForceMode.Impulse: return v / mass;
+                default: return v;
+            }
+        }
+    }
+
+    public class Collider : Component
+    {
+        public bool enabled { get; set; } = true;
+        public bool isTrigger { get; set; }
+    }
+
+    public struct ContactPoint
+    {
+        public Vector3 point;
+        public Vector3 normal;
+    }
+
+    public class Collision
+    {
+        public Collision(Collider other, Vector3 point)
+        {
+            collider = other;
+            contacts = new[] { new ContactPoint { point = point, normal = Vector3.zero } };
+        }
+
+        public Collider collider { get; }
+        public GameObject gameObject { get { return collider.gameObject; } }
+        public Transform transform { get { return collider.transform; } }
+        public Rigidbody rigidbody { get { return collider.GetComponent<Rigidbody>(); } }
+        public ContactPoint[] contacts { get; }
+        public Vector3 relativeVelocity { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class AddComponentMenu : Attribute
+    {
+        public AddComponentMenu(string menuName) { }
+    }
+
+    [AttributeUsage(AttributeTargets.Field)]
+    public sealed class MultilineAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,129 @@
+// Stand-in for the Unity engine (not Unity's code): immediate-mode GUI. It draws nothing; it
+// records what each OnGUI pass drew, and a button answers true when the host's click for that
+// pass falls inside its rectangle.
+using System.Collections.Generic;
+using System.Globalization;
+
+namespace UnityEngine
+{
+    public class GUIStyle
+    {
+        public string name = "";
+    }
+
+    public class GUIContent
+    {
+        public string text;
+        public Texture image;
+        public string tooltip;
+
+        public GUIContent(string text) { this.text = text; }
+        public GUIContent(Texture image) { this.image = image; }
+        public GUIContent(string text, Texture image) { this.text = text; this.image = image; }
+    }
+
+    public class GUISkin : Object
+    {
+    }
+
+    public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
+
+    public static class GUI
+    {
+        static Vector2? click, pendingClick;
+        static List<string> drawing = new List<string>();
+
+        /// <summary>What the last complete OnGUI pass drew, one line an element.</summary>
+        public static List<string> LastDrawn { get; private set; } = new List<string>();
+
+        public static GUISkin skin { get; set; }
+        public static Color color { get; set; } = Color.white;
+        public static Color backgroundColor { get; set; } = Color.white;
+        public static Color contentColor { get; set; } = Color.white;
+        public static int depth { get; set; }
+        public static bool enabled { get; set; } = true;
+        public static bool changed { get; set; }
+
+        /// <summary>A mouse click at (x, y), counted from the top left, in the next OnGUI pass.</summary>
+        public static void ClickNextPass(float x, float y) { pendingClick = new Vector2(x, y); }
+
+        internal static void Reset()
+        {
+            click = pendingClick = null;
+            drawing = new List<string>();
+            LastDrawn = new List<string>();
+            skin = null;
+            color = backgroundColor = contentColor = Color.white;
+            depth = 0;
+            enabled = true;
+            changed = false;
+        }
+
+        internal static void BeginPass()
+        {
+            click = pendingClick;
+            pendingClick = null;
+            drawing = new List<string>();
+            changed = false;
+        }
+
+        internal static void EndPass()
+        {
+            LastDrawn = drawing;
+            click = null;
+        }
+
+        static void Record(string kind, Rect rect, string what)
+        {
+            drawing.Add(string.Format(CultureInfo.InvariantCulture, "{0} {1} {2}", kind, rect, what));
+        }
+
+        static string Show(Texture t) { return t == null ? "<no texture>" : "texture " + t.name; }
+
+        static string Show(GUIContent c) { return c == null ? "" : c.image != null ? Show(c.image) : "\"" + c.text + "\""; }
+
+        static bool Clicked(Rect rect) { return enabled && click.HasValue && rect.Contains(click.Value); }
+
+        public static bool Button(Rect position, string text) { return Button(position, new GUIContent(text), null); }
+        public static bool Button(Rect position, Texture image) { return Button(position, new GUIContent(image), null); }
+        public static bool Button(Rect position, string text, GUIStyle style) { return Button(position, new GUIContent(text), style); }
+        public static bool Button(Rect position, Texture image, GUIStyle style) { return Button(position, new GUIContent(image), style); }
+        public static bool Button(Rect position, GUIContent content) { return Button(position, content, null); }
+
+        public static bool Button(Rect position, GUIContent content, GUIStyle style)
+        {
+            bool hit = Clicked(position);
+            Record("Button", position, Show(content) + (hit ? " clicked" : ""));
+            if (hit) changed = true;
+            return hit;
+        }
+
+        public static void Label(Rect position, string text) { Label(position, new GUIContent(text), null); }
+        public static void Label(Rect position, Texture image) { Label(position, new GUIContent(image), null); }
+        public static void Label(Rect position, string text, GUIStyle style) { Label(position, new GUIContent(text), style); }
+        public static void Label(Rect position, GUIContent content, GUIStyle style) { Record("Label", position, Show(content)); }
+
+        public static void Box(Rect position, string text) { Record("Box", position, Show(new GUIContent(text))); }
+        public static void Box(Rect position, Texture image) { Record("Box", position, Show(image)); }
+
+        public static void DrawTexture(Rect position, Texture image) { Record("DrawTexture", position, Show(image)); }
+        public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect)
+        {
+            Record("DrawTexture", position, Show(image));
+        }
+
+        /// <summary>Draws a scrollbar; the value comes back as it went in (the host does not drag it).</summary>
+        public static float HorizontalScrollbar(Rect position, float value, float size, float leftValue, float rightValue)
+        {
+            Record("HorizontalScrollbar", position, value.ToString(CultureInfo.InvariantCulture));
+            return value;
+        }
+
+        public static float HorizontalScrollbar(Rect position, float value, float size, float leftValue, float rightValue, GUIStyle style)
+        {
+            return HorizontalScrollbar(position, value, size, leftValue, rightValue);
+        }
+
+        public static string GetNameOfFocusedControl() { return ""; }
+    }
+}

@@ -1,0 +1,69 @@
+// Stand-in for the Unity engine (not Unity's code): the base of every engine object. A destroyed
+// object compares equal to null, as the game code expects of Unity.
+using System;
+
+namespace UnityEngine
+{
+    public class Object
+    {
+        static int nextId;
+        int id = ++nextId;
+        string objectName;
+        internal bool destroyed;
+
+        public virtual string name
+        {
+            get { return objectName; }
+            set { objectName = value; }
+        }
+
+        public int GetInstanceID() { return id; }
+
+        public override string ToString() { return name + " (" + GetType().FullName + ")"; }
+
+        internal virtual bool IsAlive { get { return !destroyed; } }
+
+        static bool IsNull(Object o) { return ReferenceEquals(o, null) || !o.IsAlive; }
+
+        public static bool operator ==(Object a, Object b)
+        {
+            bool an = IsNull(a), bn = IsNull(b);
+            if (an || bn) return an && bn;
+            return ReferenceEquals(a, b);
+        }
+
+        public static bool operator !=(Object a, Object b) { return !(a == b); }
+
+        public static implicit operator bool(Object o) { return !IsNull(o); }
+
+        public override bool Equals(object other) { return other is Object o ? this == o : other == null && IsNull(this); }
+
+        public override int GetHashCode() { return id; }
+
+        /// <summary>Destroys the object at the end of the frame (or after t seconds of game time).</summary>
+        public static void Destroy(Object obj, float t = 0f)
+        {
+            if (IsNull(obj)) return;
+            Engine.ScheduleDestroy(obj, t);
+        }
+
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+        {
+            if (original is GameObject go) return go.Clone(null, position, rotation);
+            if (original is Component c) return c.gameObject.Clone(null, position, rotation).GetComponent(c.GetType());
+            return original.CloneAsset();
+        }
+
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+        {
+            return (T)Instantiate((Object)original, position, rotation);
+        }
+
+        internal virtual Object CloneAsset()
+        {
+            Object copy = (Object)MemberwiseClone();
+            copy.id = ++nextId;
+            return copy;
+        }
+    }
+}

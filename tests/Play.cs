@@ -1,0 +1,18 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Runs a level through the host, as Program does, with preferences in a fresh file.</summary>
+static class Play
+{
+    public static Game Level(string level, params string[] commands)
+    {
+        Environment.SetEnvironmentVariable("PLAYERPREFS", Path.GetTempFileName());
+        return Game.Play(level, commands);
+    }
+
+    public static Vector3 Scale(string name) { return GameObject.Find(name).transform.localScale; }
+}
