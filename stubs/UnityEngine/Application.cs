@@ -1,0 +1,61 @@
+// Stand-in for the Unity engine (not Unity's code): the screen, the application (level loading,
+// quitting), the debug log and resources (blank placeholders: the art is missing).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+
+namespace UnityEngine
+{
+    public static class Screen
+    {
+        public static int width { get; set; } = 1024;
+        public static int height { get; set; } = 768;
+    }
+
+    public static class Application
+    {
+        public static bool isPlaying { get { return true; } }
+
+        /// <summary>The level that the last load built.</summary>
+        public static string loadedLevelName { get { return Engine.LevelName; } }
+
+        /// <summary>Asks for the level to be loaded at the end of the frame.</summary>
+        public static void LoadLevel(string name) { Engine.RequestedLevel = name; }
+
+        public static void Quit() { Engine.QuitRequested = true; }
+    }
+
+    public static class Debug
+    {
+        /// <summary>What was logged, in order (errors are also written to the error stream).</summary>
+        public static readonly List<string> Lines = new List<string>();
+
+        public static void Log(object message) { Lines.Add(Convert.ToString(message, CultureInfo.InvariantCulture)); }
+        public static void LogWarning(object message) { Log(message); }
+        public static void LogError(object message)
+        {
+            Log(message);
+            Console.Error.WriteLine(message);
+        }
+
+        /// <summary>Pauses the editor; a player has no editor, so nothing happens.</summary>
+        public static void Break() { }
+    }
+
+    public static class Resources
+    {
+        /// <summary>The art is missing: every asset is a blank placeholder of the asked type, named after the path.</summary>
+        public static Object Load(string path, Type type)
+        {
+            string name = path.Substring(path.LastIndexOf('/') + 1);
+            if (type == typeof(GameObject)) return new GameObject(name, true);
+            Object o = (Object)Activator.CreateInstance(type);
+            o.name = name;
+            return o;
+        }
+
+        public static Object Load(string path) { return Load(path, typeof(GameObject)); }
+
+        public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
+    }
+}

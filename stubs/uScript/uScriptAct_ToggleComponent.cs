@@ -1,0 +1,4 @@
+// Replacement for the uScript runtime (not uScript's code).
+public class uScriptAct_ToggleComponent : uScriptLogic
+{
+}

@@ -1,0 +1,6 @@
+// Replacement for the uScript runtime (not uScript's code).
+using UnityEngine;
+
+public class uScript_Trigger : MonoBehaviour
+{
+}
