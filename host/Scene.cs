@@ -9,11 +9,12 @@ using UnityEngine;
 
 /// <summary>
 /// Builds a level from its scene file: one object a line, "Name: Component, Component(Field=Value, …)",
-/// "Parent/Child" for a child, "#" for comments. "Transform(…)" sets the object's transform and
-/// "GameObject(active=false)" leaves it inactive. A value is a number, true/false, text (quotes
-/// optional), a tuple "(x, y, z)" for a vector, colour or rectangle, a colour's name, a list
-/// "[a, b]", the name of another object in the scene, or "placeholder" / "placeholder:Name" for
-/// missing art (a blank texture, material, clip, skin or prefab).
+/// "Parent/Child" for a child, "#" for comments; a name given again adds to the same object.
+/// "Transform(…)" sets the object's transform and "GameObject(active=false)" leaves it inactive.
+/// A value is a number, true/false, text (quotes optional), a tuple "(x, y, z)" for a vector,
+/// colour or rectangle, a colour's name, a list "[a, b]", the name of another object in the scene,
+/// or "placeholder" / "placeholder:Name" for missing art (a blank texture, material, clip, skin or
+/// prefab).
 /// </summary>
 public static class Scene
 {
@@ -41,6 +42,7 @@ public static class Scene
         var objects = new Dictionary<string, GameObject>();
         foreach (var (path, _, number) in lines)
         {
+            if (objects.ContainsKey(path)) continue;
             int slash = path.LastIndexOf('/');
             var go = new GameObject(slash < 0 ? path : path.Substring(slash + 1));
             if (slash >= 0)
