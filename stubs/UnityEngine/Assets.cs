@@ -51,32 +51,86 @@ namespace UnityEngine
         internal override Object CloneAsset() { return new Material(this); }
     }
 
+    /// <summary>
+    /// Holds one material a slot. The shared materials are the ones given to it; the renderer's own
+    /// materials are copies made at first use (a slot at a time, as Unity does), after which the
+    /// shared ones are those copies.
+    /// </summary>
     public class Renderer : Component
     {
-        Material shared;
-        bool instanced;
+        Material[] slots = new Material[0];
+        bool[] own = new bool[0];
 
         public bool enabled { get; set; } = true;
 
         public Material sharedMaterial
         {
-            get { return shared; }
-            set { shared = value; instanced = false; }
+            get { return slots.Length == 0 ? null : slots[0]; }
+            set { SetFirst(value, false); }
         }
 
-        /// <summary>The renderer's own copy of its material, made at first use, as Unity does.</summary>
         public Material material
+        {
+            get { return slots.Length == 0 ? null : Own(0); }
+            set { SetFirst(value, true); }
+        }
+
+        public Material[] sharedMaterials
+        {
+            get { return (Material[])slots.Clone(); }
+            set { SetAll(value, false); }
+        }
+
+        public Material[] materials
         {
             get
             {
-                if (!instanced && shared != null)
-                {
-                    shared = new Material(shared) { name = shared.name + " (Instance)" };
-                    instanced = true;
-                }
-                return shared;
+                for (int i = 0; i < slots.Length; i++) Own(i);
+                return (Material[])slots.Clone();
             }
-            set { shared = value; instanced = true; }
+            set { SetAll(value, true); }
+        }
+
+        Material Own(int i)
+        {
+            if (!own[i] && slots[i] != null)
+            {
+                slots[i] = new Material(slots[i]) { name = slots[i].name + " (Instance)" };
+                own[i] = true;
+            }
+            return slots[i];
+        }
+
+        void SetFirst(Material value, bool isOwn)
+        {
+            if (slots.Length == 0)
+            {
+                slots = new Material[1];
+                own = new bool[1];
+            }
+            slots[0] = value;
+            own[0] = isOwn;
+        }
+
+        /// <summary>A slot that keeps the same material keeps the renderer's own copy.</summary>
+        void SetAll(Material[] value, bool isOwn)
+        {
+            var newOwn = new bool[value.Length];
+            for (int i = 0; i < value.Length; i++)
+            {
+                newOwn[i] = isOwn || i < slots.Length && own[i] && ReferenceEquals(slots[i], value[i]);
+            }
+            slots = (Material[])value.Clone();
+            own = newOwn;
+        }
+
+        /// <summary>A copy shares the materials, as its shared ones.</summary>
+        internal override Component CopyFor(GameObject newOwner)
+        {
+            Renderer copy = (Renderer)base.CopyFor(newOwner);
+            copy.slots = (Material[])slots.Clone();
+            copy.own = new bool[slots.Length];
+            return copy;
         }
     }
 

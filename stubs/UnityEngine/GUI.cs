@@ -9,6 +9,9 @@ namespace UnityEngine
     public class GUIStyle
     {
         public string name = "";
+
+        /// <summary>A style named in the current skin; the stand-in's skins hold no styles, so only the name is kept.</summary>
+        public static implicit operator GUIStyle(string str) { return new GUIStyle { name = str }; }
     }
 
     public class GUIContent
@@ -20,6 +23,7 @@ namespace UnityEngine
         public GUIContent(string text) { this.text = text; }
         public GUIContent(Texture image) { this.image = image; }
         public GUIContent(string text, Texture image) { this.text = text; this.image = image; }
+        public GUIContent(string text, Texture image, string tooltip) { this.text = text; this.image = image; this.tooltip = tooltip; }
     }
 
     public class GUISkin : Object

@@ -1,4 +1,28 @@
-// Replacement for the uScript runtime (not uScript's code).
+// Replacement for the uScript runtime (not uScript's code): hands out one colour of a list: the first, the last, a random one or the one at an index.
+using UnityEngine;
+
 public class uScriptAct_AccessListColor : uScriptLogic
 {
+    public bool Out { get { return true; } }
+
+    public void First(Color[] List, int Index, out Color Value)
+    {
+        Value = List.Length > 0 ? List[0] : default(Color);
+    }
+
+    public void Last(Color[] List, int Index, out Color Value)
+    {
+        Value = List.Length > 0 ? List[List.Length - 1] : default(Color);
+    }
+
+    public void Random(Color[] List, int Index, out Color Value)
+    {
+        Value = List.Length > 0 ? List[UnityEngine.Random.Range(0, List.Length)] : default(Color);
+    }
+
+    /// <summary>Index counts from 0; an index outside the list gives the empty value.</summary>
+    public void AtIndex(Color[] List, int Index, out Color Value)
+    {
+        Value = Index >= 0 && Index < List.Length ? List[Index] : default(Color);
+    }
 }

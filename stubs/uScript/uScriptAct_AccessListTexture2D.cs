@@ -1,4 +1,28 @@
-// Replacement for the uScript runtime (not uScript's code).
+// Replacement for the uScript runtime (not uScript's code): hands out one texture of a list: the first, the last, a random one or the one at an index.
+using UnityEngine;
+
 public class uScriptAct_AccessListTexture2D : uScriptLogic
 {
+    public bool Out { get { return true; } }
+
+    public void First(Texture2D[] List, int Index, out Texture2D Value)
+    {
+        Value = List.Length > 0 ? List[0] : default(Texture2D);
+    }
+
+    public void Last(Texture2D[] List, int Index, out Texture2D Value)
+    {
+        Value = List.Length > 0 ? List[List.Length - 1] : default(Texture2D);
+    }
+
+    public void Random(Texture2D[] List, int Index, out Texture2D Value)
+    {
+        Value = List.Length > 0 ? List[UnityEngine.Random.Range(0, List.Length)] : default(Texture2D);
+    }
+
+    /// <summary>Index counts from 0; an index outside the list gives the empty value.</summary>
+    public void AtIndex(Texture2D[] List, int Index, out Texture2D Value)
+    {
+        Value = Index >= 0 && Index < List.Length ? List[Index] : default(Texture2D);
+    }
 }

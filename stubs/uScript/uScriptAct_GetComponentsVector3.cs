@@ -1,4 +1,14 @@
-// Replacement for the uScript runtime (not uScript's code).
+// Replacement for the uScript runtime (not uScript's code): splits a vector into its x, y and z parts.
+using UnityEngine;
+
 public class uScriptAct_GetComponentsVector3 : uScriptLogic
 {
+    public bool Out { get { return true; } }
+
+    public void In(Vector3 InputVector3, out float X, out float Y, out float Z)
+    {
+        X = InputVector3.x;
+        Y = InputVector3.y;
+        Z = InputVector3.z;
+    }
 }

@@ -4,9 +4,11 @@ using UnityEngine;
 
 public class uScriptAct_LoadLevel : uScriptLogic
 {
+    public delegate void uScriptEventHandler(object sender, EventArgs args);
+
     string loading;
 
-    public event EventHandler Loaded;
+    public event uScriptEventHandler Loaded;
 
     public bool Out { get { return true; } }
 

@@ -1,4 +1,12 @@
-// Replacement for the uScript runtime (not uScript's code).
+// Replacement for the uScript runtime (not uScript's code): sets the target to a random int from Min up to Max, Max excluded.
+using UnityEngine;
+
 public class uScriptAct_SetRandomInt : uScriptLogic
 {
+    public bool Out { get { return true; } }
+
+    public void In(int Min, int Max, out int TargetInt)
+    {
+        TargetInt = Random.Range(Min, Max);
+    }
 }
