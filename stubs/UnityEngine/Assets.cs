@@ -249,5 +249,6 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Field)]
     public sealed class MultilineAttribute : Attribute
     {
+        public MultilineAttribute(int lines) { }
     }
 }

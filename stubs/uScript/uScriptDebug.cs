@@ -3,11 +3,11 @@ using UnityEngine;
 
 public static class uScriptDebug
 {
-    public enum Type { Message, Warning, Error }
+    public enum Type { Debug, Message, Warning, Error, Severe }
 
     public static void Log(string message, Type type = Type.Message)
     {
-        if (type == Type.Error) Debug.LogError(message);
+        if (type >= Type.Error) Debug.LogError(message);
         else Debug.Log(message);
     }
 }
