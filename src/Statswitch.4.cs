@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class Statswitch : uScriptLogic
 {
@@ -547,5 +546,103 @@ public partial class Statswitch : uScriptLogic
       {
          Relay_Driven_98();
       }
+   }
+   
+   /// <summary>
+   /// Pushes every graph variable to the editor's debug view so a paused graph shows current
+   /// values. Each is sent under its "Statswitch.uscript:" name; the graph's files do not give
+   /// the variables' node ids, so no second key is sent. Nothing in the graph changes here.
+   /// </summary>
+   void UpdateEditorValues()
+   {
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:4", local_4_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:7", local_7_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:8", local_8_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:11", local_11_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:12", local_12_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:16", local_16_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:21", local_21_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:22", local_22_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:23", local_23_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:25", local_25_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:29", local_29_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:36", local_36_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:45", local_45_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:47", local_47_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:49", local_49_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:52", local_52_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:60", local_60_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:64", local_64_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:69", local_69_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:73", local_73_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:74", local_74_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:79", local_79_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:81", local_81_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:84", local_84_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:85", local_85_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:87", local_87_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:88", local_88_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:91", local_91_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:99", local_99_UnityEngine_Vector3);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:100", local_100_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:104", local_104_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:108", local_108_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:109", local_109_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:110", local_110_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:112", local_112_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:115", local_115_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:125", local_125_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:127", local_127_UnityEngine_GameObject);
+      // The graph's public variables are keyed by their names.
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:Atmo_Check", Atmo_Check);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:Check", Check);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:No_Check", No_Check);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:Percentage_Float", Percentage_Float);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:bounce_time", bounce_time);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:delay_time", delay_time);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:end_size", end_size);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:start_size", start_size);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:Pet_Rock_Textures", Pet_Rock_Textures);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:Requirement_Strings", Requirement_Strings);
+      // The property values are read from the scene at the moment of the call.
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:28", property_texture_Detox_ScriptEditor_Parameter_texture_28_Get_Refresh());
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:33", property_texture_Detox_ScriptEditor_Parameter_texture_33_Get_Refresh());
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:43", property_texture_Detox_ScriptEditor_Parameter_texture_43_Get_Refresh());
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:56", property_texture_Detox_ScriptEditor_Parameter_texture_56_Get_Refresh());
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:65", property_texture_Detox_ScriptEditor_Parameter_texture_65_Get_Refresh());
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:68", property_text_Detox_ScriptEditor_Parameter_text_68_Get_Refresh());
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Statswitch.uscript:126", property_text_Detox_ScriptEditor_Parameter_text_126_Get_Refresh());
+   }
+   
+   /// <summary>
+   /// Returns true when the caller must stop running its node. The caller passes itself as method
+   /// so the same node can be resumed from Update after the pause.
+   /// </summary>
+   private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+   {
+      // While a break is pending, every node asks to stop, so the graph stays frozen until
+      // Update runs the continuation and clears m_Breakpoint.
+      if (m_Breakpoint)
+      {
+         return true;
+      }
+      if (uScript_MasterComponent.FindBreakpoint(guid))
+      {
+         // On resume the node that paused is seen again as the current breakpoint; it runs once
+         // and breaks again on its next pass.
+         if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+         {
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+            return false;
+         }
+         uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+         UpdateEditorValues();
+         Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time + ")");
+         Debug.Break();
+         m_ContinueExecution = method;
+         m_Breakpoint = true;
+         return true;
+      }
+      return false;
    }
 }

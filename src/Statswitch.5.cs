@@ -1,9 +1,6 @@
 #pragma warning disable 1591
 
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using System;
 using System.Collections.Generic;
 public partial class Statswitch : uScriptLogic

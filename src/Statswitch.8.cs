@@ -1,7 +1,6 @@
 using System;
 
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class Statswitch : uScriptLogic
 {
@@ -682,6 +681,234 @@ public partial class Statswitch : uScriptLogic
         else
         {
             uScriptDebug.Log( "Possible infinite loop detected in uScript Statswitch.uscript at Compare Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error );
+        }
+    }
+
+    //
+    void Relay_In_130()
+    {
+        if (relayCallCount++ < MaxRelayCallCount)
+        {
+            // The node ids of 129 to 133 are not in the graph's files, so their breakpoints are
+            // named by the graph's own "Statswitch.uscript:" key for the node.
+            if ( CheckDebugBreak( "Statswitch.uscript:130", "Get_Preference_Key__Float_", Relay_In_130 ) ) { return; }
+            
+            logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_130.In( logic_uScriptAct_GetPreferenceKeyFloat_KeyName_130, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_130, out logic_uScriptAct_GetPreferenceKeyFloat_Value_130 );
+            // The fourth goal's read writes the same Percentage_Float as 117, 120 and 121.
+            Percentage_Float = logic_uScriptAct_GetPreferenceKeyFloat_Value_130;
+            
+            bool test_0 = logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_130.Out;
+            if ( test_0 == true )
+            {
+                // if Percentage_Float is loaded from PlayerPrefs
+                Relay_In_131();
+            }
+        }
+        else
+        {
+            uScriptDebug.Log( "Possible infinite loop detected in uScript Statswitch.uscript at Get Preference Key (Float).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error );
+        }
+    }
+
+    //
+    void Relay_In_131()
+    {
+        if (relayCallCount++ < MaxRelayCallCount)
+        {
+            if ( CheckDebugBreak( "Statswitch.uscript:131", "Set_Position", Relay_In_131 ) ) { return; }
+            
+            int index = 0; //here we expand the array as needed
+            if ( local_125_UnityEngine_GameObject_previous != local_125_UnityEngine_GameObject
+              || m_RegisteredForEvents == false )
+            {
+                local_125_UnityEngine_GameObject_previous = local_125_UnityEngine_GameObject;
+            }
+            if ( logic_uScriptAct_SetGameObjectPosition_Target_131.Length <= index ) Array.Resize<GameObject>( ref logic_uScriptAct_SetGameObjectPosition_Target_131, index + 1 );
+            
+            // The same local_125 marker as 122, 123 and 124, on the lowest line (y 0).
+            logic_uScriptAct_SetGameObjectPosition_Target_131[ index++ ] = local_125_UnityEngine_GameObject;
+            
+            logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_131.In( logic_uScriptAct_SetGameObjectPosition_Target_131, logic_uScriptAct_SetGameObjectPosition_Position_131, logic_uScriptAct_SetGameObjectPosition_AsOffset_131, logic_uScriptAct_SetGameObjectPosition_AsLocal_131 );
+            bool test_0 = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_131.Out;
+            
+            if ( test_0 == true )
+            {
+                // if logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_131.Out is set
+                Relay_In_128();
+            }
+        }
+        else
+        {
+            uScriptDebug.Log( "Possible infinite loop detected in uScript Statswitch.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error );
+        }
+    }
+
+    //
+    void Relay_In_132()
+    {
+        if (relayCallCount++ < MaxRelayCallCount)
+        {
+            if ( CheckDebugBreak( "Statswitch.uscript:132", "Compare_Float", Relay_In_132 ) ) { return; }
+            
+            // Reached from 128 only when Percentage_Float is above 0.01.
+            logic_uScriptCon_CompareFloat_A_132 = Percentage_Float;
+            
+            logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_132.In( logic_uScriptCon_CompareFloat_A_132, logic_uScriptCon_CompareFloat_B_132 );
+            bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_132.LessThan;
+            bool test_1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_132.GreaterThanOrEqualTo;
+            
+            // The wires of 132 are not in the files. Taken as the evidence favours: a goal under
+            // way shows its percentage (TurnOn, whose OnOut writes the text); one counted as
+            // complete (0.999 or more, see B_132) hides it like 128's "no progress" branch does.
+            if ( test_0 == true )
+            {
+                Relay_TurnOn_129();
+            }
+            if ( test_1 == true )
+            {
+                Relay_TurnOff_129();
+            }
+        }
+        else
+        {
+            uScriptDebug.Log( "Possible infinite loop detected in uScript Statswitch.uscript at Compare Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error );
+        }
+    }
+
+    //
+    void Relay_In_133()
+    {
+        if (relayCallCount++ < MaxRelayCallCount)
+        {
+            if ( CheckDebugBreak( "Statswitch.uscript:133", "Set_Preference_Key__Int_", Relay_In_133 ) ) { return; }
+            
+            // All four *_check keys are met: StatScreen 13 is the state that 89/92 and 105/107
+            // test for (the End Game Warning and the Win button).
+            logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_133.In( logic_uScriptAct_SetPreferenceKeyInt_KeyName_133, logic_uScriptAct_SetPreferenceKeyInt_Value_133 );
+        }
+        else
+        {
+            uScriptDebug.Log( "Possible infinite loop detected in uScript Statswitch.uscript at Set Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error );
+        }
+    }
+
+    //
+    // Turning the PercentComplete text on goes on to write the percentage into it (119, which
+    // nothing else calls); as 113's outputs, the Off and Toggle outputs end here.
+    void Relay_OnOut_129()
+    {
+        if (relayCallCount++ < MaxRelayCallCount)
+        {
+            if ( CheckDebugBreak( "Statswitch.uscript:129", "Toggle_Component", Relay_OnOut_129 ) ) { return; }
+            
+            Relay_In_119();
+        }
+        else
+        {
+            uScriptDebug.Log( "Possible infinite loop detected in uScript Statswitch.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error );
+        }
+    }
+
+    //
+    void Relay_OffOut_129()
+    {
+        if (relayCallCount++ < MaxRelayCallCount)
+        {
+            if ( CheckDebugBreak( "Statswitch.uscript:129", "Toggle_Component", Relay_OffOut_129 ) ) { return; }
+        }
+        else
+        {
+            uScriptDebug.Log( "Possible infinite loop detected in uScript Statswitch.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error );
+        }
+    }
+
+    //
+    void Relay_ToggleOut_129()
+    {
+        if (relayCallCount++ < MaxRelayCallCount)
+        {
+            if ( CheckDebugBreak( "Statswitch.uscript:129", "Toggle_Component", Relay_ToggleOut_129 ) ) { return; }
+        }
+        else
+        {
+            uScriptDebug.Log( "Possible infinite loop detected in uScript Statswitch.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error );
+        }
+    }
+
+    //
+    // Node 129's target is PercentComplete; the files do not say which of its two variables
+    // (125, 127) is wired, so it takes local_127, the one whose GUIText property 126 writes.
+    void Relay_TurnOn_129()
+    {
+        if (relayCallCount++ < MaxRelayCallCount)
+        {
+            if ( CheckDebugBreak( "Statswitch.uscript:129", "Toggle_Component", Relay_TurnOn_129 ) ) { return; }
+            
+            int index = 0; //here we expand the array as needed
+            if ( local_127_UnityEngine_GameObject_previous != local_127_UnityEngine_GameObject
+              || m_RegisteredForEvents == false )
+            {
+                local_127_UnityEngine_GameObject_previous = local_127_UnityEngine_GameObject;
+            }
+            if ( logic_uScriptAct_ToggleComponent_Target_129.Length <= index ) Array.Resize<GameObject>( ref logic_uScriptAct_ToggleComponent_Target_129, index + 1 );
+            
+            logic_uScriptAct_ToggleComponent_Target_129[ index++ ] = local_127_UnityEngine_GameObject;
+            
+            logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_129.TurnOn( logic_uScriptAct_ToggleComponent_Target_129, logic_uScriptAct_ToggleComponent_ComponentName_129 );
+        }
+        else
+        {
+            uScriptDebug.Log( "Possible infinite loop detected in uScript Statswitch.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error );
+        }
+    }
+
+    //
+    void Relay_TurnOff_129()
+    {
+        if (relayCallCount++ < MaxRelayCallCount)
+        {
+            if ( CheckDebugBreak( "Statswitch.uscript:129", "Toggle_Component", Relay_TurnOff_129 ) ) { return; }
+            
+            int index = 0; //here we expand the array as needed
+            if ( local_127_UnityEngine_GameObject_previous != local_127_UnityEngine_GameObject
+              || m_RegisteredForEvents == false )
+            {
+                local_127_UnityEngine_GameObject_previous = local_127_UnityEngine_GameObject;
+            }
+            if ( logic_uScriptAct_ToggleComponent_Target_129.Length <= index ) Array.Resize<GameObject>( ref logic_uScriptAct_ToggleComponent_Target_129, index + 1 );
+            
+            logic_uScriptAct_ToggleComponent_Target_129[ index++ ] = local_127_UnityEngine_GameObject;
+            
+            logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_129.TurnOff( logic_uScriptAct_ToggleComponent_Target_129, logic_uScriptAct_ToggleComponent_ComponentName_129 );
+        }
+        else
+        {
+            uScriptDebug.Log( "Possible infinite loop detected in uScript Statswitch.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error );
+        }
+    }
+
+    //
+    void Relay_Toggle_129()
+    {
+        if (relayCallCount++ < MaxRelayCallCount)
+        {
+            if ( CheckDebugBreak( "Statswitch.uscript:129", "Toggle_Component", Relay_Toggle_129 ) ) { return; }
+            
+            int index = 0; //here we expand the array as needed
+            if ( local_127_UnityEngine_GameObject_previous != local_127_UnityEngine_GameObject
+              || m_RegisteredForEvents == false )
+            {
+                local_127_UnityEngine_GameObject_previous = local_127_UnityEngine_GameObject;
+            }
+            if ( logic_uScriptAct_ToggleComponent_Target_129.Length <= index ) Array.Resize<GameObject>( ref logic_uScriptAct_ToggleComponent_Target_129, index + 1 );
+            
+            logic_uScriptAct_ToggleComponent_Target_129[ index++ ] = local_127_UnityEngine_GameObject;
+            
+            logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_129.Toggle( logic_uScriptAct_ToggleComponent_Target_129, logic_uScriptAct_ToggleComponent_ComponentName_129 );
+        }
+        else
+        {
+            uScriptDebug.Log( "Possible infinite loop detected in uScript Statswitch.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error );
         }
     }
 }

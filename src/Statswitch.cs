@@ -9,20 +9,25 @@ public partial class Statswitch : uScriptLogic
 {
 
       /// <summary>
-      /// Fixed at 1000 and never reassigned in this class; relayCallCount below starts at 0 in each
-      /// new instance, and the declarations here never set it back to 0.
+      /// Upper bound of 1000 for relayCallCount, kept in one read-only field so the limit is named
+      /// in one place; relayCallCount below starts at 0 in each new instance.
       /// </summary>
-      private const int MaxRelayCallCount = 1000;
+      private readonly int MaxRelayCallCount = 1000;
       private GameObject parentGameObject;
       private uScript_GUI thisScriptsOnGuiListener;
       private bool m_RegisteredForEvents = false;
 
 
       /// <summary>
-      /// A new instance starts with Continue and with m_Breakpoint false.
+      /// A new instance starts with no pending continuation (null, which Update tests for) and with
+      /// m_Breakpoint false.
       /// </summary>
-      private Statswitch.ContinueExecution m_ContinueExecution = Statswitch.ContinueExecution.Continue;
+      private Statswitch.ContinueExecution m_ContinueExecution = null;
       private bool m_Breakpoint = false;
+      /// <summary>
+      /// Signature of the relay stored for resuming after a breakpoint.
+      /// </summary>
+      private delegate void ContinueExecution();
 
       int relayCallCount = 0;
       public int Atmo_Check;
@@ -114,14 +119,14 @@ public partial class Statswitch : uScriptLogic
       private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_2 = (int)0;
       private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_2 = (int)0;
       /// <summary>
-      /// The A and B sides of comparisons 3, 14, 46 and 51 both start at 1, and those of 32, 63,
-      /// 72, 76, 77 and 80 both start at 0. Each pair therefore starts out equal, and stays equal
-      /// until one side is overwritten.
+      /// The A sides of comparisons 3, 14, 46 and 51 start at 1 and the others at 0; each relay
+      /// overwrites its A before the compare. B is 1 for comparison 3, 0 for 14 (the value Switch1
+      /// writes), and 0 for the goal checks 32, 46, 51, 63, 72, 76, 77 and 80 (goal not met).
       /// </summary>
       private System.Int32 logic_uScriptCon_CompareInt_A_3 = (int)1;
       private System.Int32 logic_uScriptCon_CompareInt_B_3 = (int)1;
       private System.Int32 logic_uScriptCon_CompareInt_A_14 = (int)1;
-      private System.Int32 logic_uScriptCon_CompareInt_B_14 = (int)1;
+      private System.Int32 logic_uScriptCon_CompareInt_B_14 = (int)0;
       private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_15 = (int)0;
       private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_15 = (int)0;
       private System.Int32 logic_uScriptCon_CompareInt_A_19 = (int)1;
@@ -146,11 +151,11 @@ public partial class Statswitch : uScriptLogic
       private UnityEngine.Texture2D logic_uScriptAct_SetTexture2D_Value_44 = default(UnityEngine.Texture2D);
       private UnityEngine.Texture2D logic_uScriptAct_SetTexture2D_Target_44 = default(UnityEngine.Texture2D);
       private System.Int32 logic_uScriptCon_CompareInt_A_46 = (int)1;
-      private System.Int32 logic_uScriptCon_CompareInt_B_46 = (int)1;
+      private System.Int32 logic_uScriptCon_CompareInt_B_46 = (int)0;
       private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_50 = (int)0;
       private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_50 = (int)0;
       private System.Int32 logic_uScriptCon_CompareInt_A_51 = (int)1;
-      private System.Int32 logic_uScriptCon_CompareInt_B_51 = (int)1;
+      private System.Int32 logic_uScriptCon_CompareInt_B_51 = (int)0;
       private UnityEngine.Texture2D logic_uScriptAct_SetTexture2D_Value_54 = default(UnityEngine.Texture2D);
       private UnityEngine.Texture2D logic_uScriptAct_SetTexture2D_Target_54 = default(UnityEngine.Texture2D);
       private UnityEngine.Texture2D logic_uScriptAct_SetTexture2D_Value_55 = default(UnityEngine.Texture2D);
