@@ -3,8 +3,6 @@ using UnityEngine;
 
 
 
-[FriendlyName("Untitled", "")][NodePath("Graphs")]
-[System.Serializable]
 public partial class GUITabs : uScriptLogic
 {
     /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
-using uScriptCode;
 #pragma warning disable 0108
 public partial class GUITabs : uScriptLogic
 {

@@ -17,10 +17,10 @@ public partial class GUITabs : uScriptLogic
     private uScript_GUI thisScriptsOnGuiListener;
     private bool m_RegisteredForEvents = false;
     /// <summary>
-    /// Execution resumes only while this is Continue; any other value halts the graph until it is
-    /// set back, so a relay left in another state freezes every later node.
+    /// The node to run again after a debug break; null while nothing is pending, which is what
+    /// Update tests for before it runs the graph's frame.
     /// </summary>
-    private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+    private ContinueExecution m_ContinueExecution;
     private bool m_Breakpoint = false;
     /// <summary>
     /// Counts relays in the current chain and is compared against MaxRelayCallCount; it must be
