@@ -110,10 +110,10 @@ public partial class GUITabs : uScriptLogic
     private Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_14 = new Vector3( (float) 0, (float) 0, (float) 0 );
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_14 = (bool) false;
     /// <summary>
-    /// True means the position given is added to where the object already is rather than replacing
-    /// it, so firing the same move twice shifts the object twice as far.
+    /// False places X and its Button at the position given (the interpolated value or the Start/End
+    /// position itself): added as an offset each frame, it sent them far past End_Position.
     /// </summary>
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_15 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_15 = (bool) false;
     /// <summary>
     /// Values written back to the preference key record which tab was chosen last, so the selection
     /// survives a restart and other tabs can compare against it.
@@ -131,18 +131,18 @@ public partial class GUITabs : uScriptLogic
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_20 = (bool) true;
     private Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20 = new Vector3( (float) 0, (float) 0, (float) 0 );
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_20 = (bool) false;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_25 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_25 = (bool) false;
     private int logic_uScriptAct_SetPreferenceKeyInt_Value_26 = (int) 0;
     private int logic_uScriptAct_SetPreferenceKeyInt_Value_27 = (int) 0;
     private int logic_uScriptCon_CompareInt_A_29 = (int) 0;
     private int logic_uScriptCon_CompareInt_B_29 = (int) 0;
     private int logic_uScriptAct_SetPreferenceKeyInt_Value_30 = (int) 0;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_34 = (bool) true;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_35 = (bool) true;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_36 = (bool) true;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_38 = (bool) true;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_39 = (bool) true;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_40 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_34 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_35 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_36 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_38 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_39 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_40 = (bool) false;
     private float logic_uScriptAct_InterpolateColorLinearSmooth_time_47 = (float) 0.25;
     private uScript_Lerper.LoopType logic_uScriptAct_InterpolateColorLinearSmooth_loopType_47 = uScript_Lerper.LoopType.none;
     private float logic_uScriptAct_InterpolateColorLinearSmooth_loopDelay_47 = (float) 1;
