@@ -480,4 +480,746 @@ public partial class menu : uScriptLogic
     }
     
     
+    /// <summary>
+    /// Detaches every handler that RegisterForUnityHooks and SyncEventListeners attached: the six
+    /// mouse handlers of each clickable object, and the start and update handlers on the master.
+    /// Removing a handler that was never added does nothing, so this is safe before registration.
+    /// </summary>
+    private void UnregisterEventListeners ()
+    {
+        if (null != local_29_UnityEngine_GameObject)
+        {
+            uScript_Mouse temp = local_29_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != temp)
+            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_25); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_25); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_25); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_25); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_25); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_25); }
+        }
+        
+        if (null != local_34_UnityEngine_GameObject)
+        {
+            uScript_Mouse temp = local_34_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != temp)
+            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_33); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_33); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_33); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_33); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_33); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_33); }
+        }
+        
+        if (null != local_35_UnityEngine_GameObject)
+        {
+            uScript_Mouse temp = local_35_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != temp)
+            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_36); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_36); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_36); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_36); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_36); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_36); }
+        }
+        
+        if (null != local_50_UnityEngine_GameObject)
+        {
+            uScript_Mouse temp = local_50_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != temp)
+            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_49); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_49); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_49); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_49); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_49); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_49); }
+        }
+        
+        if (null != local_52_UnityEngine_GameObject)
+        {
+            uScript_Mouse temp = local_52_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != temp)
+            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_56); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_56); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_56); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_56); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_56); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_56); }
+        }
+        
+        if (null != local_66_UnityEngine_GameObject)
+        {
+            uScript_Mouse temp = local_66_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != temp)
+            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_65); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_65); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_65); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_65); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_65); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_65); }
+        }
+        
+        if (null != local_73_UnityEngine_GameObject)
+        {
+            uScript_Mouse temp = local_73_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != temp)
+            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_77); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_77); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_77); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_77); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_77); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_77); }
+        }
+        
+        if (null != local_86_UnityEngine_GameObject)
+        {
+            uScript_Mouse temp = local_86_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != temp)
+            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_85); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_85); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_85); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_85); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_85); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_85); }
+        }
+        
+        if (null != event_UnityEngine_GameObject_Instance_0)
+        {
+            uScript_Global temp = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Global>();
+            if (null != temp)
+            { temp.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_0); temp.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_0); }
+        }
+        
+        if (null != event_UnityEngine_GameObject_Instance_1)
+        {
+            uScript_Update temp = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Update>();
+            if (null != temp)
+            { temp.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_1); temp.OnLateUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_1); temp.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_1); }
+        }
+        
+    }
+    
+    /// <summary>
+    /// Gives every node of the graph the object that holds the graph's component.
+    /// </summary>
+    public override void SetParent (GameObject g)
+    {
+        parentGameObject = g;
+        
+        logic_uScriptCon_TimedGate_uScriptCon_TimedGate_2.SetParent(g);
+        logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_4.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_6.SetParent(g);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_7.SetParent(g);
+        logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_8.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_10.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_11.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_12.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_13.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_14.SetParent(g);
+        logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.SetParent(g);
+        logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_16.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_19.SetParent(g);
+        logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_20.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_26.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_32.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_37.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_38.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_40.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_42.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_47.SetParent(g);
+        logic_uScriptAct_Quit_uScriptAct_Quit_48.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_51.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_53.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_57.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_62.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_63.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_64.SetParent(g);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_70.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_78.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_79.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_84.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_87.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_88.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_90.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_92.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_93.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_94.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_95.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_96.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_97.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_98.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_99.SetParent(g);
+        logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_102.SetParent(g);
+    }
+    
+    /// <summary>
+    /// The node events (the timed gate's Out and the click sound's Finished) stay hooked from
+    /// Awake to OnDestroy, whether the component is enabled or not.
+    /// </summary>
+    public void Awake ()
+    {
+        logic_uScriptCon_TimedGate_uScriptCon_TimedGate_2.Out += new uScriptCon_TimedGate.uScriptEventHandler(uScriptCon_TimedGate_Out_2);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_70.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_70);
+    }
+    
+    /// <summary>
+    /// Finds the scene objects and hooks the clickable ones, then marks registration as done.
+    /// </summary>
+    public void Start ()
+    {
+        SyncUnityHooks ();
+        m_RegisteredForEvents = true;
+    }
+    
+    /// <summary>
+    /// Unity calls this before Start on the first activation; the flag turns true after all slots
+    /// have been processed in the unregistered state.
+    /// </summary>
+    public void OnEnable ()
+    {
+        RegisterForUnityHooks ();
+        m_RegisteredForEvents = true;
+    }
+    
+    /// <summary>
+    /// Clearing the flag makes the next OnEnable treat every slot as changed and hook it again.
+    /// </summary>
+    public void OnDisable ()
+    {
+        UnregisterEventListeners ();
+        m_RegisteredForEvents = false;
+    }
+    
+    /// <summary>
+    /// Once per frame: a fresh relay budget, a pending continuation if a break left one, then the
+    /// nodes that need a tick and the driven interpolation and delays.
+    /// </summary>
+    public void Update ()
+    {
+        // The counter is zeroed only while it is under MaxRelayCallCount, so a count at the
+        // limit keeps the chains that hit it stopped.
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        
+        // A frame that resumes from a break runs only the continuation.
+        if (m_ContinueExecution != null)
+        {
+            ContinueExecution temp = m_ContinueExecution;
+            m_ContinueExecution = null;
+            m_Breakpoint = false;
+            temp ();
+            return;
+        }
+        
+        UpdateEditorValues ();
+        SyncEventListeners ();
+        // The timed gate raises Out and the audio node Finished from their own ticks.
+        logic_uScriptCon_TimedGate_uScriptCon_TimedGate_2.Update ();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_70.Update ();
+        // Driven relays run only while their node's flag is set: the StarWheel slide and the
+        // eight click delays.
+        if (logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_15)
+        {
+            Relay_Driven_15 ();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_92)
+        {
+            Relay_DrivenDelay_92 ();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_93)
+        {
+            Relay_DrivenDelay_93 ();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_94)
+        {
+            Relay_DrivenDelay_94 ();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_95)
+        {
+            Relay_DrivenDelay_95 ();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_96)
+        {
+            Relay_DrivenDelay_96 ();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_97)
+        {
+            Relay_DrivenDelay_97 ();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_98)
+        {
+            Relay_DrivenDelay_98 ();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_99)
+        {
+            Relay_DrivenDelay_99 ();
+        }
+    }
+    
+    /// <summary>
+    /// Removes exactly the two node handlers added in Awake.
+    /// </summary>
+    public void OnDestroy ()
+    {
+        logic_uScriptCon_TimedGate_uScriptCon_TimedGate_2.Out -= new uScriptCon_TimedGate.uScriptEventHandler(uScriptCon_TimedGate_Out_2);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_70.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_70);
+    }
+    
+    /// <summary>
+    /// Each event from the master or a clicked object starts a fresh chain, so the relay counter is
+    /// cleared first, but only while it is under the limit.
+    /// </summary>
+    private void Instance_uScriptStart_0 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_0 ();
+    }
+    
+    private void Instance_uScriptLateStart_0 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_0 ();
+    }
+    
+    private void Instance_OnUpdate_1 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUpdate_1 ();
+    }
+    
+    private void Instance_OnLateUpdate_1 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnLateUpdate_1 ();
+    }
+    
+    private void Instance_OnFixedUpdate_1 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnFixedUpdate_1 ();
+    }
+    
+    private void Instance_OnEnter_25 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnEnter_25 ();
+    }
+    
+    private void Instance_OnOver_25 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnOver_25 ();
+    }
+    
+    private void Instance_OnExit_25 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnExit_25 ();
+    }
+    
+    private void Instance_OnDown_25 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDown_25 ();
+    }
+    
+    private void Instance_OnUp_25 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUp_25 ();
+    }
+    
+    private void Instance_OnDrag_25 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDrag_25 ();
+    }
+    
+    private void Instance_OnEnter_33 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnEnter_33 ();
+    }
+    
+    private void Instance_OnOver_33 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnOver_33 ();
+    }
+    
+    private void Instance_OnExit_33 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnExit_33 ();
+    }
+    
+    private void Instance_OnDown_33 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDown_33 ();
+    }
+    
+    private void Instance_OnUp_33 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUp_33 ();
+    }
+    
+    private void Instance_OnDrag_33 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDrag_33 ();
+    }
+    
+    private void Instance_OnEnter_36 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnEnter_36 ();
+    }
+    
+    private void Instance_OnOver_36 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnOver_36 ();
+    }
+    
+    private void Instance_OnExit_36 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnExit_36 ();
+    }
+    
+    private void Instance_OnDown_36 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDown_36 ();
+    }
+    
+    private void Instance_OnUp_36 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUp_36 ();
+    }
+    
+    private void Instance_OnDrag_36 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDrag_36 ();
+    }
+    
+    private void Instance_OnEnter_49 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnEnter_49 ();
+    }
+    
+    private void Instance_OnOver_49 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnOver_49 ();
+    }
+    
+    private void Instance_OnExit_49 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnExit_49 ();
+    }
+    
+    private void Instance_OnDown_49 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDown_49 ();
+    }
+    
+    private void Instance_OnUp_49 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUp_49 ();
+    }
+    
+    private void Instance_OnDrag_49 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDrag_49 ();
+    }
+    
+    private void Instance_OnEnter_56 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnEnter_56 ();
+    }
+    
+    private void Instance_OnOver_56 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnOver_56 ();
+    }
+    
+    private void Instance_OnExit_56 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnExit_56 ();
+    }
+    
+    private void Instance_OnDown_56 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDown_56 ();
+    }
+    
+    private void Instance_OnUp_56 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUp_56 ();
+    }
+    
+    private void Instance_OnDrag_56 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDrag_56 ();
+    }
+    
+    private void Instance_OnEnter_65 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnEnter_65 ();
+    }
+    
+    private void Instance_OnOver_65 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnOver_65 ();
+    }
+    
+    private void Instance_OnExit_65 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnExit_65 ();
+    }
+    
+    private void Instance_OnDown_65 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDown_65 ();
+    }
+    
+    private void Instance_OnUp_65 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUp_65 ();
+    }
+    
+    private void Instance_OnDrag_65 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDrag_65 ();
+    }
+    
+    private void Instance_OnEnter_77 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnEnter_77 ();
+    }
+    
+    private void Instance_OnOver_77 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnOver_77 ();
+    }
+    
+    private void Instance_OnExit_77 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnExit_77 ();
+    }
+    
+    private void Instance_OnDown_77 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDown_77 ();
+    }
+    
+    private void Instance_OnUp_77 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUp_77 ();
+    }
+    
+    private void Instance_OnDrag_77 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDrag_77 ();
+    }
+    
+    private void Instance_OnEnter_85 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnEnter_85 ();
+    }
+    
+    private void Instance_OnOver_85 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnOver_85 ();
+    }
+    
+    private void Instance_OnExit_85 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnExit_85 ();
+    }
+    
+    private void Instance_OnDown_85 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDown_85 ();
+    }
+    
+    private void Instance_OnUp_85 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUp_85 ();
+    }
+    
+    private void Instance_OnDrag_85 (System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDrag_85 ();
+    }
+    
+    /// <summary>
+    /// Node events go on into their relays without touching the counter, so they continue the
+    /// budget of the frame that raised them.
+    /// </summary>
+    private void uScriptCon_TimedGate_Out_2 (System.Object o, System.EventArgs e)
+    {
+        Relay_Out_2 ();
+    }
+    
+    private void uScriptAct_PlayAudioSource_Finished_70 (System.Object o, System.EventArgs e)
+    {
+        Relay_Finished_70 ();
+    }
+    
 }

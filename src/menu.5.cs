@@ -4,6 +4,112 @@ using System.Collections.Generic;
 public partial class menu : uScriptLogic
 {
     /// <summary>
+    /// The graph's start: runs the preference chain from Relay_In_6 (menu_state, time,
+    /// sun_explodeswitch, sun_explode). Event relays do not count toward relayCallCount. The node
+    /// ids of the start, update and timed gate nodes (0, 1, 2) are not in these files; the ones
+    /// used below are new.
+    /// </summary>
+    void Relay_uScriptStart_0()
+    {
+     if(CheckDebugBreak("9b4a7cdb-a110-4b62-bf4c-e75d78ce6d87", "uScript_Events", Relay_uScriptStart_0))
+     {
+        return;
+     }
+     
+     {
+        Relay_In_6(); 
+     }
+    }
+    /// <summary>
+    /// Late start leads nowhere beyond the debug-break check.
+    /// </summary>
+    void Relay_uScriptLateStart_0()
+    {
+     if(CheckDebugBreak("9b4a7cdb-a110-4b62-bf4c-e75d78ce6d87", "uScript_Events", Relay_uScriptLateStart_0))
+     {
+        return;
+     }
+     
+    }
+    /// <summary>
+    /// Every frame offers a signal to the timed gate, which lets one through each timed_gate
+    /// seconds to change the logo.
+    /// </summary>
+    void Relay_OnUpdate_1()
+    {
+     if(CheckDebugBreak("697f24e9-ea6f-4891-ba97-e1e8c7ae3bb5", "Global_Update", Relay_OnUpdate_1))
+     {
+        return;
+     }
+     
+     {
+        Relay_In_2(); 
+     }
+    }
+    /// <summary>
+    /// Late and fixed update lead nowhere beyond the debug-break check.
+    /// </summary>
+    void Relay_OnLateUpdate_1()
+    {
+     if(CheckDebugBreak("697f24e9-ea6f-4891-ba97-e1e8c7ae3bb5", "Global_Update", Relay_OnLateUpdate_1))
+     {
+        return;
+     }
+     
+    }
+    void Relay_OnFixedUpdate_1()
+    {
+     if(CheckDebugBreak("697f24e9-ea6f-4891-ba97-e1e8c7ae3bb5", "Global_Update", Relay_OnFixedUpdate_1))
+     {
+        return;
+     }
+     
+    }
+    /// <summary>
+    /// The gate let a signal through: the logo cycler shows the logo at the counter's index.
+    /// </summary>
+    void Relay_Out_2()
+    {
+      if ((relayCallCount++) < MaxRelayCallCount)
+      {
+         if(CheckDebugBreak("a0d9f188-8a4c-44c7-b7e5-4084dc81165d", "Timed_Gate", Relay_Out_2))
+         {
+            return;
+         }
+         
+         {
+            Relay_AtIndex_4();
+         }
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript " + "menu.uscript" + " at " + "Timed Gate" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+    /// <summary>
+    /// Offers a signal to the gate. The duration is reloaded from timed_gate on every call, so a
+    /// change to it takes effect on the next frame. Out is raised from the gate's Update.
+    /// </summary>
+    void Relay_In_2()
+    {
+      if ((relayCallCount++) < MaxRelayCallCount)
+      {
+         if(CheckDebugBreak("a0d9f188-8a4c-44c7-b7e5-4084dc81165d", "Timed_Gate", Relay_In_2))
+         {
+            return;
+         }
+         
+         {
+            logic_uScriptCon_TimedGate_Duration_2 = (System.Single)timed_gate;
+            logic_uScriptCon_TimedGate_uScriptCon_TimedGate_2.In( logic_uScriptCon_TimedGate_Duration_2, logic_uScriptCon_TimedGate_StartOpen_2 );
+         }
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript " + "menu.uscript" + " at " + "Timed Gate" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+    /// <summary>
     /// Applies the "Last" output of the Access List node to logo_textures and shows the result.
     /// Every relay increments the shared relayCallCount before doing any work. Once that count
     /// reaches MaxRelayCallCount, the node is skipped and an error is logged. This is what stops

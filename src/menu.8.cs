@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.UI; 
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using Microsoft.CSharp;
 using System.Xml.Serialization;
 using IEnumerator=System.Collections.IEnumerator;
-using uScriptRuntime;
 
 
 public partial class menu : uScriptLogic
