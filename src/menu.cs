@@ -137,7 +137,7 @@ public partial class menu : uScriptLogic
 	System.Int32 logic_uScriptAct_AccessListTexture2D_Index_4 = (int)0;
 	UnityEngine.Texture2D logic_uScriptAct_AccessListTexture2D_Value_4 = default(UnityEngine.Texture2D);
 	
-	System.Int32 logic_uScriptAct_SetInt_Value_7 = (int)-999;
+	System.Int32 logic_uScriptAct_SetInt_Value_7 = (int)0;
 	System.Int32 logic_uScriptAct_SetInt_Target_7 = (int)-999;
 	
 	/// <summary>
