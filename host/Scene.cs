@@ -70,13 +70,20 @@ public static class Scene
 
     static FormatException Error(string level, int line, string what) { return new FormatException(level + ".txt line " + line + ": " + what); }
 
-    static void AddComponent(GameObject go, string item, Dictionary<string, GameObject> objects)
+    /// <summary>Sets fields of a component already on the object, as the Inspector would: "Component(Field=Value, …)".</summary>
+    public static void Set(GameObject go, string item)
+    {
+        AddComponent(go, item, new Dictionary<string, GameObject>(), true);
+    }
+
+    static void AddComponent(GameObject go, string item, Dictionary<string, GameObject> objects, bool existing = false)
     {
         int open = item.IndexOf('(');
         string typeName = (open < 0 ? item : item.Substring(0, open)).Trim();
         object target;
         if (typeName == "GameObject") target = go;
         else if (typeName == "Transform") target = go.transform;
+        else if (existing) target = go.GetComponent(FindType(typeName)) ?? throw new ArgumentException(go.name + " has no " + typeName);
         else target = go.AddComponent(FindType(typeName));
         if (open < 0) return;
         string body = item.Substring(open + 1, item.LastIndexOf(')') - open - 1);

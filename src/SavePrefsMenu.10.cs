@@ -1,7 +1,4 @@
-using System.Collections; using System.Collections.Generic; using System; using System.Reflection; using System.Linq; using System.Text; using UnityEngine; using UnityEngine.Events; // Needed for Unity Event Nodes
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using detoxgames.control;
+using System.Collections; using System.Collections.Generic; using System; using System.Reflection; using System.Linq; using System.Text; using UnityEngine;
 
 public partial class SavePrefsMenu : uScriptLogic
 {

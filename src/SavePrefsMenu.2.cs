@@ -169,10 +169,10 @@ public partial class SavePrefsMenu : uScriptLogic
     private bool logic_uScriptCon_CompareInt_LessThan_85 = true;
     private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_87 = new uScriptAct_SetPreferenceKeyInt( );
     /// <summary>
-    /// "Loading" is set to 1 before the level is reloaded, so the code that runs in the new level
-    /// can tell a slot load from a fresh start.
+    /// "loading" is set to 1 before the level is reloaded, so the code that runs in the new level
+    /// can tell a slot load from a fresh start. It is the key StarWheel writes and atmoshpere reads.
     /// </summary>
-    private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_87 = "Loading";
+    private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_87 = "loading";
     private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_87 = (int)1;
     private bool logic_uScriptAct_SetPreferenceKeyInt_Out_87 = true;
     private uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_88 = new uScriptAct_LoadLevel( );
@@ -207,7 +207,7 @@ public partial class SavePrefsMenu : uScriptLogic
     private bool logic_uScriptAct_ToggleComponent_Out_91 = true;
     private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_92 = new uScriptAct_SetPreferenceKeyInt( );
     /// <summary>
-    /// "Newgame" is kept apart from "Loading". This value is set before the level reload so that a
+    /// "Newgame" is kept apart from "loading". This value is set before the level reload so that a
     /// load does not look like a new game.
     /// </summary>
     private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_92 = "Newgame";
@@ -350,10 +350,12 @@ public partial class SavePrefsMenu : uScriptLogic
     private bool logic_uScriptAct_SetString_Out_138 = true;
     private uScriptCon_TimedGate logic_uScriptCon_TimedGate_uScriptCon_TimedGate_150 = new uScriptCon_TimedGate( );
     /// <summary>
-    /// The gate starts open and stays shut for 0.1 s after it passes a press. A second press inside
-    /// that window goes out on TooSoon, so a double click cannot start two saves or loads at once.
+    /// The gate is fed every frame (Relay_OnUpdate_41) and starts open; each pulse it lets through
+    /// restarts the walk over the nine slot labels (Relay_In_42), which takes one slot a frame. It
+    /// stays shut for 0.5 s, so a walk (ten frames) ends before the next one starts; with 0.1 s
+    /// (six frames) every walk was cut off before the labels of slots 8 and 9.
     /// </summary>
-    private System.Single logic_uScriptCon_TimedGate_Duration_150 = (float)0.1;
+    private System.Single logic_uScriptCon_TimedGate_Duration_150 = (float)0.5;
     private System.Boolean logic_uScriptCon_TimedGate_StartOpen_150 = (bool)true;
     private bool logic_uScriptCon_TimedGate_TooSoon_150 = true;
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_151 = new uScriptAct_Delay( );

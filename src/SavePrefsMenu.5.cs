@@ -4,13 +4,642 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.Events;
-using UnityEngine.UI;
 #endregion
 
 public partial class SavePrefsMenu : uScriptLogic
 {
+   /// <summary>
+   /// Load path, float keys: reads "&lt;key&gt;&lt;suffix&gt;" (built by Relay_In_9 into local_16) and
+   /// hands the value to Relay_In_7, which writes it back under the bare key. Wired as in the
+   /// in-game twin SavePrefs, which holds this node with the same id.
+   /// </summary>
+   private void Relay_In_0()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("93debe65-2380-4672-ad8f-e5ea6af0c597", "Get_Preference_Key__Float_", new ContinueExecution(this.Relay_In_0))) return;
+         logic_uScriptAct_GetPreferenceKeyFloat_KeyName_0 = (System.String) local_16_System_String;
+         logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_0.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_0, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_0, out logic_uScriptAct_GetPreferenceKeyFloat_Value_0);
+         local_13_System_Single = logic_uScriptAct_GetPreferenceKeyFloat_Value_0;
+         {
+            bool test_0 = logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_0.Out;
+            if ( test_0 == true )
+            {
+               Relay_In_7();
+            }
+            
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Get Preference Key (Float).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Load path, int keys: reads "&lt;key&gt;&lt;suffix&gt;" (local_14, from Relay_In_12) for Relay_In_6.
+   /// </summary>
+   private void Relay_In_2()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("4fa48230-504b-4536-8e5f-3fae726e32be", "Get_Preference_Key__Int_", new ContinueExecution(this.Relay_In_2))) return;
+         logic_uScriptAct_GetPreferenceKeyInt_KeyName_2 = (System.String) local_14_System_String;
+         logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_2.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_2, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_2, out logic_uScriptAct_GetPreferenceKeyInt_Value_2);
+         local_11_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_2;
+         {
+            bool test_0 = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_2.Out;
+            if ( test_0 == true )
+            {
+               Relay_In_6();
+            }
+            
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Load path, second loop: walks the int-name list after the float-name loop (Relay_In_8) is
+   /// done. Each name goes to Relay_In_12; when the list is exhausted the preferences are saved
+   /// (Relay_In_5).
+   /// </summary>
+   private void Relay_In_4()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         uScriptDebug.Log("[Detox.ScriptEditor.LogicNode] Ints Set", uScriptDebug.Type.Debug);
+         if (CheckDebugBreak("8f23857d-f9b8-4ff7-a920-e406fa96279f", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_4))) return;
+            {
+               var stackCount = 0;
+               {
+                  System.Array vList;
+                  vList = local_Int_List_System_StringArray;
+                  if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != (stackCount + vList.Length))
+                  {
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_4, stackCount + vList.Length);
+                  }
+                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_4, stackCount, vList.Length);
+                  stackCount += vList.Length;
+               }
+               // Get the next item in the list.
+               logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.In(logic_uScriptAct_ForEachListStringAuto_List_4, out logic_uScriptAct_ForEachListStringAuto_Value_4, out logic_uScriptAct_ForEachListStringAuto_currentIndex_4);
+            }
+         logic_uScriptAct_ForEachListStringAuto_Driven_4 = true;
+         local_10_System_String = logic_uScriptAct_ForEachListStringAuto_Value_4;
+         {
+            bool test_0 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.Done;
+            bool test_1 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.Iteration;
+            
+            // all items from the rotation has been processed
+            if ( test_0 == true )
+            {
+               Relay_In_5();
+            }
+            
+            // Iterate towards the Items from the List has been depleted.
+            if ( test_1 == true )
+            {
+               Relay_In_12();
+            }
+            
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at For Each In List Auto (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Steps the int-name loop of the load path, in the same way Relay_Driven_29 steps its loop.
+   /// </summary>
+   private void Relay_Driven_4()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+            {
+               var stackCount = 0;
+               {
+                  System.Array vList;
+                  vList = local_Int_List_System_StringArray;
+                  if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != (stackCount + vList.Length))
+                  {
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_4, stackCount + vList.Length);
+                  }
+                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_4, stackCount, vList.Length);
+                  stackCount += vList.Length;
+               }
+               // Get the next item in the list.
+               logic_uScriptAct_ForEachListStringAuto_Driven_4 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_4, out logic_uScriptAct_ForEachListStringAuto_currentIndex_4);
+            }
+         if (logic_uScriptAct_ForEachListStringAuto_Driven_4 == true)
+         {
+            local_10_System_String = logic_uScriptAct_ForEachListStringAuto_Value_4;
+            {
+               bool test_0 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.Done;
+               bool test_1 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.Iteration;
+               
+               // all items from the rotation has been processed
+               if ( test_0 == true )
+               {
+                  Relay_In_5();
+               }
+               
+               // Iterate towards the Items from the List has been depleted.
+               if ( test_1 == true )
+               {
+                  Relay_In_12();
+               }
+               
+            }
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at For Each In List Auto (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Writes the preferences file once every key of the slot has been copied back, then sets the
+   /// load flag (Relay_In_87).
+   /// </summary>
+   private void Relay_In_5()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         uScriptDebug.Log("[Detox.ScriptEditor.LogicNode] Prefs Saved", uScriptDebug.Type.Debug);
+         if (CheckDebugBreak("f21f8ab1-25ed-47b8-9eea-8948a6403598", "Save_Preferences", new ContinueExecution(this.Relay_In_5))) return;
+         logic_uScriptAct_SavePreferences_uScriptAct_SavePreferences_5.In();
+         {
+            bool test_0 = logic_uScriptAct_SavePreferences_uScriptAct_SavePreferences_5.Out;
+            if ( test_0 == true )
+            {
+               Relay_In_87();
+            }
+            
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Save Preferences.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Writes the int read by Relay_In_2 under the bare key local_10. Nothing follows it.
+   /// </summary>
+   private void Relay_In_6()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("4cff599b-0f36-4d2b-84dc-286efb72fbdc", "Set_Preference_Key__Int_", new ContinueExecution(this.Relay_In_6))) return;
+         logic_uScriptAct_SetPreferenceKeyInt_KeyName_6 = (System.String) local_10_System_String;
+         logic_uScriptAct_SetPreferenceKeyInt_Value_6 = (System.Int32) local_11_System_Int32;
+         logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_6.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_6, logic_uScriptAct_SetPreferenceKeyInt_Value_6);
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Set Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Writes the float read by Relay_In_0 under the bare key local_1. Nothing follows it.
+   /// </summary>
+   private void Relay_In_7()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("c8f422fb-5ffd-4c58-bd80-3d6750b0393b", "Set_Preference_Key__Float_", new ContinueExecution(this.Relay_In_7))) return;
+         logic_uScriptAct_SetPreferenceKeyFloat_KeyName_7 = (System.String) local_1_System_String;
+         logic_uScriptAct_SetPreferenceKeyFloat_Value_7 = (System.Single) local_13_System_Single;
+         logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_7.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_7, logic_uScriptAct_SetPreferenceKeyFloat_Value_7);
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Set Preference Key (Float).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Start of the load path, reached from Relay_In_85 when the slot's SlotNsaved flag is 1:
+   /// walks the float-name list, each name going to Relay_In_9; when it is exhausted the int-name
+   /// loop (Relay_In_4) starts, so the float keys are copied back before the int keys.
+   /// </summary>
+   private void Relay_In_8()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         uScriptDebug.Log("[Detox.ScriptEditor.LogicNode] Preferences Set", uScriptDebug.Type.Debug);
+         if (CheckDebugBreak("41459aff-bd23-4956-9dc1-0c0ff84fbefb", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_8))) return;
+            {
+               var stackCount = 0;
+               {
+                  System.Array vList;
+                  vList = local_Float_List_System_StringArray;
+                  if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != (stackCount + vList.Length))
+                  {
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_8, stackCount + vList.Length);
+                  }
+                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_8, stackCount, vList.Length);
+                  stackCount += vList.Length;
+               }
+               // Get the next item in the list.
+               logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.In(logic_uScriptAct_ForEachListStringAuto_List_8, out logic_uScriptAct_ForEachListStringAuto_Value_8, out logic_uScriptAct_ForEachListStringAuto_currentIndex_8);
+            }
+         logic_uScriptAct_ForEachListStringAuto_Driven_8 = true;
+         local_1_System_String = logic_uScriptAct_ForEachListStringAuto_Value_8;
+         {
+            bool test_0 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.Done;
+            bool test_1 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.Iteration;
+            
+            // all items from the rotation has been processed
+            if ( test_0 == true )
+            {
+               Relay_In_4();
+            }
+            
+            // Iterate towards the Items from the List has been depleted.
+            if ( test_1 == true )
+            {
+               Relay_In_9();
+            }
+            
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at For Each In List Auto (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Steps the float-name loop of the load path.
+   /// </summary>
+   private void Relay_Driven_8()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+            {
+               var stackCount = 0;
+               {
+                  System.Array vList;
+                  vList = local_Float_List_System_StringArray;
+                  if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != (stackCount + vList.Length))
+                  {
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_8, stackCount + vList.Length);
+                  }
+                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_8, stackCount, vList.Length);
+                  stackCount += vList.Length;
+               }
+               // Get the next item in the list.
+               logic_uScriptAct_ForEachListStringAuto_Driven_8 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_8, out logic_uScriptAct_ForEachListStringAuto_currentIndex_8);
+            }
+         if (logic_uScriptAct_ForEachListStringAuto_Driven_8 == true)
+         {
+            local_1_System_String = logic_uScriptAct_ForEachListStringAuto_Value_8;
+            {
+               bool test_0 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.Done;
+               bool test_1 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.Iteration;
+               
+               // all items from the rotation has been processed
+               if ( test_0 == true )
+               {
+                  Relay_In_4();
+               }
+               
+               // Iterate towards the Items from the List has been depleted.
+               if ( test_1 == true )
+               {
+                  Relay_In_9();
+               }
+               
+            }
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at For Each In List Auto (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Joins the float name local_1 with the slot suffix local_27 (for example "Water_Level" and
+   /// "_Save3" give "Water_Level_Save3") into local_16 for Relay_In_0.
+   /// </summary>
+   private void Relay_In_9()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("0ba255e8-dc70-46d6-85a4-5b3c22c2fede", "Concatenate", new ContinueExecution(this.Relay_In_9))) return;
+         {
+            {
+               var stackCount = 0;
+               var o = (object) local_1_System_String;
+               {
+                  if (logic_uScriptAct_Concatenate_A_9.Length <= stackCount)
+                  {
+                     Array.Resize(ref logic_uScriptAct_Concatenate_A_9, stackCount + 1);
+                  }
+                  
+                  logic_uScriptAct_Concatenate_A_9[stackCount++] = o;
+               }
+               stackCount = 0;
+               {
+                  if (logic_uScriptAct_Concatenate_B_9.Length <= stackCount)
+                  {
+                     Array.Resize(ref logic_uScriptAct_Concatenate_B_9, stackCount + 1);
+                  }
+                  
+                  logic_uScriptAct_Concatenate_B_9[stackCount++] = local_27_System_String;
+               }
+               logic_uScriptAct_Concatenate_uScriptAct_Concatenate_9.In(logic_uScriptAct_Concatenate_A_9, logic_uScriptAct_Concatenate_B_9, logic_uScriptAct_Concatenate_Separator_9, out logic_uScriptAct_Concatenate_Result_9);
+            }
+         }
+         local_16_System_String = logic_uScriptAct_Concatenate_Result_9;
+         {
+            bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_9.Out;
+            if ( test_0 == true )
+            {
+               Relay_In_0();
+            }
+            
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Concatenate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Joins the int name local_10 with the slot suffix local_27 into local_14 for Relay_In_2.
+   /// </summary>
+   private void Relay_In_12()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("bbeebc8d-744f-462e-812f-a36c8b16e257", "Concatenate", new ContinueExecution(this.Relay_In_12))) return;
+         {
+            {
+               var stackCount = 0;
+               var o = (object) local_10_System_String;
+               {
+                  if (logic_uScriptAct_Concatenate_A_12.Length <= stackCount)
+                  {
+                     Array.Resize(ref logic_uScriptAct_Concatenate_A_12, stackCount + 1);
+                  }
+                  
+                  logic_uScriptAct_Concatenate_A_12[stackCount++] = o;
+               }
+               stackCount = 0;
+               {
+                  if (logic_uScriptAct_Concatenate_B_12.Length <= stackCount)
+                  {
+                     Array.Resize(ref logic_uScriptAct_Concatenate_B_12, stackCount + 1);
+                  }
+                  
+                  logic_uScriptAct_Concatenate_B_12[stackCount++] = local_27_System_String;
+               }
+               logic_uScriptAct_Concatenate_uScriptAct_Concatenate_12.In(logic_uScriptAct_Concatenate_A_12, logic_uScriptAct_Concatenate_B_12, logic_uScriptAct_Concatenate_Separator_12, out logic_uScriptAct_Concatenate_Result_12);
+            }
+         }
+         local_14_System_String = logic_uScriptAct_Concatenate_Result_12;
+         {
+            bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_12.Out;
+            if ( test_0 == true )
+            {
+               Relay_In_2();
+            }
+            
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Concatenate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// The first slot button ("Savebutton (1)"). As on the other eight, only a press does any work:
+   /// it picks "_Save1" through Relay_In_49.
+   /// </summary>
+   private void Relay_OnEnter_17()
+   {
+      if (CheckDebugBreak("0d29f8a0-e1f0-4692-a675-bb86a64e2923", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnEnter_17))) return;}
+   private void Relay_OnOver_17()
+   {
+      if (CheckDebugBreak("0d29f8a0-e1f0-4692-a675-bb86a64e2923", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnOver_17))) return;}
+   private void Relay_OnExit_17()
+   {
+      if (CheckDebugBreak("0d29f8a0-e1f0-4692-a675-bb86a64e2923", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnExit_17))) return;}
+   private void Relay_OnDown_17()
+   {
+      if (CheckDebugBreak("0d29f8a0-e1f0-4692-a675-bb86a64e2923", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDown_17))) return;
+      Relay_In_49();
+   }
+   
+   private void Relay_OnUp_17()
+   {
+      if (CheckDebugBreak("0d29f8a0-e1f0-4692-a675-bb86a64e2923", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_17))) return;}
+   private void Relay_OnDrag_17()
+   {
+      if (CheckDebugBreak("0d29f8a0-e1f0-4692-a675-bb86a64e2923", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_17))) return;}
+   /// <summary>
+   /// Save path, last step: writes the preferences file once the slot's keys, label and flag are
+   /// written (Relay_In_66). SavePrefs goes on from here to its delay, game time and "Loading"
+   /// reset; here that sequence starts at Relay_In_113 (set game time, delay 114, set game time
+   /// 115, GUIText off, panel shown again), the only start of it that nothing else calls, so the
+   /// link is inferred.
+   /// </summary>
+   private void Relay_In_20()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("5550830f-5bd5-4eaa-a339-54c9a043c068", "Save_Preferences", new ContinueExecution(this.Relay_In_20))) return;
+         logic_uScriptAct_SavePreferences_uScriptAct_SavePreferences_20.In();
+         {
+            bool test_0 = logic_uScriptAct_SavePreferences_uScriptAct_SavePreferences_20.Out;
+            if ( test_0 == true )
+            {
+               Relay_In_113();
+            }
+            
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Save Preferences.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Save path, float keys: writes the value Relay_In_26 read from the bare key under the joined
+   /// key local_25. Nothing follows it.
+   /// </summary>
+   private void Relay_In_21()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("30ece9ee-e294-484a-8245-4a355b441524", "Set_Preference_Key__Float_", new ContinueExecution(this.Relay_In_21))) return;
+         logic_uScriptAct_SetPreferenceKeyFloat_KeyName_21 = (System.String) local_25_System_String;
+         logic_uScriptAct_SetPreferenceKeyFloat_Value_21 = (System.Single) local_30_System_Single;
+         logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_21.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_21, logic_uScriptAct_SetPreferenceKeyFloat_Value_21);
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Set Preference Key (Float).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Save path, int keys: writes the value Relay_In_35 read (local_34) under the joined key
+   /// local_19 from Relay_In_33. Nothing follows it.
+   /// </summary>
+   private void Relay_In_22()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         uScriptDebug.Log("[Detox.ScriptEditor.LogicNode] int set", uScriptDebug.Type.Debug);
+         if (CheckDebugBreak("de00240d-c57a-4152-9f31-a197424499a9", "Set_Preference_Key__Int_", new ContinueExecution(this.Relay_In_22))) return;
+         logic_uScriptAct_SetPreferenceKeyInt_KeyName_22 = (System.String) local_19_System_String;
+         logic_uScriptAct_SetPreferenceKeyInt_Value_22 = (System.Int32) local_34_System_Int32;
+         logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_22.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_22, logic_uScriptAct_SetPreferenceKeyInt_Value_22);
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Set Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Save path, float keys: joins the float name local_32 with the slot suffix local_27 into
+   /// local_25, then reads the bare key (Relay_In_26).
+   /// </summary>
+   private void Relay_In_23()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("0457c6e2-0645-4091-a508-cc62b7862f4c", "Concatenate", new ContinueExecution(this.Relay_In_23))) return;
+         {
+            {
+               var stackCount = 0;
+               var o = (object) local_32_System_String;
+               {
+                  if (logic_uScriptAct_Concatenate_A_23.Length <= stackCount)
+                  {
+                     Array.Resize(ref logic_uScriptAct_Concatenate_A_23, stackCount + 1);
+                  }
+                  
+                  logic_uScriptAct_Concatenate_A_23[stackCount++] = o;
+               }
+               stackCount = 0;
+               {
+                  if (logic_uScriptAct_Concatenate_B_23.Length <= stackCount)
+                  {
+                     Array.Resize(ref logic_uScriptAct_Concatenate_B_23, stackCount + 1);
+                  }
+                  
+                  logic_uScriptAct_Concatenate_B_23[stackCount++] = local_27_System_String;
+               }
+               logic_uScriptAct_Concatenate_uScriptAct_Concatenate_23.In(logic_uScriptAct_Concatenate_A_23, logic_uScriptAct_Concatenate_B_23, logic_uScriptAct_Concatenate_Separator_23, out logic_uScriptAct_Concatenate_Result_23);
+            }
+         }
+         local_25_System_String = logic_uScriptAct_Concatenate_Result_23;
+         {
+            bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_23.Out;
+            if ( test_0 == true )
+            {
+               Relay_In_26();
+            }
+            
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Concatenate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
+   /// <summary>
+   /// Save path, float keys: reads the bare key local_32 into local_30 for Relay_In_21.
+   /// </summary>
+   private void Relay_In_26()
+   {
+      if (relayCallCount++ < MaxRelayCallCount)
+      {
+         if (CheckDebugBreak("4f4bff6a-f134-40c5-9a36-53fe1d02f70a", "Get_Preference_Key__Float_", new ContinueExecution(this.Relay_In_26))) return;
+         logic_uScriptAct_GetPreferenceKeyFloat_KeyName_26 = (System.String) local_32_System_String;
+         logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_26.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_26, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_26, out logic_uScriptAct_GetPreferenceKeyFloat_Value_26);
+         local_30_System_Single = logic_uScriptAct_GetPreferenceKeyFloat_Value_26;
+         {
+            bool test_0 = logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_26.Out;
+            if ( test_0 == true )
+            {
+               Relay_In_21();
+            }
+            
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefsMenu.uscript at Get Preference Key (Float).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+      
+   }
+   
+   
+   
    private void Relay_In_29()
    {
       // Every relay adds to one shared counter. Once it reaches MaxRelayCallCount this node does

@@ -1,10 +1,5 @@
 using System;
 using UnityEngine;
-using UnityStandardAssets.Effects;
-using UnityEngine.UI;
-using UnityStandardAssets.ImageEffects;
-using Detox.ScriptEditor;
-using uScriptAct;
 
 public partial class SavePrefsMenu : uScriptLogic
 {

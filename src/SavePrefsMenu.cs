@@ -19,10 +19,10 @@ public partial class SavePrefsMenu : uScriptLogic
    /// </summary>
    private bool m_RegisteredForEvents = false;
    /// <summary>
-   /// Holds the debugger's resume choice while execution is paused at a breakpoint; None means
+   /// Holds the debugger's resume choice while execution is paused at a breakpoint; null means
    /// nothing is pending.
    /// </summary>
-   private ContinueExecution m_ContinueExecution = ContinueExecution.None;
+   private ContinueExecution m_ContinueExecution = null;
    /// <summary>
    /// Set while the graph is stopped at a breakpoint, so the flow can wait until
    /// m_ContinueExecution says how to go on.
