@@ -5,6 +5,9 @@ using Xunit;
 
 public class SavePrefsMenuTests
 {
+    /// <summary>The graph's public Save starts true (a click saves); a slot click loads once it is false.</summary>
+    const string Loads = "inspector:_uScript,SavePrefsMenu_Component(Save=false)";
+
     static string Label(string name) { return GameObject.Find(name).GetComponent<GUIText>().text; }
 
     /// <summary>Runs frames until the menu has loaded another level; returns the message shown last before it.</summary>
@@ -35,7 +38,7 @@ public class SavePrefsMenuTests
     public void ClickingASavedSlotCopiesItBackAndLoadsLevel_1()
     {
         var game = Play.Level("menu", "set:Slot3saved=1", "set:name_Save3=Terra", "set:Water_Level_Save3=0.75",
-            "set:time_index_Save3=4", "set:Water_Level=0.1", "set:time_index=1", "click:Savebutton (3)");
+            "set:time_index_Save3=4", "set:Water_Level=0.1", "set:time_index=1", Loads, "click:Savebutton (3)");
         GUIText loading = RunUntilLoaded(game, out string shown);
         Assert.Equal("Loading Terra...", shown);
         Assert.True(loading.enabled);
@@ -50,7 +53,7 @@ public class SavePrefsMenuTests
     [Fact]
     public void ClickingAnEmptySlotDoesNotLoad()
     {
-        Play.Level("menu", "set:Water_Level_Save2=0.75", "click:Savebutton (2)", "frames:60");
+        Play.Level("menu", "set:Water_Level_Save2=0.75", Loads, "click:Savebutton (2)", "frames:60");
         Assert.Equal("menu", Application.loadedLevelName);
         Assert.False(PlayerPrefs.HasKey("Water_Level"));
         Assert.False(PlayerPrefs.HasKey("loading"));
@@ -60,7 +63,7 @@ public class SavePrefsMenuTests
     public void WithSaveSetAClickSavesTheCurrentKeysToTheSlot()
     {
         Play.Level("menu", "set:name=Mars Colony One", "set:Water_Level=0.5", "set:time_index=3",
-            "inspector:_uScript,SavePrefsMenu_Component(Save=true)", "click:Savebutton (7)", "frames:60");
+            "click:Savebutton (7)", "frames:60");
         Assert.Equal("menu", Application.loadedLevelName);
         Assert.Equal(0.5f, PlayerPrefs.GetFloat("Water_Level_Save7"));
         Assert.Equal(3, PlayerPrefs.GetInt("time_index_Save7"));
@@ -77,7 +80,7 @@ public class SavePrefsMenuTests
     {
         for (int n = 1; n <= 9; n++)
         {
-            var game = Play.Level("menu", "set:Slot" + n + "saved=1", "set:name_Save" + n + "=Planet" + n, "click:Savebutton (" + n + ")");
+            var game = Play.Level("menu", "set:Slot" + n + "saved=1", "set:name_Save" + n + "=Planet" + n, Loads, "click:Savebutton (" + n + ")");
             RunUntilLoaded(game, out string shown);
             Assert.Equal("Loading Planet" + n + "...", shown);
         }

@@ -15,7 +15,7 @@ public class menuTests
     [Fact]
     public void StartWritesThePreferencesAndTheLogoCyclesEveryTimedGate()
     {
-        var game = Play.Level("menu", "frames:2");
+        var game = Play.Level("menu", "inspector:_uScript,menu_Component(Max=3)", "frames:2");
         Assert.Equal(1, PlayerPrefs.GetInt("menu_state"));
         Assert.Equal(0f, PlayerPrefs.GetFloat("time", -1f));
         Assert.Equal(-999, PlayerPrefs.GetInt("sun_explodeswitch"));
