@@ -73,6 +73,13 @@ public class Game
             case "collide":
                 Touch(verb == "trigger", Object(args[0]), Object(args[1]));
                 break;
+            case "untrigger":
+                Leave(Object(args[0]), Object(args[1]));
+                break;
+            case "drag":
+                Drag(Object(args[0]), Number(args[1]), Number(args[2]), Number(args[3]), Number(args[4]),
+                    args.Length > 5 ? int.Parse(args[5], CultureInfo.InvariantCulture) : 10);
+                break;
             case "print":
                 Print();
                 break;
@@ -133,6 +140,46 @@ public class Game
                 Engine.SendTo(b, "OnCollisionEnter", new Collision(ca, b.transform.position));
             }
         });
+        Frames(1);
+    }
+
+    /// <summary>A leaves B's trigger: both are told, in the next frame.</summary>
+    void Leave(GameObject a, GameObject b)
+    {
+        Collider ca = a.GetComponent<Collider>() ?? throw new ArgumentException(a.name + " has no Collider");
+        Collider cb = b.GetComponent<Collider>() ?? throw new ArgumentException(b.name + " has no Collider");
+        Engine.BeforeUpdate(() =>
+        {
+            Engine.SendTo(a, "OnTriggerExit", cb);
+            Engine.SendTo(b, "OnTriggerExit", ca);
+        });
+        Frames(1);
+    }
+
+    /// <summary>
+    /// The mouse enters the object at X0,Y0 (screen pixels from the top left) and presses, moves to
+    /// X1,Y1 in even steps, one frame each with the button held, then releases and leaves: as click:
+    /// with a drag between the press and the release.
+    /// </summary>
+    void Drag(GameObject go, float x0, float y0, float x1, float y1, int steps)
+    {
+        Input.mousePosition = new Vector3(x0, Screen.height - y0, 0f);
+        Engine.BeforeUpdate(() => { Engine.SendTo(go, "OnMouseEnter"); Engine.SendTo(go, "OnMouseOver"); });
+        Frames(1);
+        Input.Press(KeyCode.Mouse0, true);
+        Engine.BeforeUpdate(() => { Engine.SendTo(go, "OnMouseDown"); Engine.SendTo(go, "OnMouseOver"); });
+        Frames(1);
+        for (int i = 1; i <= steps; i++)
+        {
+            float t = (float)i / steps;
+            Input.mousePosition = new Vector3(x0 + (x1 - x0) * t, Screen.height - (y0 + (y1 - y0) * t), 0f);
+            Engine.BeforeUpdate(() => { Engine.SendTo(go, "OnMouseDrag"); Engine.SendTo(go, "OnMouseOver"); });
+            Frames(1);
+        }
+        Input.Press(KeyCode.Mouse0, false);
+        Engine.BeforeUpdate(() => { Engine.SendTo(go, "OnMouseUp"); Engine.SendTo(go, "OnMouseUpAsButton"); });
+        Frames(1);
+        Engine.BeforeUpdate(() => Engine.SendTo(go, "OnMouseExit"));
         Frames(1);
     }
 
