@@ -85,8 +85,7 @@ public partial class StarWheel : uScriptLogic
     private uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_3 = new uScriptAct_SetRandomInt( );
     /// <summary>
     /// Min 2 and Max 7 cover only the real classes A to M and keep out slot 0 (empty) and slot 1
-    /// (Random itself). Whether 7 can be drawn depends on whether this action treats Max as
-    /// inclusive.
+    /// (Random itself). The action counts Max in, so 7 (M) can be drawn.
     /// </summary>
     private System.Int32 logic_uScriptAct_SetRandomInt_Min_3 = 2;
     private System.Int32 logic_uScriptAct_SetRandomInt_Max_3 = 7;

@@ -1,13 +1,8 @@
 using System;
 using UnityEngine;
-using UnityEngine.Serialization;
-using UnityEngine.UI;
 using System.Diagnostics;
 using Debug = UnityEngine.Debug;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class StarWheel : uScriptLogic
 {
     /// <summary>

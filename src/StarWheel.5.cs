@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class StarWheel : uScriptLogic
 {
@@ -117,8 +116,8 @@ public partial class StarWheel : uScriptLogic
     }
 
 	/// <summary>
-	/// Node 7 drives the spin: a press goes to Relay_In_31, a drag samples the mouse, and a release
-	/// computes the torque.
+	/// Node 7 drives the spin: a press goes to Relay_In_31 and starts the stopwatch, a drag samples
+	/// the mouse, and a release stops the stopwatch and computes the torque.
 	/// </summary>
 	private void Instance_OnDown_7(System.Object o, System.EventArgs e)
     {
@@ -528,6 +527,10 @@ public partial class StarWheel : uScriptLogic
 		
 		
 		Relay_In_31();
+		// The press also times the drag: Stopwatch 10 is set back to zero, and its Reset output
+		// starts it again (Relay_StartTimer_10). No other node starts it; the link is inferred from
+		// the Reset-to-StartTimer wire and the release test below.
+		Relay_ResetTimer_10();
 	}
 
 	private void Relay_OnUp_7()
@@ -537,9 +540,10 @@ public partial class StarWheel : uScriptLogic
 		
 		
 		
-		// Releasing the wheel goes straight into the torque calculation. That calculation uses
-		// Stop_Time as it stood at the last stopwatch call.
-		Relay_In_16();
+		// Releasing the wheel stops the stopwatch, which puts the drag's length in Stop_Time; its
+		// Stopped output compares that with Threshold_time (Relay_In_14): a quick drag flicks the
+		// wheel (Relay_In_16), a slow one stops it (Relay_In_86).
+		Relay_Stop_10();
 	}
 
 	private void Relay_OnDrag_7()

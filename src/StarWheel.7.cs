@@ -1,61 +1,9 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
 using Object=UnityEngine.Object;
 public partial class StarWheel : uScriptLogic
 {
-    /// <summary>
-    /// Reads the entry of the first description list at SunIndex and shows it in text_61. This is
-    /// the first step of the chain that fills text_61, then text_66, then text_70.
-    /// </summary>
-    private void Relay_AtIndex_60()
-    {
-        // Every relay in a chain increments the shared counter. Once it reaches MaxRelayCallCount,
-        // the node body is skipped and an error is logged instead, so a cycle in the graph cannot
-        // recurse without bound.
-        if (relayCallCount++ < MaxRelayCallCount)
-        {
-            // When the debugger halts here, the method returns at once. The delegate passed in
-            // re-enters this same relay when execution continues, so nothing below runs twice.
-            if(CheckDebugBreak("0037b576-429b-42b1-b1d4-ef7134b49688","Access_List__String_", new ContinueExecution(this.Relay_AtIndex_60)))
-            {
-                return;
-            }
-            System.Array aList;
-            int aListSize = 0;
-            aList = local_Stars_Descripts_System_StringArray;
-            // The working list is resized to exactly the source length before copying. If the
-            // source shrinks from 5 to 3 entries, the list becomes 3 long instead of keeping two
-            // stale strings. An empty source gives an empty list.
-            if (logic_uScriptAct_AccessListString_StringList_60.Length != aListSize + aList.Length)
-            {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, aListSize + aList.Length);
-            }
-            // Only one source feeds this list, so it is copied at offset 0. aListSize is advanced
-            // to keep the offset pattern used when several inputs are concatenated.
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_60, aListSize, aList.Length);
-            aListSize += aList.Length;
-            // SunIndex is cast to int because the access node takes an Int32 index.
-            logic_uScriptAct_AccessListString_Index_60 = (System.Int32)SunIndex;
-            // The value is written out before the label is updated. The refresh call pushes the
-            // new string to text_61.
-            logic_uScriptAct_AccessListString_uScriptAct_AccessListString_60.AtIndex( logic_uScriptAct_AccessListString_StringList_60, logic_uScriptAct_AccessListString_Index_60, out logic_uScriptAct_AccessListString_Value_60 );
-            property_text_Detox_ScriptEditor_Parameter_text_61 = logic_uScriptAct_AccessListString_Value_60;
-            property_text_Detox_ScriptEditor_Parameter_text_61_Set_Refresh();
-            // The next list is read only when this node reports Out. If the lookup does not set
-            // Out, text_66 and text_70 keep their previous values.
-            if ( logic_uScriptAct_AccessListString_uScriptAct_AccessListString_60.Out == true )
-            {
-                Relay_AtIndex_69();
-            }
-        }
-        else
-        {
-            uScriptDebug.Log("Possible infinite loop detected in uScript StarWheel.uscript at Access List (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
-        }
-    }
-    
     private void Relay_In_65()
     {
         if (relayCallCount++ < MaxRelayCallCount)

@@ -1,9 +1,6 @@
 using System;
 
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 
 
 

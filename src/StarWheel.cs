@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-using UnityEngine.Audio;
-using UnityEngine.Events;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 [NodePath("Graphs")]
 [FriendlyName("Untitled","")]
 [System.Serializable]
@@ -22,7 +18,7 @@ private const int MaxRelayCallCount = 1000;
 private UnityEngine.GameObject parentGameObject;
 private uScript_GUI thisScriptsOnGuiListener;
 private bool m_RegisteredForEvents = false;
-private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+private ContinueExecution m_ContinueExecution;
 private bool m_Breakpoint;
 private int relayCallCount;
 
@@ -152,9 +148,10 @@ private bool logic_uScriptAct_SetGameObjectRotation_IgnoreY_41 = (bool) false;
 private bool logic_uScriptAct_SetGameObjectRotation_IgnoreZ_41 = (bool) false;
 private UnityEngine.Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_41 = UnityEngine.Space.Self;
 /// <summary>
-/// AsOffset true makes the rotation step add to the current rotation instead of replacing it.
+/// AsOffset false makes the rotation step replace the current rotation: the angles given are the
+/// Starting_Rotation taken at the press plus the turn dragged since, so they must not be added on.
 /// </summary>
-private bool logic_uScriptAct_SetGameObjectRotation_AsOffset_41 = (bool) true;
+private bool logic_uScriptAct_SetGameObjectRotation_AsOffset_41 = (bool) false;
 private float logic_uScriptCon_CompareFloat_A_46;
 private float logic_uScriptCon_CompareFloat_B_46;
 private float logic_uScriptAct_MultiplyFloat_v2_A_47;
@@ -268,155 +265,7 @@ private GameObject event_UnityEngine_GameObject_GameObject_126;
 
 #endregion
 
-#region Unity Methods
-
-/// <summary>Awake is called when the script instance is being loaded.</summary>
-void Awake()
-{
-// Each Lerper is added as a separate component on this GameObject. Two of them end up on the same
-// object, so a plain GetComponent lookup can return either one.
-this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_78 = (uScript_Lerper) this.gameObject.AddComponent( typeof( uScript_Lerper ) );
-
-// The lerp counts as finished once it is within 0.001 units of its goal, and that raises
-// ExternalEventComplete.
-logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_78.SettleDistance = 0.001f;
-logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_78.ExternalEventComplete += new EventHandler( logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_ExternalEventComplete_78 );
-// The master component hosts shared uScript services. Building it only when Instance is null keeps
-// a scene from getting two of them when several graphs wake up.
-if (uScript_MasterComponent.Instance == null)
-    {
-            GameObject tempMasterComponent = new GameObject( "MasterComponent" );
-            tempMasterComponent.AddComponent< uScript_MasterComponent >();
-            tempMasterComponent.AddComponent<uScriptCode>();
-            tempMasterComponent.AddComponent< uScript_Butterfly >();
-            tempMasterComponent.AddComponent< uScript_AudioPlayer >();
-    }
-this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_113 = (uScript_Lerper) this.gameObject.AddComponent( typeof( uScript_Lerper ) );
-
-logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_113.SettleDistance = 0.001f;
-logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_113.ExternalEventComplete += new EventHandler( logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_ExternalEventComplete_113 );
-}
-
-/// <summary>Use for initialization</summary>
-void Start()
-{
-
-thisScriptsOnGuiListener = gameObject.GetComponent<uScript_GUI>();
-}
-
-/// <summary>Called every frame if the script is enabled.</summary>
-void Update()
-{
-
-uScript_InputListener();
-}
-
-/// <summary>LateUpdate is called every frame, if the Behaviour is enabled.</summary>
-void LateUpdate()
-{
-
-// Both lerpers are advanced here in LateUpdate rather than by their own update, so they step after
-// all Update work in the same frame.
-logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_78.tickUpdate();
-logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_113.tickUpdate();
-}
-
-/// <summary>Called when the script is being destroyed.</summary>
-void OnDestroy()
-{
-   // When the stored reference is already gone, the fallback takes whichever uScript_Lerper
-   // GetComponent returns first.
-   MonoBehaviour component = logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_78;
-   if (component == null)
-   {
-      // MonoBehaviour destroyed without calling our
-      // own RemoveComponent() method.  Let's try to
-      // clean it up anyway.
-      component = GetComponent(typeof(uScript_Lerper)) as MonoBehaviour;
-   }
-   if (component != null)
-      uScript_MonoBehaviourStarter.RemoveComponent(component);
-   component = logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_113;
-   if (component == null)
-   {
-      // MonoBehaviour destroyed without calling our
-      // own RemoveComponent() method.  Let's try to
-      // clean it up anyway.
-      component = GetComponent(typeof(uScript_Lerper)) as MonoBehaviour;
-   }
-   if (component != null)
-      uScript_MonoBehaviourStarter.RemoveComponent(component);
-}
-
-#endregion
-
-#region Public Methods
-
-/// <summary>
-/// Event entry point. It stores the passed object and then relays it into the graph, so the field
-/// is set before any node reads it.
-/// </summary>
-[uScriptEvent(HideInInspector=true)]
-public void Instance(UnityEngine.GameObject var)
-{
-event_UnityEngine_GameObject_Instance_87 = var;
-Relay_Instance_87();
-}
-
-/// <summary>
-/// Same order as Instance: the object is stored first, then relayed.
-/// </summary>
-[uScriptEvent(HideInInspector=true)]
-public void GameObject(UnityEngine.GameObject var)
-{
-event_UnityEngine_GameObject_GameObject_126 = var;
-Relay_GameObject_126();
-}
-
-#endregion
-
 #region Private Methods
-
-/// <summary>For getting button click events from uScriptGUI - Button</summary>
-private void uScript_InputListener()
-{
-
-
-
-
-    // The listener comes from Start, so it stays null, and no clicks are read, when no uScript_GUI
-    // sits on this same GameObject.
-    if( null != this.thisScriptsOnGuiListener )
-    {
-        for( int i = 0; i < this.thisScriptsOnGuiListener.buttonCollection.Length; i++ )
-        {
-            uScriptGUI.Button button = this.thisScriptsOnGuiListener.buttonCollection[ i ];
-            // hasJustClickedData latches a handled click so one press fires its relay only once.
-            // The branch below clears the latch after hasJustClicked drops back to false.
-            if( button.hasJustClicked == true && button.name.Length > 0 && !button.hasJustClickedData )
-            {
-                // Button names are matched exactly and case-sensitively, so renaming StartButton
-                // or NameButton in the GUI silently disconnects it.
-                if (button.name.ToString() == (System.String) "StartButton") {
-                    button.hasJustClickedData = true;
-                    Relay_In_35();
-                    // The break means at most one named button is handled per frame. Any other
-                    // button clicked in the same frame waits for a later frame.
-                    break;
-                }
-                if (button.name.ToString() == (System.String) "NameButton") {
-                    button.hasJustClickedData = true;
-                    Relay_In_60();
-                    break;
-                }
-            }
-            else if( button.hasJustClicked == false && button.name.Length > 0 && button.hasJustClickedData )
-            {
-                button.hasJustClickedData = false;
-            }
-        }
-    }
-}
 
 ///<summary>
 ///Adds a float value with another float value
@@ -756,51 +605,6 @@ private void uScriptAct_GetMousePosition(out UnityEngine.Vector2 positionV2, out
    YPosition = Input.mousePosition.y; 
    // z is always 0 here, so this Vector3 is a pixel position, not a world point.
    position = new Vector3(Input.mousePosition.x, Input.mousePosition.y, (float)0);
-}
-
-/// <summary>
-/// Runs after the external link action. It only acts when some UI object currently holds focus, and
-/// otherwise leaves the EventSystem untouched.
-/// </summary>
-private void SnippetAction_131()
-{
-    // Reset focus to mouse if applink sets it to game button
-   if (UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject != null)
-   {
-      // Clearing the selection first keeps a button that got focus from the external link from
-      // also reacting to keyboard or gamepad submit.
-      UnityEngine.EventSystems.EventSystem.current.SetSelectedGameObject(null);
-      // firstSelectedGameObject is read without a null check, so this step needs a first-selected
-      // object set on the current EventSystem whenever something holds focus.
-      Button butt = UnityEngine.EventSystems.EventSystem.current.firstSelectedGameObject.GetComponent<UnityEngine.UI.Button>();
-   
-         // Only persistent listeners, the ones wired in the Inspector, are counted here; listeners
-         // added from code through AddListener never make this condition true.
-         if (butt != null && ((Button.ButtonClickedEvent)(butt.onClick)).GetPersistentEventCount() >= 1)
-   {
-        for (var i = 0; i < ((Button.ButtonClickedEvent)(butt.onClick)).GetPersistentEventCount(); i++)
-        {
-            var targ = ((Button.ButtonClickedEvent)(butt.onClick)).GetPersistentTarget(i);
-            var methodname = ((Button.ButtonClickedEvent)(butt.onClick)).GetPersistentMethodName(i);
-
-            // The target is matched by its ToString text, which for a Unity object is its
-            // GameObject name followed by the component type in parentheses. Renaming either one
-            // stops the match.
-            if (targ.ToString() == "SceneReloader (SceneReloader)"){
-
-                if (methodname == "ReloadScene")
-                {
-
-                   ((Button.ButtonClickedEvent)(butt.onClick)).Invoke();
-                   
-                   
-                }
-            }                
-            
-        }
-   }
-   }
-   
 }
 
 #endregion
