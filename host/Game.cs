@@ -69,6 +69,9 @@ public class Game
                 Frames(1);
                 Input.Press(key, false);
                 break;
+            case "swipe":
+                Swipe(new Vector2(Number(args[0]), Number(args[1])), new Vector2(Number(args[2]), Number(args[3])));
+                break;
             case "trigger":
             case "collide":
                 Touch(verb == "trigger", Object(args[0]), Object(args[1]));
@@ -112,6 +115,18 @@ public class Game
         Engine.BeforeUpdate(() => { Engine.SendTo(go, "OnMouseUp"); Engine.SendTo(go, "OnMouseUpAsButton"); });
         Frames(1);
         Engine.BeforeUpdate(() => Engine.SendTo(go, "OnMouseExit"));
+        Frames(1);
+    }
+
+    /// <summary>The mouse presses at one screen point (from the bottom left), moves to the other and releases there: one frame each.</summary>
+    void Swipe(Vector2 from, Vector2 to)
+    {
+        Input.mousePosition = from;
+        Input.Press(KeyCode.Mouse0, true);
+        Frames(1);
+        Input.mousePosition = to;
+        Frames(1);
+        Input.Press(KeyCode.Mouse0, false);
         Frames(1);
     }
 

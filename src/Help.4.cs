@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class Help : uScriptLogic
 {
@@ -579,5 +578,793 @@ public partial class Help : uScriptLogic
             component.OnTouchCanceled -= new uScript_Touch.uScriptEventHandler(Instance_OnTouchCanceled_31);
          }
       }
+   }
+   
+   /// <summary>
+   /// Gives every node of the graph the object that holds Help_Component.
+   /// </summary>
+   public override void SetParent(GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_2.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_3.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_5.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_6.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_7.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_8.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_10.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_12.SetParent(g);
+      logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_14.SetParent(g);
+      logic_uScriptAct_AccessListString_uScriptAct_AccessListString_18.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_24.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_27.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_30.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_34.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_35.SetParent(g);
+      logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_36.SetParent(g);
+      logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_38.SetParent(g);
+      logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_39.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_42.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_43.SetParent(g);
+      logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_45.SetParent(g);
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_48.SetParent(g);
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_49.SetParent(g);
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_51.SetParent(g);
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_52.SetParent(g);
+      logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_53.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_55.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_56.SetParent(g);
+      logic_uScriptAct_AddInt_uScriptAct_AddInt_57.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_58.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_61.SetParent(g);
+      logic_uScriptAct_AddInt_uScriptAct_AddInt_62.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_64.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_65.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_67.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_69.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_70.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_74.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_79.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_80.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_83.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_84.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_85.SetParent(g);
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_86.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_88.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_89.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_90.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_92.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_93.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_95.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_97.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_98.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_100.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_101.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_103.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_104.SetParent(g);
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_106.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_107.SetParent(g);
+   }
+   
+   /// <summary>
+   /// None of this graph's nodes raises an event of its own (Finished, Out ...), so there is
+   /// nothing to subscribe here.
+   /// </summary>
+   public void Awake()
+   {
+   }
+   
+   /// <summary>
+   /// Finds the hint buttons, "Help" and "Helpbutton" by name and hooks their mouse events.
+   /// </summary>
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+   
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+   
+   public void OnDisable()
+   {
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+   
+   /// <summary>
+   /// Resets the relay budget once a frame and resumes a node paused at a breakpoint. The graph's
+   /// per-frame work comes from the master's update event (11), not from here.
+   /// </summary>
+   public void Update()
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      if (m_ContinueExecution != null)
+      {
+         ContinueExecution continuation = m_ContinueExecution;
+         m_ContinueExecution = null;
+         m_Breakpoint = false;
+         continuation();
+         return;
+      }
+      UpdateEditorValues();
+      SyncEventListeners();
+   }
+   
+   /// <summary>
+   /// Awake subscribed nothing, so nothing is left to remove.
+   /// </summary>
+   public void OnDestroy()
+   {
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnEnter_0(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnEnter_0();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnOver_0(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnOver_0();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnExit_0(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnExit_0();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDown_0(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDown_0();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnUp_0(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnUp_0();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDrag_0(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDrag_0();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnEnter_22(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnEnter_22();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnOver_22(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnOver_22();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnExit_22(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnExit_22();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDown_22(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDown_22();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnUp_22(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnUp_22();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDrag_22(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDrag_22();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnEnter_26(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnEnter_26();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnOver_26(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnOver_26();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnExit_26(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnExit_26();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDown_26(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDown_26();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnUp_26(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnUp_26();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDrag_26(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDrag_26();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnEnter_29(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnEnter_29();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnOver_29(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnOver_29();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnExit_29(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnExit_29();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDown_29(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDown_29();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnUp_29(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnUp_29();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDrag_29(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDrag_29();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnEnter_71(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnEnter_71();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnOver_71(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnOver_71();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnExit_71(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnExit_71();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDown_71(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDown_71();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnUp_71(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnUp_71();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDrag_71(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDrag_71();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnEnter_75(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnEnter_75();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnOver_75(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnOver_75();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnExit_75(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnExit_75();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDown_75(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDown_75();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnUp_75(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnUp_75();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDrag_75(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDrag_75();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnEnter_76(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnEnter_76();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnOver_76(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnOver_76();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnExit_76(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnExit_76();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDown_76(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDown_76();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnUp_76(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnUp_76();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDrag_76(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDrag_76();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnEnter_81(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnEnter_81();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnOver_81(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnOver_81();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnExit_81(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnExit_81();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDown_81(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDown_81();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnUp_81(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnUp_81();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnDrag_81(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnDrag_81();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_uScriptStart_9(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_uScriptStart_9();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_uScriptLateStart_9(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_uScriptLateStart_9();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnUpdate_11(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnUpdate_11();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnLateUpdate_11(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnLateUpdate_11();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnFixedUpdate_11(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnFixedUpdate_11();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnTouchBegan_31(System.Object o, uScript_Touch.TouchEventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      event_UnityEngine_GameObject_FingerId_31 = e.FingerId;
+      event_UnityEngine_GameObject_Position_31 = e.Position;
+      event_UnityEngine_GameObject_DeltaPosition_31 = e.DeltaPosition;
+      event_UnityEngine_GameObject_DeltaTime_31 = e.DeltaTime;
+      event_UnityEngine_GameObject_TapCount_31 = e.TapCount;
+      Relay_OnTouchBegan_31();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnTouchMoved_31(System.Object o, uScript_Touch.TouchEventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      event_UnityEngine_GameObject_FingerId_31 = e.FingerId;
+      event_UnityEngine_GameObject_Position_31 = e.Position;
+      event_UnityEngine_GameObject_DeltaPosition_31 = e.DeltaPosition;
+      event_UnityEngine_GameObject_DeltaTime_31 = e.DeltaTime;
+      event_UnityEngine_GameObject_TapCount_31 = e.TapCount;
+      Relay_OnTouchMoved_31();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnTouchStationary_31(System.Object o, uScript_Touch.TouchEventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      event_UnityEngine_GameObject_FingerId_31 = e.FingerId;
+      event_UnityEngine_GameObject_Position_31 = e.Position;
+      event_UnityEngine_GameObject_DeltaPosition_31 = e.DeltaPosition;
+      event_UnityEngine_GameObject_DeltaTime_31 = e.DeltaTime;
+      event_UnityEngine_GameObject_TapCount_31 = e.TapCount;
+      Relay_OnTouchStationary_31();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnTouchEnded_31(System.Object o, uScript_Touch.TouchEventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      event_UnityEngine_GameObject_FingerId_31 = e.FingerId;
+      event_UnityEngine_GameObject_Position_31 = e.Position;
+      event_UnityEngine_GameObject_DeltaPosition_31 = e.DeltaPosition;
+      event_UnityEngine_GameObject_DeltaTime_31 = e.DeltaTime;
+      event_UnityEngine_GameObject_TapCount_31 = e.TapCount;
+      Relay_OnTouchEnded_31();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnTouchCanceled_31(System.Object o, uScript_Touch.TouchEventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      event_UnityEngine_GameObject_FingerId_31 = e.FingerId;
+      event_UnityEngine_GameObject_Position_31 = e.Position;
+      event_UnityEngine_GameObject_DeltaPosition_31 = e.DeltaPosition;
+      event_UnityEngine_GameObject_DeltaTime_31 = e.DeltaTime;
+      event_UnityEngine_GameObject_TapCount_31 = e.TapCount;
+      Relay_OnTouchCanceled_31();
    }
 }

@@ -2,6 +2,614 @@ using System.Collections.Generic;
 
 public partial class Help : uScriptLogic
 {
+   private void Relay_OnEnter_0()
+   {
+      if ( CheckDebugBreak("30a7db9e-555b-4328-98d9-12b87a1d8fbd","Mouse Cursor Events",new ContinueExecution(Relay_OnEnter_0))) {
+      return; }
+   }
+   
+   private void Relay_OnOver_0()
+   {
+      if ( CheckDebugBreak("30a7db9e-555b-4328-98d9-12b87a1d8fbd","Mouse Cursor Events",new ContinueExecution(Relay_OnOver_0))) {
+      return; }
+   }
+   
+   private void Relay_OnExit_0()
+   {
+      if ( CheckDebugBreak("30a7db9e-555b-4328-98d9-12b87a1d8fbd","Mouse Cursor Events",new ContinueExecution(Relay_OnExit_0))) {
+      return; }
+   }
+   
+   /// <summary>
+   /// Hint button 1: the press runs the help toggle at 2 whatever tab is open. Hint button 12 (71)
+   /// reaches the same toggle only while tab_index is 0. No present code links 0 onward; 2 is the
+   /// toggle's only entry, so the press is taken to start it.
+   /// </summary>
+   private void Relay_OnDown_0()
+   {
+      if ( CheckDebugBreak("30a7db9e-555b-4328-98d9-12b87a1d8fbd","Mouse Cursor Events",new ContinueExecution(Relay_OnDown_0))) {
+      return; }
+      Relay_In_2();
+   }
+   
+   private void Relay_OnUp_0()
+   {
+      if ( CheckDebugBreak("30a7db9e-555b-4328-98d9-12b87a1d8fbd","Mouse Cursor Events",new ContinueExecution(Relay_OnUp_0))) {
+      return; }
+   }
+   
+   private void Relay_OnDrag_0()
+   {
+      if ( CheckDebugBreak("30a7db9e-555b-4328-98d9-12b87a1d8fbd","Mouse Cursor Events",new ContinueExecution(Relay_OnDrag_0))) {
+      return; }
+   }
+   
+   private void Relay_In_2()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("ed6ae41e-7aa7-4d98-b094-ae390d74c7f8","Get Preference Key (Int)",new ContinueExecution(Relay_In_2))) {
+      return; }
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_2.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_2, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_2, out logic_uScriptAct_GetPreferenceKeyInt_Value_2);
+      local_4_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_2;
+      //Call Relay_In_3
+      bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_2.Out;
+      if ( test == true ) {
+        Relay_In_3();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Page 0 means help is closed. A page equal to B_3 (0) opens help at page 1 (5, 6, 85); any
+   /// other page closes it (7, 8, 86).
+   /// </summary>
+   private void Relay_In_3()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("ce5ce7c7-2b06-4cf1-854f-2edf01955b16","Compare Int",new ContinueExecution(Relay_In_3))) {
+      return; }
+      logic_uScriptCon_CompareInt_A_3 = local_4_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_3.In(logic_uScriptCon_CompareInt_A_3, logic_uScriptCon_CompareInt_B_3);
+      //Call Relay_In_5
+      //Call Relay_In_7
+      bool test1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_3.EqualTo;
+      bool test2 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_3.NotEqualTo;
+      if ( test1 == true ) {
+        Relay_In_5();
+      }
+      if ( test2 == true ) {
+        Relay_In_7();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_5()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("425a1c18-6a02-4e3c-b783-af014e3546c8","Set Preference Key (Int)",new ContinueExecution(Relay_In_5))) {
+      return; }
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_5.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_5, logic_uScriptAct_SetPreferenceKeyInt_Value_5);
+      //Call Relay_In_6
+      bool test = logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_5.Out;
+      if ( test == true ) {
+        Relay_In_6();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Set Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_6()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("30e3024e-6754-49df-8d7d-37971dc4c6bb","Set Preference Key (Int)",new ContinueExecution(Relay_In_6))) {
+      return; }
+      // Tab 8 is help's own number in "tab_index", so the tabs see a tab open while help shows.
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_6.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_6, logic_uScriptAct_SetPreferenceKeyInt_Value_6);
+      //Call Relay_In_85
+      bool test = logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_6.Out;
+      if ( test == true ) {
+        Relay_In_85();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Set Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_7()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("48a120ae-96ac-467b-9041-4d3b495eaabf","Set Preference Key (Int)",new ContinueExecution(Relay_In_7))) {
+      return; }
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_7.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_7, logic_uScriptAct_SetPreferenceKeyInt_Value_7);
+      //Call Relay_In_8
+      bool test = logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_7.Out;
+      if ( test == true ) {
+        Relay_In_8();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Set Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_8()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("e20abfa2-5100-4e25-86ff-bd324a3c8a95","Set Preference Key (Int)",new ContinueExecution(Relay_In_8))) {
+      return; }
+      // Value_8 is 0: no tab open. Relay_In_86 then clears "help_open".
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_8.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_8, logic_uScriptAct_SetPreferenceKeyInt_Value_8);
+      //Call Relay_In_86
+      bool test = logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_8.Out;
+      if ( test == true ) {
+        Relay_In_86();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Set Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// At start the page is set to 1 (node 10). The link is inferred: 10 is the one node that no
+   /// present code or other event reaches, and the start event has no other target, so the
+   /// level opens on the first help page. tab_index and help_open are not written here.
+   /// </summary>
+   private void Relay_uScriptStart_9()
+   {
+      if ( CheckDebugBreak("278c5093-0e10-4fdc-b684-391486e71a06","uScript Events",new ContinueExecution(Relay_uScriptStart_9))) {
+      return; }
+      Relay_In_10();
+   }
+   
+   private void Relay_uScriptLateStart_9()
+   {
+      if ( CheckDebugBreak("278c5093-0e10-4fdc-b684-391486e71a06","uScript Events",new ContinueExecution(Relay_uScriptLateStart_9))) {
+      return; }
+   }
+   
+   private void Relay_In_10()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("a84286bc-d024-45d6-acd5-be19269f2047","Set Preference Key (Int)",new ContinueExecution(Relay_In_10))) {
+      return; }
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_10.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_10, logic_uScriptAct_SetPreferenceKeyInt_Value_10);
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Set Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Every frame the page is read again (12) and its picture and caption are shown (14, 18): the
+   /// nodes that read local_13, in the order inferred from their numbers.
+   /// </summary>
+   private void Relay_OnUpdate_11()
+   {
+      if ( CheckDebugBreak("fc72f809-ab4d-4e0a-8777-8256aec7317d","Global Update",new ContinueExecution(Relay_OnUpdate_11))) {
+      return; }
+      Relay_In_12();
+   }
+   
+   private void Relay_OnLateUpdate_11()
+   {
+      if ( CheckDebugBreak("fc72f809-ab4d-4e0a-8777-8256aec7317d","Global Update",new ContinueExecution(Relay_OnLateUpdate_11))) {
+      return; }
+   }
+   
+   private void Relay_OnFixedUpdate_11()
+   {
+      if ( CheckDebugBreak("fc72f809-ab4d-4e0a-8777-8256aec7317d","Global Update",new ContinueExecution(Relay_OnFixedUpdate_11))) {
+      return; }
+   }
+   
+   private void Relay_In_12()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("f3b6c887-09cd-4ee5-ba9a-8b89965d472b","Get Preference Key (Int)",new ContinueExecution(Relay_In_12))) {
+      return; }
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_12.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_12, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_12, out logic_uScriptAct_GetPreferenceKeyInt_Value_12);
+      local_13_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_12;
+      //Call Relay_AtIndex_14
+      bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_12.Out;
+      if ( test == true ) {
+        Relay_AtIndex_14();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_AtIndex_14()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("15a2e08f-4e8c-44c0-8d5f-ec82ee3372f6","Access List (Texture2D)",new ContinueExecution(Relay_AtIndex_14))) {
+      return; }
+      {
+         // help_textures is copied into the node's list on every pass, so pages set in the
+         // Inspector are used.
+         int index = 0;
+         if (logic_uScriptAct_AccessListTexture2D_List_14.Length != index + help_textures.Length)
+         {
+            System.Array.Resize(ref logic_uScriptAct_AccessListTexture2D_List_14, index + help_textures.Length);
+         }
+         System.Array.Copy(help_textures, 0, logic_uScriptAct_AccessListTexture2D_List_14, index, help_textures.Length);
+         index += help_textures.Length;
+      }
+      logic_uScriptAct_AccessListTexture2D_Index_14 = local_13_System_Int32;
+      logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_14.AtIndex(logic_uScriptAct_AccessListTexture2D_List_14, logic_uScriptAct_AccessListTexture2D_Index_14, out logic_uScriptAct_AccessListTexture2D_Value_14);
+      // The page's picture goes to the GUITexture of "Help" (local_16).
+      property_texture_Detox_ScriptEditor_Parameter_texture_15 = logic_uScriptAct_AccessListTexture2D_Value_14;
+      property_texture_Detox_ScriptEditor_Parameter_texture_15_Set_Refresh( );
+      //Call Relay_AtIndex_18
+      bool test = logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_14.Out;
+      if ( test == true ) {
+        Relay_AtIndex_18();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Access List (Texture2D).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_AtIndex_18()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("04214c59-3c87-48da-afdd-07e12b28cb2a","Access List (String)",new ContinueExecution(Relay_AtIndex_18))) {
+      return; }
+      {
+         int index = 0;
+         if (logic_uScriptAct_AccessListString_StringList_18.Length != index + local_20_System_StringArray.Length)
+         {
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_18, index + local_20_System_StringArray.Length);
+         }
+         System.Array.Copy(local_20_System_StringArray, 0, logic_uScriptAct_AccessListString_StringList_18, index, local_20_System_StringArray.Length);
+         index += local_20_System_StringArray.Length;
+      }
+      logic_uScriptAct_AccessListString_Index_18 = local_13_System_Int32;
+      logic_uScriptAct_AccessListString_uScriptAct_AccessListString_18.AtIndex(logic_uScriptAct_AccessListString_StringList_18, logic_uScriptAct_AccessListString_Index_18, out logic_uScriptAct_AccessListString_Value_18);
+      // The caption of the same page ("Help" on page 0, "Close" on the others) goes to the
+      // GUIText of "Helpbutton" (local_19).
+      property_text_Detox_ScriptEditor_Parameter_text_17 = logic_uScriptAct_AccessListString_Value_18;
+      property_text_Detox_ScriptEditor_Parameter_text_17_Set_Refresh( );
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Access List (String).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OnEnter_22()
+   {
+      if ( CheckDebugBreak("bd5bce2e-3206-4452-8574-f64b72c3e2d9","Mouse Cursor Events",new ContinueExecution(Relay_OnEnter_22))) {
+      return; }
+   }
+   
+   private void Relay_OnOver_22()
+   {
+      if ( CheckDebugBreak("bd5bce2e-3206-4452-8574-f64b72c3e2d9","Mouse Cursor Events",new ContinueExecution(Relay_OnOver_22))) {
+      return; }
+   }
+   
+   private void Relay_OnExit_22()
+   {
+      if ( CheckDebugBreak("bd5bce2e-3206-4452-8574-f64b72c3e2d9","Mouse Cursor Events",new ContinueExecution(Relay_OnExit_22))) {
+      return; }
+   }
+   
+   /// <summary>
+   /// Hint button 2 goes to page 2 (24) through the "help_open" check at 90 and 92. Hint buttons 3
+   /// and 4 do the same through 97/98 and 103/104. Which of the three free read-and-compare pairs
+   /// serves which button is inferred; all three compare "help_open" with 0 alike.
+   /// </summary>
+   private void Relay_OnDown_22()
+   {
+      if ( CheckDebugBreak("bd5bce2e-3206-4452-8574-f64b72c3e2d9","Mouse Cursor Events",new ContinueExecution(Relay_OnDown_22))) {
+      return; }
+      Relay_In_90();
+   }
+   
+   private void Relay_OnUp_22()
+   {
+      if ( CheckDebugBreak("bd5bce2e-3206-4452-8574-f64b72c3e2d9","Mouse Cursor Events",new ContinueExecution(Relay_OnUp_22))) {
+      return; }
+   }
+   
+   private void Relay_OnDrag_22()
+   {
+      if ( CheckDebugBreak("bd5bce2e-3206-4452-8574-f64b72c3e2d9","Mouse Cursor Events",new ContinueExecution(Relay_OnDrag_22))) {
+      return; }
+   }
+   
+   private void Relay_In_24()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("cb07da2c-b892-4683-b912-106d0de219ab","Set Preference Key (Int)",new ContinueExecution(Relay_In_24))) {
+      return; }
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_24.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_24, logic_uScriptAct_SetPreferenceKeyInt_Value_24);
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Set Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OnEnter_26()
+   {
+      if ( CheckDebugBreak("7489a50a-bb13-4aaf-9688-1c716e0086df","Mouse Cursor Events",new ContinueExecution(Relay_OnEnter_26))) {
+      return; }
+   }
+   
+   private void Relay_OnOver_26()
+   {
+      if ( CheckDebugBreak("7489a50a-bb13-4aaf-9688-1c716e0086df","Mouse Cursor Events",new ContinueExecution(Relay_OnOver_26))) {
+      return; }
+   }
+   
+   private void Relay_OnExit_26()
+   {
+      if ( CheckDebugBreak("7489a50a-bb13-4aaf-9688-1c716e0086df","Mouse Cursor Events",new ContinueExecution(Relay_OnExit_26))) {
+      return; }
+   }
+   
+   private void Relay_OnDown_26()
+   {
+      if ( CheckDebugBreak("7489a50a-bb13-4aaf-9688-1c716e0086df","Mouse Cursor Events",new ContinueExecution(Relay_OnDown_26))) {
+      return; }
+      Relay_In_97();
+   }
+   
+   private void Relay_OnUp_26()
+   {
+      if ( CheckDebugBreak("7489a50a-bb13-4aaf-9688-1c716e0086df","Mouse Cursor Events",new ContinueExecution(Relay_OnUp_26))) {
+      return; }
+   }
+   
+   private void Relay_OnDrag_26()
+   {
+      if ( CheckDebugBreak("7489a50a-bb13-4aaf-9688-1c716e0086df","Mouse Cursor Events",new ContinueExecution(Relay_OnDrag_26))) {
+      return; }
+   }
+   
+   private void Relay_In_27()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("88a1cf4c-60d5-459c-9ef3-e374894aaa07","Set Preference Key (Int)",new ContinueExecution(Relay_In_27))) {
+      return; }
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_27.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_27, logic_uScriptAct_SetPreferenceKeyInt_Value_27);
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Set Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OnEnter_29()
+   {
+      if ( CheckDebugBreak("160b112b-5730-4e45-9811-1ef30342024b","Mouse Cursor Events",new ContinueExecution(Relay_OnEnter_29))) {
+      return; }
+   }
+   
+   private void Relay_OnOver_29()
+   {
+      if ( CheckDebugBreak("160b112b-5730-4e45-9811-1ef30342024b","Mouse Cursor Events",new ContinueExecution(Relay_OnOver_29))) {
+      return; }
+   }
+   
+   private void Relay_OnExit_29()
+   {
+      if ( CheckDebugBreak("160b112b-5730-4e45-9811-1ef30342024b","Mouse Cursor Events",new ContinueExecution(Relay_OnExit_29))) {
+      return; }
+   }
+   
+   private void Relay_OnDown_29()
+   {
+      if ( CheckDebugBreak("160b112b-5730-4e45-9811-1ef30342024b","Mouse Cursor Events",new ContinueExecution(Relay_OnDown_29))) {
+      return; }
+      Relay_In_103();
+   }
+   
+   private void Relay_OnUp_29()
+   {
+      if ( CheckDebugBreak("160b112b-5730-4e45-9811-1ef30342024b","Mouse Cursor Events",new ContinueExecution(Relay_OnUp_29))) {
+      return; }
+   }
+   
+   private void Relay_OnDrag_29()
+   {
+      if ( CheckDebugBreak("160b112b-5730-4e45-9811-1ef30342024b","Mouse Cursor Events",new ContinueExecution(Relay_OnDrag_29))) {
+      return; }
+   }
+   
+   private void Relay_In_30()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("a687b87e-a1fe-4fb2-857e-48ab3eac0c44","Set Preference Key (Int)",new ContinueExecution(Relay_In_30))) {
+      return; }
+      logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_30.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_30, logic_uScriptAct_SetPreferenceKeyInt_Value_30);
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Set Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Each touch event leaves the finger's position in local_32. A touch that begins records its x
+   /// (35, 34, 36) and the swipe threshold (38, 39); a touch that ends takes its x (43, 42, 45) and
+   /// compares the two in Relay_In_48. These links are inferred from the locals 36, 45 and 48 read.
+   /// </summary>
+   private void Relay_OnTouchBegan_31()
+   {
+      if ( CheckDebugBreak("37580323-7ff9-4ebf-b690-81a3bcdccd2d","Touch Events",new ContinueExecution(Relay_OnTouchBegan_31))) {
+      return; }
+      local_32_UnityEngine_Vector2 = event_UnityEngine_GameObject_Position_31;
+      Relay_In_35();
+   }
+   
+   private void Relay_OnTouchMoved_31()
+   {
+      if ( CheckDebugBreak("37580323-7ff9-4ebf-b690-81a3bcdccd2d","Touch Events",new ContinueExecution(Relay_OnTouchMoved_31))) {
+      return; }
+      local_32_UnityEngine_Vector2 = event_UnityEngine_GameObject_Position_31;
+   }
+   
+   private void Relay_OnTouchStationary_31()
+   {
+      if ( CheckDebugBreak("37580323-7ff9-4ebf-b690-81a3bcdccd2d","Touch Events",new ContinueExecution(Relay_OnTouchStationary_31))) {
+      return; }
+      local_32_UnityEngine_Vector2 = event_UnityEngine_GameObject_Position_31;
+   }
+   
+   private void Relay_OnTouchEnded_31()
+   {
+      if ( CheckDebugBreak("37580323-7ff9-4ebf-b690-81a3bcdccd2d","Touch Events",new ContinueExecution(Relay_OnTouchEnded_31))) {
+      return; }
+      local_32_UnityEngine_Vector2 = event_UnityEngine_GameObject_Position_31;
+      Relay_In_43();
+   }
+   
+   private void Relay_OnTouchCanceled_31()
+   {
+      if ( CheckDebugBreak("37580323-7ff9-4ebf-b690-81a3bcdccd2d","Touch Events",new ContinueExecution(Relay_OnTouchCanceled_31))) {
+      return; }
+      local_32_UnityEngine_Vector2 = event_UnityEngine_GameObject_Position_31;
+   }
+   
+   private void Relay_In_34()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("9db67b6b-be0f-4362-ba1f-42fc0b6dfec1","Compare Int",new ContinueExecution(Relay_In_34))) {
+      return; }
+      logic_uScriptCon_CompareInt_A_34 = local_33_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_34.In(logic_uScriptCon_CompareInt_A_34, logic_uScriptCon_CompareInt_B_34);
+      //Call Relay_In_36
+      bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_34.GreaterThanOrEqualTo;
+      if ( test == true ) {
+        Relay_In_36();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_35()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("469bb8ce-91d4-4b24-a509-a8509561113e","Get Preference Key (Int)",new ContinueExecution(Relay_In_35))) {
+      return; }
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_35.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_35, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_35, out logic_uScriptAct_GetPreferenceKeyInt_Value_35);
+      local_33_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_35;
+      //Call Relay_In_34
+      bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_35.Out;
+      if ( test == true ) {
+        Relay_In_34();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_36()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("0d6b70ec-3053-46d5-be96-652618cfa91d","Get Components (Vector2)",new ContinueExecution(Relay_In_36))) {
+      return; }
+      logic_uScriptAct_GetComponentsVector2_InputVector2_36 = local_32_UnityEngine_Vector2;
+      logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_36.In(logic_uScriptAct_GetComponentsVector2_InputVector2_36, out logic_uScriptAct_GetComponentsVector2_X_36, out logic_uScriptAct_GetComponentsVector2_Y_36);
+      // The x where the touch began; Relay_In_48 subtracts it from the x where it ends.
+      local_37_System_Single = logic_uScriptAct_GetComponentsVector2_X_36;
+      //Call Relay_In_38
+      bool test = logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_36.Out;
+      if ( test == true ) {
+        Relay_In_38();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Components (Vector2).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_38()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("9cf6d9dc-8d00-47f9-8968-008dfcf5d706","Get Screen Size",new ContinueExecution(Relay_In_38))) {
+      return; }
+      logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_38.In(out logic_uScriptAct_GetScreenSize_ScreenWidth_38, out logic_uScriptAct_GetScreenSize_ScreenHeight_38, out logic_uScriptAct_GetScreenSize_fScreenWidth_38, out logic_uScriptAct_GetScreenSize_fScreenHeight_38, out logic_uScriptAct_GetScreenSize_ScreenRect_38, out logic_uScriptAct_GetScreenSize_ScreenCenter_38);
+      local_40_System_Single = logic_uScriptAct_GetScreenSize_fScreenWidth_38;
+      //Call Relay_In_39
+      bool test = logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_38.Out;
+      if ( test == true ) {
+        Relay_In_39();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Screen Size.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_39()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("e5449ac8-0296-44ef-a7fc-a692e403744e","Multiply Float",new ContinueExecution(Relay_In_39))) {
+      return; }
+      List<float> tempVar_logic_uScriptAct_MultiplyFloat_A_39 = new List<float>();
+      tempVar_logic_uScriptAct_MultiplyFloat_A_39.Add(local_40_System_Single);
+      logic_uScriptAct_MultiplyFloat_A_39 = tempVar_logic_uScriptAct_MultiplyFloat_A_39.ToArray();
+      List<float> tempVar_logic_uScriptAct_MultiplyFloat_B_39 = new List<float>();
+      tempVar_logic_uScriptAct_MultiplyFloat_B_39.Add(local_47_System_Single);
+      logic_uScriptAct_MultiplyFloat_B_39 = tempVar_logic_uScriptAct_MultiplyFloat_B_39.ToArray();
+      logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_39.In(logic_uScriptAct_MultiplyFloat_A_39, logic_uScriptAct_MultiplyFloat_B_39, out logic_uScriptAct_MultiplyFloat_FloatResult_39, out logic_uScriptAct_MultiplyFloat_IntResult_39);
+      // A quarter of the screen width: a swipe must travel farther than this (Relay_In_51, 52).
+      local_46_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_39;
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Multiply Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_42()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("6ef48fc0-0d17-4498-8301-65e2adfedde7","Compare Int",new ContinueExecution(Relay_In_42))) {
+      return; }
+      logic_uScriptCon_CompareInt_A_42 = local_41_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_42.In(logic_uScriptCon_CompareInt_A_42, logic_uScriptCon_CompareInt_B_42);
+      //Call Relay_In_45
+      bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_42.GreaterThanOrEqualTo;
+      if ( test == true ) {
+        Relay_In_45();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_43()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("a468d560-cb81-448e-8717-468fda2d587f","Get Preference Key (Int)",new ContinueExecution(Relay_In_43))) {
+      return; }
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_43.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_43, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_43, out logic_uScriptAct_GetPreferenceKeyInt_Value_43);
+      local_41_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_43;
+      //Call Relay_In_42
+      bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_43.Out;
+      if ( test == true ) {
+        Relay_In_42();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_45()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("6d6d6a2a-f80c-4293-8ee8-484aae3b9758","Get Components (Vector2)",new ContinueExecution(Relay_In_45))) {
+      return; }
+      logic_uScriptAct_GetComponentsVector2_InputVector2_45 = local_32_UnityEngine_Vector2;
+      logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_45.In(logic_uScriptAct_GetComponentsVector2_InputVector2_45, out logic_uScriptAct_GetComponentsVector2_X_45, out logic_uScriptAct_GetComponentsVector2_Y_45);
+      local_44_System_Single = logic_uScriptAct_GetComponentsVector2_X_45;
+      //Call Relay_In_48
+      bool test = logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_45.Out;
+      if ( test == true ) {
+        Relay_In_48();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Components (Vector2).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
    /// <summary>
    /// Entry of the float branch. It stores the difference in local_50 and hands it to Relay_In_49,
    /// which picks either the greater-than path (51, 65) or the less-than path (53, 52, 55).
@@ -636,6 +1244,359 @@ public partial class Help : uScriptLogic
       } else {
          uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
+   }
+   
+   private void Relay_In_89()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("868820ae-267a-44ad-8ed7-a131f51e699b","Get Preference Key (Int)",new ContinueExecution(Relay_In_89))) {
+      return; }
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_89.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_89, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_89, out logic_uScriptAct_GetPreferenceKeyInt_Value_89);
+      local_87_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_89;
+      //Call Relay_In_88
+      bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_89.Out;
+      if ( test == true ) {
+        Relay_In_88();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_90()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("1b3d4d1c-c70a-424c-ba3a-38dd46969128","Get Preference Key (Int)",new ContinueExecution(Relay_In_90))) {
+      return; }
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_90.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_90, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_90, out logic_uScriptAct_GetPreferenceKeyInt_Value_90);
+      local_91_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_90;
+      //Call Relay_In_92
+      bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_90.Out;
+      if ( test == true ) {
+        Relay_In_92();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// A topic button moves to page 2 only while "help_open" is not 0, as Relay_In_88 tests it.
+   /// </summary>
+   private void Relay_In_92()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("0ab81169-b3c0-41d2-ba3b-a15c38fd83e4","Compare Int",new ContinueExecution(Relay_In_92))) {
+      return; }
+      logic_uScriptCon_CompareInt_A_92 = local_91_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_92.In(logic_uScriptCon_CompareInt_A_92, logic_uScriptCon_CompareInt_B_92);
+      //Call Relay_In_24
+      bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_92.NotEqualTo;
+      if ( test == true ) {
+        Relay_In_24();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// A topic button moves to page 2 only while "help_open" is not 0, as Relay_In_88 tests it.
+   /// </summary>
+   private void Relay_In_93()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("7da91488-7dbe-47f2-99f4-7c9027434074","Compare Int",new ContinueExecution(Relay_In_93))) {
+      return; }
+      logic_uScriptCon_CompareInt_A_93 = local_94_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_93.In(logic_uScriptCon_CompareInt_A_93, logic_uScriptCon_CompareInt_B_93);
+      //Call Relay_In_80
+      bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_93.NotEqualTo;
+      if ( test == true ) {
+        Relay_In_80();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_95()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("577b2dd3-043d-40ff-92af-231f228229fc","Get Preference Key (Int)",new ContinueExecution(Relay_In_95))) {
+      return; }
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_95.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_95, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_95, out logic_uScriptAct_GetPreferenceKeyInt_Value_95);
+      local_94_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_95;
+      //Call Relay_In_93
+      bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_95.Out;
+      if ( test == true ) {
+        Relay_In_93();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_97()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("1f4a1582-44cd-45bc-bfe1-a4e35787cda9","Get Preference Key (Int)",new ContinueExecution(Relay_In_97))) {
+      return; }
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_97.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_97, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_97, out logic_uScriptAct_GetPreferenceKeyInt_Value_97);
+      local_96_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_97;
+      //Call Relay_In_98
+      bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_97.Out;
+      if ( test == true ) {
+        Relay_In_98();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// A topic button moves to page 5 only while "help_open" is not 0, as Relay_In_88 tests it.
+   /// </summary>
+   private void Relay_In_98()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("9d92f654-0b25-4ee9-830d-e82cd815f93f","Compare Int",new ContinueExecution(Relay_In_98))) {
+      return; }
+      logic_uScriptCon_CompareInt_A_98 = local_96_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_98.In(logic_uScriptCon_CompareInt_A_98, logic_uScriptCon_CompareInt_B_98);
+      //Call Relay_In_27
+      bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_98.NotEqualTo;
+      if ( test == true ) {
+        Relay_In_27();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_100()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("23311572-66d0-4ccb-99b5-28f98c2c4266","Get Preference Key (Int)",new ContinueExecution(Relay_In_100))) {
+      return; }
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_100.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_100, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_100, out logic_uScriptAct_GetPreferenceKeyInt_Value_100);
+      local_99_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_100;
+      //Call Relay_In_101
+      bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_100.Out;
+      if ( test == true ) {
+        Relay_In_101();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// A topic button moves to page 5 only while "help_open" is not 0, as Relay_In_88 tests it.
+   /// </summary>
+   private void Relay_In_101()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("1f4480a3-0782-4435-a359-20b21b8c6ef1","Compare Int",new ContinueExecution(Relay_In_101))) {
+      return; }
+      logic_uScriptCon_CompareInt_A_101 = local_99_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_101.In(logic_uScriptCon_CompareInt_A_101, logic_uScriptCon_CompareInt_B_101);
+      //Call Relay_In_74
+      bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_101.NotEqualTo;
+      if ( test == true ) {
+        Relay_In_74();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_103()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("c1155c64-77e2-4864-8dd0-640445940321","Get Preference Key (Int)",new ContinueExecution(Relay_In_103))) {
+      return; }
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_103.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_103, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_103, out logic_uScriptAct_GetPreferenceKeyInt_Value_103);
+      local_102_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_103;
+      //Call Relay_In_104
+      bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_103.Out;
+      if ( test == true ) {
+        Relay_In_104();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// A topic button moves to page 8 only while "help_open" is not 0, as Relay_In_88 tests it.
+   /// </summary>
+   private void Relay_In_104()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("72532f15-782d-4d26-955d-177fbb80adbe","Compare Int",new ContinueExecution(Relay_In_104))) {
+      return; }
+      logic_uScriptCon_CompareInt_A_104 = local_102_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_104.In(logic_uScriptCon_CompareInt_A_104, logic_uScriptCon_CompareInt_B_104);
+      //Call Relay_In_30
+      bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_104.NotEqualTo;
+      if ( test == true ) {
+        Relay_In_30();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_106()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("39b38f95-e743-4abc-bca8-05f5ec2a5192","Get Preference Key (Int)",new ContinueExecution(Relay_In_106))) {
+      return; }
+      logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_106.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_106, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_106, out logic_uScriptAct_GetPreferenceKeyInt_Value_106);
+      local_105_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_106;
+      //Call Relay_In_107
+      bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_106.Out;
+      if ( test == true ) {
+        Relay_In_107();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Get Preference Key (Int).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// A topic button moves to page 8 only while "help_open" is not 0, as Relay_In_88 tests it.
+   /// </summary>
+   private void Relay_In_107()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if (CheckDebugBreak("bf60af2a-ccb8-4efe-a76a-431907daa0ef","Compare Int",new ContinueExecution(Relay_In_107))) {
+      return; }
+      logic_uScriptCon_CompareInt_A_107 = local_105_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_107.In(logic_uScriptCon_CompareInt_A_107, logic_uScriptCon_CompareInt_B_107);
+      //Call Relay_In_79
+      bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_107.NotEqualTo;
+      if ( test == true ) {
+        Relay_In_79();
+      }
+      } else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript Help.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Pushes every graph variable to the editor's debug view, once under its "Help.uscript:" name
+   /// and once under its node id, so a paused graph shows current values. Nothing in the graph
+   /// changes here.
+   /// </summary>
+   private void UpdateEditorValues()
+   {
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:1", local_1_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("94d6c16e-fed4-44dd-bda9-8b64121ddb39", local_1_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:4", local_4_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f5c69028-3130-412e-be44-d2a64182da89", local_4_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:13", local_13_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0858a67a-fe97-42e9-83af-fd2ca3a7e7e6", local_13_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:16", local_16_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5cc7a201-8004-42b4-a281-63be087a616a", local_16_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:19", local_19_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4ec881eb-67d2-4898-ac4f-9f0ef2b55aba", local_19_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:20", local_20_System_StringArray);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f4e3e9c7-c418-4844-b2c8-81ea185ea76e", local_20_System_StringArray);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:help_textures", help_textures);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("498b3c2a-ec8c-4bd3-a51d-514152b291cd", help_textures);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:23", local_23_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("cb5444b2-acd0-42c1-8312-31ab1a5ef08f", local_23_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:25", local_25_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("6249f864-02a4-4b2b-a5ad-0fc4bc05cd58", local_25_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:28", local_28_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("82eafc00-5220-4e90-9050-a725b02c1056", local_28_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:32", local_32_UnityEngine_Vector2);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("808c83f0-14dd-47c5-9387-bfa7faabd1f5", local_32_UnityEngine_Vector2);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:33", local_33_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7b0e31b2-5fcf-4a20-b5e8-d4ea2ce47ecc", local_33_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:37", local_37_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("e3f570ff-1a30-4aa4-a142-85631244b16b", local_37_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:40", local_40_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("34ff60d8-f7bc-4fbf-b49c-ca0f7071b2fd", local_40_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:41", local_41_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5a764af7-386e-49c2-bfc2-c97a6c6f82b9", local_41_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:44", local_44_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("dca3795a-898f-43be-8264-e94af8a0c922", local_44_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:46", local_46_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("e5a5d3ee-586b-4a6c-931d-78d06b015739", local_46_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:47", local_47_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("3efbcadd-9be9-4ef0-abb1-f1f4aa4cb889", local_47_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:50", local_50_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("437e6566-c07d-4dfc-a8b3-c64a177a0786", local_50_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:54", local_54_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("303e58f3-cc03-4111-908f-8a8eb8ea4e6b", local_54_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:59", local_59_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("cb6eb126-68d7-4340-a335-65113bd3b63b", local_59_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:60", local_60_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("3494e047-9ebf-4d0f-bd37-fbf69ffc8910", local_60_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:63", local_63_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("deb5c72d-6a07-468e-b0f6-3d62892d269f", local_63_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:66", local_66_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("215fcf51-d4cd-476b-ab0d-e03d9584ea87", local_66_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:72", local_72_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("1a20a7a1-7a1d-4a79-bc2b-5ead0cbcdc0f", local_72_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:73", local_73_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("2e4faaa0-ceb7-440a-beaf-b497d4f496c7", local_73_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:77", local_77_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5b39643e-32a6-4b8a-856f-007d63ae2c6a", local_77_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:78", local_78_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("1f7223de-a49a-4b66-9962-e4c484f264ba", local_78_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:82", local_82_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("753b512f-6bf6-4968-824b-e78cfb8e0468", local_82_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:87", local_87_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("3cf5fd48-ce83-4c78-89ba-21e0b3ad80d2", local_87_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:91", local_91_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("740d7be4-7ff1-4158-ba32-a1bad83fc3d5", local_91_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:94", local_94_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7f334900-f29e-4518-8a37-29ea1b0a3513", local_94_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:96", local_96_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7320255c-83d6-425f-a376-0d426154ac46", local_96_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:99", local_99_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ce102ce0-de0a-43c3-b415-c5958346e5db", local_99_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:102", local_102_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("c8362eee-998d-4f19-8581-6d8bcd575753", local_102_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Help.uscript:105", local_105_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("115307cd-3251-42ee-b316-b7eb16143e5d", local_105_System_Int32);
+      // The two properties are read from their components at the moment of the call.
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("3390ecf0-fc9a-4ca9-8596-010f314b8027", property_texture_Detox_ScriptEditor_Parameter_texture_15_Get_Refresh());
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("53eb8d4d-6fc1-4cf7-95a7-94e31187e816", property_text_Detox_ScriptEditor_Parameter_text_17_Get_Refresh());
+   }
+   
+   /// <summary>
+   /// Returns true when the caller must stop running its node. The caller passes itself as method
+   /// so the same node can be resumed from Update after the pause.
+   /// </summary>
+   private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+   {
+      if (m_Breakpoint)
+      {
+         return true;
+      }
+      if (uScript_MasterComponent.FindBreakpoint(guid))
+      {
+         // The node that caused the pause is seen again on resume: it runs once, and breaks
+         // again on its next pass.
+         if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+         {
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+            return false;
+         }
+         uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+         UpdateEditorValues();
+         UnityEngine.Debug.Log("uScript BREAK Node:" + name + " ((Time: " + UnityEngine.Time.time + ")");
+         UnityEngine.Debug.Break();
+         m_ContinueExecution = method;
+         m_Breakpoint = true;
+         return true;
+      }
+      return false;
    }
    
 } //EOC

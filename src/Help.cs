@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using ExtensionMethods;
 
 [FriendlyName("Untitled", ""),NodePath("Graphs")]
 [System.Serializable]
@@ -17,6 +16,10 @@ public partial class Help : uScriptLogic
    /// Starts false, so a new instance counts as not yet registered for events.
    /// </summary>
    private bool m_RegisteredForEvents = false;
+   /// <summary>
+   /// Signature of the node method stored for resuming after a breakpoint.
+   /// </summary>
+   private delegate void ContinueExecution();
    private ContinueExecution m_ContinueExecution;
    /// <summary>
    /// Starts false, so a new instance begins with no breakpoint set.
