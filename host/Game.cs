@@ -70,7 +70,7 @@ public class Game
                 Input.Press(key, false);
                 break;
             case "swipe":
-                Swipe(new Vector2(Number(args[0]), Number(args[1])), new Vector2(Number(args[2]), Number(args[3])));
+                Drag(null, Number(args[0]), Number(args[1]), Number(args[2]), Number(args[3]), 1);
                 break;
             case "trigger":
             case "collide":
@@ -129,18 +129,6 @@ public class Game
         Frames(1);
     }
 
-    /// <summary>The mouse presses at one screen point (from the bottom left), moves to the other and releases there: one frame each.</summary>
-    void Swipe(Vector2 from, Vector2 to)
-    {
-        Input.mousePosition = from;
-        Input.Press(KeyCode.Mouse0, true);
-        Frames(1);
-        Input.mousePosition = to;
-        Frames(1);
-        Input.Press(KeyCode.Mouse0, false);
-        Frames(1);
-    }
-
     /// <summary>A enters B's trigger, or A collides with B: both are told, in the next frame.</summary>
     void Touch(bool trigger, GameObject a, GameObject b)
     {
@@ -178,7 +166,7 @@ public class Game
     /// <summary>
     /// The mouse enters the object at X0,Y0 (screen pixels from the top left) and presses, moves to
     /// X1,Y1 in even steps, one frame each with the button held, then releases and leaves: as click:
-    /// with a drag between the press and the release.
+    /// with a drag between the press and the release. With no object it is a swipe on the screen.
     /// </summary>
     void Drag(GameObject go, float x0, float y0, float x1, float y1, int steps)
     {
