@@ -73,6 +73,10 @@ public class Game
             case "collide":
                 Touch(verb == "trigger", Object(args[0]), Object(args[1]));
                 break;
+            case "inspector":
+                int comma = arg.IndexOf(',');
+                Scene.Set(Object(arg.Substring(0, comma)), arg.Substring(comma + 1));
+                break;
             case "print":
                 Print();
                 break;

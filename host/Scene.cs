@@ -70,14 +70,21 @@ public static class Scene
 
     static FormatException Error(string level, int line, string what) { return new FormatException(level + ".txt line " + line + ": " + what); }
 
-    static void AddComponent(GameObject go, string item, Dictionary<string, GameObject> objects)
+    /// <summary>Sets members of a component the object already has, "Component(Field=Value, …)", as the Inspector would.</summary>
+    public static void Set(GameObject go, string item)
+    {
+        AddComponent(go, item, new Dictionary<string, GameObject>(), false);
+    }
+
+    static void AddComponent(GameObject go, string item, Dictionary<string, GameObject> objects, bool add = true)
     {
         int open = item.IndexOf('(');
         string typeName = (open < 0 ? item : item.Substring(0, open)).Trim();
         object target;
         if (typeName == "GameObject") target = go;
         else if (typeName == "Transform") target = go.transform;
-        else target = go.AddComponent(FindType(typeName));
+        else if (add) target = go.AddComponent(FindType(typeName));
+        else target = go.GetComponent(FindType(typeName)) ?? throw new ArgumentException(go.name + " has no " + typeName);
         if (open < 0) return;
         string body = item.Substring(open + 1, item.LastIndexOf(')') - open - 1);
         foreach (string assignment in Split(body, ','))
