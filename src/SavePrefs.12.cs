@@ -1,9 +1,5 @@
 using UnityEngine;
 using System;
-using Detox.Flags;
-using Detox.Effects2D;
-using Detox.Asyncronous;
-using Detox.Data;
 
 public partial class SavePrefs : uScriptLogic
 {

@@ -292,9 +292,9 @@ public partial class SavePrefs : uScriptLogic
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_87 = new uScriptAct_SetPreferenceKeyInt( );
    /// <summary>
    /// Flag read after the level reloads. It tells the next scene to apply the loaded settings and
-   /// not start from defaults.
+   /// not start from defaults. The key is "loading", as StarWheel writes it and atmoshpere reads it.
    /// </summary>
-   System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_87 = (string)"Loading";
+   System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_87 = (string)"loading";
    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_87 = (int)1;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_87 = true;
    uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_88 = new uScriptAct_LoadLevel( );

@@ -39,20 +39,20 @@ public partial class SavePrefs : uScriptLogic
         if ( null == Save_GUI_Objects[ 6 ] || m_RegisteredForEvents == false ) { Save_GUI_Objects[ 6 ] = GameObject.Find( "Savebutton (7)" ); }
         if ( null == Save_GUI_Objects[ 7 ] || m_RegisteredForEvents == false ) { Save_GUI_Objects[ 7 ] = GameObject.Find( "Savebutton (8)" ); }
         if ( null == Save_GUI_Objects[ 8 ] || m_RegisteredForEvents == false ) { Save_GUI_Objects[ 8 ] = GameObject.Find( "Savebutton (9)" ); }
-        // This and the colliders and loading lookups below use longer names than the plain
-        // "SAVEMENU", "SaveColliders" and "Loading" lookups further down. Each pair can resolve to
-        // different objects, or one of them can stay null, depending on how the scene names them.
-        if ( null == local_90_UnityEngine_GameObject || m_RegisteredForEvents == false ) { local_90_UnityEngine_GameObject = GameObject.Find( "SAVEMENU (UnityEngine.GameObject)" ); }
+        // This and the colliders and loading lookups below find the same objects as the
+        // "SAVEMENU", "SaveColliders" and "Loading" lookups further down; each field is refreshed
+        // only when its own reference is null.
+        if ( null == local_90_UnityEngine_GameObject || m_RegisteredForEvents == false ) { local_90_UnityEngine_GameObject = GameObject.Find( "SAVEMENU" ); }
         if ( local_90_UnityEngine_GameObject_previous != local_90_UnityEngine_GameObject || m_RegisteredForEvents == false ) 
         { 
             local_90_UnityEngine_GameObject_previous = local_90_UnityEngine_GameObject;
         }
-        if ( null == local_91_UnityEngine_GameObject || m_RegisteredForEvents == false ) { local_91_UnityEngine_GameObject = GameObject.Find( "SaveColliders (UnityEngine.GameObject)" ); }
+        if ( null == local_91_UnityEngine_GameObject || m_RegisteredForEvents == false ) { local_91_UnityEngine_GameObject = GameObject.Find( "SaveColliders" ); }
         if ( local_91_UnityEngine_GameObject_previous != local_91_UnityEngine_GameObject || m_RegisteredForEvents == false ) 
         { 
             local_91_UnityEngine_GameObject_previous = local_91_UnityEngine_GameObject;
         }
-        if ( null == local_92_UnityEngine_GameObject || m_RegisteredForEvents == false ) { local_92_UnityEngine_GameObject = GameObject.Find( "Loading (UnityEngine.GameObject)" ); }
+        if ( null == local_92_UnityEngine_GameObject || m_RegisteredForEvents == false ) { local_92_UnityEngine_GameObject = GameObject.Find( "Loading" ); }
         if ( local_92_UnityEngine_GameObject_previous != local_92_UnityEngine_GameObject || m_RegisteredForEvents == false ) 
         { 
             local_92_UnityEngine_GameObject_previous = local_92_UnityEngine_GameObject;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScriptCode;
 
 public partial class SavePrefs : uScriptLogic
 {

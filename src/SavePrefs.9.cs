@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System.Collections.Generic;
 using System;
 
@@ -7,7 +6,7 @@ public partial class SavePrefs : uScriptLogic
 {
 private void Relay_OnUp_54()
 {
-if (base.CheckDebugBreak("97c29459-dce9-4444-b661-57dcc84000bf", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_54)))
+if (CheckDebugBreak("97c29459-dce9-4444-b661-57dcc84000bf", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_54)))
 {
 return;
 }
@@ -16,7 +15,7 @@ return;
 
 private void Relay_OnDrag_54()
 {
-if (base.CheckDebugBreak("97c29459-dce9-4444-b661-57dcc84000bf", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_54)))
+if (CheckDebugBreak("97c29459-dce9-4444-b661-57dcc84000bf", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_54)))
 {
 return;
 }
@@ -36,7 +35,7 @@ if (relayCallCount++ < MaxRelayCallCount)
 {
 // When the debugger holds here, the delegate lets the same relay be re-entered later, so nothing
 // below may run now or the node would run twice.
-if (base.CheckDebugBreak("0d706011-9614-40e6-9c3a-7a617a131293", "Set_String", new ContinueExecution(this.Relay_In_55)))
+if (CheckDebugBreak("0d706011-9614-40e6-9c3a-7a617a131293", "Set_String", new ContinueExecution(this.Relay_In_55)))
 {
 return;
 }
@@ -65,7 +64,7 @@ uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefs.uscript a
 
 private void Relay_OnEnter_56()
 {
-if (base.CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnEnter_56)))
+if (CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnEnter_56)))
 {
 return;
 }
@@ -74,7 +73,7 @@ return;
 
 private void Relay_OnOver_56()
 {
-if (base.CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnOver_56)))
+if (CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnOver_56)))
 {
 return;
 }
@@ -83,7 +82,7 @@ return;
 
 private void Relay_OnExit_56()
 {
-if (base.CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnExit_56)))
+if (CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnExit_56)))
 {
 return;
 }
@@ -92,7 +91,7 @@ return;
 
 private void Relay_OnDown_56()
 {
-if (base.CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDown_56)))
+if (CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDown_56)))
 {
 return;
 }
@@ -104,7 +103,7 @@ this.Relay_In_61();
 
 private void Relay_OnUp_56()
 {
-if (base.CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_56)))
+if (CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_56)))
 {
 return;
 }
@@ -113,7 +112,7 @@ return;
 
 private void Relay_OnDrag_56()
 {
-if (base.CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_56)))
+if (CheckDebugBreak("da9c687a-076c-4154-b9bf-8a9f431bb7a9", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_56)))
 {
 return;
 }
@@ -124,7 +123,7 @@ private void Relay_In_57()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("27069ce2-b69c-4ad6-9ab0-9820034477fd", "Set_String", new ContinueExecution(this.Relay_In_57)))
+if (CheckDebugBreak("27069ce2-b69c-4ad6-9ab0-9820034477fd", "Set_String", new ContinueExecution(this.Relay_In_57)))
 {
 return;
 }
@@ -151,7 +150,7 @@ private void Relay_In_58()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("d8953dd9-fddb-4a75-9463-e4b73d93157b", "Set_String", new ContinueExecution(this.Relay_In_58)))
+if (CheckDebugBreak("d8953dd9-fddb-4a75-9463-e4b73d93157b", "Set_String", new ContinueExecution(this.Relay_In_58)))
 {
 return;
 }
@@ -176,7 +175,7 @@ uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefs.uscript a
 
 private void Relay_OnEnter_59()
 {
-if (base.CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnEnter_59)))
+if (CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnEnter_59)))
 {
 return;
 }
@@ -185,7 +184,7 @@ return;
 
 private void Relay_OnOver_59()
 {
-if (base.CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnOver_59)))
+if (CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnOver_59)))
 {
 return;
 }
@@ -194,7 +193,7 @@ return;
 
 private void Relay_OnExit_59()
 {
-if (base.CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnExit_59)))
+if (CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnExit_59)))
 {
 return;
 }
@@ -203,7 +202,7 @@ return;
 
 private void Relay_OnDown_59()
 {
-if (base.CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDown_59)))
+if (CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDown_59)))
 {
 return;
 }
@@ -214,7 +213,7 @@ this.Relay_In_58();
 
 private void Relay_OnUp_59()
 {
-if (base.CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_59)))
+if (CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_59)))
 {
 return;
 }
@@ -223,7 +222,7 @@ return;
 
 private void Relay_OnDrag_59()
 {
-if (base.CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_59)))
+if (CheckDebugBreak("8d041fd4-551b-4a3f-9fa1-12e4ff5df035", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_59)))
 {
 return;
 }
@@ -234,7 +233,7 @@ private void Relay_In_60()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("c3715812-66fa-4028-9da2-00471a092977", "Set_String", new ContinueExecution(this.Relay_In_60)))
+if (CheckDebugBreak("c3715812-66fa-4028-9da2-00471a092977", "Set_String", new ContinueExecution(this.Relay_In_60)))
 {
 return;
 }
@@ -261,7 +260,7 @@ private void Relay_In_61()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("37d5029a-d355-470b-8df5-d56bde632c9a", "Set_String", new ContinueExecution(this.Relay_In_61)))
+if (CheckDebugBreak("37d5029a-d355-470b-8df5-d56bde632c9a", "Set_String", new ContinueExecution(this.Relay_In_61)))
 {
 return;
 }
@@ -286,7 +285,7 @@ uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefs.uscript a
 
 private void Relay_OnEnter_62()
 {
-if (base.CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnEnter_62)))
+if (CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnEnter_62)))
 {
 return;
 }
@@ -295,7 +294,7 @@ return;
 
 private void Relay_OnOver_62()
 {
-if (base.CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnOver_62)))
+if (CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnOver_62)))
 {
 return;
 }
@@ -304,7 +303,7 @@ return;
 
 private void Relay_OnExit_62()
 {
-if (base.CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnExit_62)))
+if (CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnExit_62)))
 {
 return;
 }
@@ -313,7 +312,7 @@ return;
 
 private void Relay_OnDown_62()
 {
-if (base.CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDown_62)))
+if (CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDown_62)))
 {
 return;
 }
@@ -323,7 +322,7 @@ this.Relay_In_60();
 
 private void Relay_OnUp_62()
 {
-if (base.CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_62)))
+if (CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_62)))
 {
 return;
 }
@@ -332,7 +331,7 @@ return;
 
 private void Relay_OnDrag_62()
 {
-if (base.CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_62)))
+if (CheckDebugBreak("d2c0c299-da2e-4eba-b4ea-34727aae63f3", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_62)))
 {
 return;
 }
@@ -341,7 +340,7 @@ return;
 
 private void Relay_OnEnter_63()
 {
-if (base.CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnEnter_63)))
+if (CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnEnter_63)))
 {
 return;
 }
@@ -350,7 +349,7 @@ return;
 
 private void Relay_OnOver_63()
 {
-if (base.CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnOver_63)))
+if (CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnOver_63)))
 {
 return;
 }
@@ -359,7 +358,7 @@ return;
 
 private void Relay_OnExit_63()
 {
-if (base.CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnExit_63)))
+if (CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnExit_63)))
 {
 return;
 }
@@ -368,7 +367,7 @@ return;
 
 private void Relay_OnDown_63()
 {
-if (base.CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDown_63)))
+if (CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDown_63)))
 {
 return;
 }
@@ -378,7 +377,7 @@ this.Relay_In_57();
 
 private void Relay_OnUp_63()
 {
-if (base.CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_63)))
+if (CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_63)))
 {
 return;
 }
@@ -387,7 +386,7 @@ return;
 
 private void Relay_OnDrag_63()
 {
-if (base.CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_63)))
+if (CheckDebugBreak("c0a76126-ce88-467e-a9e4-0207d8747496", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_63)))
 {
 return;
 }
@@ -396,7 +395,7 @@ return;
 
 private void Relay_OnEnter_64()
 {
-if (base.CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnEnter_64)))
+if (CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnEnter_64)))
 {
 return;
 }
@@ -405,7 +404,7 @@ return;
 
 private void Relay_OnOver_64()
 {
-if (base.CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnOver_64)))
+if (CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnOver_64)))
 {
 return;
 }
@@ -414,7 +413,7 @@ return;
 
 private void Relay_OnExit_64()
 {
-if (base.CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnExit_64)))
+if (CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnExit_64)))
 {
 return;
 }
@@ -423,7 +422,7 @@ return;
 
 private void Relay_OnDown_64()
 {
-if (base.CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDown_64)))
+if (CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDown_64)))
 {
 return;
 }
@@ -433,7 +432,7 @@ this.Relay_In_65();
 
 private void Relay_OnUp_64()
 {
-if (base.CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_64)))
+if (CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnUp_64)))
 {
 return;
 }
@@ -442,7 +441,7 @@ return;
 
 private void Relay_OnDrag_64()
 {
-if (base.CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_64)))
+if (CheckDebugBreak("ae07c640-ed36-4f90-beb5-ea2996233a74", "Mouse_Cursor_Events", new ContinueExecution(this.Relay_OnDrag_64)))
 {
 return;
 }
@@ -453,7 +452,7 @@ private void Relay_In_65()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("86ed4ade-0732-4f0c-9a73-22eda9dca7a9", "Set_String", new ContinueExecution(this.Relay_In_65)))
+if (CheckDebugBreak("86ed4ade-0732-4f0c-9a73-22eda9dca7a9", "Set_String", new ContinueExecution(this.Relay_In_65)))
 {
 return;
 }
@@ -482,7 +481,7 @@ if (relayCallCount++ < MaxRelayCallCount)
 {
 // The message is logged before the debug break, so it appears again if execution resumes here.
 uScriptDebug.Log("[Detox.ScriptEditor.LogicNode] " + "Saved Int", uScriptDebug.Type.Message);
-if (base.CheckDebugBreak("068dff75-8e6e-4a1d-b90b-a02134859ff3", "Set_Preference_Key__Int_", new ContinueExecution(this.Relay_In_66)))
+if (CheckDebugBreak("068dff75-8e6e-4a1d-b90b-a02134859ff3", "Set_Preference_Key__Int_", new ContinueExecution(this.Relay_In_66)))
 {
 return;
 }
@@ -521,7 +520,7 @@ private void Relay_TestIfInList_67()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("33a144c1-684b-4da1-9ff8-95d0de904949", "Is_In_List__String_", new ContinueExecution(this.Relay_TestIfInList_67)))
+if (CheckDebugBreak("33a144c1-684b-4da1-9ff8-95d0de904949", "Is_In_List__String_", new ContinueExecution(this.Relay_TestIfInList_67)))
 {
 return;
 }
@@ -587,7 +586,7 @@ private void Relay_First_70()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("a417236a-da46-4af0-be93-f70ae1804567", "Access_List__String_", new ContinueExecution(this.Relay_First_70)))
+if (CheckDebugBreak("a417236a-da46-4af0-be93-f70ae1804567", "Access_List__String_", new ContinueExecution(this.Relay_First_70)))
 {
 return;
 }
@@ -630,7 +629,7 @@ private void Relay_Last_70()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("a417236a-da46-4af0-be93-f70ae1804567", "Access_List__String_", new ContinueExecution(this.Relay_Last_70)))
+if (CheckDebugBreak("a417236a-da46-4af0-be93-f70ae1804567", "Access_List__String_", new ContinueExecution(this.Relay_Last_70)))
 {
 return;
 }
@@ -669,7 +668,7 @@ private void Relay_Random_70()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("a417236a-da46-4af0-be93-f70ae1804567", "Access_List__String_", new ContinueExecution(this.Relay_Random_70)))
+if (CheckDebugBreak("a417236a-da46-4af0-be93-f70ae1804567", "Access_List__String_", new ContinueExecution(this.Relay_Random_70)))
 {
 return;
 }
@@ -712,7 +711,7 @@ private void Relay_AtIndex_70()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("a417236a-da46-4af0-be93-f70ae1804567", "Access_List__String_", new ContinueExecution(this.Relay_AtIndex_70)))
+if (CheckDebugBreak("a417236a-da46-4af0-be93-f70ae1804567", "Access_List__String_", new ContinueExecution(this.Relay_AtIndex_70)))
 {
 return;
 }
@@ -755,7 +754,7 @@ private void Relay_First_75()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("a249c501-0396-429e-a437-f9dc2a97efdf", "Access_List__String_", new ContinueExecution(this.Relay_First_75)))
+if (CheckDebugBreak("a249c501-0396-429e-a437-f9dc2a97efdf", "Access_List__String_", new ContinueExecution(this.Relay_First_75)))
 {
 return;
 }
@@ -800,7 +799,7 @@ private void Relay_Last_75()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("a249c501-0396-429e-a437-f9dc2a97efdf", "Access_List__String_", new ContinueExecution(this.Relay_Last_75)))
+if (CheckDebugBreak("a249c501-0396-429e-a437-f9dc2a97efdf", "Access_List__String_", new ContinueExecution(this.Relay_Last_75)))
 {
 return;
 }
@@ -839,7 +838,7 @@ private void Relay_Random_75()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("a249c501-0396-429e-a437-f9dc2a97efdf", "Access_List__String_", new ContinueExecution(this.Relay_Random_75)))
+if (CheckDebugBreak("a249c501-0396-429e-a437-f9dc2a97efdf", "Access_List__String_", new ContinueExecution(this.Relay_Random_75)))
 {
 return;
 }
@@ -883,7 +882,7 @@ private void Relay_AtIndex_75()
 {
 if (relayCallCount++ < MaxRelayCallCount)
 {
-if (base.CheckDebugBreak("a249c501-0396-429e-a437-f9dc2a97efdf", "Access_List__String_", new ContinueExecution(this.Relay_AtIndex_75)))
+if (CheckDebugBreak("a249c501-0396-429e-a437-f9dc2a97efdf", "Access_List__String_", new ContinueExecution(this.Relay_AtIndex_75)))
 {
 return;
 }
@@ -927,7 +926,7 @@ private void Relay_In_76()
 if (relayCallCount++ < MaxRelayCallCount)
 {
 uScriptDebug.Log("[Detox.ScriptEditor.LogicNode] " + "Bool Compare", uScriptDebug.Type.Message);
-if (base.CheckDebugBreak("8d405c22-8dd1-42fa-a39c-da9596e47111", "Compare_Bool", new ContinueExecution(this.Relay_In_76)))
+if (CheckDebugBreak("8d405c22-8dd1-42fa-a39c-da9596e47111", "Compare_Bool", new ContinueExecution(this.Relay_In_76)))
 {
 return;
 }

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
@@ -20,10 +19,10 @@ public partial class SavePrefs : uScriptLogic
     /// </summary>
     private bool m_RegisteredForEvents = false;
     /// <summary>
-    /// Lets a breakpoint pause the graph and later resume from where it stopped; Continue means no
+    /// Lets a breakpoint pause the graph and later resume from where it stopped; null means no
     /// pause is pending.
     /// </summary>
-    private SavePrefs.ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+    private SavePrefs.ContinueExecution m_ContinueExecution = null;
     private bool m_Breakpoint = false;
     /// <summary>
     /// Number of relay calls made in the current pass; it is compared against MaxRelayCallCount, so
@@ -87,10 +86,10 @@ public partial class SavePrefs : uScriptLogic
     private UnityEngine.GameObject local_92_UnityEngine_GameObject;
     private UnityEngine.GameObject local_92_UnityEngine_GameObject_previous = null;
     /// <summary>
-    /// When the float key has never been saved, the read returns 10 rather than 0, so a fresh
-    /// install starts at 10.
+    /// When the float key has never been saved, the read returns 0, as the key itself reads when
+    /// it is missing.
     /// </summary>
-    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_0 = (float)10f;
+    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_0 = (float)0f;
     private float logic_uScriptAct_GetPreferenceKeyFloat_Value_0 = (float)0f;
     private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_2 = (int)0;
     private int logic_uScriptAct_GetPreferenceKeyInt_Value_2 = (int)0;
@@ -114,10 +113,10 @@ public partial class SavePrefs : uScriptLogic
     private int logic_uScriptAct_SetPreferenceKeyInt_Value_22 = (int)0;
     private string logic_uScriptAct_Concatenate_Result_23 = (string)"";
     /// <summary>
-    /// When the float key has never been saved, this second read returns 4, unlike the read above
-    /// that returns 10.
+    /// When the float key has never been set, this second read returns 0 too, so the slot holds
+    /// what the game reads.
     /// </summary>
-    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_26 = (float)4f;
+    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_26 = (float)0f;
     private float logic_uScriptAct_GetPreferenceKeyFloat_Value_26 = (float)0f;
     private string logic_uScriptAct_ForEachListStringAuto_Value_29 = (string)"";
     private int logic_uScriptAct_ForEachListStringAuto_currentIndex_29 = 0;
@@ -143,11 +142,7 @@ public partial class SavePrefs : uScriptLogic
     private bool logic_uScriptAct_ForEachListStringAuto_Driven_42 = false;
     private int logic_uScriptAct_AccessListGameObject_Index_45 = (int)0;
     private UnityEngine.GameObject logic_uScriptAct_AccessListGameObject_GameObj_45 = default(UnityEngine.GameObject);
-    /// <summary>
-    /// Only this SetString node and the lower-casing node further down change case; together they
-    /// let stored text be compared regardless of case.
-    /// </summary>
-    private bool logic_uScriptAct_SetString_ToUpperCase_49 = (bool)true;
+    private bool logic_uScriptAct_SetString_ToUpperCase_49 = (bool)false;
     private bool logic_uScriptAct_SetString_ToLowerCase_49 = (bool)false;
     private bool logic_uScriptAct_SetString_TrimWhitespace_49 = (bool)false;
     private string logic_uScriptAct_SetString_Target_49 = (string)"";
@@ -227,7 +222,7 @@ public partial class SavePrefs : uScriptLogic
     private float logic_uScriptAct_SetGameTime_TimeScale_110 = (float)1f;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_111 = default(UnityEngine.AudioClip);
     private bool logic_uScriptAct_SetString_ToUpperCase_113 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_113 = (bool)true;
+    private bool logic_uScriptAct_SetString_ToLowerCase_113 = (bool)false;
     private bool logic_uScriptAct_SetString_TrimWhitespace_113 = (bool)false;
     private string logic_uScriptAct_SetString_Target_113 = (string)"";
     private string logic_uScriptAct_Concatenate_Result_115 = (string)"";
