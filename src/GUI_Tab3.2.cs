@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using Object=UnityEngine.Object;
 
 public partial class GUI_Tab3 : uScriptLogic
@@ -382,7 +381,9 @@ public partial class GUI_Tab3 : uScriptLogic
     /// </summary>
     UnityEngine.Rect property_rect_Detox_ScriptEditor_Parameter_rect_71_Get_Refresh()
     {
-        UnityEngine.Camera gameObjectOwnerTemp = local_74_UnityEngine_GameObject.GetComponent<UnityEngine.Camera>();
+        // local_74 stays null until node 75 finds the Orbit Camera, and UpdateEditorValues reads
+        // this every frame, so the object is checked before GetComponent, which would throw.
+        UnityEngine.Camera gameObjectOwnerTemp = null == local_74_UnityEngine_GameObject ? null : local_74_UnityEngine_GameObject.GetComponent<UnityEngine.Camera>();
         // Both sides are cast to UnityEngine.Object so the comparison uses Unity's overloaded
         // equality. That overload also treats a destroyed component as null, so a Camera destroyed
         // during a tab switch falls through to the default instead of being read.

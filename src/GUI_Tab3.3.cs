@@ -1,6 +1,5 @@
 using System; 
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class GUI_Tab3 : uScriptLogic
 {
@@ -475,6 +474,97 @@ public partial class GUI_Tab3 : uScriptLogic
       logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_97.FinishedSpawning -= new uScriptAct_SpawnPrefab.uScriptEventHandler(uScriptAct_SpawnPrefab_FinishedSpawning_97);
       logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_100.FinishedSpawning -= new uScriptAct_SpawnPrefab.uScriptEventHandler(uScriptAct_SpawnPrefab_FinishedSpawning_100);
       logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_103.FinishedSpawning -= new uScriptAct_SpawnPrefab.uScriptEventHandler(uScriptAct_SpawnPrefab_FinishedSpawning_103);}
+
+   /// <summary>
+   /// Signature of the relay that CheckDebugBreak stores, so a node paused at a breakpoint can be
+   /// run again from Update.
+   /// </summary>
+   private delegate void ContinueExecution();
+
+   /// <summary>
+   /// Sends the graph's variables to the master component so a paused graph shows its current
+   /// values. The variables' node GUIDs are in no file of this graph, so each value goes out once,
+   /// under its "GUI_Tab3.uscript:" key only. Nothing in the graph changes here.
+   /// </summary>
+   private void UpdateEditorValues()
+   {
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:skin", skin);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:tab_gui_h", tab_gui_h);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:tab_gui_w", tab_gui_w);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:tab_gui_y", tab_gui_y);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:tab_x_1", tab_x_1);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:tab_x_2", tab_x_2);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:transition_time", transition_time);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:camera_intial_position", camera_intial_position);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:camera_tab_position", camera_tab_position);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:height", local_height_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:width", local_width_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:tab_gui_x", local_tab_gui_x_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:star_cam_rect1", local_star_cam_rect1_UnityEngine_Rect);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:star_cam_rect2", local_star_cam_rect2_UnityEngine_Rect);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:5", local_5_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:17", local_17_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:22", local_22_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:23", local_23_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:25", local_25_UnityEngine_Rect);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:28", local_28_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:46", local_46_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:48", local_48_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:49", local_49_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:52", local_52_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:53", local_53_UnityEngine_Vector3);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:60", local_60_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:74", local_74_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:79", local_79_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:80", local_80_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:83", local_83_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:87", local_87_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:90", local_90_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:93", local_93_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:95", local_95_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:96", local_96_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:98", local_98_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:99", local_99_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:101", local_101_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:102", local_102_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:104", local_104_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:105", local_105_UnityEngine_GameObject);
+      // The Orbit Camera's rect is read through its getter at the moment of the call.
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab3.uscript:71", property_rect_Detox_ScriptEditor_Parameter_rect_71_Get_Refresh());
+   }
+
+   /// <summary>
+   /// Returns true when the caller must stop running its node. The caller passes itself as method
+   /// so the same node can be resumed after the pause.
+   /// </summary>
+   private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+   {
+      // While a break is pending, every node asks to stop, so the graph stays frozen until
+      // m_Breakpoint is cleared.
+      if (m_Breakpoint)
+      {
+         return true;
+      }
+      if (uScript_MasterComponent.FindBreakpoint(guid))
+      {
+         // On resume the node that paused is seen again with CurrentBreakpoint equal to its guid;
+         // clearing it lets the node run once instead of pausing forever.
+         if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+         {
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+            return false;
+         }
+         uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+         // Values are pushed before the pause so the paused view shows this step's state.
+         UpdateEditorValues();
+         Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time + ")");
+         Debug.Break();
+         m_ContinueExecution = method;
+         m_Breakpoint = true;
+         return true;
+      }
+      return false;
+   }
 
     /// <summary>
     /// These handlers are raised by the master's uScript_Update, not by this component's Update.

@@ -160,7 +160,7 @@ public partial class GUI_Tab3 : uScriptLogic
 		/// when it is false.
 		/// </summary>
 		float	logic_uScriptAct_Delay_Duration_1	=	(float)0.25;
-		bool	logic_uScriptAct_Delay_SingleFrame_1	= (bool) true;
+		bool	logic_uScriptAct_Delay_SingleFrame_1	= (bool) false;
 		bool	logic_uScriptAct_Delay_DrivenDelay_1	= (bool) false;
 		int	logic_uScriptAct_SetPreferenceKeyInt_Value_3	=0;	
 		float	logic_uScriptAct_SetComponentsRect_Left_6	=(float)0;	
@@ -192,10 +192,10 @@ public partial class GUI_Tab3 : uScriptLogic
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_11	=0;	
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_11	=(float)0;	
 		/// <summary>
-		/// With OneShot, the value plays once and stays at endValue with no repeat, so loopDelay
+		/// With LoopType none, the value plays once and stays at endValue with no repeat, so loopDelay
 		/// has no effect.
 		/// </summary>
-		uScript_Lerper.LoopType	logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_11	= uScript_Lerper.LoopType.OneShot;	
+		uScript_Lerper.LoopType	logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_11	= uScript_Lerper.LoopType.none;	
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_11	=	(float)0;
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_11	=(float)0;
 		bool	logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_11	= (bool) false;
@@ -204,7 +204,7 @@ public partial class GUI_Tab3 : uScriptLogic
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19	=0;	
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19	=(float)0;	
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_time_19	=(float)0;	
-		uScript_Lerper.LoopType	logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_19	= uScript_Lerper.LoopType.OneShot;	
+		uScript_Lerper.LoopType	logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_19	= uScript_Lerper.LoopType.none;	
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_19	=	(float)0;
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19	=(float)0;
 		bool	logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_19	= (bool) false;
@@ -251,7 +251,7 @@ public partial class GUI_Tab3 : uScriptLogic
 		UnityEngine.GUISkin	logic_uScriptAct_GUISetSkin_skin_55	= default(UnityEngine.GUISkin);	
 		int	logic_uScriptAct_SetPreferenceKeyInt_Value_57	=	0;
 		int	logic_uScriptCon_CompareInt_A_63	=	1;
-		int	logic_uScriptCon_CompareInt_B_63	=	2;
+		int	logic_uScriptCon_CompareInt_B_63	=	0;
 		int	logic_uScriptAct_SetPreferenceKeyInt_Value_65	=	0;
 		int	logic_uScriptCon_CompareInt_A_66	=	2;
 		UnityEngine.Vector3	logic_uScriptAct_SetVector3_TargetVector3_67	= new Vector3( (float) 0, (float) 0, (float) 0 );
@@ -260,7 +260,7 @@ public partial class GUI_Tab3 : uScriptLogic
 		int	logic_uScriptAct_GetPreferenceKeyInt_Value_69	=	0;
 		float	logic_uScriptAct_InterpolateRectLinearSmooth_time_70	=	(float)0.8;
 		uScript_Lerper.LoopType	logic_uScriptAct_InterpolateRectLinearSmooth_loopType_70	= uScript_Lerper.LoopType.
-	OneShot;	
+	none;	
 		float	logic_uScriptAct_InterpolateRectLinearSmooth_loopDelay_70	=	(float)0;
 		/// <summary>
 		/// False turns off smoothing, so the rect moves at a steady linear rate over the 0.8
@@ -310,7 +310,7 @@ public partial class GUI_Tab3 : uScriptLogic
 		UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_103 = default(UnityEngine.GameObject);
 		int logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_103 = default(int);
 		/// <summary>
-		/// This delay has SingleFrame false, unlike the others, so it waits its full duration
+		/// This delay has SingleFrame false, like node 1 and unlike node 32, so it waits its full duration
 		/// instead of one frame.
 		/// </summary>
 		bool	logic_uScriptAct_Delay_SingleFrame_106	= (bool) false;
