@@ -5,13 +5,14 @@ using Xunit;
 public class GUI_Tab3Tests
 {
     // The scene's placeholders: the tab is 1024/8 wide and 768/8 high at 768/2, and slides from
-    // x = 1024/1.2 to 1024/2 in 0.8 s (48 frames); the camera goes from (0,0,0) to (0,0,5).
+    // x = 1024/1.2 to 1024/2 in 0.8 s (48 frames); the run gives the camera's tab position (0,0,5).
     const float ClosedX = 1024f / 1.2f, OpenX = 512f;
     const string Show = "set:tab_index=1", OnTab = "gui:900,400", OnOpenTab = "gui:600,400";
+    const string CameraAhead = "inspector:_uScript,GUI_Tab3_Component(camera_tab_position=(0,0,5))";
 
     static string Button() { return GUI.LastDrawn.SingleOrDefault(line => line.StartsWith("Button")); }
 
-    static Game Opened() { return Play.Level("Level_1", "frames:1", Show, OnTab, "frames:60"); }
+    static Game Opened() { return Play.Level("Level_1", CameraAhead, "frames:1", Show, OnTab, "frames:60"); }
 
     [Fact]
     public void StartClearsTheTabKeysAndComputesTheLayout()
@@ -40,7 +41,7 @@ public class GUI_Tab3Tests
     [Fact]
     public void ClickingTheTabOpensIt()
     {
-        var game = Play.Level("Level_1", "frames:1", Show, OnTab, "frames:6");
+        var game = Play.Level("Level_1", CameraAhead, "frames:1", Show, OnTab, "frames:6");
         Assert.Equal(3, PlayerPrefs.GetInt("tab_index"));
         Assert.Null(GameObject.Find("GUITab32"));
         game.Run("frames:7");
@@ -70,7 +71,7 @@ public class GUI_Tab3Tests
     [Fact]
     public void ClicksDuringATransitionAreIgnored()
     {
-        var game = Play.Level("Level_1", "frames:1", Show, OnTab, "frames:10", "gui:800,400", "frames:60");
+        var game = Play.Level("Level_1", CameraAhead, "frames:1", Show, OnTab, "frames:10", "gui:800,400", "frames:60");
         Assert.Equal(3, PlayerPrefs.GetInt("tab_index"));
         Assert.NotNull(GameObject.Find("GUITab32"));
         Assert.Equal(new Vector3(0, 0, 5), GameObject.Find("Main Camera").transform.position);

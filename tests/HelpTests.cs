@@ -39,7 +39,7 @@ public class HelpTests
         Assert.Equal((1, 8, 1), State());
         game.Run("click:Hint button 12");
         Assert.Equal((0, 0, 0), State());
-        Play.Level("Level_1", "set:tab_index=3", "click:Hint button 12");
+        Play.Level("Level_1", "frames:1", "set:tab_index=3", "click:Hint button 12");
         Assert.Equal((1, 3, 0), State());
     }
 
