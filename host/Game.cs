@@ -56,6 +56,10 @@ public class Game
             case "frames":
                 Frames(int.Parse(arg, CultureInfo.InvariantCulture));
                 break;
+            case "screen":
+                Screen.width = int.Parse(args[0], CultureInfo.InvariantCulture);
+                Screen.height = int.Parse(args[1], CultureInfo.InvariantCulture);
+                break;
             case "click":
                 Click(Object(arg));
                 break;
