@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
@@ -552,5 +551,169 @@ public partial class Aspect : uScriptLogic
             temp.OnFixedUpdate -= Instance_OnFixedUpdate_11;
          }
       }
+   }
+
+   /// <summary>
+   /// Gives every node of the graph the object that holds Aspect_Component.
+   /// </summary>
+   public override void SetParent(GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_0.SetParent(g);
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_2.SetParent(g);
+      logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_4.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_5.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_7.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_8.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_9.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_12.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_13.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_16.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_17.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_19.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_20.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_23.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_24.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_30.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_31.SetParent(g);
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.SetParent(g);
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_35.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_36.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_37.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_39.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_43.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_45.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_48.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_49.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_51.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_53.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_55.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_58.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_59.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_60.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_61.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_62.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_63.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_64.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_65.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_66.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_67.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_68.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_70.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_72.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_73.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_74.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_76.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_77.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_79.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_80.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_81.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_82.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_85.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_86.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_90.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_91.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_92.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_94.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_96.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_98.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_99.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_100.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_101.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_102.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_104.SetParent(g);
+      logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_105.SetParent(g);
+   }
+   
+   /// <summary>
+   /// None of this graph's nodes raises an event of its own (Finished, Out ...), so there is
+   /// nothing to subscribe here.
+   /// </summary>
+   public void Awake()
+   {
+   }
+   
+   /// <summary>
+   /// Finds the HUD groups by name and hooks the master's update events.
+   /// </summary>
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+   
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+   
+   public void OnDisable()
+   {
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+   
+   /// <summary>
+   /// Resets the relay budget once a frame and resumes a node paused at a breakpoint. The graph's
+   /// per-frame work comes from the master's update event (11), not from here.
+   /// </summary>
+   public void Update()
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      if (m_ContinueExecution != null)
+      {
+         ContinueExecution continuation = m_ContinueExecution;
+         m_ContinueExecution = null;
+         m_Breakpoint = false;
+         continuation();
+         return;
+      }
+      UpdateEditorValues();
+      SyncEventListeners();
+   }
+   
+   /// <summary>
+   /// Awake subscribed nothing, so nothing is left to remove.
+   /// </summary>
+   public void OnDestroy()
+   {
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnUpdate_11(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnUpdate_11();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnLateUpdate_11(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnLateUpdate_11();
+   }
+   
+///////////////////////////////////////////////////////
+// Event Target: Instance
+   private void Instance_OnFixedUpdate_11(System.Object o, System.EventArgs e)
+   {
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      Relay_OnFixedUpdate_11();
    }
 }

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 
 #pragma warning disable 0162
 #pragma warning disable 0219
@@ -8,6 +7,476 @@ using UnityEngine.UI;
 
 public partial class Aspect : uScriptLogic
 {
+   /// <summary>
+   /// Each frame the master's update event starts the layout pass: screen size (4), aspect ratio
+   /// (0), then the band checks from node 34 on.
+   /// </summary>
+   private void Relay_OnUpdate_11()
+   {
+      if( CheckDebugBreak( "1e6c61f3-cacf-4819-a8a3-613102d2a67f", "Global_Update", Relay_OnUpdate_11)){
+         return;
+      }
+      Relay_In_4();
+   }
+   
+   /// <summary>
+   /// The late and fixed updates lead nowhere in this graph; they only pass the debug-break check.
+   /// </summary>
+   private void Relay_OnLateUpdate_11()
+   {
+      if( CheckDebugBreak( "1e6c61f3-cacf-4819-a8a3-613102d2a67f", "Global_Update", Relay_OnLateUpdate_11)){
+         return;
+      }
+   }
+   
+   private void Relay_OnFixedUpdate_11()
+   {
+      if( CheckDebugBreak( "1e6c61f3-cacf-4819-a8a3-613102d2a67f", "Global_Update", Relay_OnFixedUpdate_11)){
+         return;
+      }
+   }
+   
+   /// <summary>
+   /// Reads the screen size. Its float width and height go into local_1 and local_3, the two
+   /// operands of the division at node 0.
+   /// </summary>
+   void Relay_In_4()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "4a8252de-efc7-40fb-9d22-b21fbb7874a4", "Get_Screen_Size", Relay_In_4)){
+            return;
+         }
+         
+         {
+            logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_4.In(out logic_uScriptAct_GetScreenSize_ScreenWidth_4, out logic_uScriptAct_GetScreenSize_ScreenHeight_4, out logic_uScriptAct_GetScreenSize_fScreenWidth_4, out logic_uScriptAct_GetScreenSize_fScreenHeight_4, out logic_uScriptAct_GetScreenSize_ScreenRect_4, out logic_uScriptAct_GetScreenSize_ScreenCenter_4);
+            local_1_System_Single = logic_uScriptAct_GetScreenSize_fScreenWidth_4;
+            local_3_System_Single = logic_uScriptAct_GetScreenSize_fScreenHeight_4;
+            bool test = (bool) logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_4.Out;
+            if (test == true)
+            {
+               Relay_In_0();
+            }
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Get Screen Size.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Divides width (local_1) by height (local_3) into local_32, the aspect ratio that nodes 34, 33
+   /// and 2 compare, and goes on to the first check at node 34.
+   /// </summary>
+   void Relay_In_0()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "4c8ed8ff-7847-4aa1-9dbe-35a79fabef0e", "Divide_Float", Relay_In_0)){
+            return;
+         }
+         
+         {
+            logic_uScriptAct_DivideFloat_A_0 = local_1_System_Single;
+            logic_uScriptAct_DivideFloat_B_0 = local_3_System_Single;
+            logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_0.In(logic_uScriptAct_DivideFloat_A_0, logic_uScriptAct_DivideFloat_B_0, out logic_uScriptAct_DivideFloat_FloatResult_0, out logic_uScriptAct_DivideFloat_IntResult_0);
+            local_32_System_Single = logic_uScriptAct_DivideFloat_FloatResult_0;
+            bool test = (bool) logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_0.Out;
+            if (test == true)
+            {
+               Relay_In_34();
+            }
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Divide Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// The third threshold, reached from node 34 when local_32 is above 1.55. Above 1.65 it starts
+   /// the widest band at node 7; between 1.55 and 1.65 it starts the band at node 8. As at 33 and
+   /// 34, a value equal to B_2 fires neither branch.
+   /// Inferred: the code does not say which of the uncalled tails 17 and 19 ends which band.
+   /// Tail 19 spreads the game colliders to +3 and -3.69 and moves HelpScaling by 0.09 as the wide
+   /// layouts do, so it ends the band above 1.65; tail 17 keeps them at the origin, as the 1.4-1.55
+   /// band does, so it ends the 1.55-1.65 band.
+   /// </summary>
+   void Relay_In_2()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "9bb575fd-9553-4bf0-aaaf-10d7fac88c46", "Compare_Float", Relay_In_2)){
+            return;
+         }
+         
+         {
+            logic_uScriptCon_CompareFloat_A_2 = local_32_System_Single;
+            logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_2.In(logic_uScriptCon_CompareFloat_A_2, logic_uScriptCon_CompareFloat_B_2);
+            bool test1 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_2.GreaterThan;
+            bool test2 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_2.LessThan;
+            if (test1 == true){
+               Relay_In_7();
+            }
+            if (test2 == true){
+               Relay_In_8();
+            }
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Compare Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Nodes 5 to 16 are the heads of the two bands above 1.55. Inferred pairing: the complete
+   /// bands (53 ... 104 below 1.4, 49 ... 105 for 1.4 to 1.55) first place RightSideTabs,
+   /// RightSideTimeBar and PlanetNameAdjust with Edit Adjust, then scale TabButtons, GUI,
+   /// MenuScaling and HelpScaling, before the steps that 17 and 19 take on. The code does not say
+   /// which of these eight locals each of nodes 5 to 16 holds, so here each band sets all eight,
+   /// one node per step as far as its nodes go: the right-side groups move right by 0.06
+   /// (1.55-1.65, node 8) and 0.12 (above 1.65, node 7), PlanetNameAdjust and Edit Adjust stay at
+   /// the origin (5, 9) as in both complete bands, the 1.55-1.65 band scales all four groups to
+   /// (1,1,1) (13) as the 1.4-1.55 band does, and the band above 1.65 stretches TabButtons and GUI
+   /// by 1.15 (16) and narrows MenuScaling and HelpScaling to 0.9 (12), as SaveScaling is in every
+   /// band.
+   /// </summary>
+   void Relay_In_7()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "9d53b59b-fb41-4267-8e70-9e7fcce8fa32", "Set_Position", Relay_In_7)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_7.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_7, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_7[index++] = local_6_UnityEngine_GameObject;
+               if (local_10_UnityEngine_GameObject_previous != local_10_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_10_UnityEngine_GameObject_previous = local_10_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_7.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_7, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_7[index++] = local_10_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_7.In(logic_uScriptAct_SetGameObjectPosition_Target_7, logic_uScriptAct_SetGameObjectPosition_Position_7, logic_uScriptAct_SetGameObjectPosition_AsOffset_7, logic_uScriptAct_SetGameObjectPosition_AsLocal_7);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_7.Out;
+               if (test == true)
+               {
+                  Relay_In_9();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   void Relay_In_9()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "8c53983d-ef62-4374-a889-6193e3c53054", "Set_Position", Relay_In_9)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_25_UnityEngine_GameObject_previous != local_25_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_25_UnityEngine_GameObject_previous = local_25_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_9.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_9, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_9[index++] = local_25_UnityEngine_GameObject;
+               if (local_26_UnityEngine_GameObject_previous != local_26_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_26_UnityEngine_GameObject_previous = local_26_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_9.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_9, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_9[index++] = local_26_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_9.In(logic_uScriptAct_SetGameObjectPosition_Target_9, logic_uScriptAct_SetGameObjectPosition_Position_9, logic_uScriptAct_SetGameObjectPosition_AsOffset_9, logic_uScriptAct_SetGameObjectPosition_AsLocal_9);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_9.Out;
+               if (test == true)
+               {
+                  Relay_In_16();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   void Relay_In_16()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "05d7478e-91a9-458d-83ee-47560b17e9e4", "Set_Scale", Relay_In_16)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_14_UnityEngine_GameObject_previous != local_14_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_14_UnityEngine_GameObject_previous = local_14_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_16.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_16, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_16[index++] = local_14_UnityEngine_GameObject;
+               if (local_15_UnityEngine_GameObject_previous != local_15_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_15_UnityEngine_GameObject_previous = local_15_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_16.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_16, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_16[index++] = local_15_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_16.In(logic_uScriptAct_SetGameObjectScale_Target_16, logic_uScriptAct_SetGameObjectScale_Scale_16);
+               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_16.Out;
+               if (test == true)
+               {
+                  Relay_In_12();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Scale.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   void Relay_In_12()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "4b9d6573-0b03-4925-bf4d-50483e053f27", "Set_Scale", Relay_In_12)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_27_UnityEngine_GameObject_previous != local_27_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_27_UnityEngine_GameObject_previous = local_27_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_12.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_12, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_12[index++] = local_27_UnityEngine_GameObject;
+               if (local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_12.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_12, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_12[index++] = local_28_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_12.In(logic_uScriptAct_SetGameObjectScale_Target_12, logic_uScriptAct_SetGameObjectScale_Scale_12);
+               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_12.Out;
+               if (test == true)
+               {
+                  // Inferred: the band above 1.65 goes on into the uncalled tail 19 (see node 2).
+                  Relay_In_19();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Scale.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// Head of the 1.55-1.65 band; the pairing is inferred (see node 7).
+   /// </summary>
+   void Relay_In_8()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "cd050755-d62c-474d-9165-52612be09575", "Set_Position", Relay_In_8)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_8.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_8, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_8[index++] = local_6_UnityEngine_GameObject;
+               if (local_10_UnityEngine_GameObject_previous != local_10_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_10_UnityEngine_GameObject_previous = local_10_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_8.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_8, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_8[index++] = local_10_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_8.In(logic_uScriptAct_SetGameObjectPosition_Target_8, logic_uScriptAct_SetGameObjectPosition_Position_8, logic_uScriptAct_SetGameObjectPosition_AsOffset_8, logic_uScriptAct_SetGameObjectPosition_AsLocal_8);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_8.Out;
+               if (test == true)
+               {
+                  Relay_In_5();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   void Relay_In_5()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "4b35b6c9-b70f-4388-962d-d3b4f0878786", "Set_Position", Relay_In_5)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_25_UnityEngine_GameObject_previous != local_25_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_25_UnityEngine_GameObject_previous = local_25_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_5.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_5, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_5[index++] = local_25_UnityEngine_GameObject;
+               if (local_26_UnityEngine_GameObject_previous != local_26_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_26_UnityEngine_GameObject_previous = local_26_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectPosition_Target_5.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_5, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectPosition_Target_5[index++] = local_26_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_5.In(logic_uScriptAct_SetGameObjectPosition_Target_5, logic_uScriptAct_SetGameObjectPosition_Position_5, logic_uScriptAct_SetGameObjectPosition_AsOffset_5, logic_uScriptAct_SetGameObjectPosition_AsLocal_5);
+               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_5.Out;
+               if (test == true)
+               {
+                  Relay_In_13();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Position.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   void Relay_In_13()
+   {
+      if (  relayCallCount++ < MaxRelayCallCount ){
+         
+         if( CheckDebugBreak( "02285e3a-02dc-45b4-af32-e2c3635edaa9", "Set_Scale", Relay_In_13)){
+            return;
+         }
+         
+         {
+            {
+               int index = (int)(0);
+               if (local_14_UnityEngine_GameObject_previous != local_14_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_14_UnityEngine_GameObject_previous = local_14_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_13.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_13, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_13[index++] = local_14_UnityEngine_GameObject;
+               if (local_15_UnityEngine_GameObject_previous != local_15_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_15_UnityEngine_GameObject_previous = local_15_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_13.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_13, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_13[index++] = local_15_UnityEngine_GameObject;
+               if (local_27_UnityEngine_GameObject_previous != local_27_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_27_UnityEngine_GameObject_previous = local_27_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_13.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_13, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_13[index++] = local_27_UnityEngine_GameObject;
+               if (local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+                  local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
+               }
+               if (logic_uScriptAct_SetGameObjectScale_Target_13.Length <= index ) {
+                  Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_13, index + 1);
+               }
+               logic_uScriptAct_SetGameObjectScale_Target_13[index++] = local_28_UnityEngine_GameObject;
+               logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_13.In(logic_uScriptAct_SetGameObjectScale_Target_13, logic_uScriptAct_SetGameObjectScale_Scale_13);
+               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_13.Out;
+               if (test == true)
+               {
+                  // Inferred: the 1.55-1.65 band goes on into the uncalled tail 17 (see node 2).
+                  Relay_In_17();
+               }
+               
+            }
+            
+            
+         }
+         
+      }
+      else
+      {
+          uScriptDebug.Log("Possible infinite loop detected in uScript Aspect.uscript at Set Scale.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
    void Relay_In_17()
    {
       // The post-increment counts this call even when the limit is already reached, so the counter

@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
 
 [Serializable]
 [FriendlyNameAttribute("Untitled", "")]
