@@ -1,17 +1,9 @@
-using System;
 using UnityEngine;
 using Xunit;
 
-public class AspectTests : IDisposable
+public class AspectTests
 {
     static Vector3 Position(string name) { return GameObject.Find(name).transform.localPosition; }
-
-    // The screen is the host's setting: give the next test the host's 1024 x 768 back.
-    public void Dispose()
-    {
-        Screen.width = 1024;
-        Screen.height = 768;
-    }
 
     [Fact]
     public void EachFrameFitsTheHudToTheScreensShape()

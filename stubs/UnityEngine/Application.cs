@@ -6,10 +6,17 @@ using System.Globalization;
 
 namespace UnityEngine
 {
+    /// <summary>The host's screen: 1024 x 768 unless the host sets another.</summary>
     public static class Screen
     {
         public static int width { get; set; } = 1024;
         public static int height { get; set; } = 768;
+
+        internal static void Reset()
+        {
+            width = 1024;
+            height = 768;
+        }
     }
 
     public static class Application
