@@ -303,4 +303,45 @@ public partial class GUI_Tab33 : uScriptLogic
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab33.uscript:213", local_213_UnityEngine_GameObject );
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("660350f3-0ab8-4210-80da-84cf21296790", local_213_UnityEngine_GameObject );
    }
+
+   /// <summary>
+   /// Tells a node whether to stop for the debugger: true when the caller must return without
+   /// running its node, which then runs later through the stored continuation.
+   /// </summary>
+   private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+   {
+      // While a break is pending, every node stops, so nothing else runs until it is resumed.
+      if ( m_Breakpoint )
+      {
+         return true;
+      }
+
+      if ( uScript_MasterComponent.FindBreakpoint(guid) )
+      {
+         // The paused node is seen again when its continuation runs: clear the mark and let it
+         // through instead of breaking forever.
+         if ( uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid )
+         {
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+         }
+         else
+         {
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+            // Values go to the editor before the pause, so it shows the state at the break.
+            UpdateEditorValues();
+            UnityEngine.Debug.Log("uScript BREAK Node:" + name + " ((Time: " + UnityEngine.Time.time + ")" );
+            UnityEngine.Debug.Break();
+            m_ContinueExecution = new ContinueExecution(method.Invoke);
+            m_Breakpoint = true;
+            return true;
+         }
+      }
+
+      return false;
+   }
+
+   /// <summary>
+   /// The parameterless form lets any node relay be stored and resumed after a break.
+   /// </summary>
+   private delegate void ContinueExecution();
 }

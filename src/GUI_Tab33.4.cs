@@ -1,4 +1,3 @@
-using UnityEngine.Serialization;
 
 public partial class GUI_Tab33 : uScriptLogic
 {

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
 [NodePath("Graphs")]
@@ -279,8 +277,8 @@ public partial class GUI_Tab33 : uScriptLogic
     private UnityEngine.GameObject Plus4_previous = default(UnityEngine.GameObject);
 
 	/// <summary>
-	/// Slider thumbs are moved as offsets from their current spot, so repeated runs keep adding to
-	/// their position rather than placing them absolutely.
+	/// Slider thumbs are placed at their value's spot on the track each frame (absolute local
+	/// positions, not offsets from their current spot).
 	/// </summary>
 	public UnityEngine.GameObject Sliderthumb = default(UnityEngine.GameObject);
     private UnityEngine.GameObject Sliderthumb_previous = default(UnityEngine.GameObject);
@@ -405,10 +403,10 @@ public partial class GUI_Tab33 : uScriptLogic
     private float logic_uScriptAct_MultiplyFloat_v2_FloatResult_107;
     private int logic_uScriptAct_MultiplyFloat_v2_IntResult_107;
     /// <summary>
-    /// Offset mode for this position set: the computed vector is added to the thumb's position, so
-    /// the vector must hold only the change for this update.
+    /// Offset mode off for this position set: the computed vector is where the thumb goes, so it is
+    /// placed, not moved by it, on every update.
     /// </summary>
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_109 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_109 = (bool) false;
     private float logic_uScriptAct_SetComponentsVector3_X_110 = (float)0;
     private float logic_uScriptAct_SetComponentsVector3_Y_110 = (float)0;
     private UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_110 = new Vector3( (float)0, (float)0, (float)0 );
@@ -430,7 +428,7 @@ public partial class GUI_Tab33 : uScriptLogic
     private float logic_uScriptAct_SubtractFloat_A_119 = (float)0;
     private float logic_uScriptAct_SubtractFloat_FloatResult_119;
     private int logic_uScriptAct_SubtractFloat_IntResult_119;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_123 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_123 = (bool) false;
     private float logic_uScriptAct_SetComponentsVector3_X_125 = (float)0;
     private float logic_uScriptAct_SetComponentsVector3_Y_125 = (float)0;
     private UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_125 = new Vector3( (float)0, (float)0, (float)0 );
@@ -445,13 +443,13 @@ public partial class GUI_Tab33 : uScriptLogic
     private float logic_uScriptAct_SubtractFloat_A_134 = (float)0;
     private float logic_uScriptAct_SubtractFloat_FloatResult_134;
     private int logic_uScriptAct_SubtractFloat_IntResult_134;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_136 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_136 = (bool) false;
     private float logic_uScriptAct_SubtractFloat_A_137 = (float)0;
     private float logic_uScriptAct_SubtractFloat_FloatResult_137;
     private int logic_uScriptAct_SubtractFloat_IntResult_137;
     private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_141 = (float) 0;
     private float logic_uScriptAct_GetPreferenceKeyFloat_Value_141;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_143 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_143 = (bool) false;
     private float logic_uScriptAct_SetComponentsVector3_X_145 = (float)0;
     private float logic_uScriptAct_SetComponentsVector3_Y_145 = (float)0;
     private UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_145 = new Vector3( (float)0, (float)0, (float)0 );
@@ -461,7 +459,7 @@ public partial class GUI_Tab33 : uScriptLogic
     private float logic_uScriptAct_DivideFloat_A_147 = (float)0;
     private float logic_uScriptAct_DivideFloat_FloatResult_147;
     private int logic_uScriptAct_DivideFloat_IntResult_147;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_151 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_151 = (bool) false;
     private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_153 = (float) 0;
     private float logic_uScriptAct_GetPreferenceKeyFloat_Value_153;
     private float logic_uScriptAct_DivideFloat_A_155 = (float)0;
