@@ -10,6 +10,7 @@ using UnityEngine;
 /// <summary>
 /// Builds a level from its scene file: one object a line, "Name: Component, Component(Field=Value, …)",
 /// "Parent/Child" for a child, "#" for comments; a name given again adds to the same object.
+/// "Resources/Name" declares the prefab Name (what Resources.Load and the spawn nodes copy), not a scene object.
 /// "Transform(…)" sets the object's transform and "GameObject(active=false)" leaves it inactive.
 /// A value is a number, true/false, text (quotes optional), a tuple "(x, y, z)" for a vector,
 /// colour or rectangle, a colour's name, a list "[a, b]", the name of another object in the scene,
@@ -43,6 +44,11 @@ public static class Scene
         foreach (var (path, _, number) in lines)
         {
             if (objects.ContainsKey(path)) continue;
+            if (path.StartsWith("Resources/"))
+            {
+                objects[path] = Resources.AddPrefab(path.Substring("Resources/".Length));
+                continue;
+            }
             int slash = path.LastIndexOf('/');
             var go = new GameObject(slash < 0 ? path : path.Substring(slash + 1));
             if (slash >= 0)

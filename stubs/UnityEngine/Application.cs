@@ -44,11 +44,20 @@ namespace UnityEngine
 
     public static class Resources
     {
-        /// <summary>The art is missing: every asset is a blank placeholder of the asked type, named after the path.</summary>
+        /// <summary>The prefabs the level's scene file gives with their components; cleared at each level load.</summary>
+        internal static readonly Dictionary<string, GameObject> prefabs = new Dictionary<string, GameObject>();
+
+        /// <summary>Declares the prefab at this path (the host's scene file), so its copies carry the components it is given.</summary>
+        public static GameObject AddPrefab(string path)
+        {
+            return prefabs[path] = new GameObject(path.Substring(path.LastIndexOf('/') + 1), true);
+        }
+
+        /// <summary>The art is missing: every asset is a blank placeholder of the asked type, named after the path (a declared prefab is itself).</summary>
         public static Object Load(string path, Type type)
         {
             string name = path.Substring(path.LastIndexOf('/') + 1);
-            if (type == typeof(GameObject)) return new GameObject(name, true);
+            if (type == typeof(GameObject)) return prefabs.TryGetValue(path, out GameObject prefab) ? prefab : new GameObject(name, true);
             Object o = (Object)Activator.CreateInstance(type);
             o.name = name;
             return o;
