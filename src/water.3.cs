@@ -1,9 +1,545 @@
 using System;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
 
 public partial class water : uScriptLogic
 {
+    /// <summary>
+    /// Reads the text of the GUIText on local_29, the Plus_Water copy that node 46 spawned (the "has
+    /// water" message). An empty string while nothing has been spawned or the copy has no GUIText.
+    /// </summary>
+    string property_text_Detox_ScriptEditor_Parameter_text_34_Get_Refresh()
+    {
+        UnityEngine.GUIText component = null;
+        if (null != (UnityEngine.Object)this.local_29_UnityEngine_GameObject)
+        {
+            component = this.local_29_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+        }
+        if (null != (UnityEngine.Object)component)
+        {
+            return component.text;
+        }
+        return string.Empty;
+    }
+    
+    /// <summary>
+    /// Writes the text node 28 set onto the GUIText of local_29 (Plus_Water); nothing happens
+    /// while the object or its GUIText is missing.
+    /// </summary>
+    void property_text_Detox_ScriptEditor_Parameter_text_34_Set_Refresh()
+    {
+        UnityEngine.GUIText component = null;
+        if (null != (UnityEngine.Object)this.local_29_UnityEngine_GameObject)
+        {
+            component = this.local_29_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+        }
+        if (null != (UnityEngine.Object)component)
+        {
+            component.text = this.property_text_Detox_ScriptEditor_Parameter_text_34;
+        }
+    }
+    
+    /// <summary>
+    /// Same read for local_35, the Minus_Water copy that node 48 spawned (the "no longer has water"
+    /// message).
+    /// </summary>
+    string property_text_Detox_ScriptEditor_Parameter_text_38_Get_Refresh()
+    {
+        UnityEngine.GUIText component = null;
+        if (null != (UnityEngine.Object)this.local_35_UnityEngine_GameObject)
+        {
+            component = this.local_35_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+        }
+        if (null != (UnityEngine.Object)component)
+        {
+            return component.text;
+        }
+        return string.Empty;
+    }
+    
+    /// <summary>
+    /// Writes the text node 40 set onto the GUIText of local_35 (Minus_Water).
+    /// </summary>
+    void property_text_Detox_ScriptEditor_Parameter_text_38_Set_Refresh()
+    {
+        UnityEngine.GUIText component = null;
+        if (null != (UnityEngine.Object)this.local_35_UnityEngine_GameObject)
+        {
+            component = this.local_35_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+        }
+        if (null != (UnityEngine.Object)component)
+        {
+            component.text = this.property_text_Detox_ScriptEditor_Parameter_text_38;
+        }
+    }
+    
+    /// <summary>
+    /// Fills the object slots by name and hooks the event listeners. These files name no objects;
+    /// as in the sibling graph vegetation, the spawn parent local_47 is "Planetname" (the messages
+    /// are spawned under it), and the material slots are all "Earth": local_53 (water tint),
+    /// local_54 (land tint), local_68 (the water level on its material slot 1), local_122 (the land
+    /// material, slot 1) and local_194 / local_204 (the levels on slot 0 at start). local_29 and
+    /// local_35 are not looked up: they hold the copies the spawn nodes make.
+    /// </summary>
+    private void SyncUnityHooks()
+    {
+        SyncEventListeners();
+        if (null == (UnityEngine.Object)this.local_47_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_47_UnityEngine_GameObject = UnityEngine.GameObject.Find("Planetname");
+        }
+        if (this.local_47_UnityEngine_GameObject_previous != this.local_47_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_47_UnityEngine_GameObject_previous = this.local_47_UnityEngine_GameObject;
+        }
+        if (null == (UnityEngine.Object)this.local_53_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_53_UnityEngine_GameObject = UnityEngine.GameObject.Find("Earth");
+        }
+        if (this.local_53_UnityEngine_GameObject_previous != this.local_53_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_53_UnityEngine_GameObject_previous = this.local_53_UnityEngine_GameObject;
+        }
+        if (null == (UnityEngine.Object)this.local_54_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_54_UnityEngine_GameObject = UnityEngine.GameObject.Find("Earth");
+        }
+        if (this.local_54_UnityEngine_GameObject_previous != this.local_54_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_54_UnityEngine_GameObject_previous = this.local_54_UnityEngine_GameObject;
+        }
+        if (null == (UnityEngine.Object)this.local_68_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_68_UnityEngine_GameObject = UnityEngine.GameObject.Find("Earth");
+        }
+        if (this.local_68_UnityEngine_GameObject_previous != this.local_68_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_68_UnityEngine_GameObject_previous = this.local_68_UnityEngine_GameObject;
+        }
+        if (null == (UnityEngine.Object)this.local_122_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_122_UnityEngine_GameObject = UnityEngine.GameObject.Find("Earth");
+        }
+        if (this.local_122_UnityEngine_GameObject_previous != this.local_122_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_122_UnityEngine_GameObject_previous = this.local_122_UnityEngine_GameObject;
+        }
+        if (null == (UnityEngine.Object)this.local_194_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_194_UnityEngine_GameObject = UnityEngine.GameObject.Find("Earth");
+        }
+        if (this.local_194_UnityEngine_GameObject_previous != this.local_194_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_194_UnityEngine_GameObject_previous = this.local_194_UnityEngine_GameObject;
+        }
+        if (null == (UnityEngine.Object)this.local_204_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_204_UnityEngine_GameObject = UnityEngine.GameObject.Find("Earth");
+        }
+        if (this.local_204_UnityEngine_GameObject_previous != this.local_204_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_204_UnityEngine_GameObject_previous = this.local_204_UnityEngine_GameObject;
+        }
+        if (this.local_29_UnityEngine_GameObject_previous != this.local_29_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_29_UnityEngine_GameObject_previous = this.local_29_UnityEngine_GameObject;
+        }
+        if (this.local_35_UnityEngine_GameObject_previous != this.local_35_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_35_UnityEngine_GameObject_previous = this.local_35_UnityEngine_GameObject;
+        }
+    }
+    
+    /// <summary>
+    /// Hooks the listeners again and records each slot as its previous value; no lookup by name.
+    /// </summary>
+    private void RegisterForUnityHooks()
+    {
+        SyncEventListeners();
+        if (this.local_29_UnityEngine_GameObject_previous != this.local_29_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_29_UnityEngine_GameObject_previous = this.local_29_UnityEngine_GameObject;
+        }
+        if (this.local_35_UnityEngine_GameObject_previous != this.local_35_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_35_UnityEngine_GameObject_previous = this.local_35_UnityEngine_GameObject;
+        }
+        if (this.local_47_UnityEngine_GameObject_previous != this.local_47_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_47_UnityEngine_GameObject_previous = this.local_47_UnityEngine_GameObject;
+        }
+        if (this.local_53_UnityEngine_GameObject_previous != this.local_53_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_53_UnityEngine_GameObject_previous = this.local_53_UnityEngine_GameObject;
+        }
+        if (this.local_54_UnityEngine_GameObject_previous != this.local_54_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_54_UnityEngine_GameObject_previous = this.local_54_UnityEngine_GameObject;
+        }
+        if (this.local_68_UnityEngine_GameObject_previous != this.local_68_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_68_UnityEngine_GameObject_previous = this.local_68_UnityEngine_GameObject;
+        }
+        if (this.local_122_UnityEngine_GameObject_previous != this.local_122_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_122_UnityEngine_GameObject_previous = this.local_122_UnityEngine_GameObject;
+        }
+        if (this.local_194_UnityEngine_GameObject_previous != this.local_194_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_194_UnityEngine_GameObject_previous = this.local_194_UnityEngine_GameObject;
+        }
+        if (this.local_204_UnityEngine_GameObject_previous != this.local_204_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            this.local_204_UnityEngine_GameObject_previous = this.local_204_UnityEngine_GameObject;
+        }
+    }
+    
+    /// <summary>
+    /// Hooks the two update sources (1: the tenth-of-a-second level step, 69: the two-second
+    /// target) and the start event (18) on the master object, adding the event components it
+    /// lacks.
+    /// </summary>
+    private void SyncEventListeners()
+    {
+        if (null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_1 || !m_RegisteredForEvents)
+        {
+            event_UnityEngine_GameObject_Instance_1 = uScript_MasterComponent.LatestMaster;
+            if (null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_1)
+            {
+                uScript_Update component = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Update>();
+                if (null == (UnityEngine.Object)component)
+                {
+                    component = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Update>();
+                }
+                if (null != (UnityEngine.Object)component)
+                {
+                    component.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_1);
+                    component.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_1);
+                    component.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_1);
+                }
+            }
+        }
+        if (null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_18 || !m_RegisteredForEvents)
+        {
+            event_UnityEngine_GameObject_Instance_18 = uScript_MasterComponent.LatestMaster;
+            if (null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_18)
+            {
+                uScript_Global component = event_UnityEngine_GameObject_Instance_18.GetComponent<uScript_Global>();
+                if (null == (UnityEngine.Object)component)
+                {
+                    component = event_UnityEngine_GameObject_Instance_18.AddComponent<uScript_Global>();
+                }
+                if (null != (UnityEngine.Object)component)
+                {
+                    component.uScriptStart += new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_18);
+                    component.uScriptLateStart += new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_18);
+                }
+            }
+        }
+        if (null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_69 || !m_RegisteredForEvents)
+        {
+            event_UnityEngine_GameObject_Instance_69 = uScript_MasterComponent.LatestMaster;
+            if (null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_69)
+            {
+                uScript_Update component = event_UnityEngine_GameObject_Instance_69.GetComponent<uScript_Update>();
+                if (null == (UnityEngine.Object)component)
+                {
+                    component = event_UnityEngine_GameObject_Instance_69.AddComponent<uScript_Update>();
+                }
+                if (null != (UnityEngine.Object)component)
+                {
+                    component.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_69);
+                    component.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_69);
+                    component.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_69);
+                }
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Unhooks what SyncEventListeners hooked; it only looks components up, never adds one.
+    /// </summary>
+    private void UnregisterEventListeners()
+    {
+        if (null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_1)
+        {
+            uScript_Update component = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Update>();
+            if (null != (UnityEngine.Object)component)
+            {
+                component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_1);
+                component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_1);
+                component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_1);
+            }
+        }
+        if (null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_18)
+        {
+            uScript_Global component = event_UnityEngine_GameObject_Instance_18.GetComponent<uScript_Global>();
+            if (null != (UnityEngine.Object)component)
+            {
+                component.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_18);
+                component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_18);
+            }
+        }
+        if (null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_69)
+        {
+            uScript_Update component = event_UnityEngine_GameObject_Instance_69.GetComponent<uScript_Update>();
+            if (null != (UnityEngine.Object)component)
+            {
+                component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_69);
+                component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_69);
+                component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_69);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Ties every node of the graph to the object that holds the graph.
+    /// </summary>
+    public override void SetParent(UnityEngine.GameObject g)
+    {
+        parentGameObject = g;
+        this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_0.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_2.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_3.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_4.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_5.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_6.SetParent(g);
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_9.SetParent(g);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_17.SetParent(g);
+        this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.SetParent(g);
+        this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_26.SetParent(g);
+        this.logic_uScriptAct_SetString_uScriptAct_SetString_28.SetParent(g);
+        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_30.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_32.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_36.SetParent(g);
+        this.logic_uScriptAct_SetString_uScriptAct_SetString_40.SetParent(g);
+        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_41.SetParent(g);
+        this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_42.SetParent(g);
+        this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_45.SetParent(g);
+        this.logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_46.SetParent(g);
+        this.logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_48.SetParent(g);
+        this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_49.SetParent(g);
+        this.logic_uScriptAct_MaterialSetColor_uScriptAct_MaterialSetColor_52.SetParent(g);
+        this.logic_uScriptAct_MaterialSetColor_uScriptAct_MaterialSetColor_55.SetParent(g);
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_57.SetParent(g);
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_58.SetParent(g);
+        this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_59.SetParent(g);
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_60.SetParent(g);
+        this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_61.SetParent(g);
+        this.logic_uScriptAct_MaterialSetFloat_uScriptAct_MaterialSetFloat_64.SetParent(g);
+        this.logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_65.SetParent(g);
+        this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_70.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_71.SetParent(g);
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_72.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_73.SetParent(g);
+        this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_75.SetParent(g);
+        this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_76.SetParent(g);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.SetParent(g);
+        this.logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_81.SetParent(g);
+        this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_82.SetParent(g);
+        this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_86.SetParent(g);
+        this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_93.SetParent(g);
+        this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_95.SetParent(g);
+        this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_98.SetParent(g);
+        this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_100.SetParent(g);
+        this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_102.SetParent(g);
+        this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_104.SetParent(g);
+        this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_105.SetParent(g);
+        this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_108.SetParent(g);
+        this.logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_110.SetParent(g);
+        this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_111.SetParent(g);
+        this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_114.SetParent(g);
+        this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_115.SetParent(g);
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_116.SetParent(g);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.SetParent(g);
+        this.logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_119.SetParent(g);
+        this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_124.SetParent(g);
+        this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_126.SetParent(g);
+        this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_128.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_131.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_132.SetParent(g);
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_133.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_134.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_135.SetParent(g);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_138.SetParent(g);
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_140.SetParent(g);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_141.SetParent(g);
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_142.SetParent(g);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_145.SetParent(g);
+        this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_146.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_148.SetParent(g);
+        this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_149.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_151.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_152.SetParent(g);
+        this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_153.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_155.SetParent(g);
+        this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_156.SetParent(g);
+        this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_158.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_160.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_163.SetParent(g);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_164.SetParent(g);
+        this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_165.SetParent(g);
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_166.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_167.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_168.SetParent(g);
+        this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_169.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_172.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_173.SetParent(g);
+        this.logic_uScriptAct_AccessListFloat_uScriptAct_AccessListFloat_174.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_177.SetParent(g);
+        this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_178.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_180.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_181.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_182.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_184.SetParent(g);
+        this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_185.SetParent(g);
+        this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_188.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_189.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_190.SetParent(g);
+        this.logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_193.SetParent(g);
+        this.logic_uScriptAct_MaterialSetFloat_uScriptAct_MaterialSetFloat_195.SetParent(g);
+        this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_198.SetParent(g);
+        this.logic_uScriptAct_MaterialSetFloat_uScriptAct_MaterialSetFloat_200.SetParent(g);
+        this.logic_uScriptAct_MaterialSetFloat_uScriptAct_MaterialSetFloat_201.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_203.SetParent(g);
+        this.logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_205.SetParent(g);
+        this.logic_uScriptAct_MaterialSetFloat_uScriptAct_MaterialSetFloat_208.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_210.SetParent(g);
+        this.logic_uScriptAct_MaterialSetFloat_uScriptAct_MaterialSetFloat_211.SetParent(g);
+        this.logic_uScriptAct_MaterialSetFloat_uScriptAct_MaterialSetFloat_213.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_215.SetParent(g);
+        this.logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_218.SetParent(g);
+        this.logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_219.SetParent(g);
+        this.logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_220.SetParent(g);
+        this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_221.SetParent(g);
+        this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_223.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_224.SetParent(g);
+        this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_226.SetParent(g);
+        this.logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_227.SetParent(g);
+    }
+    
+    /// <summary>
+    /// Subscribes the node events: the two timed gates' Out and the two spawns' FinishedSpawning.
+    /// </summary>
+    public void Awake()
+    {
+        this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_0.Out += new uScriptCon_TimedGate.uScriptEventHandler(this.uScriptCon_TimedGate_Out_0);
+        this.logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_46.FinishedSpawning += new uScriptAct_SpawnChildPrefabAtLocation.uScriptEventHandler(this.uScriptAct_SpawnChildPrefabAtLocation_FinishedSpawning_46);
+        this.logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_48.FinishedSpawning += new uScriptAct_SpawnChildPrefabAtLocation.uScriptEventHandler(this.uScriptAct_SpawnChildPrefabAtLocation_FinishedSpawning_48);
+        this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_70.Out += new uScriptCon_TimedGate.uScriptEventHandler(this.uScriptCon_TimedGate_Out_70);
+    }
+    
+    public void Start()
+    {
+        SyncUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+    
+    public void OnEnable()
+    {
+        RegisterForUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+    
+    public void OnDisable()
+    {
+        UnregisterEventListeners();
+        m_RegisteredForEvents = false;
+    }
+    
+    /// <summary>
+    /// Resets the relay count, resumes a chain held at a breakpoint, or else ticks the nodes whose
+    /// events Awake subscribed (they raise them from here).
+    /// </summary>
+    public void Update()
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        
+        if (m_ContinueExecution != null)
+        {
+            ContinueExecution continueExecution = m_ContinueExecution;
+            m_ContinueExecution = null;
+            m_Breakpoint = false;
+            continueExecution();
+            return;
+        }
+        
+        UpdateEditorValues();
+        SyncEventListeners();
+        this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_0.Update();
+        this.logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_46.Update();
+        this.logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_48.Update();
+        this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_70.Update();
+    }
+    
+    /// <summary>
+    /// Removes the handlers Awake added.
+    /// </summary>
+    public void OnDestroy()
+    {
+        this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_0.Out -= new uScriptCon_TimedGate.uScriptEventHandler(this.uScriptCon_TimedGate_Out_0);
+        this.logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_46.FinishedSpawning -= new uScriptAct_SpawnChildPrefabAtLocation.uScriptEventHandler(this.uScriptAct_SpawnChildPrefabAtLocation_FinishedSpawning_46);
+        this.logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_48.FinishedSpawning -= new uScriptAct_SpawnChildPrefabAtLocation.uScriptEventHandler(this.uScriptAct_SpawnChildPrefabAtLocation_FinishedSpawning_48);
+        this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_70.Out -= new uScriptCon_TimedGate.uScriptEventHandler(this.uScriptCon_TimedGate_Out_70);
+    }
+    
+    /// <summary>
+    /// The handlers of update source 1 and of the start event 18 apply the same reset rule as those
+    /// of source 69 below.
+    /// </summary>
+    private void Instance_OnUpdate_1(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        
+        Relay_OnUpdate_1();
+    }
+    
+    private void Instance_OnLateUpdate_1(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        
+        Relay_OnLateUpdate_1();
+    }
+    
+    private void Instance_OnFixedUpdate_1(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        
+        Relay_OnFixedUpdate_1();
+    }
+    
+    private void Instance_uScriptStart_18(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        
+        Relay_uScriptStart_18();
+    }
+    
+    private void Instance_uScriptLateStart_18(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        
+        Relay_uScriptLateStart_18();
+    }
+    
     private void Instance_OnUpdate_69(object o, System.EventArgs e)
     {
         // The counter is cleared only while it is still below MaxRelayCallCount. Once the limit

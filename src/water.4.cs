@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Serialization;
-using UnityEngine.UI;
 using System.Diagnostics;
 using Debug = UnityEngine.Debug;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime;
-using Detox.ScriptEditor;
 using UnityEngine;
 
 public partial class water : uScriptLogic
