@@ -1,11 +1,6 @@
 using System;
 using UnityEngine;
-using UnityEngine.Serialization;
-using UnityEngine.SceneManagement;
 
-[Serializable]
-[FriendlyName("Untitled","")]
-[NodePath("Graphs")]
 public partial class temperature : uScriptLogic
 {
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 using System;
 
 public partial class temperature : uScriptLogic
@@ -98,7 +97,7 @@ public partial class temperature : uScriptLogic
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("94a2f02e-7046-4b5f-931b-7c25f60c1b06",(System.Single)local_68_System_Single);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:69",(System.Single)local_69_System_Single);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("53dcd3c0-a28d-4f57-8956-1cc21f18031f",(System.Single)local_69_System_Single);
-        // Not every entry is a float. GameObject, Color, Vector2 and bool values go through the
+        // Not every entry is a float. GameObject, Color and bool values go through the
         // same call, each cast to the type of the field it reads. If a field's type changes,
         // change the cast to match.
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:72",(UnityEngine.GameObject)local_72_UnityEngine_GameObject);
@@ -152,8 +151,8 @@ public partial class temperature : uScriptLogic
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("c13e9be1-b775-49c5-8fd9-d37a370a511b",(UnityEngine.Color)local_150_UnityEngine_Color);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:melt Rate",(System.Single)melt_Rate);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("940c95e1-05a9-4a07-af1c-5f06ccaded86",(System.Single)melt_Rate);
-        // The ice and fire targets are sent as plain floats. The ice and fire texture scaling
-        // below are Vector2 values and are reported as separate entries.
+        // The ice and fire targets are sent as plain floats, and so are the ice and fire texture
+        // scaling below, each as its own entry.
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:ice Target",(System.Single)ice_Target);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f055d1b8-1db7-4056-b419-57228120f4b7",(System.Single)ice_Target);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:Fire Target",(System.Single)Fire_Target);
@@ -174,9 +173,9 @@ public partial class temperature : uScriptLogic
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("95f3f315-4bea-4156-b6cc-9846ff66eb7f",(System.Single)local_166_System_Single);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:temp scaling",(System.Single)temp_scaling);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7fa110da-8814-4bd8-829a-7622d2ff56b8",(System.Single)temp_scaling);
-        // The fire texture scaling is sent as a Vector2, so both axes appear in one editor entry.
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:Fire Texture Scaling",(UnityEngine.Vector2)Fire_Texture_Scaling);
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("b513bdf0-ccf8-4910-86ad-1a778d7da795",(UnityEngine.Vector2)Fire_Texture_Scaling);
+        // The fire texture scaling is a single float, sent as one editor entry.
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:Fire Texture Scaling",(System.Single)Fire_Texture_Scaling);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("b513bdf0-ccf8-4910-86ad-1a778d7da795",(System.Single)Fire_Texture_Scaling);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:range",(System.Single)range);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f0ac74a5-24bd-4553-b9ba-ae821fae624a",(System.Single)range);
         // The entries keyed "max" and "min" read fields with a local_ prefix. The editor key is
@@ -185,10 +184,10 @@ public partial class temperature : uScriptLogic
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("cbf2dc06-f7a4-46d4-8d36-c097e2d0082d",(System.Single)local_max_System_Single);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:min",(System.Single)local_min_System_Single);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ce2fcc17-a2be-4418-8bf5-896c79b9f881",(System.Single)local_min_System_Single);
-        // The ice texture scaling is reported as a Vector2 in the same way as the fire texture
+        // The ice texture scaling is reported as a float in the same way as the fire texture
         // scaling above.
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:Ice Texture Scaling",(UnityEngine.Vector2)Ice_Texture_Scaling);
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("96e0fa83-ff9d-4e4a-ac93-ae697aed301c",(UnityEngine.Vector2)Ice_Texture_Scaling);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:Ice Texture Scaling",(System.Single)Ice_Texture_Scaling);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("96e0fa83-ff9d-4e4a-ac93-ae697aed301c",(System.Single)Ice_Texture_Scaling);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:194",(System.Single)local_194_System_Single);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f2c8d653-e5af-48eb-8a83-e812ecc3e272",(System.Single)local_194_System_Single);
         // Actual Max and Actual Min are reported apart from Ideal Max and Ideal Min. The editor
@@ -257,12 +256,50 @@ public partial class temperature : uScriptLogic
         // These last four entries differ from the rest in two ways. They have only a GUID key,
         // with no "temperature.uscript:" key. Their value also comes from a call to a _Get_Refresh
         // method, not from a field, so that method runs each time this report runs.
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("962502c9-5d07-4285-8436-e2af517dd1fd",(System.Boolean)property_ice_giant_alpha_Detox_ScriptEditor_Parameter_ice_giant_alpha_244_Get_Refresh());
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("962502c9-5d07-4285-8436-e2af517dd1fd",(System.Single)property_ice_giant_alpha_Detox_ScriptEditor_Parameter_ice_giant_alpha_244_Get_Refresh());
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("ff387b74-f892-40b1-b22a-66bf6947e220",(System.Boolean)property_ice_giant_bool_Detox_ScriptEditor_Parameter_ice_giant_bool_246_Get_Refresh());
         // The ice_giant_bool and ice_giant_alpha getters each appear twice, with different numeric
         // suffixes and different GUID keys. Each pair is reported as two separate entries, so
         // neither line can be removed just because its getter has the same name as another.
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("535104a2-b83e-466b-b37c-90e88de155cd",(System.Boolean)property_ice_giant_bool_Detox_ScriptEditor_Parameter_ice_giant_bool_252_Get_Refresh());
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("19cf3f82-407c-465b-bae5-f84f478aab36",(System.Boolean)property_ice_giant_alpha_Detox_ScriptEditor_Parameter_ice_giant_alpha_255_Get_Refresh());
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("19cf3f82-407c-465b-bae5-f84f478aab36",(System.Single)property_ice_giant_alpha_Detox_ScriptEditor_Parameter_ice_giant_alpha_255_Get_Refresh());
    }
+
+   /// <summary>
+   /// Returns true when the calling relay must stop here. The relay passes itself as method, so
+   /// Update can run it again once the pause is over.
+   /// </summary>
+   private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+   {
+      // While a break is pending, every relay stops, so the graph stays still until Update runs
+      // the stored continuation.
+      if (m_Breakpoint)
+      {
+         return true;
+      }
+      if (uScript_MasterComponent.FindBreakpoint(guid))
+      {
+         // The relay that paused is seen again on resume with CurrentBreakpoint equal to its guid:
+         // clear it and let the relay run once.
+         if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+         {
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+            return false;
+         }
+         uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+         // The editor values are pushed before the pause, so the paused view shows this step.
+         UpdateEditorValues();
+         Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time + ")");
+         Debug.Break();
+         m_ContinueExecution = method;
+         m_Breakpoint = true;
+         return true;
+      }
+      return false;
+   }
+
+   /// <summary>
+   /// A relay stored to be resumed after a breakpoint; Update runs it when it is set.
+   /// </summary>
+   private delegate void ContinueExecution();
 }

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 
 [FriendlyName("Untitled","")]
 [NodePath("Graphs")]
@@ -152,103 +151,57 @@ public partial class temperature : uScriptLogic
     /// and 213 (2).
     /// </summary>
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_1 = (float)0;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_1 = default(float);
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_2 = (float)0;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_2 = default(float);
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_3 = (float)0;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_3 = default(float);
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_7 = (float)0;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_7 = default(float);
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_8 = (float)0;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_8 = default(float);
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_11 = (float)0;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_11 = default(float);
-    float logic_uScriptAct_MultiplyFloat_v2_A_13 = (float)0;
-    float logic_uScriptAct_MultiplyFloat_v2_B_13 = (float)0;
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_13;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_13;
-    float logic_uScriptAct_MultiplyFloat_v2_A_16 = (float)0;
-    float logic_uScriptAct_MultiplyFloat_v2_B_16 = (float)0;
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_16;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_16;
-    float logic_uScriptAct_AddFloat_v2_A_17 = (float)0;
-    float logic_uScriptAct_AddFloat_v2_B_17 = (float)0;
     float logic_uScriptAct_AddFloat_v2_FloatResult_17;
     int logic_uScriptAct_AddFloat_v2_IntResult_17;
-    float logic_uScriptAct_AddFloat_v2_A_21 = default(float);
-    float logic_uScriptAct_AddFloat_v2_B_21 = default(float);
     float logic_uScriptAct_AddFloat_v2_FloatResult_21;
     int logic_uScriptAct_AddFloat_v2_IntResult_21;
-    float logic_uScriptAct_MultiplyFloat_v2_A_24 = default(float);
-    float logic_uScriptAct_MultiplyFloat_v2_B_24 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_24;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_24;
-    float logic_uScriptAct_AddFloat_v2_A_26 = default(float);
-    float logic_uScriptAct_AddFloat_v2_B_26 = default(float);
     float logic_uScriptAct_AddFloat_v2_FloatResult_26;
     int logic_uScriptAct_AddFloat_v2_IntResult_26;
-    float logic_uScriptAct_MultiplyFloat_v2_A_29 = default(float);
-    float logic_uScriptAct_MultiplyFloat_v2_B_29 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_29;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_29;
-    float logic_uScriptAct_MultiplyFloat_v2_A_31 = default(float);
-    float logic_uScriptAct_MultiplyFloat_v2_B_31 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_31;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_31;
-    float logic_uScriptAct_AddFloat_v2_A_34 = default(float);
-    float logic_uScriptAct_AddFloat_v2_B_34 = default(float);
     float logic_uScriptAct_AddFloat_v2_FloatResult_34;
     int logic_uScriptAct_AddFloat_v2_IntResult_34;
-    float logic_uScriptAct_SubtractFloat_A_37 = default(float);
-    float logic_uScriptAct_SubtractFloat_B_37 = default(float);
     float logic_uScriptAct_SubtractFloat_FloatResult_37;
     int logic_uScriptAct_SubtractFloat_IntResult_37;
-    float logic_uScriptAct_SetPreferenceKeyFloat_Value_40 = default(float);
-    float logic_uScriptAct_SetPreferenceKeyFloat_Value_41 = default(float);
     float logic_uScriptAct_RoundFloat_Target_42 = default(float);
     float logic_uScriptAct_RoundFloat_FloatResult_42;
     int logic_uScriptAct_RoundFloat_IntResult_42;
     float logic_uScriptAct_RoundFloat_Target_44 = default(float);
     float logic_uScriptAct_RoundFloat_FloatResult_44;
     int logic_uScriptAct_RoundFloat_IntResult_44;
-    float logic_uScriptAct_SubtractFloat_A_46 = default(float);
-    float logic_uScriptAct_SubtractFloat_B_46 = default(float);
     float logic_uScriptAct_SubtractFloat_FloatResult_46;
     int logic_uScriptAct_SubtractFloat_IntResult_46;
-    float logic_uScriptAct_SubtractFloat_A_49 = default(float);
-    float logic_uScriptAct_SubtractFloat_B_49 = default(float);
     float logic_uScriptAct_SubtractFloat_FloatResult_49;
     int logic_uScriptAct_SubtractFloat_IntResult_49;
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_52 = (float)0;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_52 = default(float);
-    float logic_uScriptAct_MultiplyFloat_v2_A_55 = (float)0.5;
     float logic_uScriptAct_MultiplyFloat_v2_B_55 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_55;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_55;
-    float logic_uScriptAct_MultiplyFloat_v2_A_56 = (float)0.4;
     float logic_uScriptAct_MultiplyFloat_v2_B_56 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_56;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_56;
-    float logic_uScriptAct_AddFloat_v2_A_57 = default(float);
-    float logic_uScriptAct_AddFloat_v2_B_57 = (float)0.8;
     float logic_uScriptAct_AddFloat_v2_FloatResult_57;
     int logic_uScriptAct_AddFloat_v2_IntResult_57;
-    float logic_uScriptAct_SubtractFloat_A_59 = default(float);
-    float logic_uScriptAct_SubtractFloat_B_59 = default(float);
     float logic_uScriptAct_SubtractFloat_FloatResult_59;
     int logic_uScriptAct_SubtractFloat_IntResult_59;
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_64 = (float)0;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_64 = default(float);
-    float logic_uScriptAct_AddFloat_v2_A_66 = (float)0;
-    float logic_uScriptAct_AddFloat_v2_B_66 = (float)0;
     float logic_uScriptAct_AddFloat_v2_FloatResult_66;
     int logic_uScriptAct_AddFloat_v2_IntResult_66;
-    float logic_uScriptAct_MultiplyFloat_v2_A_70 = default(float);
-    float logic_uScriptAct_MultiplyFloat_v2_B_70 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_70;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_70;
-    float logic_uScriptCon_CompareFloat_A_71 = (float)0;
-    float logic_uScriptCon_CompareFloat_B_71 = (float)15;
     int logic_uScriptAct_AssignMaterialColor_MatChannel_73 = (int)0;
     UnityEngine.GameObject logic_uScriptAct_GetGameObjectByName_gameObject_74 = null;
     /// <summary>
@@ -268,17 +221,9 @@ public partial class temperature : uScriptLogic
     bool logic_uScriptAct_SetComponentsColor_Use8bitRange_82 = false;
     UnityEngine.Color logic_uScriptAct_SetComponentsColor_TargetColor_82 = new UnityEngine.Color( UnityEngine.Color.white.r, UnityEngine.Color.white.g, UnityEngine.Color.white.b, UnityEngine.Color.white.a );
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_83 = (float)100;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_83 = default(float);
-    float logic_uScriptAct_SetPreferenceKeyFloat_Value_84 = default(float);
-    float logic_uScriptCon_CompareFloat_A_87 = default(float);
-    float logic_uScriptCon_CompareFloat_B_87 = (float)0;
-    float logic_uScriptAct_SetFloat_Value_88 = default(float);
     float logic_uScriptAct_SetFloat_Target_88 = (float)0;
-    float logic_uScriptAct_SetFloat_Value_89 = default(float);
     float logic_uScriptAct_SetFloat_Target_89 = (float)0;
-    float logic_uScriptAct_SetPreferenceKeyFloat_Value_90 = default(float);
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_92 = (float)32;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_92 = default(float);
     /// <summary>
     /// The Target is fixed at 90 and Min and Max start at the float default 0. With Min equal to
     /// Max at 0, the range is empty.
@@ -286,35 +231,20 @@ public partial class temperature : uScriptLogic
     float logic_uScriptCon_BetweenFloats_Target_94 = (float)90;
     float logic_uScriptCon_BetweenFloats_Min_94 = default(float);
     float logic_uScriptCon_BetweenFloats_Max_94 = default(float);
-    float logic_uScriptAct_AddFloat_v2_A_97 = default(float);
-    float logic_uScriptAct_AddFloat_v2_B_97 = (float)5;
     float logic_uScriptAct_AddFloat_v2_FloatResult_97;
     int logic_uScriptAct_AddFloat_v2_IntResult_97;
-    float logic_uScriptAct_SubtractFloat_A_98 = (float)0;
-    float logic_uScriptAct_SubtractFloat_B_98 = default(float);
     float logic_uScriptAct_SubtractFloat_FloatResult_98;
     int logic_uScriptAct_SubtractFloat_IntResult_98;
-    float logic_uScriptAct_SubtractFloat_A_99 = (float)358.6;
-    float logic_uScriptAct_SubtractFloat_B_99 = (float)0;
     float logic_uScriptAct_SubtractFloat_FloatResult_99;
     int logic_uScriptAct_SubtractFloat_IntResult_99;
-    float logic_uScriptCon_CompareFloat_A_101 = (float)0;
-    float logic_uScriptCon_CompareFloat_B_101 = default(float);
-    float logic_uScriptAct_SetFloat_Value_103 = (float)210;
     float logic_uScriptAct_SetFloat_Target_103 = (float)0;
     int logic_uScriptAct_AssignMaterialColor_MatChannel_104 = (int)0;
-    float logic_uScriptAct_AddFloat_v2_A_105 = (float)0;
-    float logic_uScriptAct_AddFloat_v2_B_105 = (float)5;
     float logic_uScriptAct_AddFloat_v2_FloatResult_105;
     int logic_uScriptAct_AddFloat_v2_IntResult_105;
-    float logic_uScriptAct_SubtractFloat_A_106 = (float)0;
-    float logic_uScriptAct_SubtractFloat_B_106 = (float)5;
     float logic_uScriptAct_SubtractFloat_FloatResult_106;
     int logic_uScriptAct_SubtractFloat_IntResult_106;
-    float logic_uScriptAct_SetFloat_Value_107 = (float)0;
     float logic_uScriptAct_SetFloat_Target_107 = default(float);
     UnityEngine.GameObject logic_uScriptAct_GetGameObjectByName_gameObject_108 = null;
-    float logic_uScriptAct_SetPreferenceKeyFloat_Value_109 = default(float);
     float logic_uScriptCon_BetweenFloats_Target_111 = default(float);
     /// <summary>
     /// Bounds 90 to 100, a span of 10.
@@ -324,133 +254,63 @@ public partial class temperature : uScriptLogic
     float logic_uScriptAct_SetComponentsColor_AlphaValue_112 = (float)0;
     bool logic_uScriptAct_SetComponentsColor_Use8bitRange_112 = false;
     UnityEngine.Color logic_uScriptAct_SetComponentsColor_TargetColor_112 = new UnityEngine.Color( UnityEngine.Color.white.r, UnityEngine.Color.white.g, UnityEngine.Color.white.b, UnityEngine.Color.white.a );
-    float logic_uScriptAct_SetPreferenceKeyFloat_Value_113 = (float)87;
-    float logic_uScriptCon_CompareFloat_A_115 = default(float);
-    float logic_uScriptCon_CompareFloat_B_115 = default(float);
-    float logic_uScriptAct_SubtractFloat_A_118 = (float)100;
-    float logic_uScriptAct_SubtractFloat_B_118 = default(float);
     float logic_uScriptAct_SubtractFloat_FloatResult_118;
     int logic_uScriptAct_SubtractFloat_IntResult_118;
     float logic_uScriptAct_SetComponentsColor_AlphaValue_120 = (float)1;
     bool logic_uScriptAct_SetComponentsColor_Use8bitRange_120 = false;
     UnityEngine.Color logic_uScriptAct_SetComponentsColor_TargetColor_120 = new UnityEngine.Color( UnityEngine.Color.white.r, UnityEngine.Color.white.g, UnityEngine.Color.white.b, UnityEngine.Color.white.a );
-    float logic_uScriptCon_CompareFloat_A_121 = default(float);
-    float logic_uScriptCon_CompareFloat_B_121 = default(float);
     int logic_uScriptAct_AssignMaterialColor_MatChannel_123 = (int)0;
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_125 = (float)0;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_125 = default(float);
     UnityEngine.GameObject logic_uScriptAct_GetGameObjectByName_gameObject_127 = null;
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_129 = (float)0;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_129 = default(float);
     int logic_uScriptAct_AssignMaterialColor_MatChannel_133 = (int)0;
     int logic_uScriptAct_AssignMaterialColor_MatChannel_134 = (int)0;
-    float logic_uScriptAct_SubtractFloat_A_135 = (float)100;
-    float logic_uScriptAct_SubtractFloat_B_135 = default(float);
     float logic_uScriptAct_SubtractFloat_FloatResult_135;
     int logic_uScriptAct_SubtractFloat_IntResult_135;
-    float logic_uScriptAct_SetFloat_Value_136 = (float)0;
     float logic_uScriptAct_SetFloat_Target_136 = default(float);
-    float logic_uScriptAct_SetPreferenceKeyFloat_Value_137 = default(float);
-    float logic_uScriptAct_SetFloat_Value_139 = default(float);
     float logic_uScriptAct_SetFloat_Target_139 = (float)50;
-    float logic_uScriptAct_SetPreferenceKeyFloat_Value_142 = default(float);
-    float logic_uScriptAct_SubtractFloat_A_143 = (float)100;
-    float logic_uScriptAct_SubtractFloat_B_143 = default(float);
     float logic_uScriptAct_SubtractFloat_FloatResult_143;
     int logic_uScriptAct_SubtractFloat_IntResult_143;
     float logic_uScriptAct_SetComponentsColor_AlphaValue_144 = (float)0;
     bool logic_uScriptAct_SetComponentsColor_Use8bitRange_144 = false;
     UnityEngine.Color logic_uScriptAct_SetComponentsColor_TargetColor_144 = new UnityEngine.Color( UnityEngine.Color.white.r, UnityEngine.Color.white.g, UnityEngine.Color.white.b, UnityEngine.Color.white.a );
     float logic_uScriptCon_CompareFloat_A_145 = default(float);
-    float logic_uScriptCon_CompareFloat_B_145 = (float)73;
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_147 = (float)100;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_147 = default(float);
     float logic_uScriptAct_SetComponentsColor_AlphaValue_149 = (float)1;
     bool logic_uScriptAct_SetComponentsColor_Use8bitRange_149 = false;
     UnityEngine.Color logic_uScriptAct_SetComponentsColor_TargetColor_149 = new UnityEngine.Color( UnityEngine.Color.white.r, UnityEngine.Color.white.g, UnityEngine.Color.white.b, UnityEngine.Color.white.a );
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_151 = (float)1;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_151 = default(float);
-    float logic_uScriptCon_CompareFloat_A_153 = default(float);
-    float logic_uScriptCon_CompareFloat_B_153 = default(float);
-    /// <summary>
-    /// Unlike the other Value fields, this one starts at 87 instead of the float default.
-    /// SetPreferenceKeyFloat_Value_113 also starts at 87.
-    /// </summary>
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_159 = (float)87;
-    float logic_uScriptAct_MultiplyFloat_v2_A_160 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_160;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_160;
-    float logic_uScriptAct_AddFloat_v2_A_163 = default(float);
-    float logic_uScriptAct_AddFloat_v2_B_163 = (float)0.7;
     float logic_uScriptAct_AddFloat_v2_FloatResult_163;
     int logic_uScriptAct_AddFloat_v2_IntResult_163;
-    float logic_uScriptAct_DivideFloat_A_164 = default(float);
-    float logic_uScriptAct_DivideFloat_B_164 = default(float);
     float logic_uScriptAct_DivideFloat_FloatResult_164;
     int logic_uScriptAct_DivideFloat_IntResult_164;
-    float logic_uScriptAct_SetPreferenceKeyFloat_Value_169 = default(float);
-    float logic_uScriptAct_SetPreferenceKeyFloat_Value_170 = default(float);
-    float logic_uScriptAct_DivideFloat_A_171 = default(float);
-    /// <summary>
-    /// The divisor is fixed at 10, so this division has a nonzero denominator unless the field is
-    /// reassigned.
-    /// </summary>
-    float logic_uScriptAct_DivideFloat_B_171 = (float)10;
     float logic_uScriptAct_DivideFloat_FloatResult_171;
     int logic_uScriptAct_DivideFloat_IntResult_171;
-    float logic_uScriptAct_AddFloat_v2_A_173 = (float)0;
-    float logic_uScriptAct_AddFloat_v2_B_173 = default(float);
     float logic_uScriptAct_AddFloat_v2_FloatResult_173;
     int logic_uScriptAct_AddFloat_v2_IntResult_173;
-    float logic_uScriptAct_SubtractFloat_A_176 = (float)1;
-    float logic_uScriptAct_SubtractFloat_B_176 = default(float);
     float logic_uScriptAct_SubtractFloat_FloatResult_176;
     int logic_uScriptAct_SubtractFloat_IntResult_176;
-    float logic_uScriptAct_SubtractFloat_A_178 = default(float);
-    float logic_uScriptAct_SubtractFloat_B_178 = default(float);
     float logic_uScriptAct_SubtractFloat_FloatResult_178;
     int logic_uScriptAct_SubtractFloat_IntResult_178;
-    float logic_uScriptAct_AddFloat_v2_A_182 = default(float);
-    float logic_uScriptAct_AddFloat_v2_B_182 = default(float);
     float logic_uScriptAct_AddFloat_v2_FloatResult_182;
     int logic_uScriptAct_AddFloat_v2_IntResult_182;
-    float logic_uScriptAct_DivideFloat_A_183 = default(float);
-    /// <summary>
-    /// The divisor is fixed at 35. For example, 70 / 35 gives 2.
-    /// </summary>
-    float logic_uScriptAct_DivideFloat_B_183 = (float)35;
     float logic_uScriptAct_DivideFloat_FloatResult_183;
     int logic_uScriptAct_DivideFloat_IntResult_183;
-    float logic_uScriptAct_DivideFloat_A_186 = (float)0;
-    /// <summary>
-    /// The divisor starts at the float default 0. Float division by 0 gives infinity or NaN, not an
-    /// exception.
-    /// </summary>
-    float logic_uScriptAct_DivideFloat_B_186 = default(float);
     float logic_uScriptAct_DivideFloat_FloatResult_186;
     int logic_uScriptAct_DivideFloat_IntResult_186;
-    float logic_uScriptAct_MultiplyFloat_v2_A_187 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_187;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_187;
-    float logic_uScriptAct_SubtractFloat_A_189 = default(float);
-    float logic_uScriptAct_SubtractFloat_B_189 = (float)666;
     float logic_uScriptAct_SubtractFloat_FloatResult_189;
     int logic_uScriptAct_SubtractFloat_IntResult_189;
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_191 = (float)0;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_191 = default(float);
-    float logic_uScriptAct_SubtractFloat_A_192 = default(float);
-    float logic_uScriptAct_SubtractFloat_B_192 = (float)666;
     float logic_uScriptAct_SubtractFloat_FloatResult_192;
     int logic_uScriptAct_SubtractFloat_IntResult_192;
-    float logic_uScriptAct_AddFloat_v2_A_193 = (float)0;
-    float logic_uScriptAct_AddFloat_v2_B_193 = (float)27.7;
     float logic_uScriptAct_AddFloat_v2_FloatResult_193;
     int logic_uScriptAct_AddFloat_v2_IntResult_193;
-    float logic_uScriptAct_AddFloat_v2_A_196 = (float)0;
-    float logic_uScriptAct_AddFloat_v2_B_196 = default(float);
     float logic_uScriptAct_AddFloat_v2_FloatResult_196;
     int logic_uScriptAct_AddFloat_v2_IntResult_196;
-    float logic_uScriptAct_AddFloat_v2_A_201 = (float)0;
     float logic_uScriptAct_AddFloat_v2_FloatResult_201;
     int logic_uScriptAct_AddFloat_v2_IntResult_201;
     /// <summary>
@@ -459,78 +319,49 @@ public partial class temperature : uScriptLogic
     float logic_uScriptCon_BetweenFloats_Target_207 = (float)34;
     float logic_uScriptCon_BetweenFloats_Min_207 = (float)32;
     float logic_uScriptCon_BetweenFloats_Max_207 = (float)100;
-    float logic_uScriptAct_SubtractFloat_A_211 = default(float);
-    /// <summary>
-    /// Subtracts 360. The nearby multiply node 235 uses 360 as its factor.
-    /// </summary>
-    float logic_uScriptAct_SubtractFloat_B_211 = (float)360;
     float logic_uScriptAct_SubtractFloat_FloatResult_211;
     int logic_uScriptAct_SubtractFloat_IntResult_211;
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_213 = (float)2;
-    float logic_uScriptAct_GetPreferenceKeyFloat_Value_213 = default(float);
-    float logic_uScriptAct_DivideFloat_A_215 = (float)0;
     float logic_uScriptAct_DivideFloat_FloatResult_215;
     int logic_uScriptAct_DivideFloat_IntResult_215;
-    float logic_uScriptAct_DivideFloat_A_216 = (float)0;
     float logic_uScriptAct_DivideFloat_FloatResult_216;
     int logic_uScriptAct_DivideFloat_IntResult_216;
-    float logic_uScriptAct_MultiplyFloat_v2_A_220 = default(float);
     /// <summary>
     /// Multiplying by 0.666 scales down. For example, 30 × 0.666 gives 19.98.
     /// </summary>
     float logic_uScriptAct_MultiplyFloat_v2_B_220 = (float)0.666;
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_220;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_220;
-    float logic_uScriptAct_SubtractFloat_A_221 = (float)50.4;
     float logic_uScriptAct_SubtractFloat_FloatResult_221;
     int logic_uScriptAct_SubtractFloat_IntResult_221;
-    float logic_uScriptCon_CompareFloat_A_224 = (float)120;
-    float logic_uScriptAct_AddFloat_v2_B_225 = (float)0.5;
     float logic_uScriptAct_AddFloat_v2_FloatResult_225;
     int logic_uScriptAct_AddFloat_v2_IntResult_225;
-    float logic_uScriptAct_DivideFloat_A_226 = default(float);
     float logic_uScriptAct_DivideFloat_FloatResult_226;
     int logic_uScriptAct_DivideFloat_IntResult_226;
     float logic_uScriptAct_SetFloat_Target_227 = (float)0;
-    float logic_uScriptAct_MultiplyFloat_v2_A_230 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_B_230 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_230;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_230;
-    float logic_uScriptAct_AddFloat_v2_A_231 = default(float);
-    float logic_uScriptAct_AddFloat_v2_B_231 = default(float);
     float logic_uScriptAct_AddFloat_v2_FloatResult_231;
     int logic_uScriptAct_AddFloat_v2_IntResult_231;
-    float logic_uScriptAct_SubtractFloat_B_233 = (float)666;
     float logic_uScriptAct_SubtractFloat_FloatResult_233;
     int logic_uScriptAct_SubtractFloat_IntResult_233;
-    float logic_uScriptAct_MultiplyFloat_v2_A_235 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_B_235 = (float)360;
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_235;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_235;
     float logic_uScriptCon_CompareFloat_A_237 = (float)1;
-    float logic_uScriptCon_CompareFloat_B_237 = (float)0;
-    float logic_uScriptAct_SetFloat_Value_238 = default(float);
     float logic_uScriptAct_SetFloat_Target_238 = (float)0;
-    float logic_uScriptAct_SetFloat_Value_239 = default(float);
     float logic_uScriptAct_SetFloat_Target_239 = (float)0;
-    float logic_uScriptAct_SubtractFloat_B_240 = default(float);
     float logic_uScriptAct_SubtractFloat_FloatResult_240;
     int logic_uScriptAct_SubtractFloat_IntResult_240;
     float logic_uScriptCon_CompareFloat_A_242 = (float)0;
-    float logic_uScriptCon_CompareFloat_B_242 = (float)0;
-    float logic_uScriptCon_CompareFloat_A_243 = (float)0;
     bool logic_uScriptCon_CompareBool_Bool_245 = false;
-    float logic_uScriptAct_SetFloat_Value_248 = default(float);
     float logic_uScriptAct_SetFloat_Target_248 = (float)0;
-    float logic_uScriptAct_SetFloat_Value_251 = (float)40;
     float logic_uScriptAct_SetFloat_Target_251 = default(float);
     bool logic_uScriptCon_CompareBool_Bool_256 = false;
-    float logic_uScriptCon_CompareFloat_A_257 = default(float);
-    float logic_uScriptAct_MultiplyFloat_v2_A_258 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_B_258 = (float)10.8;
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_258;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_258;
-    float logic_uScriptCon_CompareFloat_A_261 = default(float);
     float logic_uScriptAct_SetFloat_Target_262 = (float)0;
     float logic_uScriptAct_SetFloat_Target_674 = (float)40;
     float logic_uScriptAct_SetFloat_Target_680 = (float)40;

@@ -3,7 +3,6 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.Events;
 
 using Object = UnityEngine.Object;
 
