@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngineInternal;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using Array = System.Array;
 using Random = System.Random;
@@ -328,6 +326,98 @@ public partial class Orbit3 : uScriptLogic
       logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_107.OffOut -= new EventHandler( uScriptAct_ToggleComponent_OffOut_107 );
       logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_107.ToggleOut -= new EventHandler( uScriptAct_ToggleComponent_ToggleOut_107 );
       logic_uScriptCon_TimedGate_uScriptCon_TimedGate_138.Out -= new uScriptCon_TimedGate.uScriptEventHandler( uScriptCon_TimedGate_Out_138 );
+   }
+
+   /// <summary>
+   /// Signature of the node method stored for resuming after a breakpoint.
+   /// </summary>
+   private delegate void ContinueExecution();
+
+   /// <summary>
+   /// Pauses the graph at a node that has a breakpoint set: the node is kept as the continuation
+   /// that Update runs once the break is over. Nodes without a breakpoint run on.
+   /// </summary>
+   private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+   {
+      // While a break is pending, every node asks to stop, so the graph stays frozen.
+      if ( m_Breakpoint )
+      {
+         return true;
+      }
+      if ( uScript_MasterComponent.FindBreakpoint(guid) )
+      {
+         // The node that caused the pause is seen again on resuming: it runs once, and breaks again
+         // on its next pass.
+         if ( uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid )
+         {
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+            return false;
+         }
+         uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+         UpdateEditorValues();
+         Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time + ")");
+         Debug.Break();
+         m_ContinueExecution = method;
+         m_Breakpoint = true;
+         return true;
+      }
+      return false;
+   }
+
+   /// <summary>
+   /// Shows the graph's variables to the editor under their names. The variables' own ids are in no
+   /// file of this graph, so only the name keys are given.
+   /// </summary>
+   private void UpdateEditorValues()
+   {
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:0", local_0_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:7", local_7_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:Radial_distance", local_Radial_distance_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:numerator", local_numerator_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:denomenator", local_denomenator_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:21", local_21_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:24", local_24_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:26", local_26_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:28", local_28_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:30", local_30_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:44", local_44_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:46", local_46_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:53", local_53_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:58", local_58_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:60", local_60_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:61", local_61_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:62", local_62_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:67", local_67_UnityEngine_Vector3);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:69", local_69_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:73", local_73_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:100", local_100_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:104", local_104_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:110", local_110_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:115", local_115_UnityEngine_Vector3);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:117", local_117_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:119", local_119_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:123", local_123_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:125", local_125_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:128", local_128_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:130", local_130_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:131", local_131_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:132", local_132_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:136", local_136_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:crash_object", crash_object);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:Orbit_Object", Orbit_Object);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:random", random);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:theta", theta);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:eccentricity", eccentricity);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:eccentricity2", eccentricity2);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:starting_distance", starting_distance);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:starting_distance2", starting_distance2);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:min_distance", min_distance);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:max_distance", max_distance);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:mag_x", mag_x);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:mag_y", mag_y);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:orbit_increment", orbit_increment);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:orbit_increment2", orbit_increment2);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Orbit3.uscript:Speed_Scaling", Speed_Scaling);
    }
 
 

@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class Orbit3 : uScriptLogic
 {
 void Relay_Sin_4()

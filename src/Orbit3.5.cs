@@ -1,7 +1,5 @@
 using UnityEngine;
 using System;
-using uScript;
-using uScriptAct;
 
 public partial class Orbit3 : uScriptLogic
 {

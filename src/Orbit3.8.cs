@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
 public partial class Orbit3 : uScriptLogic {
@@ -564,6 +563,108 @@ public partial class Orbit3 : uScriptLogic {
         }
         else {
             uScriptDebug.Log("Possible infinite loop detected in uScript Orbit3.uscript at Set Preference Key (Float).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+
+    /// <summary>
+    /// The timed gate that Relay_OnUpdate_13 offers every frame. Out is raised from the gate's
+    /// Update, in this graph's Update; signals within Duration_138 of the last one are dropped.
+    /// The ids of nodes 133 to 138 are in no file of this graph, so their name keys stand for them
+    /// in the debug checks.
+    /// </summary>
+    void Relay_In_138() {
+        if (relayCallCount++ < MaxRelayCallCount) {
+            if (CheckDebugBreak("Orbit3.uscript:138", "Timed_Gate", new ContinueExecution(Relay_In_138))) {
+                return;
+            }
+            logic_uScriptCon_TimedGate_uScriptCon_TimedGate_138.In(logic_uScriptCon_TimedGate_Duration_138, logic_uScriptCon_TimedGate_StartOpen_138);
+        }
+        else {
+            uScriptDebug.Log("Possible infinite loop detected in uScript Orbit3.uscript at Timed Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    /// <summary>
+    /// The gate's Out starts the position chain at Relay_In_18, the only head of that chain that
+    /// nothing else calls (18, 22, 4, 5, 8, 10, 23, 25, 29, 27, 52, 39, 50, 65, 66, 34, 59, 49,
+    /// 40, 54, 68, 71, 51, 45, 63). Inferred: no file names the link.
+    /// </summary>
+    void Relay_Out_138() {
+        if (relayCallCount++ < MaxRelayCallCount) {
+            if (CheckDebugBreak("Orbit3.uscript:138", "Timed_Gate", new ContinueExecution(Relay_Out_138))) {
+                return;
+            }
+            Relay_In_18();
+        }
+        else {
+            uScriptDebug.Log("Possible infinite loop detected in uScript Orbit3.uscript at Timed Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    /// <summary>
+    /// Below the wrap limit (Relay_In_63) the angle step is made afresh: time_scale is read here,
+    /// then scaled by Relay_In_133 and Relay_In_134 into local_136, which Relay_In_47 adds to theta.
+    /// The value is kept in local_131 and the product in local_132, the two variables nothing else
+    /// uses (as local_130 holds the moon count): inferred, no file names these links.
+    /// </summary>
+    void Relay_In_135() {
+        if (relayCallCount++ < MaxRelayCallCount) {
+            if (CheckDebugBreak("Orbit3.uscript:135", "Get_Preference_Key__Float_", new ContinueExecution(Relay_In_135))) {
+                return;
+            }
+            logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_135.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_135, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_135, out logic_uScriptAct_GetPreferenceKeyFloat_Value_135);
+            local_131_System_Single = logic_uScriptAct_GetPreferenceKeyFloat_Value_135;
+            bool test_0 = logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_135.Out;
+            if (test_0 == true) {
+                Relay_In_133();
+            }
+        }
+        else {
+            uScriptDebug.Log("Possible infinite loop detected in uScript Orbit3.uscript at Get Preference Key (Float).  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    /// <summary>
+    /// time_scale times B_133 (128.64). Example: 2 * 128.64 = 257.28.
+    /// </summary>
+    void Relay_In_133() {
+        if (relayCallCount++ < MaxRelayCallCount) {
+            if (CheckDebugBreak("Orbit3.uscript:133", "Multiply_Float", new ContinueExecution(Relay_In_133))) {
+                return;
+            }
+            logic_uScriptAct_MultiplyFloat_v2_A_133 = local_131_System_Single;
+            logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_133.In(logic_uScriptAct_MultiplyFloat_v2_A_133, logic_uScriptAct_MultiplyFloat_v2_B_133, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_133, out logic_uScriptAct_MultiplyFloat_v2_IntResult_133);
+            local_132_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_133;
+            bool test_0 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_133.Out;
+            if (test_0 == true) {
+                Relay_In_134();
+            }
+        }
+        else {
+            uScriptDebug.Log("Possible infinite loop detected in uScript Orbit3.uscript at Multiply Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    /// <summary>
+    /// The product over B_134 (180) is the angle step local_136. Example: 257.28 / 180 = 1.4293.
+    /// It goes on to Relay_In_47, the one node that adds local_136 to theta (inferred, as the wrap
+    /// branch Relay_In_41 goes there too).
+    /// </summary>
+    void Relay_In_134() {
+        if (relayCallCount++ < MaxRelayCallCount) {
+            if (CheckDebugBreak("Orbit3.uscript:134", "Divide_Float", new ContinueExecution(Relay_In_134))) {
+                return;
+            }
+            logic_uScriptAct_DivideFloat_A_134 = local_132_System_Single;
+            logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_134.In(logic_uScriptAct_DivideFloat_A_134, logic_uScriptAct_DivideFloat_B_134, out logic_uScriptAct_DivideFloat_FloatResult_134, out logic_uScriptAct_DivideFloat_IntResult_134);
+            local_136_System_Single = logic_uScriptAct_DivideFloat_FloatResult_134;
+            bool test_0 = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_134.Out;
+            if (test_0 == true) {
+                Relay_In_47();
+            }
+        }
+        else {
+            uScriptDebug.Log("Possible infinite loop detected in uScript Orbit3.uscript at Divide Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
         }
     }
 }

@@ -1,11 +1,7 @@
 using System;
 
-using uScript;
-using uScriptConditional;
 
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 
 
 [NodePath("Graphs")]
@@ -22,7 +18,7 @@ public partial class Orbit3 : uScriptLogic
       private         GameObject                   parentGameObject;
       private         uScript_GUI                  thisScriptsOnGuiListener;
       private         bool                         m_RegisteredForEvents = false;
-      private         ContinueExecution            m_ContinueExecution = ContinueExecution.Continue;
+      private         ContinueExecution            m_ContinueExecution;
       private         bool                         m_Breakpoint = false;
       private         int                          relayCallCount;
       public          GameObject                   crash_object = default(GameObject);
@@ -170,10 +166,10 @@ public partial class Orbit3 : uScriptLogic
       private         System.Single                logic_uScriptAct_SetFloat_Value_41;
       private         System.Single                logic_uScriptAct_SetFloat_Target_41;
       /// <summary>
-      /// As an offset, the computed vector is added to the current world position instead of
-      /// replacing it. AsLocal false means world space.
+      /// Not an offset: the computed orbit vector replaces the world position each frame (AsLocal
+      /// false means world space), so the moon is placed on its ellipse rather than pushed along.
       /// </summary>
-      private         System.Boolean               logic_uScriptAct_SetGameObjectPosition_AsOffset_45 = (bool)true;
+      private         System.Boolean               logic_uScriptAct_SetGameObjectPosition_AsOffset_45 = (bool)false;
       private         System.Boolean               logic_uScriptAct_SetGameObjectPosition_AsLocal_45 = (bool)false;
       private         System.Single                logic_uScriptAct_AddFloat_v2_A_47 = (float)0.0;
       private         System.Single                logic_uScriptAct_AddFloat_v2_B_47 = (float)128450.0;
@@ -237,11 +233,12 @@ public partial class Orbit3 : uScriptLogic
       private         System.Single                logic_uScriptAct_MultiplyFloat_v2_FloatResult_71;
       private         System.Int32                 logic_uScriptAct_MultiplyFloat_v2_IntResult_71;
       /// <summary>
-      /// Only a minimum is fixed here. The matching maximum is supplied at runtime.
+      /// Eccentricities are drawn from 0 up to Max 0.25 (Orbit3.2.cs), so 1 + e·cos(theta) never
+      /// reaches 0 and the orbit stays an ellipse.
       /// </summary>
-      private         System.Single                logic_uScriptAct_SetRandomFloat_Min_76 = (float)6500.0;
+      private         System.Single                logic_uScriptAct_SetRandomFloat_Min_76 = (float)0.0;
       private         System.Single                logic_uScriptAct_SetRandomFloat_TargetFloat_76;
-      private         System.Single                logic_uScriptAct_SetRandomFloat_Min_78 = (float)17000.0;
+      private         System.Single                logic_uScriptAct_SetRandomFloat_Min_78 = (float)0.0;
       private         System.Single                logic_uScriptAct_SetRandomFloat_TargetFloat_78;
       private         System.Single                logic_uScriptAct_SetRandomFloat_TargetFloat_80;
       private         System.Single                logic_uScriptAct_SetRandomFloat_TargetFloat_82;
@@ -324,8 +321,7 @@ public partial class Orbit3 : uScriptLogic
       private         UnityEngine.Vector3          logic_uScriptAct_GetPositionAndRotation_Up_114;
       private         UnityEngine.Vector3          logic_uScriptAct_GetPositionAndRotation_Right_114;
       /// <summary>
-      /// Same value as the minimum random distance on line 167, written to a preference key as a
-      /// float.
+      /// Written to a preference key as a float; Relay_In_116 sets it before each write.
       /// </summary>
       private         System.Single                logic_uScriptAct_SetPreferenceKeyFloat_Value_116 = (float)6500.0;
       /// <summary>

@@ -66,10 +66,12 @@ public class StarWheelTests
         {
             Assert.Equal(0, PlayerPrefs.GetInt(check, -1));
         }
-        foreach (string level in new[] { "C", "Fe", "moon_count", "Water_Level", "solar_flare" })
+        foreach (string level in new[] { "C", "Fe", "Water_Level", "solar_flare" })
         {
             Assert.Equal(0f, PlayerPrefs.GetFloat(level, -1f));
         }
+        // moon_count is reset to 0 too; then Level_1's one moon (Orbit3) counts itself at its start.
+        Assert.Equal(1f, PlayerPrefs.GetFloat("moon_count", -1f));
         Assert.Equal(1, PlayerPrefs.GetInt("StatScreenSwitch"));
         Assert.Equal(1, PlayerPrefs.GetInt("loading"));
         Assert.Equal(1, PlayerPrefs.GetInt("Newgame"));
