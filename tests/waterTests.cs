@@ -9,8 +9,11 @@ public class waterTests
     static readonly string Colours = "inspector:_uScript,water_Component(water_colors=[" + List(15, i => "(0,0," + I(i / 20f) + ")")
         + "], land_colors=[" + List(10, i => "(" + I(i / 20f) + ",0,0)") + "])";
 
-    /// <summary>A planet with air, hydrogen and oxygen whose average temperature (320) is near the ideal 321.5.</summary>
-    static readonly string[] Wet = { "set:atmosphere_check=1", "set:atm=1.0", "set:H=1.0", "set:O=0.5", "set:temp_min=300.0", "set:temp_max=340.0", "set:name=Terra" };
+    /// <summary>
+    /// A planet with air, hydrogen and oxygen whose average temperature (320) is near the ideal 321.5;
+    /// the temperature graph, which would write its own temperatures, is turned off so the run gives them.
+    /// </summary>
+    static readonly string[] Wet = { "inspector:_uScript,temperature_Component(enabled=false)", "set:atmosphere_check=1", "set:atm=1.0", "set:H=1.0", "set:O=0.5", "set:temp_min=300.0", "set:temp_max=340.0", "set:name=Terra" };
 
     /// <summary>O / O_min_4 (1) times the land's scaling (1) times the closeness 1 - |320 - 321.5| / 123.</summary>
     const float WetTarget = 0.5f * (1f - 1.5f / 123f);
