@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Parameter = System.Collections.Generic.KeyValuePair<string,object>;
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class planet_stats : uScriptLogic
 {

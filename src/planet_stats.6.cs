@@ -1,7 +1,6 @@
 using System;
 using System.Collections; // required for Coroutines
 using UnityEngine;        // required for Unity
-using UnityEngine.UI;     // required for UI namespace
 using Object = UnityEngine.Object; // required to disambiguate between UnityEngine.Object and System.Object
 using System.Collections.Generic; // required to use List (not Array), use "List<int> myList = new List<int>();" for instance.
 

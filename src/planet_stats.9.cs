@@ -1,4 +1,3 @@
-using UnityEngine.UI;
 using UnityEngine;
 
 public partial class planet_stats : uScriptLogic
@@ -236,4 +235,42 @@ public partial class planet_stats : uScriptLogic
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "352bfd67-30be-4b4b-bdac-cb23133b76f7", property_text_Detox_ScriptEditor_Parameter_text_180_Get_Refresh() );
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "d8cdda0e-d866-4bea-86dd-3f6cea878d32", property_text_Detox_ScriptEditor_Parameter_text_202_Get_Refresh() );
    }
+
+   /// <summary>
+   /// Tells a node whether to stop for the debugger: true when the caller must return without
+   /// running its node, which then runs later from Update through the stored continuation.
+   /// </summary>
+   private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+   {
+      // While a break is pending, every node stops, so nothing else runs until it is resumed.
+      if (m_Breakpoint)
+      {
+         return true;
+      }
+
+      if (uScript_MasterComponent.FindBreakpoint(guid))
+      {
+         // The paused node is seen again when its continuation runs: clear the mark and let it
+         // through instead of breaking forever.
+         if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+         {
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+            return false;
+         }
+         uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+         // Values go to the editor before the pause, so it shows the state at the break.
+         UpdateEditorValues();
+         Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time + ")");
+         Debug.Break();
+         m_ContinueExecution = method;
+         m_Breakpoint = true;
+         return true;
+      }
+      return false;
+   }
+
+   /// <summary>
+   /// The parameterless form lets any node relay be stored and resumed after a break.
+   /// </summary>
+   private delegate void ContinueExecution();
 }

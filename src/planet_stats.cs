@@ -1,7 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using System;
 
 
@@ -20,10 +17,10 @@ public partial class planet_stats : uScriptLogic
    private bool m_RegisteredForEvents = false;
    
    /// <summary>
-   /// Starts at WhenFinished. Together with m_Breakpoint starting false, the graph begins in its
-   /// normal running state rather than a paused one.
+   /// Starts null: no node is waiting to resume. Together with m_Breakpoint starting false, the
+   /// graph begins in its normal running state rather than a paused one.
    /// </summary>
-   private ContinueExecution m_ContinueExecution = ContinueExecution.WhenFinished;
+   private ContinueExecution m_ContinueExecution;
    private bool m_Breakpoint = false;
    private int relayCallCount;
    private float local_10_System_Single;
@@ -95,14 +92,15 @@ public partial class planet_stats : uScriptLogic
    private float local_95_System_Single;
    private float local_98_System_Single;
    /// <summary>
-   /// These four public fields start at 1, the identity for multiplication and division, so an
+   /// These four public fields start at the identity of the step that uses them, 1 for the
+   /// multiplications and divisions and 0 for rotation_conversion2, which node 126 subtracts, so an
    /// unedited value leaves a number unchanged. Unity serializes public fields, so a value set in
    /// the inspector replaces this initializer.
    /// </summary>
    public System.Single mag_scaling = (float)1;
    public System.Single period_scaling = (float)1;
    public System.Single rotation_conversion = (float)1;
-   public System.Single rotation_conversion2 = (float)1;
+   public System.Single rotation_conversion2 = (float)0;
 
    //local variables for GetPreferenceKeyFloat
    private System.Single logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_2 = (float)0;
