@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class atmoshpere : uScriptLogic
 {
@@ -246,7 +245,7 @@ public partial class atmoshpere : uScriptLogic
          // The field is cleared before the call so that the resumed relay can store a new
          // continuation if it stops at another breakpoint. Clearing it afterwards would drop that
          // new one.
-         uScriptLogic.ContinueExecution method = m_ContinueExecution;
+         ContinueExecution method = m_ContinueExecution;
          m_ContinueExecution = null;
          m_Breakpoint = false;
          method();

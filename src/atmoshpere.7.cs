@@ -74,8 +74,8 @@ public partial class atmoshpere : uScriptLogic
             logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_306.In(logic_uScriptCon_CompareFloat_A_306, logic_uScriptCon_CompareFloat_B_306);
             bool greaterThan = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_306.GreaterThan;
             bool lessThanOrEqualTo = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_306.LessThanOrEqualTo;
-            // Above the first threshold the value goes on to the second comparison. At or below it
-            // the tint chain runs instead, so colours are assigned only for low values.
+            // Above 0 the value goes on to the clamp at 1 (322) and the gas giant's tint (233 onward).
+            // At or below it the clearing chain runs instead (324 onward), as 302 for the ice giant.
             if ( greaterThan )
             {
                 Relay_In_322();

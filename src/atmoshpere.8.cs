@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
-using uScript;
 
 public partial class atmoshpere : uScriptLogic
 {
@@ -307,4 +305,41 @@ public partial class atmoshpere : uScriptLogic
         // runs each time this method runs.
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("828b919b-b610-4e41-86d4-4e8b6ddc56ec", (object)property_text_Detox_ScriptEditor_Parameter_text_155_Get_Refresh());
     }
+
+    /// <summary>
+    /// Returns true when the caller must stop running its node. The caller passes itself as method
+    /// so the same node can be resumed after the pause (Update runs it on a later frame).
+    /// </summary>
+    private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+    {
+        // While a break is pending, every node asks to stop, so the graph stays frozen until
+        // Update clears m_Breakpoint.
+        if (m_Breakpoint)
+        {
+            return true;
+        }
+        if (uScript_MasterComponent.FindBreakpoint(guid))
+        {
+            // The node that caused the pause is seen again on resume with CurrentBreakpoint equal
+            // to its guid: clearing it lets the node run once instead of pausing forever.
+            if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+            {
+                uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+                return false;
+            }
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+            UpdateEditorValues();
+            Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time + ")");
+            Debug.Break();
+            m_ContinueExecution = method;
+            m_Breakpoint = true;
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Signature of the relay stored for resuming after a breakpoint.
+    /// </summary>
+    private delegate void ContinueExecution();
 }

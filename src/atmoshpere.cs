@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using MonoBehaviour = UnityEngine.MonoBehaviour;
 #pragma warning disable 0219
 #pragma warning disable 1591
@@ -13,10 +12,11 @@ public partial class atmoshpere : uScriptLogic
 {
 
     /// <summary>
-    /// Upper bound on relayCallCount. It stops a chain of relay calls from recursing forever when
-    /// graph nodes feed back into each other.
+    /// Upper bound on relayCallCount, kept in one read-only field (read as this.MaxRelayCallCount in
+    /// atmoshpere.6.cs). It stops a chain of relay calls from recursing forever when graph nodes
+    /// feed back into each other.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private readonly int MaxRelayCallCount = 1000;
     private GameObject parentGameObject;
     private uScript_GUI thisScriptsOnGuiListener;
     /// <summary>
@@ -244,9 +244,10 @@ public partial class atmoshpere : uScriptLogic
     // uScriptCon_CompareInt function variable declarations
     private int logic_uScriptCon_CompareInt_A_45 = (int) 0;
     /// <summary>
-    /// Threshold for the random roll from node 43. Outcomes are split at 50.
+    /// The "loading" flag the per-frame calculation waits for: 1, the value StarWheel and the loads
+    /// write and node 46's fallback.
     /// </summary>
-    private int logic_uScriptCon_CompareInt_B_45 = (int) 50;
+    private int logic_uScriptCon_CompareInt_B_45 = (int) 1;
     
     // uScriptAct_GetPreferenceKeyInt function variable declarations
     private int logic_uScriptAct_GetPreferenceKeyInt_Value_46 = (int) 0;
@@ -948,9 +949,9 @@ public partial class atmoshpere : uScriptLogic
     // uScriptCon_CompareFloat function variable declarations
     private float logic_uScriptCon_CompareFloat_A_306 = (float) 0;
     /// <summary>
-    /// Compared against 2.
+    /// Compared against 0, as its twin B_302 for the ice giant: any gas giant alpha above 0 tints.
     /// </summary>
-    private float logic_uScriptCon_CompareFloat_B_306 = (float) 2f;
+    private float logic_uScriptCon_CompareFloat_B_306 = (float) 0f;
     
     // uScriptAct_SubtractFloat_v2 function variable declarations
     private float logic_uScriptAct_SubtractFloat_A_307 = (float) 0;

@@ -1,8 +1,6 @@
 #pragma warning disable 0219
 #pragma warning disable 0162
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using uScriptAct;
 
 public partial class atmoshpere : uScriptLogic
 {

@@ -22,7 +22,10 @@ public class SavePrefsTests
     [Fact]
     public void SavingCopiesThePlanetIntoTheSlotAndWritesTheFile()
     {
+        // O, the temperature and the field make an atmosphere that meets its goal, so that atmoshpere (this
+        // level) keeps atmosphere_check at 1.
         var game = Play.Level("Level_1", "set:name=Andromedaxyz", "set:C=3.5", "set:atmosphere_check=1",
+            "set:O=50.0", "set:temp_min=300.0", "set:temp_max=300.0", "set:mag=200.0",
             "click:SettingsButton", "click:Save", "click:Savebutton (3)");
         Assert.Equal("Saving Andromedaxyz...", Text("Loading").text);
         Assert.True(Text("Loading").enabled);

@@ -67,7 +67,10 @@ public class StatswitchTests
     [Fact]
     public void AllFourGoalsMetShowTheWarningAndTheWinButtonLoadsCredits()
     {
-        var game = Play.Level("Level_1", "set:atmosphere_check=1", "set:water_check=1", "set:life_check=1", "set:population_check=1", "frames:2");
+        // A planet whose atmosphere meets its goal: atmoshpere, in this level, writes atmosphere_check (and
+        // a StatScreen while it is unmet) from O, the temperature and the magnetic field.
+        var game = Play.Level("Level_1", "set:O=50.0", "set:temp_min=300.0", "set:temp_max=300.0", "set:mag=200.0",
+            "set:atmosphere_check=1", "set:water_check=1", "set:life_check=1", "set:population_check=1", "frames:2");
         Assert.Equal(13, PlayerPrefs.GetInt("StatScreen"));
         Assert.Equal(new Vector3(0.1479591f, 0.135f, 1f), Play.Scale("End Game Warning"));
         Assert.NotEqual(Hidden, Play.Scale("WinbuttonGUI"));

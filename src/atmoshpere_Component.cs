@@ -1,0 +1,61 @@
+using System;
+using UnityEngine;
+[AddComponentMenu("uScript/Graphs/atmoshpere")]
+public class atmoshpere_Component : uScriptCode
+{
+   /// <summary>
+   /// All graph state lives in this instance. The clouds property below reads and writes its field
+   /// directly, so the cloud materials set in the Inspector reach the graph.
+   /// </summary>
+   public atmoshpere ExposedVariables = new atmoshpere();//Instance of the class.
+
+    public UnityEngine.Material[] clouds
+    {
+        get{ return this.ExposedVariables.clouds;}
+        set{ this.ExposedVariables.clouds = value;}
+    }
+
+    void Awake()
+    {
+        useGUILayout = false;
+        ExposedVariables.Awake();//Pass Along the Awake Call.
+        // SetParent is called only after the graph's own Awake has run, so the graph is tied to
+        // the GameObject that holds this component.
+        ExposedVariables.SetParent(this.gameObject);
+        // The runtime version must match "1.CMR" exactly. On a mismatch, ExposedVariables is set
+        // to null and the editor pauses. The later lifecycle calls and the clouds property do not
+        // check for null.
+        if(!"1.CMR".Equals(uScript_MasterComponent.Version))
+        {
+            uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+            ExposedVariables = null;
+            UnityEngine.Debug.Break();
+        }
+    }
+    // Use this for initialization
+    void Start()
+    {
+        ExposedVariables.Start();//Pass Along the Start Call.
+    }
+
+    void OnEnable()
+    {
+        ExposedVariables.OnEnable();//Pass Along the OnEnable Call.
+    }
+
+    void OnDisable()
+    {
+        ExposedVariables.OnDisable();//Pass Along the OnDisable Call.
+    }
+    // Update is called once per frame
+    void Update()
+    {
+        ExposedVariables.Update();//Pass Along the Update Call.
+    }
+    //Called when we are being destroyed.
+    void OnDestroy()
+    {
+        //Pass Along the OnDestroy Call.
+        ExposedVariables.OnDestroy();
+    }
+}
