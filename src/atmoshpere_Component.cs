@@ -4,8 +4,9 @@ using UnityEngine;
 public class atmoshpere_Component : uScriptCode
 {
    /// <summary>
-   /// All graph state lives in this instance. The clouds property below reads and writes its field
-   /// directly, so the cloud materials set in the Inspector reach the graph.
+   /// All graph state lives in this instance. The clouds and C_scaling properties below read and
+   /// write its fields directly, so the cloud materials and the carbon weight set in the Inspector
+   /// reach the graph.
    /// </summary>
    public atmoshpere ExposedVariables = new atmoshpere();//Instance of the class.
 
@@ -13,6 +14,11 @@ public class atmoshpere_Component : uScriptCode
     {
         get{ return this.ExposedVariables.clouds;}
         set{ this.ExposedVariables.clouds = value;}
+    }
+    public System.Single C_scaling
+    {
+        get{ return this.ExposedVariables.C_scaling;}
+        set{ this.ExposedVariables.C_scaling = value;}
     }
 
     void Awake()
@@ -23,7 +29,7 @@ public class atmoshpere_Component : uScriptCode
         // the GameObject that holds this component.
         ExposedVariables.SetParent(this.gameObject);
         // The runtime version must match "1.CMR" exactly. On a mismatch, ExposedVariables is set
-        // to null and the editor pauses. The later lifecycle calls and the clouds property do not
+        // to null and the editor pauses. The later lifecycle calls and the two properties do not
         // check for null.
         if(!"1.CMR".Equals(uScript_MasterComponent.Version))
         {
