@@ -14,5 +14,11 @@ static class Play
         return Game.Play(level, commands);
     }
 
+    /// <summary>
+    /// The command that turns a graph of the level off (its component's enabled box), so that a test
+    /// can give the preferences that graph would write.
+    /// </summary>
+    public static string Off(string graph) { return "inspector:_uScript," + graph + "_Component(enabled=false)"; }
+
     public static Vector3 Scale(string name) { return GameObject.Find(name).transform.localScale; }
 }

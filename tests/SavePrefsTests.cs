@@ -22,7 +22,7 @@ public class SavePrefsTests
     [Fact]
     public void SavingCopiesThePlanetIntoTheSlotAndWritesTheFile()
     {
-        var game = Play.Level("Level_1", "set:name=Andromedaxyz", "set:C=3.5", "set:atmosphere_check=1",
+        var game = Play.Level("Level_1", Play.Off("atmoshpere"), "set:name=Andromedaxyz", "set:C=3.5", "set:atmosphere_check=1",
             "click:SettingsButton", "click:Save", "click:Savebutton (3)");
         Assert.Equal("Saving Andromedaxyz...", Text("Loading").text);
         Assert.True(Text("Loading").enabled);

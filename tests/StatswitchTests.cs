@@ -67,7 +67,7 @@ public class StatswitchTests
     [Fact]
     public void AllFourGoalsMetShowTheWarningAndTheWinButtonLoadsCredits()
     {
-        var game = Play.Level("Level_1", "set:atmosphere_check=1", "set:water_check=1", "set:life_check=1", "set:population_check=1", "frames:2");
+        var game = Play.Level("Level_1", Play.Off("atmoshpere"), Play.Off("water"), "set:atmosphere_check=1", "set:water_check=1", "set:life_check=1", "set:population_check=1", "frames:2");
         Assert.Equal(13, PlayerPrefs.GetInt("StatScreen"));
         Assert.Equal(new Vector3(0.1479591f, 0.135f, 1f), Play.Scale("End Game Warning"));
         Assert.NotEqual(Hidden, Play.Scale("WinbuttonGUI"));

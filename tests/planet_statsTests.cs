@@ -11,7 +11,8 @@ public class planet_statsTests
     [Fact]
     public void TheLabelsShowTheStatsFromThePlanetKeys()
     {
-        Play.Level("Level_1", "set:atm=200.0", "set:orbit_t=1.5", "set:dia=12742.0", "set:gravity=1.0", "set:mag=0.5",
+        // The temperature and atmosphere graphs would write their own temp_min, temp_max and atm.
+        Play.Level("Level_1", Play.Off("temperature"), Play.Off("atmoshpere"), "set:atm=200.0", "set:orbit_t=1.5", "set:dia=12742.0", "set:gravity=1.0", "set:mag=0.5",
             "set:mass=1234.5", Tidal, Pstat, "set:orbit_d=525.0", "set:orbit_rtidal=-50.0", "set:temp_min=250.4",
             "set:temp_max=300.0", "frames:2");
         Assert.Equal("Atmosphere: 50.50 kpa", Text("Stat"));

@@ -4,8 +4,9 @@ using Xunit;
 
 public class temperatureTests
 {
-    // A planet: the preferences the graph reads every two seconds, bar sun_temp.
-    static readonly string[] Planet = { "set:solar_flare=5.0", "set:S=20.0", "set:temp_impact=4.0", "set:orbit_d=500.0",
+    // A planet: the preferences the graph reads every two seconds, bar sun_temp (atm given, so the
+    // atmosphere graph, which would write its own, is turned off).
+    static readonly string[] Planet = { Play.Off("atmoshpere"), "set:solar_flare=5.0", "set:S=20.0", "set:temp_impact=4.0", "set:orbit_d=500.0",
         "set:orbit_e=0.5", "set:orbit_t=-2.0", "set:atm=90.0" };
     // Half a Fill_Rate step, so a stepped level settles on its target (the code leaves range at 0).
     const string Range = "inspector:_uScript,temperature_Component(range=1)";
