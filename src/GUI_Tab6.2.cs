@@ -4,10 +4,6 @@ using UnityEngine;
 #pragma warning disable 21009
 //US_WarningBlacklistEnd
 
-[System.Serializable]
-[NodePath("Graphs")]
-
-[FriendlyName("Untitled", "")]
 public partial class GUI_Tab6 : uScriptLogic
 {
 /// <summary>
@@ -49,7 +45,6 @@ private UnityEngine.Rect local_tab_back_rect_UnityEngine_Rect = new Rect( 0, 0, 
 public System.Single population_scaling = (float) (1.245);
 //pointers to pre-existing nodes
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_0 = new uScriptCon_CompareInt();
-private System.Int32 logic_uScriptCon_CompareInt_A_0 = (int) 0;
 /// <summary>
 /// Compared with 6, this tab's index, to decide whether the tab is the current one.
 /// </summary>
@@ -61,7 +56,6 @@ private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_0 = (bool) true;
 private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_0 = (bool) true;
 private System.Boolean logic_uScriptCon_CompareInt_LessThan_0 = (bool) true;
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_2 = new uScriptCon_CompareInt();
-private System.Int32 logic_uScriptCon_CompareInt_A_2 = (int) 0;
 private System.Int32 logic_uScriptCon_CompareInt_B_2 = (int) 1;
 private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_2 = (bool) true;
 private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_2 = (bool) true;
@@ -70,8 +64,6 @@ private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_2 = (bool) true;
 private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_2 = (bool) true;
 private System.Boolean logic_uScriptCon_CompareInt_LessThan_2 = (bool) true;
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_3 = new uScriptCon_CompareInt();
-private System.Int32 logic_uScriptCon_CompareInt_A_3 = (int) 0;
-private System.Int32 logic_uScriptCon_CompareInt_B_3 = (int) 0;
 private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_3 = (bool) true;
 private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_3 = (bool) true;
 private System.Boolean logic_uScriptCon_CompareInt_EqualTo_3 = (bool) true;
@@ -87,8 +79,6 @@ private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_6 = "tab6upda
 private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_6 = (int) 1;
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_6 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_8 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_8 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_8 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_8;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_8 = true;
 private uScriptAct_GUIButton logic_uScriptAct_GUIButton_uScriptAct_GUIButton_10 = new uScriptAct_GUIButton( );
@@ -101,22 +91,17 @@ private System.String logic_uScriptAct_GUIButton_ToolTip_10 = "";
 private System.String logic_uScriptAct_GUIButton_guiStyle_10 = "Time Tab";
 private System.Boolean logic_uScriptAct_GUIButton_Out_10 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_13 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_13 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_13 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_13;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_13 = true;
 private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_16 = new uScriptAct_SetPreferenceKeyInt( );
 private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_16 = "tab6update";
-private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_16 = (int) new int();
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_16 = true;
 private uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_19 = new uScriptAct_SetVector3( );
 private UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_19 = new Vector3( );
 private System.Boolean logic_uScriptAct_SetVector3_Out_19 = true;
 private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_21 = new uScriptAct_SetFloat( );
-private System.Single logic_uScriptAct_SetFloat_Target_21 = (float) new float();
 private System.Boolean logic_uScriptAct_SetFloat_Out_21 = true;
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_25 = new uScriptCon_CompareInt();
-private System.Int32 logic_uScriptCon_CompareInt_A_25 = (int) 0;
 private System.Int32 logic_uScriptCon_CompareInt_B_25 = (int) 1;
 private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_25 = (bool) true;
 private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_25 = (bool) true;
@@ -133,10 +118,9 @@ private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_26 = (int) 0;
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_26 = true;
 private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_28 = new uScriptAct_GetPreferenceKeyInt( );
 /// <summary>
-/// Reads the switch flag of another tab, not this one.
+/// Reads this tab's own switch flag, the key Relay_In_34 clears.
 /// </summary>
-private System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_28 = "tab2_switch";
-private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_28;
+private System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_28 = "tab6_switch";
 private System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_28 = true;
 private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_29 = new uScriptAct_SetPreferenceKeyInt( );
 private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_29 = "tab6update";
@@ -146,11 +130,8 @@ private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptA
 private System.Boolean logic_uScriptAct_SetComponentsRect_Out_31 = true;
 private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_32 = new uScriptAct_GetPreferenceKeyInt( );
 private System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_32 = "tab6update";
-private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_32;
 private System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_32 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_33 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_33 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_33 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_33;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_33 = true;
 private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_34 = new uScriptAct_SetPreferenceKeyInt( );
@@ -158,7 +139,6 @@ private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScr
 /// "tab6_switch" is written with 0 here.
 /// </summary>
 private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_34 = "tab6_switch";
-private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_34 = (int) new int();
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_34 = true;
 private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_37 = new uScriptAct_MoveToLocation( );
 /// <summary>
@@ -192,7 +172,6 @@ private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_44 = "tab6upd
 private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_44 = (int) 0;
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_44 = true;
 private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_45 = new uScriptAct_SetFloat( );
-private System.Single logic_uScriptAct_SetFloat_Target_45 = (float) new float();
 private System.Boolean logic_uScriptAct_SetFloat_Out_45 = true;
 private uScriptAct_AddFloat logic_uScriptAct_AddFloat_uScriptAct_AddFloat_49 = new uScriptAct_AddFloat( );
 private System.Single[] logic_uScriptAct_AddFloat_A_49 = new System.Single[] {};
@@ -200,13 +179,10 @@ private System.Single[] logic_uScriptAct_AddFloat_B_49 = new System.Single[] {};
 private System.Single logic_uScriptAct_AddFloat_Result_49;
 private System.Boolean logic_uScriptAct_AddFloat_Out_49 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_52 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_52 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_52 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_52;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_52 = true;
 private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_53 = new uScriptAct_SetPreferenceKeyInt( );
 private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_53 = "tab6open";
-private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_53 = (int) new int();
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_53 = true;
 private uScriptAct_GUITexture logic_uScriptAct_GUITexture_uScriptAct_GUITexture_55 = new uScriptAct_GUITexture( );
 private UnityEngine.Rect logic_uScriptAct_GUITexture_Position_55 = new Rect( 0f, 0f, 0f, 0f );
@@ -236,10 +212,6 @@ private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolati
 private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Finished_56 = true;
 private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_59 = new uScriptAct_Delay( );
 /// <summary>
-/// A duration of 0 makes the delay fire its output without any wait.
-/// </summary>
-private System.Single logic_uScriptAct_Delay_Duration_59 = (float) 0;
-/// <summary>
 /// With Immediate set, the delay starts as soon as it is entered rather than waiting for the next
 /// frame.
 /// </summary>
@@ -247,8 +219,6 @@ private System.Boolean logic_uScriptAct_Delay_Immediate_59 = (bool) true;
 private System.Boolean logic_uScriptAct_Delay_AfterDelay_59 = true;
 private System.Boolean logic_uScriptAct_Delay_Stopped_59 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_60 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_60 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_60 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_60;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_60 = true;
 private uScriptAct_GetScreenSize logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_61 = new uScriptAct_GetScreenSize( );
@@ -256,14 +226,11 @@ private System.Single logic_uScriptAct_GetScreenSize_fullWidth_61;
 private System.Single logic_uScriptAct_GetScreenSize_fullHeight_61;
 private System.Boolean logic_uScriptAct_GetScreenSize_Out_61 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_62 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_B_62 = (float) 0;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_62 = true;
 private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_63 = new uScriptAct_GetPreferenceKeyInt( );
 private System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_63 = "tab6update";
-private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_63;
 private System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_63 = true;
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_64 = new uScriptCon_CompareInt();
-private System.Int32 logic_uScriptCon_CompareInt_A_64 = (int) 0;
 private System.Int32 logic_uScriptCon_CompareInt_B_64 = (int) new int();
 private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_64 = (bool) true;
 private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_64 = (bool) true;
@@ -273,10 +240,8 @@ private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_64 = (bool)
 private System.Boolean logic_uScriptCon_CompareInt_LessThan_64 = (bool) true;
 private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_66 = new uScriptAct_SetPreferenceKeyInt( );
 private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_66 = "tab_index";
-private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_66 = (int) new int();
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_66 = true;
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_67 = new uScriptCon_CompareInt();
-private System.Int32 logic_uScriptCon_CompareInt_A_67 = (int) new int();
 /// <summary>
 /// Also compared with 6, the index this tab writes into "tab_index".
 /// </summary>
@@ -300,16 +265,11 @@ private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Stopped_71 
 private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolating_71 = true;
 private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Finished_71 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_72 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_72 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_72 = (float) new float();
 private System.Single logic_uScriptAct_DivideFloat_Result_72;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_72 = true;
 private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_75 = new uScriptAct_SetFloat( );
-private System.Single logic_uScriptAct_SetFloat_Target_75 = (float) new float();
 private System.Boolean logic_uScriptAct_SetFloat_Out_75 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_77 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_77 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_77 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_77;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_77 = true;
 private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_78 = new uScriptAct_GetPreferenceKeyInt( );
@@ -318,7 +278,6 @@ private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScr
 /// claimed it.
 /// </summary>
 private System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_78 = "tab_index";
-private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_78;
 private System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_78 = true;
 private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_82 = new uScriptAct_SetPreferenceKeyInt( );
 private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_82 = "tab_index";
@@ -346,18 +305,12 @@ private System.Boolean logic_uScriptAct_Delay_Stopped_86 = true;
 private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_92 = new uScriptAct_SetComponentsRect( );
 private System.Boolean logic_uScriptAct_SetComponentsRect_Out_92 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_97 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_97 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_97 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_97;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_97 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_100 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_100 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_100 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_100;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_100 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_103 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_103 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_103 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_103;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_103 = true;
 private uScriptAct_AddFloat logic_uScriptAct_AddFloat_uScriptAct_AddFloat_105 = new uScriptAct_AddFloat( );
@@ -366,8 +319,6 @@ private System.Single[] logic_uScriptAct_AddFloat_B_105 = new System.Single[] {}
 private System.Single logic_uScriptAct_AddFloat_Result_105;
 private System.Boolean logic_uScriptAct_AddFloat_Out_105 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_107 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_107 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_107 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_107;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_107 = true;
 private uScriptAct_GUIHorizontalScrollbar logic_uScriptAct_GUIHorizontalScrollbar_uScriptAct_GUIHorizontalScrollbar_110 = new uScriptAct_GUIHorizontalScrollbar( );
@@ -379,13 +330,10 @@ private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_
 /// Float read from "star_lifetime".
 /// </summary>
 private System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_111 = "star_lifetime";
-private System.Single logic_uScriptAct_GetPreferenceKeyFloat_Value_111;
 private System.Boolean logic_uScriptAct_GetPreferenceKeyFloat_Out_111 = true;
 private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_114 = new uScriptAct_SetComponentsRect( );
 private System.Boolean logic_uScriptAct_SetComponentsRect_Out_114 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_116 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_116 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_116 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_116;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_116 = true;
 private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_118 = new uScriptAct_GetPreferenceKeyFloat( );
@@ -393,7 +341,6 @@ private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_
 /// Float read from "time", the source of the year shown.
 /// </summary>
 private System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_118 = "time";
-private System.Single logic_uScriptAct_GetPreferenceKeyFloat_Value_118;
 private System.Boolean logic_uScriptAct_GetPreferenceKeyFloat_Out_118 = true;
 private uScriptAct_GUISetSkin logic_uScriptAct_GUISetSkin_uScriptAct_GUISetSkin_120 = new uScriptAct_GUISetSkin( );
 private System.Boolean logic_uScriptAct_GUISetSkin_Out_120 = true;
@@ -403,25 +350,17 @@ private System.Single[] logic_uScriptAct_AddFloat_B_123 = new System.Single[] {}
 private System.Single logic_uScriptAct_AddFloat_Result_123;
 private System.Boolean logic_uScriptAct_AddFloat_Out_123 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_125 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_125 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_125 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_125;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_125 = true;
 private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_128 = new uScriptAct_SetComponentsRect( );
 private System.Boolean logic_uScriptAct_SetComponentsRect_Out_128 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_132 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_132 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_132 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_132;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_132 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_135 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_135 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_135 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_135;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_135 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_138 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_138 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_138 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_138;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_138 = true;
 private uScriptAct_GUILabel logic_uScriptAct_GUILabel_uScriptAct_GUILabel_139 = new uScriptAct_GUILabel( );
@@ -435,7 +374,6 @@ private System.String logic_uScriptAct_GUILabel_guiStyle_139 = "VegPopWatLabel";
 private System.Boolean logic_uScriptAct_GUILabel_Out_139 = true;
 private uScriptAct_GetPreferenceKeyString logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_140 = new uScriptAct_GetPreferenceKeyString( );
 private System.String logic_uScriptAct_GetPreferenceKeyString_KeyName_140 = "veg_label";
-private System.String logic_uScriptAct_GetPreferenceKeyString_Value_140;
 /// <summary>
 /// Shown when "veg_label" has never been stored.
 /// </summary>
@@ -449,22 +387,19 @@ private System.String logic_uScriptAct_GUILabel_guiStyle_143 = "VegPopWatLabel";
 private System.Boolean logic_uScriptAct_GUILabel_Out_143 = true;
 private uScriptAct_AccessListString logic_uScriptAct_AccessListString_uScriptAct_AccessListString_144 = new uScriptAct_AccessListString( );
 private System.String[] logic_uScriptAct_AccessListString_StringList_144 = new System.String[] {};
-private System.Int32 logic_uScriptAct_AccessListString_Index_144 = (int) new int();
-private System.String logic_uScriptAct_AccessListString_Value_144;
 private System.Boolean logic_uScriptAct_AccessListString_Out_144 = true;
 private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_145 = new uScriptAct_GetPreferenceKeyInt( );
 /// <summary>
 /// Integer read from "water_level", used as the index into the water labels.
 /// </summary>
 private System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_145 = "water_level";
-private System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_145;
 private System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_145 = true;
 private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_147 = new uScriptAct_GetPreferenceKeyFloat( );
 /// <summary>
-/// Float read from "population", scaled before it is shown.
+/// Float read from "Pop_Level", the population the vegetation graph writes, scaled before it is
+/// shown.
 /// </summary>
-private System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_147 = "population";
-private System.Single logic_uScriptAct_GetPreferenceKeyFloat_Value_147;
+private System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_147 = "Pop_Level";
 private System.Boolean logic_uScriptAct_GetPreferenceKeyFloat_Out_147 = true;
 private uScriptAct_FloatToString logic_uScriptAct_FloatToString_uScriptAct_FloatToString_148 = new uScriptAct_FloatToString( );
 private System.Single logic_uScriptAct_FloatToString_source_148;
@@ -490,7 +425,6 @@ private System.Object[] logic_uScriptAct_Concatenate_B_149 = new System.Object[]
 /// inside the strings themselves.
 /// </summary>
 private System.String logic_uScriptAct_Concatenate_Separator_149 = "";
-private System.String logic_uScriptAct_Concatenate_Result_149;
 private System.Boolean logic_uScriptAct_Concatenate_Out_149 = true;
 private uScriptAct_MultiplyFloat logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_150 = new uScriptAct_MultiplyFloat( );
 private System.Single[] logic_uScriptAct_MultiplyFloat_A_150 = new System.Single[] {};
@@ -505,7 +439,6 @@ private System.Object[] logic_uScriptAct_Concatenate_A_156 = new System.Object[]
 /// </summary>
 private System.Object[] logic_uScriptAct_Concatenate_B_156 = new System.Object[] {" million"};
 private System.String logic_uScriptAct_Concatenate_Separator_156 = "";
-private System.String logic_uScriptAct_Concatenate_Result_156;
 private System.Boolean logic_uScriptAct_Concatenate_Out_156 = true;
 private uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_158 = new uScriptAct_SetRandomFloat( );
 /// <summary>
@@ -527,20 +460,14 @@ private System.String logic_uScriptAct_GUILabel_ToolTip_159 = "";
 private System.String logic_uScriptAct_GUILabel_guiStyle_159 = "TimeLabel";
 private System.Boolean logic_uScriptAct_GUILabel_Out_159 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_165 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_165 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_165 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_165;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_165 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_166 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_166 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_166 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_166;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_166 = true;
 private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_167 = new uScriptAct_SetComponentsRect( );
 private System.Boolean logic_uScriptAct_SetComponentsRect_Out_167 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_173 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_173 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_173 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_173;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_173 = true;
 private uScriptAct_AddFloat logic_uScriptAct_AddFloat_uScriptAct_AddFloat_174 = new uScriptAct_AddFloat( );
@@ -549,20 +476,14 @@ private System.Single[] logic_uScriptAct_AddFloat_B_174 = new System.Single[] {}
 private System.Single logic_uScriptAct_AddFloat_Result_174;
 private System.Boolean logic_uScriptAct_AddFloat_Out_174 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_178 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_178 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_178 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_178;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_178 = true;
 private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_183 = new uScriptAct_SetComponentsRect( );
 private System.Boolean logic_uScriptAct_SetComponentsRect_Out_183 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_186 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_186 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_186 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_186;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_186 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_189 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_189 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_189 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_189;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_189 = true;
 private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_191 = new uScriptAct_SetComponentsRect( );
@@ -579,18 +500,12 @@ private System.Boolean logic_uScriptAct_GUIButton_Out_192 = true;
 private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_196 = new uScriptAct_SetComponentsRect( );
 private System.Boolean logic_uScriptAct_SetComponentsRect_Out_196 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_198 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_198 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_198 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_198;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_198 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_200 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_200 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_200 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_200;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_200 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_208 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_208 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_208 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_208;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_208 = true;
 private uScriptAct_AddFloat logic_uScriptAct_AddFloat_uScriptAct_AddFloat_209 = new uScriptAct_AddFloat( );
@@ -599,8 +514,6 @@ private System.Single[] logic_uScriptAct_AddFloat_B_209 = new System.Single[] {}
 private System.Single logic_uScriptAct_AddFloat_Result_209;
 private System.Boolean logic_uScriptAct_AddFloat_Out_209 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_210 = new uScriptAct_DivideFloat( );
-private System.Single logic_uScriptAct_DivideFloat_A_210 = (float) 0;
-private System.Single logic_uScriptAct_DivideFloat_B_210 = (float) 0;
 private System.Single logic_uScriptAct_DivideFloat_Result_210;
 private System.Boolean logic_uScriptAct_DivideFloat_Out_210 = true;
 private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_212 = new uScriptAct_SetPreferenceKeyInt( );
@@ -622,7 +535,6 @@ private System.Single logic_uScriptCon_TimedGate_Duration_213 = (float) 1;
 private System.Boolean logic_uScriptCon_TimedGate_StartOpen_213 = (bool) true;
 private System.Boolean logic_uScriptCon_TimedGate_TooSoon_213 = true;
 private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_214 = new uScriptCon_CompareFloat();
-private System.Single logic_uScriptCon_CompareFloat_A_214;
 /// <summary>
 /// The float comparison checks against 500; the branch taken depends on which side of 500 the
 /// compared value falls.
@@ -648,7 +560,6 @@ private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_
 /// different value from the one it writes.
 /// </summary>
 private System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_216 = "time_scale";
-private System.Single logic_uScriptAct_GetPreferenceKeyFloat_Value_216;
 /// <summary>
 /// Used when "time_scale" has never been stored; 2 puts the slider thumb at its left end on first
 /// run.
@@ -680,12 +591,10 @@ private System.Single logic_uScriptAct_SetPreferenceKeyFloat_Value_218;
 private System.Boolean logic_uScriptAct_SetPreferenceKeyFloat_Out_218 = true;
 private uScriptAct_GetPreferenceKeyString logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_219 = new uScriptAct_GetPreferenceKeyString( );
 private System.String logic_uScriptAct_GetPreferenceKeyString_KeyName_219 = "wat_label";
-private System.String logic_uScriptAct_GetPreferenceKeyString_Value_219;
-private System.String logic_uScriptAct_GetPreferenceKeyString_DefaultValue_219 = "Vegetation: None";
+private System.String logic_uScriptAct_GetPreferenceKeyString_DefaultValue_219 = "Water: None";
 private System.Boolean logic_uScriptAct_GetPreferenceKeyString_Out_219 = true;
 private uScriptAct_GetPreferenceKeyString logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_220 = new uScriptAct_GetPreferenceKeyString( );
 private System.String logic_uScriptAct_GetPreferenceKeyString_KeyName_220 = "pop_label";
-private System.String logic_uScriptAct_GetPreferenceKeyString_Value_220;
 /// <summary>
 /// Shown when "pop_label" has never been stored.
 /// </summary>

@@ -5,6 +5,553 @@ using UnityEngine;
 public partial class GUI_Tab6 : uScriptLogic
 {
     /// <summary>
+    /// Refreshes the cached "_previous" copies and finds the scene objects by name. The camera
+    /// target of the move (local_80) and the spawn point (local_222) are the objects the sibling
+    /// tab GUI_Tab3 finds under the same roles. The GUIText target local_549 has no name anywhere
+    /// in this graph, so only its copy is kept in step.
+    /// </summary>
+    private void SyncUnityHooks()
+    {
+        SyncEventListeners();
+        if (null == local_80_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_80_UnityEngine_GameObject = GameObject.Find("Main Camera");
+        }
+        if (local_80_UnityEngine_GameObject_previous != local_80_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_80_UnityEngine_GameObject_previous = local_80_UnityEngine_GameObject;
+        }
+        if (local_221_UnityEngine_GameObject_previous != local_221_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_221_UnityEngine_GameObject_previous = local_221_UnityEngine_GameObject;
+        }
+        if (null == local_222_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_222_UnityEngine_GameObject = GameObject.Find("GUISpawn");
+        }
+        if (local_222_UnityEngine_GameObject_previous != local_222_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_222_UnityEngine_GameObject_previous = local_222_UnityEngine_GameObject;
+        }
+        if (local_549_UnityEngine_GameObject_previous != local_549_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_549_UnityEngine_GameObject_previous = local_549_UnityEngine_GameObject;
+        }
+    }
+
+    /// <summary>
+    /// As SyncUnityHooks, without the lookups: OnEnable runs before Start, which finds the objects.
+    /// </summary>
+    private void RegisterForUnityHooks()
+    {
+        SyncEventListeners();
+        if (local_80_UnityEngine_GameObject_previous != local_80_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_80_UnityEngine_GameObject_previous = local_80_UnityEngine_GameObject;
+        }
+        if (local_221_UnityEngine_GameObject_previous != local_221_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_221_UnityEngine_GameObject_previous = local_221_UnityEngine_GameObject;
+        }
+        if (local_222_UnityEngine_GameObject_previous != local_222_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_222_UnityEngine_GameObject_previous = local_222_UnityEngine_GameObject;
+        }
+        if (local_549_UnityEngine_GameObject_previous != local_549_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_549_UnityEngine_GameObject_previous = local_549_UnityEngine_GameObject;
+        }
+    }
+
+    /// <summary>
+    /// Binds the graph's events to the master object: start (5), the two update events (47, 85) and
+    /// the GUI event (73). Each binding is redone while its instance is null or the graph is not
+    /// registered.
+    /// </summary>
+    private void SyncEventListeners()
+    {
+        if (null == event_UnityEngine_GameObject_Instance_5 || m_RegisteredForEvents == false)
+        {
+            event_UnityEngine_GameObject_Instance_5 = uScript_MasterComponent.LatestMaster;
+            if (null != event_UnityEngine_GameObject_Instance_5)
+            {
+                uScript_Global component = event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Global>();
+                if (null == component)
+                {
+                    component = event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Global>();
+                }
+                if (null != component)
+                {
+                    component.uScriptStart += new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_5);
+                    component.uScriptLateStart += new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_5);
+                }
+            }
+        }
+        if (null == event_UnityEngine_GameObject_Instance_47 || m_RegisteredForEvents == false)
+        {
+            event_UnityEngine_GameObject_Instance_47 = uScript_MasterComponent.LatestMaster;
+            if (null != event_UnityEngine_GameObject_Instance_47)
+            {
+                uScript_Update component = event_UnityEngine_GameObject_Instance_47.GetComponent<uScript_Update>();
+                if (null == component)
+                {
+                    component = event_UnityEngine_GameObject_Instance_47.AddComponent<uScript_Update>();
+                }
+                if (null != component)
+                {
+                    component.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_47);
+                    component.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_47);
+                    component.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_47);
+                }
+            }
+        }
+        if (null == event_UnityEngine_GameObject_Instance_73 || m_RegisteredForEvents == false)
+        {
+            event_UnityEngine_GameObject_Instance_73 = uScript_MasterComponent.LatestMaster;
+            if (null != event_UnityEngine_GameObject_Instance_73)
+            {
+                // The GUI listener is this graph's own uScript_GUI, added once and kept.
+                if (null == thisScriptsOnGuiListener)
+                {
+                    thisScriptsOnGuiListener = event_UnityEngine_GameObject_Instance_73.AddComponent<uScript_GUI>();
+                }
+                uScript_GUI component = thisScriptsOnGuiListener;
+                if (null != component)
+                {
+                    component.OnGui += new uScript_GUI.uScriptEventHandler(this.Instance_OnGui_73);
+                }
+            }
+        }
+        if (null == event_UnityEngine_GameObject_Instance_85 || m_RegisteredForEvents == false)
+        {
+            event_UnityEngine_GameObject_Instance_85 = uScript_MasterComponent.LatestMaster;
+            if (null != event_UnityEngine_GameObject_Instance_85)
+            {
+                uScript_Update component = event_UnityEngine_GameObject_Instance_85.GetComponent<uScript_Update>();
+                if (null == component)
+                {
+                    component = event_UnityEngine_GameObject_Instance_85.AddComponent<uScript_Update>();
+                }
+                if (null != component)
+                {
+                    component.OnUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_85);
+                    component.OnLateUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_85);
+                    component.OnFixedUpdate += new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_85);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Removes every handler SyncEventListeners added, from the same components.
+    /// </summary>
+    private void UnregisterEventListeners()
+    {
+        if (null != event_UnityEngine_GameObject_Instance_5)
+        {
+            uScript_Global component = event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Global>();
+            if (null != component)
+            {
+                component.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_5);
+                component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_5);
+            }
+        }
+        if (null != event_UnityEngine_GameObject_Instance_47)
+        {
+            uScript_Update component = event_UnityEngine_GameObject_Instance_47.GetComponent<uScript_Update>();
+            if (null != component)
+            {
+                component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_47);
+                component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_47);
+                component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_47);
+            }
+        }
+        if (null != event_UnityEngine_GameObject_Instance_73)
+        {
+            if (null == thisScriptsOnGuiListener)
+            {
+                thisScriptsOnGuiListener = event_UnityEngine_GameObject_Instance_73.AddComponent<uScript_GUI>();
+            }
+            uScript_GUI component = thisScriptsOnGuiListener;
+            if (null != component)
+            {
+                component.OnGui -= new uScript_GUI.uScriptEventHandler(this.Instance_OnGui_73);
+            }
+        }
+        if (null != event_UnityEngine_GameObject_Instance_85)
+        {
+            uScript_Update component = event_UnityEngine_GameObject_Instance_85.GetComponent<uScript_Update>();
+            if (null != component)
+            {
+                component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_85);
+                component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_85);
+                component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_85);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Every node is given the object that holds the graph's component.
+    /// </summary>
+    public override void SetParent(GameObject g)
+    {
+        parentGameObject = g;
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_0.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_2.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_3.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_6.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_8.SetParent(g);
+        logic_uScriptAct_GUIButton_uScriptAct_GUIButton_10.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_13.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_16.SetParent(g);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_19.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_21.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_25.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_26.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_28.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_29.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_31.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_32.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_33.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_34.SetParent(g);
+        logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_37.SetParent(g);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_39.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_41.SetParent(g);
+        logic_uScriptAct_GUISetSkin_uScriptAct_GUISetSkin_42.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_44.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_45.SetParent(g);
+        logic_uScriptAct_AddFloat_uScriptAct_AddFloat_49.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_52.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_53.SetParent(g);
+        logic_uScriptAct_GUITexture_uScriptAct_GUITexture_55.SetParent(g);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_56.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_59.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_60.SetParent(g);
+        logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_61.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_62.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_63.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_64.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_66.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_67.SetParent(g);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_71.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_72.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_75.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_77.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_78.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_82.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyRect_uScriptAct_SetPreferenceKeyRect_83.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_86.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_92.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_97.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_100.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_103.SetParent(g);
+        logic_uScriptAct_AddFloat_uScriptAct_AddFloat_105.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_107.SetParent(g);
+        logic_uScriptAct_GUIHorizontalScrollbar_uScriptAct_GUIHorizontalScrollbar_110.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_111.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_114.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_116.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_118.SetParent(g);
+        logic_uScriptAct_GUISetSkin_uScriptAct_GUISetSkin_120.SetParent(g);
+        logic_uScriptAct_AddFloat_uScriptAct_AddFloat_123.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_125.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_128.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_132.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_135.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_138.SetParent(g);
+        logic_uScriptAct_GUILabel_uScriptAct_GUILabel_139.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_140.SetParent(g);
+        logic_uScriptAct_GUILabel_uScriptAct_GUILabel_143.SetParent(g);
+        logic_uScriptAct_AccessListString_uScriptAct_AccessListString_144.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_145.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_147.SetParent(g);
+        logic_uScriptAct_FloatToString_uScriptAct_FloatToString_148.SetParent(g);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_149.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_150.SetParent(g);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_156.SetParent(g);
+        logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_158.SetParent(g);
+        logic_uScriptAct_GUILabel_uScriptAct_GUILabel_159.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_165.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_166.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_167.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_173.SetParent(g);
+        logic_uScriptAct_AddFloat_uScriptAct_AddFloat_174.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_178.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_183.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_186.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_189.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_191.SetParent(g);
+        logic_uScriptAct_GUIButton_uScriptAct_GUIButton_192.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_196.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_198.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_200.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_208.SetParent(g);
+        logic_uScriptAct_AddFloat_uScriptAct_AddFloat_209.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_210.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_212.SetParent(g);
+        logic_uScriptCon_TimedGate_uScriptCon_TimedGate_213.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_214.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_215.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_216.SetParent(g);
+        logic_uScriptAct_GUIHorizontalScrollbar_uScriptAct_GUIHorizontalScrollbar_217.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_218.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_219.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_220.SetParent(g);
+        logic_uScriptAct_Destroy_uScriptAct_Destroy_223.SetParent(g);
+        logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_224.SetParent(g);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_548.SetParent(g);
+    }
+
+    /// <summary>
+    /// The node events are hooked once for the component's life and unhooked in OnDestroy.
+    /// </summary>
+    public void Awake()
+    {
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_10.OnButtonDown += new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonDown_10);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_10.OnButtonHeld += new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonHeld_10);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_10.OnButtonUp += new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonUp_10);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_10.OnButtonClicked += new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonClicked_10);
+        this.logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_37.Finished += new System.EventHandler(this.uScriptAct_MoveToLocation_Finished_37);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_192.OnButtonDown += new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonDown_192);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_192.OnButtonHeld += new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonHeld_192);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_192.OnButtonUp += new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonUp_192);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_192.OnButtonClicked += new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonClicked_192);
+        this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_213.Out += new uScriptCon_TimedGate.uScriptEventHandler(this.uScriptCon_TimedGate_Out_213);
+        this.logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_224.FinishedSpawning += new uScriptAct_SpawnPrefab.uScriptEventHandler(this.uScriptAct_SpawnPrefab_FinishedSpawning_224);
+        this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_548.OnOut += new System.EventHandler(this.uScriptAct_ToggleComponent_OnOut_548);
+        this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_548.OffOut += new System.EventHandler(this.uScriptAct_ToggleComponent_OffOut_548);
+        this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_548.ToggleOut += new System.EventHandler(this.uScriptAct_ToggleComponent_ToggleOut_548);
+    }
+
+    /// <summary>
+    /// OnEnable has already run; this finds the scene objects, then marks the graph registered.
+    /// </summary>
+    public void Start()
+    {
+        SyncUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    public void OnEnable()
+    {
+        RegisterForUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    /// <summary>
+    /// Clearing the flag makes the next OnEnable bind every event again.
+    /// </summary>
+    public void OnDisable()
+    {
+        UnregisterEventListeners();
+        m_RegisteredForEvents = false;
+    }
+
+    /// <summary>
+    /// Once a frame: a fresh relay budget, a pending continuation if a break left one, then the
+    /// nodes that need a tick and the driven slides and delays.
+    /// </summary>
+    public void Update()
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        if (m_ContinueExecution != null)
+        {
+            ContinueExecution continueExecution = m_ContinueExecution;
+            m_ContinueExecution = null;
+            m_Breakpoint = false;
+            continueExecution();
+            return;
+        }
+        UpdateEditorValues();
+        SyncEventListeners();
+        // The camera move raises Finished, the gate Out and the spawn FinishedSpawning from their
+        // own ticks.
+        this.logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_37.Update();
+        this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_213.Update();
+        this.logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_224.Update();
+        if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_56)
+        {
+            Relay_Driven_56();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_59)
+        {
+            Relay_DrivenDelay_59();
+        }
+        if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_71)
+        {
+            Relay_Driven_71();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_86)
+        {
+            Relay_DrivenDelay_86();
+        }
+        if (true == logic_uScriptAct_Destroy_WaitOneTick_223)
+        {
+            Relay_WaitOneTick_223();
+        }
+    }
+
+    /// <summary>
+    /// Removes the node handlers added in Awake.
+    /// </summary>
+    public void OnDestroy()
+    {
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_10.OnButtonDown -= new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonDown_10);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_10.OnButtonHeld -= new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonHeld_10);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_10.OnButtonUp -= new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonUp_10);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_10.OnButtonClicked -= new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonClicked_10);
+        this.logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_37.Finished -= new System.EventHandler(this.uScriptAct_MoveToLocation_Finished_37);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_192.OnButtonDown -= new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonDown_192);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_192.OnButtonHeld -= new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonHeld_192);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_192.OnButtonUp -= new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonUp_192);
+        this.logic_uScriptAct_GUIButton_uScriptAct_GUIButton_192.OnButtonClicked -= new uScriptAct_GUIButton.uScriptEventHandler(this.uScriptAct_GUIButton_OnButtonClicked_192);
+        this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_213.Out -= new uScriptCon_TimedGate.uScriptEventHandler(this.uScriptCon_TimedGate_Out_213);
+        this.logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_224.FinishedSpawning -= new uScriptAct_SpawnPrefab.uScriptEventHandler(this.uScriptAct_SpawnPrefab_FinishedSpawning_224);
+        this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_548.OnOut -= new System.EventHandler(this.uScriptAct_ToggleComponent_OnOut_548);
+        this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_548.OffOut -= new System.EventHandler(this.uScriptAct_ToggleComponent_OffOut_548);
+        this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_548.ToggleOut -= new System.EventHandler(this.uScriptAct_ToggleComponent_ToggleOut_548);
+    }
+
+    /// <summary>
+    /// Each event from the master starts a fresh chain: the relay count is cleared first, but only
+    /// while it is under the limit.
+    /// </summary>
+    private void Instance_uScriptStart_5(System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_5();
+    }
+
+    private void Instance_uScriptLateStart_5(System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_5();
+    }
+
+    private void Instance_OnUpdate_47(System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUpdate_47();
+    }
+
+    private void Instance_OnLateUpdate_47(System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnLateUpdate_47();
+    }
+
+    private void Instance_OnFixedUpdate_47(System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnFixedUpdate_47();
+    }
+
+    /// <summary>
+    /// The two GUI event values are stored before relaying, so nodes reached from OnGui read this
+    /// pass's state.
+    /// </summary>
+    private void Instance_OnGui_73(System.Object o, uScript_GUI.GUIEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        this.event_UnityEngine_GameObject_GUIChanged_73 = e.GUIChanged;
+        this.event_UnityEngine_GameObject_FocusedControl_73 = e.FocusedControl;
+        Relay_OnGui_73();
+    }
+
+    private void Instance_OnUpdate_85(System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUpdate_85();
+    }
+
+    private void Instance_OnLateUpdate_85(System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnLateUpdate_85();
+    }
+
+    private void Instance_OnFixedUpdate_85(System.Object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnFixedUpdate_85();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonDown_10(System.Object o, System.EventArgs e)
+    {
+        Relay_OnButtonDown_10();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonHeld_10(System.Object o, System.EventArgs e)
+    {
+        Relay_OnButtonHeld_10();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonUp_10(System.Object o, System.EventArgs e)
+    {
+        Relay_OnButtonUp_10();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonClicked_10(System.Object o, System.EventArgs e)
+    {
+        Relay_OnButtonClicked_10();
+    }
+
+    private void uScriptAct_MoveToLocation_Finished_37(System.Object o, System.EventArgs e)
+    {
+        Relay_Finished_37();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonDown_192(System.Object o, System.EventArgs e)
+    {
+        Relay_OnButtonDown_192();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonHeld_192(System.Object o, System.EventArgs e)
+    {
+        Relay_OnButtonHeld_192();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonUp_192(System.Object o, System.EventArgs e)
+    {
+        Relay_OnButtonUp_192();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonClicked_192(System.Object o, System.EventArgs e)
+    {
+        Relay_OnButtonClicked_192();
+    }
+
+    /// <summary>
     /// The sender and event arguments are not used; the event is only forwarded to its relay.
     /// </summary>
     private void uScriptCon_TimedGate_Out_213(System.Object o, System.EventArgs e)

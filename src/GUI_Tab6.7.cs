@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-using UnityEngine.Serialization;
-
 using Object = UnityEngine.Object;
 
 public partial class GUI_Tab6 : uScriptLogic

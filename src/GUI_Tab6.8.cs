@@ -245,4 +245,41 @@ public partial class GUI_Tab6 : uScriptLogic
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("GUI_Tab6.uscript:549", local_549_UnityEngine_GameObject);
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("813ecaa9-a1cc-4884-b111-0cd95c43d6f9", local_549_UnityEngine_GameObject);
    }
+
+   /// <summary>
+   /// The signature of a relay, kept by CheckDebugBreak so a node paused at a breakpoint can be run
+   /// again on resume.
+   /// </summary>
+   private delegate void ContinueExecution();
+
+   /// <summary>
+   /// Returns true when the calling relay must stop before its node runs; the relay is kept in
+   /// m_ContinueExecution and Update runs it on the next frame.
+   /// </summary>
+   private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+   {
+      // While a break is pending, every node stops, so the graph stays frozen until it resumes.
+      if (m_Breakpoint)
+      {
+         return true;
+      }
+      if (uScript_MasterComponent.FindBreakpoint(guid))
+      {
+         // The node that paused is seen again on resume with its guid as the current breakpoint;
+         // clearing it lets the node run once instead of pausing again.
+         if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+         {
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+            return false;
+         }
+         uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+         UpdateEditorValues();
+         UnityEngine.Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time + ")");
+         UnityEngine.Debug.Break();
+         m_ContinueExecution = method;
+         m_Breakpoint = true;
+         return true;
+      }
+      return false;
+   }
 }

@@ -1,9 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
@@ -11,10 +7,10 @@ using UnityEngine.UI;
 public partial class GUI_Tab6 : uScriptLogic
 {
     /// <summary>
-    /// Upper bound on relay calls, set at 1000. Where it is enforced is not in this part of the
-    /// class.
+    /// Upper bound on relay calls, set at 1000. A read-only field rather than a const, because some
+    /// relays read it as this.MaxRelayCallCount.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private readonly int MaxRelayCallCount = 1000;
 
     private GameObject parentGameObject;
 
@@ -261,13 +257,6 @@ public partial class GUI_Tab6 : uScriptLogic
     private int logic_uScriptCon_CompareInt_A_25 = (int)0;
 
     /// <summary>
-    /// This store node writes 1, while the other SetPreferenceKeyInt nodes start at 0. That gives a
-    /// two-state flag, which is read back through the GetPreferenceKeyInt nodes whose defaults are
-    /// 0.
-    /// </summary>
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_26 = (int)1;
-
-    /// <summary>
     /// A default of 0 is what the read returns when the key has never been stored. A first run
     /// therefore behaves like the 0 state of the flag.
     /// </summary>
@@ -300,16 +289,16 @@ public partial class GUI_Tab6 : uScriptLogic
     private int logic_uScriptAct_SetPreferenceKeyInt_Value_34 = (int)0;
 
     /// <summary>
-    /// With asOffset true, the move target is added to the current position rather than used as an
-    /// absolute position. The full move takes totalTime, 1 second here.
+    /// With asOffset false, the camera moves to the target as an absolute position (the camera
+    /// positions are absolute). The full move takes totalTime, 1 second here.
     /// </summary>
-    private bool logic_uScriptAct_MoveToLocation_asOffset_37 = (bool)true;
+    private bool logic_uScriptAct_MoveToLocation_asOffset_37 = (bool)false;
 
     private float logic_uScriptAct_MoveToLocation_totalTime_37 = (float)1;
 
     /// <summary>
-    /// The offset is -1080 on Y, one full 1080-unit screen height downward. Combined with the
-    /// offset move above, this slides the panel off by one screen height over 1 second.
+    /// The vector starts at -1080 on Y, one full 1080-unit screen height downward. Relay_In_39
+    /// overwrites it with camera_tab_position before the camera moves there.
     /// </summary>
     private UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_39 = new Vector3((float)0, (float)-1080, (float)0);
 
@@ -324,8 +313,6 @@ public partial class GUI_Tab6 : uScriptLogic
     private UnityEngine.Rect logic_uScriptAct_SetComponentsRect_OutputRect_41;
 
     private UnityEngine.GUISkin logic_uScriptAct_GUISetSkin_skin_42;
-
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_44 = (int)0;
 
     private float logic_uScriptAct_SetFloat_Value_45 = (float)0;
 
@@ -356,7 +343,7 @@ public partial class GUI_Tab6 : uScriptLogic
 
     /// <summary>
     /// The interpolation runs from 255 down to 0, a 0–255 channel range, so this reads as a fade to
-    /// fully transparent. Its time is not set here, unlike node 71.
+    /// fully transparent. Its time is not set here.
     /// </summary>
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_56 = (float)255;
 
@@ -424,12 +411,6 @@ public partial class GUI_Tab6 : uScriptLogic
 
     private int logic_uScriptCon_CompareInt_A_64 = (int)0;
 
-    /// <summary>
-    /// Compare node 64 tests a value against 1, matching the 0/1 flag stored by the preference
-    /// nodes.
-    /// </summary>
-    private int logic_uScriptCon_CompareInt_B_64 = (int)1;
-
     private int logic_uScriptAct_SetPreferenceKeyInt_Value_66 = (int)0;
 
     private int logic_uScriptCon_CompareInt_A_67 = (int)0;
@@ -437,12 +418,6 @@ public partial class GUI_Tab6 : uScriptLogic
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_71 = (float)255;
 
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_71 = (float)0;
-
-    /// <summary>
-    /// This is the same 255 → 0 fade as node 56, but over 1.5 seconds, so the two fades do not end
-    /// together.
-    /// </summary>
-    private float logic_uScriptAct_InterpolateFloatLinearSmooth_time_71 = (float)1.5;
 
     private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_71 = uScript_Lerper.LoopType.none;
 
@@ -806,12 +781,6 @@ public partial class GUI_Tab6 : uScriptLogic
     private float logic_uScriptAct_GUIHorizontalScrollbar_Value_217 = (float)0;
 
     private float logic_uScriptAct_GUIHorizontalScrollbar_Size_217 = (float)1;
-
-    /// <summary>
-    /// The value written back starts at 0. If it is stored before the slider has produced a value,
-    /// the saved setting becomes the left end of the range.
-    /// </summary>
-    private float logic_uScriptAct_SetPreferenceKeyFloat_Value_218 = (float)0;
 
     private string logic_uScriptAct_GetPreferenceKeyString_Value_219;
 
