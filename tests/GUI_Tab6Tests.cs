@@ -11,6 +11,8 @@ public class GUI_Tab6Tests
 {
     const string Cameras = "inspector:_uScript,GUI_Tab6_Component(camera_intial_position=(0,0,-10), camera_tab_position=(2,0,-10))";
     const string ClickClosed = "gui:950,250", ClickOpen = "gui:530,250", ClickSuper = "gui:700,420";
+    // The tabs' start writes tab_index 0 in the first frame; the tab is drawn once it is 1 again.
+    const string Shown = "set:tab_index=1";
 
     static string Drawn(string what) { return GUI.LastDrawn.FirstOrDefault(line => line.Contains(what)); }
 
@@ -31,7 +33,7 @@ public class GUI_Tab6Tests
     [Fact]
     public void WhileTabIndexIs1Or6TheTabIsDrawnWithItsSlidersAndLabels()
     {
-        var game = Play.Level("Level_1", "set:tab_index=1", "set:time=3.5", "set:star_lifetime=10", "set:Pop_Level=100.5", "frames:3");
+        var game = Play.Level("Level_1", "set:time=3.5", "set:star_lifetime=10", "set:Pop_Level=100.5", "frames:1", Shown, "frames:2");
         Assert.NotNull(Drawn("Button (x:930.91, y:192, width:51.2, height:128) \"Switch Tabs\""));
         Assert.NotNull(Drawn("DrawTexture (x:982.11, y:96, width:409.6, height:512) texture TimeTabBack"));
         Assert.NotNull(Drawn("HorizontalScrollbar (x:1033.31, y:128, width:256, height:32) 5"));
@@ -39,8 +41,8 @@ public class GUI_Tab6Tests
         Assert.NotNull(Drawn("Label (x:1033.31, y:256, width:256, height:32) \"Water: None\""));
         Assert.NotNull(Drawn("Label (x:1033.31, y:295.38, width:256, height:32) \"Vegetation: None\""));
         string population = Drawn("\"Population:");
-        Assert.EndsWith(" million\"", population);
-        float shown = float.Parse(population.Split(':').Last().Replace(" million\"", ""), CultureInfo.CurrentCulture);
+        Assert.EndsWith(" million\" style TimeLabel", population);
+        float shown = float.Parse(population.Split(':').Last().Replace(" million\" style TimeLabel", ""), CultureInfo.CurrentCulture);
         Assert.InRange(shown, 100.5f, 120.6f);
         // The time-scale slider shows the stored value and writes it back.
         PlayerPrefs.SetFloat("time_scale", 0.75f);
@@ -55,7 +57,7 @@ public class GUI_Tab6Tests
     [Fact]
     public void ClickingTheButtonOpensTheTabAndClickingAgainClosesIt()
     {
-        var game = Play.Level("Level_1", "set:tab_index=1", Cameras, "frames:1", ClickClosed);
+        var game = Play.Level("Level_1", Cameras, "frames:1", Shown, ClickClosed);
         Assert.Equal(6, PlayerPrefs.GetInt("tab_index"));
         Assert.Equal(1, PlayerPrefs.GetInt("tab6update"));
         Assert.Equal(0, PlayerPrefs.GetInt("tab1_teleport", -1));
@@ -76,7 +78,7 @@ public class GUI_Tab6Tests
     [Fact]
     public void AClickWhileTheTabIsMovingIsIgnored()
     {
-        Play.Level("Level_1", "set:tab_index=1", "frames:1", ClickClosed, "frames:60", ClickOpen, "frames:100");
+        Play.Level("Level_1", "frames:1", Shown, ClickClosed, "frames:60", ClickOpen, "frames:100");
         Assert.Equal(6, PlayerPrefs.GetInt("tab_index"));
         Assert.Equal(512f, PlayerPrefs.GetFloat("Tab6_rect_x"));
     }
@@ -84,8 +86,8 @@ public class GUI_Tab6Tests
     [Fact]
     public void TheSuperButtonSetsTheExplodeSwitchAndSpawnsOneGUITab62()
     {
-        var game = Play.Level("Level_1", "set:tab_index=1", "inspector:GUISpawn,Transform(position=(1,2,3))",
-            "frames:1", ClickClosed, "frames:130", ClickSuper, "frames:1");
+        var game = Play.Level("Level_1", "inspector:GUISpawn,Transform(position=(1,2,3))",
+            "frames:1", Shown, ClickClosed, "frames:130", ClickSuper, "frames:1");
         Assert.Equal(1, PlayerPrefs.GetInt("sun_explodeswitch"));
         Assert.Equal(new Vector3(1f, 2f, 3f), GameObject.Find("GUITab62").transform.position);
         game.Run(new[] { ClickSuper, "frames:2" });

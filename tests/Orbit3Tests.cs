@@ -31,7 +31,8 @@ public class Orbit3Tests
     [Fact]
     public void EachFrameTheMoonIsPlacedOnItsEllipseAndTheAngleSteps()
     {
-        var game = Play.Level("Level_1", "set:time_scale=2.0", "frames:2");
+        // The time tab (GUI_Tab6) would write its own time_scale at start: it is turned off.
+        var game = Play.Level("Level_1", Play.Off("GUI_Tab6"), "set:time_scale=2.0", "frames:2");
         Orbit3 moon = Moon();
         float step = 2f * 128.64f / 180f;
         // Ten frames pass the wrap at 6.28 (theta then starts again from 0).

@@ -86,6 +86,8 @@ namespace UnityEngine
 
         static string Show(GUIContent c) { return c == null ? "" : c.image != null ? Show(c.image) : "\"" + c.text + "\""; }
 
+        static string Show(GUIStyle style) { return style == null || style.name == "" ? "" : " style " + style.name; }
+
         static bool Clicked(Rect rect) { return enabled && click.HasValue && rect.Contains(click.Value); }
 
         public static bool Button(Rect position, string text) { return Button(position, new GUIContent(text), null); }
@@ -97,7 +99,7 @@ namespace UnityEngine
         public static bool Button(Rect position, GUIContent content, GUIStyle style)
         {
             bool hit = Clicked(position);
-            Record("Button", position, Show(content) + (hit ? " clicked" : ""));
+            Record("Button", position, Show(content) + Show(style) + (hit ? " clicked" : ""));
             if (hit) changed = true;
             return hit;
         }
@@ -105,7 +107,7 @@ namespace UnityEngine
         public static void Label(Rect position, string text) { Label(position, new GUIContent(text), null); }
         public static void Label(Rect position, Texture image) { Label(position, new GUIContent(image), null); }
         public static void Label(Rect position, string text, GUIStyle style) { Label(position, new GUIContent(text), style); }
-        public static void Label(Rect position, GUIContent content, GUIStyle style) { Record("Label", position, Show(content)); }
+        public static void Label(Rect position, GUIContent content, GUIStyle style) { Record("Label", position, Show(content) + Show(style)); }
 
         public static void Box(Rect position, string text) { Record("Box", position, Show(new GUIContent(text))); }
         public static void Box(Rect position, Texture image) { Record("Box", position, Show(image)); }
