@@ -3,7 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 
-using UnityEngine.UI;
 
 public partial class vegetation : uScriptLogic
 {

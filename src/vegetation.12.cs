@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 
 
 public partial class vegetation : uScriptLogic
@@ -256,4 +255,44 @@ private void UpdateEditorValues()
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "d57e2449-f9d0-4c66-be59-db15b163f39f" , (object)property_text_Detox_ScriptEditor_Parameter_text_128_Get_Refresh() ) ;
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "fafc9d9f-23aa-4ad1-92ae-c5f845c15435" , (object)property_text_Detox_ScriptEditor_Parameter_text_142_Get_Refresh() ) ;
 }
+
+/// <summary>
+/// Returns true when execution should stop here. A caller that gets true must not run its node;
+/// the node runs later through the stored continuation, which Update calls on a later frame.
+/// </summary>
+private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+{
+      // While a break is already pending, every other node also reports a break, so nothing else
+      // in the graph runs until the pending one is resumed.
+      if (m_Breakpoint)
+      {
+         return true;
+      }
+      if (uScript_MasterComponent.FindBreakpoint(guid))
+      {
+         // The second time the same guid is checked, the break is treated as taken: the current
+         // breakpoint is cleared and false is returned, so the node runs instead of pausing again.
+         if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+         {
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+         }
+         else
+         {
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+            // Values are pushed before pausing so the editor shows the state at this node.
+            UpdateEditorValues();
+            UnityEngine.Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time + ")");
+            UnityEngine.Debug.Break();
+            m_ContinueExecution = method;
+            m_Breakpoint = true;
+            return true;
+         }
+      }
+      return false;
+}
+
+/// <summary>
+/// Signature of the node method stored for resuming after a breakpoint.
+/// </summary>
+private delegate void ContinueExecution();
 }

@@ -512,7 +512,8 @@ public partial class vegetation : uScriptLogic
             logic_uScriptCon_CompareInt_A_198 = local_196_System_Int32;
             logic_uScriptCon_CompareInt_uScriptCon_CompareInt_198.In(logic_uScriptCon_CompareInt_A_198, logic_uScriptCon_CompareInt_B_198);
             bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_198.NotEqualTo;
-            bool test2 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_198.LessThan;
+            // Equal to B clears life_check and not equal goes on, as node 201 does for population_check.
+            bool test2 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_198.EqualTo;
             if (test == true)
             {
                Relay_In_204();

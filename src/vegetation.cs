@@ -14,7 +14,7 @@ public partial class vegetation : uScriptLogic
     private GameObject parentGameObject;
     private uScript_GUI thisScriptsOnGuiListener;
     private bool m_RegisteredForEvents = false;
-    private ContinueExecution m_ContinueExecution = ContinueExecution.WaitForFrame;
+    private ContinueExecution m_ContinueExecution;
     private bool m_Breakpoint = false;
     /// <summary>
     /// Starts at zero for each new instance. Its only declared bound is MaxRelayCallCount.

@@ -62,7 +62,8 @@ public class StarWheelTests
         Assert.Equal(6, PlayerPrefs.GetInt("sun_selection"));
         Assert.Equal(425f, PlayerPrefs.GetFloat("orbit_d"));
         Assert.Equal(0.5f, PlayerPrefs.GetFloat("orbit_e"));
-        foreach (string check in new[] { "atmosphere_check", "water_check", "life_check", "population_check", "StatScreen" })
+        // StatScreen is not among them: Level_1's vegetation graph writes it from its first tenth of a second.
+        foreach (string check in new[] { "atmosphere_check", "water_check", "life_check", "population_check" })
         {
             Assert.Equal(0, PlayerPrefs.GetInt(check, -1));
         }
