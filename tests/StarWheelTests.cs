@@ -57,22 +57,20 @@ public class StarWheelTests
         var game = Play.Level("menu", "trigger:TriggerCube,K", "click:StarSelect", "frames:30");
         Assert.Equal(new Vector3(0f, 8f, 7.86f), GameObject.Find("StarWheel").transform.localPosition);
         Assert.True(GameObject.Find("Loading").GetComponent<GUIText>().enabled);
-        game.Run("frames:30");
+        // The preferences as the new game hands them to Level_1, before that level's graphs run.
+        for (int i = 0; i < 30 && Application.loadedLevelName != "Level_1"; i++) game.Run("frames:1");
         Assert.Equal("Level_1", Application.loadedLevelName);
         Assert.Equal(6, PlayerPrefs.GetInt("sun_selection"));
         Assert.Equal(425f, PlayerPrefs.GetFloat("orbit_d"));
         Assert.Equal(0.5f, PlayerPrefs.GetFloat("orbit_e"));
-        // StatScreen is left out: in Level_1 atmoshpere at once gives the new, airless planet its status.
-        foreach (string check in new[] { "atmosphere_check", "water_check", "life_check", "population_check" })
+        foreach (string check in new[] { "atmosphere_check", "water_check", "life_check", "population_check", "StatScreen" })
         {
             Assert.Equal(0, PlayerPrefs.GetInt(check, -1));
         }
-        foreach (string level in new[] { "C", "Fe", "Water_Level", "solar_flare" })
+        foreach (string level in new[] { "C", "Fe", "moon_count", "Water_Level", "solar_flare" })
         {
             Assert.Equal(0f, PlayerPrefs.GetFloat(level, -1f));
         }
-        // moon_count is reset to 0 too; then Level_1's one moon (Orbit3) counts itself at its start.
-        Assert.Equal(1f, PlayerPrefs.GetFloat("moon_count", -1f));
         Assert.Equal(1, PlayerPrefs.GetInt("StatScreenSwitch"));
         Assert.Equal(1, PlayerPrefs.GetInt("loading"));
         Assert.Equal(1, PlayerPrefs.GetInt("Newgame"));
