@@ -221,9 +221,10 @@ public class Game
         parts.Add("pos " + go.transform.position);
         parts.Add("scale " + go.transform.localScale);
         GUIText text = go.GetComponent<GUIText>();
-        if (text != null) parts.Add("text \"" + text.text + "\" colour " + text.color);
+        if (text != null) parts.Add((text.enabled ? "" : "off ") + "text \"" + text.text + "\" colour " + text.color);
         GUITexture texture = go.GetComponent<GUITexture>();
-        if (texture != null) parts.Add("texture " + (texture.texture == null ? "none" : texture.texture.name) + " colour " + texture.color);
+        if (texture != null) parts.Add((texture.enabled ? "" : "off ") + "texture " + (texture.texture == null ? "none" : texture.texture.name) + " colour " + texture.color
+            + (texture.pixelInset == default(Rect) ? "" : " inset " + texture.pixelInset));
         Renderer renderer = go.GetComponent<Renderer>();
         if (renderer != null)
         {

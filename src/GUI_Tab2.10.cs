@@ -1,8 +1,5 @@
 #pragma warning disable 1591
 
-[System.Serializable]
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
 public partial class GUI_Tab2 : uScriptLogic
 {
    /// <summary>

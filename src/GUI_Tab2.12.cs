@@ -3,10 +3,8 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
-using UnityEngineInternal;
 
 public partial class GUI_Tab2 : uScriptLogic {
    

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.Events;
-using UnityEngine.UI;
 
 public partial class GUI_Tab2 : uScriptLogic
 {
@@ -13,7 +10,7 @@ public partial class GUI_Tab2 : uScriptLogic
         // Every relay counts against one shared budget. Once relayCallCount passes
         // MaxRelayCallCount, this node logs an error and does nothing, so a chain that keeps
         // feeding itself stops here.
-        if (++this.relayCallCount <= GUI_Tab2.MaxRelayCallCount) {
+        if (++this.relayCallCount <= this.MaxRelayCallCount) {
         // When the debugger stops at this node, the method returns before doing any work. The call
         // count has already been raised, so a paused step still uses up one unit of the budget.
         if (CheckDebugBreak("8aa169d3-8b7f-4d34-b768-ca2ad1fb918a", "Multiply Float", Relay_In_442))
@@ -53,7 +50,7 @@ public partial class GUI_Tab2 : uScriptLogic
     
     void Relay_In_444()
     {
-        if (++this.relayCallCount <= GUI_Tab2.MaxRelayCallCount) {
+        if (++this.relayCallCount <= this.MaxRelayCallCount) {
         if (CheckDebugBreak("59a43d8f-160c-41c1-99db-f5800f578d5f", "Compare Float", Relay_In_444))
         {
             return;
@@ -93,7 +90,7 @@ public partial class GUI_Tab2 : uScriptLogic
     /// </summary>
     void Relay_OnOut_455()
     {
-        if (++this.relayCallCount <= GUI_Tab2.MaxRelayCallCount) {
+        if (++this.relayCallCount <= this.MaxRelayCallCount) {
         if (CheckDebugBreak("a8109b3e-9b27-4518-b2f0-0c27221fdbfd", "Toggle Component", Relay_OnOut_455))
         {
             return;
@@ -110,7 +107,7 @@ public partial class GUI_Tab2 : uScriptLogic
     /// </summary>
     void Relay_OffOut_455()
     {
-        if (++this.relayCallCount <= GUI_Tab2.MaxRelayCallCount) {
+        if (++this.relayCallCount <= this.MaxRelayCallCount) {
         if (CheckDebugBreak("a8109b3e-9b27-4518-b2f0-0c27221fdbfd", "Toggle Component", Relay_OffOut_455))
         {
             return;
@@ -127,7 +124,7 @@ public partial class GUI_Tab2 : uScriptLogic
     /// </summary>
     void Relay_ToggleOut_455()
     {
-        if (++this.relayCallCount <= GUI_Tab2.MaxRelayCallCount) {
+        if (++this.relayCallCount <= this.MaxRelayCallCount) {
         if (CheckDebugBreak("a8109b3e-9b27-4518-b2f0-0c27221fdbfd", "Toggle Component", Relay_ToggleOut_455))
         {
             return;
@@ -141,7 +138,7 @@ public partial class GUI_Tab2 : uScriptLogic
     
     void Relay_TurnOn_455()
     {
-        if (++this.relayCallCount <= GUI_Tab2.MaxRelayCallCount) {
+        if (++this.relayCallCount <= this.MaxRelayCallCount) {
 
         if (CheckDebugBreak("a8109b3e-9b27-4518-b2f0-0c27221fdbfd", "Toggle Component", Relay_TurnOn_455))
         {
@@ -219,7 +216,7 @@ public partial class GUI_Tab2 : uScriptLogic
     
     void Relay_TurnOff_455()
     {
-        if (++this.relayCallCount <= GUI_Tab2.MaxRelayCallCount) {
+        if (++this.relayCallCount <= this.MaxRelayCallCount) {
 
         if (CheckDebugBreak("a8109b3e-9b27-4518-b2f0-0c27221fdbfd", "Toggle Component", Relay_TurnOff_455))
         {
@@ -291,7 +288,7 @@ public partial class GUI_Tab2 : uScriptLogic
     
     void Relay_Toggle_455()
     {
-        if (++this.relayCallCount <= GUI_Tab2.MaxRelayCallCount) {
+        if (++this.relayCallCount <= this.MaxRelayCallCount) {
 
         if (CheckDebugBreak("a8109b3e-9b27-4518-b2f0-0c27221fdbfd", "Toggle Component", Relay_Toggle_455))
         {
@@ -364,7 +361,7 @@ public partial class GUI_Tab2 : uScriptLogic
     
     void Relay_In_458()
     {
-        if (++this.relayCallCount <= GUI_Tab2.MaxRelayCallCount) {
+        if (++this.relayCallCount <= this.MaxRelayCallCount) {
 
         if (CheckDebugBreak("cd108cdb-24de-4837-a0a5-e45abbda0b16", "Subtract Float", Relay_In_458))
         {

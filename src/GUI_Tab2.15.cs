@@ -668,4 +668,43 @@ public partial class GUI_Tab2 : uScriptLogic
         // to appear in the editor.
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("910edba5-8324-4385-9e6b-7b55e9fb2dfc", this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_457);
     }
+
+    /// <summary>
+    /// Signature of the relay that CheckDebugBreak stores, so a node paused at a breakpoint can be
+    /// run again from Update.
+    /// </summary>
+    private delegate void ContinueExecution();
+
+    /// <summary>
+    /// Returns true when the caller must stop running its node. The caller passes itself as method
+    /// so the same node can be resumed after the pause.
+    /// </summary>
+    private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+    {
+        // While a break is pending, every node asks to stop, so the graph stays frozen until
+        // m_Breakpoint is cleared.
+        if (m_Breakpoint)
+        {
+            return true;
+        }
+        if (uScript_MasterComponent.FindBreakpoint(guid))
+        {
+            // On resume the node that paused is seen again with CurrentBreakpoint equal to its guid;
+            // clearing it lets the node run once instead of pausing forever.
+            if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+            {
+                uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+                return false;
+            }
+            uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+            // Values are pushed before the pause so the paused view shows this step's state.
+            UpdateEditorValues();
+            UnityEngine.Debug.Log("uScript BREAK Node:" + name + " ((Time: " + UnityEngine.Time.time + ")");
+            UnityEngine.Debug.Break();
+            m_ContinueExecution = method;
+            m_Breakpoint = true;
+            return true;
+        }
+        return false;
+    }
 }

@@ -194,8 +194,8 @@ public partial class GUI_Tab2 : uScriptLogic
 	private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_71 = new uScriptAct_SetPreferenceKeyInt( );
 	private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_71 = "tab2update";
 	/// <summary>
-	/// The value 1 written to "tab2update" is the same value the CompareInt nodes on this key test
-	/// against. Changing one without the others leaves the update branch unreachable.
+	/// The value 1 written to "tab2update" is the same value the CompareInt node 77 on this key tests
+	/// against. Changing one without the other leaves the update branch unreachable.
 	/// </summary>
 	private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_71 = (int)1;
 	private bool logic_uScriptAct_SetPreferenceKeyInt_Out_71 = true;

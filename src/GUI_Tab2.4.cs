@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Serialization;
 
 public partial class GUI_Tab2 : uScriptLogic
 {

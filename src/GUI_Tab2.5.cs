@@ -522,4 +522,637 @@ public partial class GUI_Tab2 : uScriptLogic
             }
         }
     }
+
+    /// <summary>
+    /// Every node is given the graph's parent. A node added to the graph must be listed here to
+    /// share it.
+    /// </summary>
+    public override void SetParent(UnityEngine.GameObject g)
+    {
+        parentGameObject = g;
+        logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_1.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_4.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_7.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_10.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_11.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_15.SetParent(g);
+        logic_uScriptAct_GUIButton_uScriptAct_GUIButton_18.SetParent(g);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_19.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_20.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_21.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_22.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_23.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_30.SetParent(g);
+        logic_uScriptAct_GUISetSkin_uScriptAct_GUISetSkin_31.SetParent(g);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_36.SetParent(g);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_38.SetParent(g);
+        logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_40.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyRect_uScriptAct_SetPreferenceKeyRect_43.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_44.SetParent(g);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_48.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_50.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_51.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_52.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_53.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_55.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_57.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_58.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_60.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_63.SetParent(g);
+        logic_uScriptAct_AddFloat_uScriptAct_AddFloat_70.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_71.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_72.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_73.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_74.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_76.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_77.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_78.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_80.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_81.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_83.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_84.SetParent(g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_85.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_86.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_87.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_90.SetParent(g);
+        logic_uScriptAct_AddFloat_uScriptAct_AddFloat_91.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_95.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_96.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_98.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_107.SetParent(g);
+        logic_uScriptAct_AddFloat_uScriptAct_AddFloat_109.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_111.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_112.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_115.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_121.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_125.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_127.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_128.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_129.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_130.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_133.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_134.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_135.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_136.SetParent(g);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_140.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_164.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_167.SetParent(g);
+        logic_uScriptAct_AddFloat_uScriptAct_AddFloat_168.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_173.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_174.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_176.SetParent(g);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_184.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_191.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_192.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_194.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_195.SetParent(g);
+        logic_uScriptAct_SetTexture2D_uScriptAct_SetTexture2D_197.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_199.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_200.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_201.SetParent(g);
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_202.SetParent(g);
+        logic_uScriptAct_SetTexture2D_uScriptAct_SetTexture2D_203.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_209.SetParent(g);
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_210.SetParent(g);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_211.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_213.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_215.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_220.SetParent(g);
+        logic_uScriptAct_AddFloat_uScriptAct_AddFloat_221.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_227.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_229.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_231.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_232.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_234.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_239.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_241.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_244.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_246.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_251.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_256.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_259.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_260.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_269.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_272.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_273.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_278.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_279.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_280.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_289.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_292.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_293.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_298.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_299.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_303.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_304.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_314.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_317.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_321.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_322.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_325.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_328.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_329.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_330.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_332.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_336.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_339.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_340.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_343.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_353.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_355.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_367.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_372.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_375.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_376.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_379.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_380.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_388.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_389.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_390.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_394.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_395.SetParent(g);
+        logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_397.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_398.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_400.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_403.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_411.SetParent(g);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_412.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_416.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_417.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_418.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_419.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_420.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_421.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_422.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_423.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_424.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_425.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_426.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_427.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_428.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_429.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_430.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_431.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_432.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_433.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_434.SetParent(g);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_435.SetParent(g);
+        logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_436.SetParent(g);
+        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_437.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_439.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_441.SetParent(g);
+        logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_442.SetParent(g);
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_444.SetParent(g);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_455.SetParent(g);
+        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_458.SetParent(g);
+    }
+
+    /// <summary>
+    /// Node events are subscribed once per component lifetime, unaffected by disable and enable.
+    /// OnDestroy removes the same set.
+    /// </summary>
+    public void Awake()
+    {
+        logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_40.Finished += new System.EventHandler(uScriptAct_MoveToLocation_Finished_40);
+        logic_uScriptAct_GUIButton_uScriptAct_GUIButton_18.OnButtonDown += new uScriptAct_GUIButton.uScriptEventHandler(uScriptAct_GUIButton_OnButtonDown_18);
+        logic_uScriptAct_GUIButton_uScriptAct_GUIButton_18.OnButtonHeld += new uScriptAct_GUIButton.uScriptEventHandler(uScriptAct_GUIButton_OnButtonHeld_18);
+        logic_uScriptAct_GUIButton_uScriptAct_GUIButton_18.OnButtonUp += new uScriptAct_GUIButton.uScriptEventHandler(uScriptAct_GUIButton_OnButtonUp_18);
+        logic_uScriptAct_GUIButton_uScriptAct_GUIButton_18.OnButtonClicked += new uScriptAct_GUIButton.uScriptEventHandler(uScriptAct_GUIButton_OnButtonClicked_18);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_140.OnOut += new System.EventHandler(uScriptAct_ToggleComponent_OnOut_140);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_140.OffOut += new System.EventHandler(uScriptAct_ToggleComponent_OffOut_140);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_140.ToggleOut += new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_140);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_184.OnOut += new System.EventHandler(uScriptAct_ToggleComponent_OnOut_184);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_184.OffOut += new System.EventHandler(uScriptAct_ToggleComponent_OffOut_184);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_184.ToggleOut += new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_184);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_211.OnOut += new System.EventHandler(uScriptAct_ToggleComponent_OnOut_211);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_211.OffOut += new System.EventHandler(uScriptAct_ToggleComponent_OffOut_211);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_211.ToggleOut += new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_211);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_455.OnOut += new System.EventHandler(uScriptAct_ToggleComponent_OnOut_455);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_455.OffOut += new System.EventHandler(uScriptAct_ToggleComponent_OffOut_455);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_455.ToggleOut += new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_455);
+    }
+
+    /// <summary>
+    /// By the time Start runs, OnEnable has set the flag, so SyncUnityHooks only fills in references
+    /// that are still null and adds no second set of handlers.
+    /// </summary>
+    public void Start()
+    {
+        SyncUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    /// <summary>
+    /// Unity calls OnEnable before Start. The flag is false on the first OnEnable, so all listeners
+    /// are subscribed there and the flag is set before Start runs.
+    /// </summary>
+    public void OnEnable()
+    {
+        RegisterForUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    /// <summary>
+    /// Clearing the flag makes the next OnEnable subscribe again.
+    /// </summary>
+    public void OnDisable()
+    {
+        UnregisterEventListeners();
+        m_RegisteredForEvents = false;
+    }
+
+    public void Update()
+    {
+        // The counter is cleared only while it is below MaxRelayCallCount, so a chain that reached
+        // the cap stays stopped.
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        // A pending continuation takes the whole frame. It is cleared before it is invoked, so it
+        // runs exactly once.
+        if (null != m_ContinueExecution)
+        {
+            ContinueExecution continueExecution = m_ContinueExecution;
+            m_ContinueExecution = null;
+            m_Breakpoint = false;
+            continueExecution();
+            return;
+        }
+
+        UpdateEditorValues();
+        SyncEventListeners();
+        // The camera move is ticked every frame, before the driven relays run.
+        logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_40.Update();
+        // A relay runs only while its driven flag is true: the two slides and the two delays.
+        if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_19)
+        {
+            Relay_Driven_19();
+        }
+        if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_48)
+        {
+            Relay_Driven_48();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_73)
+        {
+            Relay_DrivenDelay_73();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_85)
+        {
+            Relay_DrivenDelay_85();
+        }
+    }
+
+    /// <summary>
+    /// Removal matches the handlers added in Awake by target and method.
+    /// </summary>
+    public void OnDestroy()
+    {
+        logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_40.Finished -= new System.EventHandler(uScriptAct_MoveToLocation_Finished_40);
+        logic_uScriptAct_GUIButton_uScriptAct_GUIButton_18.OnButtonDown -= new uScriptAct_GUIButton.uScriptEventHandler(uScriptAct_GUIButton_OnButtonDown_18);
+        logic_uScriptAct_GUIButton_uScriptAct_GUIButton_18.OnButtonHeld -= new uScriptAct_GUIButton.uScriptEventHandler(uScriptAct_GUIButton_OnButtonHeld_18);
+        logic_uScriptAct_GUIButton_uScriptAct_GUIButton_18.OnButtonUp -= new uScriptAct_GUIButton.uScriptEventHandler(uScriptAct_GUIButton_OnButtonUp_18);
+        logic_uScriptAct_GUIButton_uScriptAct_GUIButton_18.OnButtonClicked -= new uScriptAct_GUIButton.uScriptEventHandler(uScriptAct_GUIButton_OnButtonClicked_18);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_140.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_140);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_140.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_140);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_140.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_140);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_184.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_184);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_184.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_184);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_184.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_184);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_211.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_211);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_211.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_211);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_211.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_211);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_455.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_455);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_455.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_455);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_455.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_455);
+    }
+
+    /// <summary>
+    /// The event handlers give each event's chain a fresh relay budget, but only while the counter
+    /// is under the cap, and then call the event's relay.
+    /// </summary>
+    private void Instance_OnUpdate_0(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUpdate_0();
+    }
+
+    private void Instance_OnLateUpdate_0(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnLateUpdate_0();
+    }
+
+    private void Instance_OnFixedUpdate_0(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnFixedUpdate_0();
+    }
+
+    private void Instance_OnUpdate_45(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUpdate_45();
+    }
+
+    private void Instance_OnLateUpdate_45(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnLateUpdate_45();
+    }
+
+    private void Instance_OnFixedUpdate_45(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnFixedUpdate_45();
+    }
+
+    private void Instance_OnUpdate_139(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUpdate_139();
+    }
+
+    private void Instance_OnLateUpdate_139(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnLateUpdate_139();
+    }
+
+    private void Instance_OnFixedUpdate_139(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnFixedUpdate_139();
+    }
+
+    private void Instance_OnGui_17(object o, uScript_GUI.GUIEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        // Both GUI event values are stored before relaying, so nodes reached from OnGui read this pass.
+        event_UnityEngine_GameObject_GUIChanged_17 = e.GUIChanged;
+        event_UnityEngine_GameObject_FocusedControl_17 = e.FocusedControl;
+        Relay_OnGui_17();
+    }
+
+    private void Instance_uScriptStart_28(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_28();
+    }
+
+    private void Instance_uScriptLateStart_28(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_28();
+    }
+
+    private void Instance_uScriptStart_212(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_212();
+    }
+
+    private void Instance_uScriptLateStart_212(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_212();
+    }
+
+    private void Instance_OnEnter_186(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnEnter_186();
+    }
+
+    private void Instance_OnOver_186(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnOver_186();
+    }
+
+    private void Instance_OnExit_186(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnExit_186();
+    }
+
+    private void Instance_OnDown_186(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDown_186();
+    }
+
+    private void Instance_OnUp_186(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUp_186();
+    }
+
+    private void Instance_OnDrag_186(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDrag_186();
+    }
+
+    private void Instance_OnEnter_188(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnEnter_188();
+    }
+
+    private void Instance_OnOver_188(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnOver_188();
+    }
+
+    private void Instance_OnExit_188(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnExit_188();
+    }
+
+    private void Instance_OnDown_188(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDown_188();
+    }
+
+    private void Instance_OnUp_188(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUp_188();
+    }
+
+    private void Instance_OnDrag_188(object o, System.EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnDrag_188();
+    }
+
+    /// <summary>
+    /// Node events relay straight to the node's output; the chain they start is counted as usual.
+    /// </summary>
+    private void uScriptAct_MoveToLocation_Finished_40(object o, System.EventArgs e)
+    {
+        Relay_Finished_40();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonDown_18(object o, System.EventArgs e)
+    {
+        Relay_OnButtonDown_18();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonHeld_18(object o, System.EventArgs e)
+    {
+        Relay_OnButtonHeld_18();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonUp_18(object o, System.EventArgs e)
+    {
+        Relay_OnButtonUp_18();
+    }
+
+    private void uScriptAct_GUIButton_OnButtonClicked_18(object o, System.EventArgs e)
+    {
+        Relay_OnButtonClicked_18();
+    }
+
+    private void uScriptAct_ToggleComponent_OnOut_140(object o, System.EventArgs e)
+    {
+        Relay_OnOut_140();
+    }
+
+    private void uScriptAct_ToggleComponent_OffOut_140(object o, System.EventArgs e)
+    {
+        Relay_OffOut_140();
+    }
+
+    private void uScriptAct_ToggleComponent_ToggleOut_140(object o, System.EventArgs e)
+    {
+        Relay_ToggleOut_140();
+    }
+
+    private void uScriptAct_ToggleComponent_OnOut_184(object o, System.EventArgs e)
+    {
+        Relay_OnOut_184();
+    }
+
+    private void uScriptAct_ToggleComponent_OffOut_184(object o, System.EventArgs e)
+    {
+        Relay_OffOut_184();
+    }
+
+    private void uScriptAct_ToggleComponent_ToggleOut_184(object o, System.EventArgs e)
+    {
+        Relay_ToggleOut_184();
+    }
+
+    private void uScriptAct_ToggleComponent_OnOut_211(object o, System.EventArgs e)
+    {
+        Relay_OnOut_211();
+    }
+
+    private void uScriptAct_ToggleComponent_OffOut_211(object o, System.EventArgs e)
+    {
+        Relay_OffOut_211();
+    }
+
+    private void uScriptAct_ToggleComponent_ToggleOut_211(object o, System.EventArgs e)
+    {
+        Relay_ToggleOut_211();
+    }
+
+    private void uScriptAct_ToggleComponent_OnOut_455(object o, System.EventArgs e)
+    {
+        Relay_OnOut_455();
+    }
+
+    private void uScriptAct_ToggleComponent_OffOut_455(object o, System.EventArgs e)
+    {
+        Relay_OffOut_455();
+    }
+
+    private void uScriptAct_ToggleComponent_ToggleOut_455(object o, System.EventArgs e)
+    {
+        Relay_ToggleOut_455();
+    }
 }

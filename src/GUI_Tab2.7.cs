@@ -751,6 +751,13 @@ public partial class GUI_Tab2 : uScriptLogic
 								}
 							}
 
+							/// <summary>
+							/// Nothing in the graph's files leads here. Linked at start, where
+							/// GUI_Tab3 (77) and GUI_Tab6 (44) write their update flags, it would
+							/// set tab2update to 1, closing the click gate (83) for good, and
+							/// overwrite the planet's name (130), which Text0 shows and SavePrefs
+							/// saves; so it is left without a caller.
+							/// </summary>
 							private void Relay_In_128()
 							{
 								if ( relayCallCount++ < MaxRelayCallCount )

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
@@ -9,10 +7,10 @@ using UnityEngine.UI;
 public partial class GUI_Tab2 : uScriptLogic
 {
     /// <summary>
-    /// Upper bound on relay calls, kept as a constant so every counter check compares against the
-    /// same limit of 1000.
+    /// Upper bound on relay calls, kept as one read-only field so every counter check compares
+    /// against the same limit of 1000.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private readonly int MaxRelayCallCount = 1000;
     /// <summary>
     /// Holds the owning GameObject, kept separate from the per-node instance fields below.
     /// </summary>
@@ -33,9 +31,10 @@ public partial class GUI_Tab2 : uScriptLogic
 
     #pragma warning disable 0414
     /// <summary>
-    /// Starts at Continue, so execution proceeds by default unless something changes this value.
+    /// Starts null: nothing is pending until CheckDebugBreak stores the relay to resume, and Update
+    /// runs it only when it is set.
     /// </summary>
-    private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+    private ContinueExecution m_ContinueExecution = null;
     #pragma warning restore 0414
 
     // This variable is used only when the graph is running in "Step mode"
@@ -517,7 +516,12 @@ public partial class GUI_Tab2 : uScriptLogic
     #pragma warning disable 414
     bool logic_uScriptAct_Delay_DrivenDelay_73 = (bool)false;
     #pragma warning restore 414
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_74 = (int)1;
+    /// <summary>
+    /// After each slide (its move and a 0.5 s wait) 74 writes 0, clearing the flag that 71 and 72
+    /// set to 1: the click gate (83) and the stats (136, 192) wait for it, as GUI_Tab3 and GUI_Tab6
+    /// reset theirs. It wrote 1 again, so nothing ever cleared the flag.
+    /// </summary>
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_74 = (int)0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_76 = (int)0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_76 = (int)0;
     System.Int32 logic_uScriptCon_CompareInt_A_77 = (int)0;
@@ -525,13 +529,14 @@ public partial class GUI_Tab2 : uScriptLogic
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_78 = (int)0;
     System.Int32 logic_uScriptCon_CompareInt_A_80 = (int)0;
     /// <summary>
-    /// The comparison at 80 tests against 1 and the one at 83 tests against 2, so a third state
-    /// value is checked besides 0 and 1.
+    /// The comparisons at 80 and 81 draw the button at tab_index 1 and 2. The click gate at 83 passes
+    /// at tab2update 0, when no slide is under way, the value 74 leaves after each slide (it waited
+    /// for 2, which nothing writes, so the tab never opened).
     /// </summary>
     System.Int32 logic_uScriptCon_CompareInt_B_80 = (int)1;
     System.Int32 logic_uScriptCon_CompareInt_A_81 = (int)0;
     System.Int32 logic_uScriptCon_CompareInt_A_83 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_B_83 = (int)2;
+    System.Int32 logic_uScriptCon_CompareInt_B_83 = (int)0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_84 = (int)0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_84 = (int)0;
     #pragma warning disable 414
@@ -639,7 +644,11 @@ public partial class GUI_Tab2 : uScriptLogic
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_135 = (int)0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_135 = (int)0;
     System.Int32 logic_uScriptCon_CompareInt_A_136 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_B_136 = (int)1;
+    /// <summary>
+    /// The stats (136) and their switch's clicks (192) wait for tab2update 0, the settled tab: at 1
+    /// they showed only while the tab slid and vanished as soon as it had opened.
+    /// </summary>
+    System.Int32 logic_uScriptCon_CompareInt_B_136 = (int)0;
     float logic_uScriptAct_SetComponentsRect_Left_164 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_164 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Width_164 = (float)0;
@@ -676,7 +685,7 @@ public partial class GUI_Tab2 : uScriptLogic
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_191 = (int)0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_191 = (int)0;
     System.Int32 logic_uScriptCon_CompareInt_A_192 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_B_192 = (int)1;
+    System.Int32 logic_uScriptCon_CompareInt_B_192 = (int)0;
     System.Int32 logic_uScriptCon_CompareInt_A_194 = (int)0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_195 = (int)0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_195 = (int)0;
@@ -689,7 +698,11 @@ public partial class GUI_Tab2 : uScriptLogic
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_199 = (int)0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_199 = (int)0;
     System.Int32 logic_uScriptCon_CompareInt_A_200 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_B_200 = (int)1;
+    /// <summary>
+    /// The switch flips statsview: at 0 (bars) 201 writes 1 (texts), otherwise 202 writes 0. At 1 it
+    /// wrote back the value it had read, so the view never changed.
+    /// </summary>
+    System.Int32 logic_uScriptCon_CompareInt_B_200 = (int)0;
     System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_202 = (int)0;
     UnityEngine.Texture2D logic_uScriptAct_SetTexture2D_Value_203 = default(UnityEngine.Texture2D);
     UnityEngine.Texture2D logic_uScriptAct_SetTexture2D_Target_203 = default(UnityEngine.Texture2D);

@@ -10,7 +10,8 @@ public class GUI_Tab3Tests
     const string Show = "set:tab_index=1", OnTab = "gui:900,400", OnOpenTab = "gui:600,400";
     const string CameraAhead = "inspector:_uScript,GUI_Tab3_Component(camera_tab_position=(0,0,5))";
 
-    static string Button() { return GUI.LastDrawn.SingleOrDefault(line => line.StartsWith("Button")); }
+    // The Planet Tab (GUI_Tab2) draws its button too at tab_index 1 and 2; this tab's is the one at y 384.
+    static string Button() { return GUI.LastDrawn.SingleOrDefault(line => line.StartsWith("Button") && line.Contains(", y:384,")); }
 
     static Game Opened() { return Play.Level("Level_1", CameraAhead, "frames:1", Show, OnTab, "frames:60"); }
 
