@@ -61,7 +61,7 @@ public class Game
                 Screen.height = int.Parse(args[1], CultureInfo.InvariantCulture);
                 break;
             case "click":
-                Click(Object(arg));
+                Drag(Object(arg), Input.mousePosition, Input.mousePosition, 0);
                 break;
             case "gui":
                 GUI.ClickNextPass(Number(args[0]), Number(args[1]));
@@ -74,21 +74,23 @@ public class Game
                 Input.Press(key, false);
                 break;
             case "swipe":
-                Drag(null, Number(args[0]), Number(args[1]), Number(args[2]), Number(args[3]), 1);
+                Drag(null, Pixel(args[0], args[1]), Pixel(args[2], args[3]), 1);
                 break;
             case "trigger":
+                Touch("OnTriggerEnter", Object(args[0]), Object(args[1]));
+                break;
             case "collide":
-                Touch(verb == "trigger", Object(args[0]), Object(args[1]));
+                Touch("OnCollisionEnter", Object(args[0]), Object(args[1]));
                 break;
             case "inspector":
                 int comma = arg.IndexOf(',');
                 Scene.Set(Object(arg.Substring(0, comma)), arg.Substring(comma + 1));
                 break;
             case "untrigger":
-                Leave(Object(args[0]), Object(args[1]));
+                Touch("OnTriggerExit", Object(args[0]), Object(args[1]));
                 break;
             case "drag":
-                Drag(Object(args[0]), Number(args[1]), Number(args[2]), Number(args[3]), Number(args[4]),
+                Drag(Object(args[0]), Pixel(args[1], args[2]), Pixel(args[3], args[4]),
                     args.Length > 5 ? int.Parse(args[5], CultureInfo.InvariantCulture) : 10);
                 break;
             case "print":
@@ -118,63 +120,31 @@ public class Game
         return GameObject.Find(name.Trim()) ?? throw new ArgumentException("no active object named " + name);
     }
 
-    /// <summary>The mouse enters the object, presses, releases and leaves it: one frame each.</summary>
-    void Click(GameObject go)
-    {
-        Engine.BeforeUpdate(() => { Engine.SendTo(go, "OnMouseEnter"); Engine.SendTo(go, "OnMouseOver"); });
-        Frames(1);
-        Input.Press(KeyCode.Mouse0, true);
-        Engine.BeforeUpdate(() => { Engine.SendTo(go, "OnMouseDown"); Engine.SendTo(go, "OnMouseOver"); });
-        Frames(1);
-        Input.Press(KeyCode.Mouse0, false);
-        Engine.BeforeUpdate(() => { Engine.SendTo(go, "OnMouseUp"); Engine.SendTo(go, "OnMouseUpAsButton"); });
-        Frames(1);
-        Engine.BeforeUpdate(() => Engine.SendTo(go, "OnMouseExit"));
-        Frames(1);
-    }
-
-    /// <summary>A enters B's trigger, or A collides with B: both are told, in the next frame.</summary>
-    void Touch(bool trigger, GameObject a, GameObject b)
+    /// <summary>A message between two objects with colliders (a trigger's or a collision's): both are told, in the next frame.</summary>
+    void Touch(string message, GameObject a, GameObject b)
     {
         Collider ca = a.GetComponent<Collider>() ?? throw new ArgumentException(a.name + " has no Collider");
         Collider cb = b.GetComponent<Collider>() ?? throw new ArgumentException(b.name + " has no Collider");
+        bool collision = message.StartsWith("OnCollision");
         Engine.BeforeUpdate(() =>
         {
-            if (trigger)
-            {
-                Engine.SendTo(a, "OnTriggerEnter", cb);
-                Engine.SendTo(b, "OnTriggerEnter", ca);
-            }
-            else
-            {
-                Engine.SendTo(a, "OnCollisionEnter", new Collision(cb, a.transform.position));
-                Engine.SendTo(b, "OnCollisionEnter", new Collision(ca, b.transform.position));
-            }
+            Engine.SendTo(a, message, collision ? new Collision(cb, a.transform.position) : (object)cb);
+            Engine.SendTo(b, message, collision ? new Collision(ca, b.transform.position) : (object)ca);
         });
         Frames(1);
     }
 
-    /// <summary>A leaves B's trigger: both are told, in the next frame.</summary>
-    void Leave(GameObject a, GameObject b)
-    {
-        Collider ca = a.GetComponent<Collider>() ?? throw new ArgumentException(a.name + " has no Collider");
-        Collider cb = b.GetComponent<Collider>() ?? throw new ArgumentException(b.name + " has no Collider");
-        Engine.BeforeUpdate(() =>
-        {
-            Engine.SendTo(a, "OnTriggerExit", cb);
-            Engine.SendTo(b, "OnTriggerExit", ca);
-        });
-        Frames(1);
-    }
+    /// <summary>A point given in screen pixels from the top left, as the mouse has it (from the bottom left).</summary>
+    static Vector3 Pixel(string x, string y) { return new Vector3(Number(x), Screen.height - Number(y), 0f); }
 
     /// <summary>
-    /// The mouse enters the object at X0,Y0 (screen pixels from the top left) and presses, moves to
-    /// X1,Y1 in even steps, one frame each with the button held, then releases and leaves: as click:
-    /// with a drag between the press and the release. With no object it is a swipe on the screen.
+    /// The mouse enters the object at one point and presses, moves to the other in even steps, one
+    /// frame each with the button held, then releases and leaves: one frame each. A click is a drag
+    /// of no steps; with no object it is a swipe on the screen.
     /// </summary>
-    void Drag(GameObject go, float x0, float y0, float x1, float y1, int steps)
+    void Drag(GameObject go, Vector3 from, Vector3 to, int steps)
     {
-        Input.mousePosition = new Vector3(x0, Screen.height - y0, 0f);
+        Input.mousePosition = from;
         Engine.BeforeUpdate(() => { Engine.SendTo(go, "OnMouseEnter"); Engine.SendTo(go, "OnMouseOver"); });
         Frames(1);
         Input.Press(KeyCode.Mouse0, true);
@@ -182,8 +152,7 @@ public class Game
         Frames(1);
         for (int i = 1; i <= steps; i++)
         {
-            float t = (float)i / steps;
-            Input.mousePosition = new Vector3(x0 + (x1 - x0) * t, Screen.height - (y0 + (y1 - y0) * t), 0f);
+            Input.mousePosition = Vector3.Lerp(from, to, (float)i / steps);
             Engine.BeforeUpdate(() => { Engine.SendTo(go, "OnMouseDrag"); Engine.SendTo(go, "OnMouseOver"); });
             Frames(1);
         }
