@@ -166,7 +166,6 @@ namespace UnityEngine
         float startedAt = float.NegativeInfinity;
 
         public AudioClip clip { get; set; }
-        public float volume { get; set; } = 1f;
         public bool loop { get; set; }
 
         /// <summary>Audio runs on real time, so a paused game still plays it out.</summary>
@@ -182,22 +181,16 @@ namespace UnityEngine
 
     public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
 
-    /// <summary>Keeps its velocities; forces and torques change them, nothing moves (no physics).</summary>
+    /// <summary>Keeps its velocities; torques change them, nothing moves (no physics).</summary>
     public class Rigidbody : Component
     {
         public Vector3 velocity { get; set; }
         public Vector3 angularVelocity { get; set; }
         public float mass { get; set; } = 1f;
-        public bool isKinematic { get; set; }
 
         public void AddTorque(Vector3 torque, ForceMode mode = ForceMode.Force)
         {
             angularVelocity += Change(torque, mode);
-        }
-
-        public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force)
-        {
-            velocity += Change(force, mode);
         }
 
         Vector3 Change(Vector3 v, ForceMode mode)

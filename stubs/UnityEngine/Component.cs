@@ -15,8 +15,6 @@ namespace UnityEngine
 
         public override string name { get { return owner.name; } set { owner.name = value; } }
 
-        public string tag { get { return owner.tag; } set { owner.tag = value; } }
-
         internal override bool IsAlive { get { return !destroyed && owner != null && !owner.destroyed; } }
 
         public T GetComponent<T>() { return owner.GetComponent<T>(); }

@@ -42,8 +42,6 @@ namespace UnityEngine
 
         public static GUISkin skin { get; set; }
         public static Color color { get; set; } = Color.white;
-        public static Color backgroundColor { get; set; } = Color.white;
-        public static Color contentColor { get; set; } = Color.white;
         public static int depth { get; set; }
         public static bool enabled { get; set; } = true;
         public static bool changed { get; set; }
@@ -57,7 +55,7 @@ namespace UnityEngine
             drawing = new List<string>();
             LastDrawn = new List<string>();
             skin = null;
-            color = backgroundColor = contentColor = Color.white;
+            color = Color.white;
             depth = 0;
             enabled = true;
             changed = false;

@@ -28,8 +28,6 @@ namespace UnityEngine
 
         public GameObject gameObject { get { return this; } }
 
-        public string tag { get; set; } = "Untagged";
-
         public bool activeSelf { get { return activeSelfFlag; } }
 
         public bool activeInHierarchy
@@ -112,7 +110,7 @@ namespace UnityEngine
 
         GameObject CopyTree(Transform parent)
         {
-            GameObject copy = new GameObject(name) { activeSelfFlag = activeSelfFlag, tag = tag };
+            GameObject copy = new GameObject(name) { activeSelfFlag = activeSelfFlag };
             if (parent != null) copy.transform.SetParent(parent, false);
             copy.transform.localPosition = transform.localPosition;
             copy.transform.localRotation = transform.localRotation;

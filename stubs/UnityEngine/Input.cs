@@ -26,10 +26,7 @@ namespace UnityEngine
         public static bool GetMouseButtonUp(int button) { return mouseUp[button]; }
         public static bool GetKey(KeyCode key) { return held.Contains(key); }
         public static bool GetKeyDown(KeyCode key) { return down.Contains(key); }
-        public static bool GetKeyUp(KeyCode key) { return up.Contains(key); }
         public static bool GetKeyDown(string key) { return Enum.TryParse(key, true, out KeyCode k) && down.Contains(k); }
-        public static bool anyKeyDown { get { return down.Count > 0 || mouseDown[0] || mouseDown[1] || mouseDown[2]; } }
-        public static int touchCount { get { return 0; } }
 
         /// <summary>Presses (or releases) a key or mouse button; the down and up flags last one frame.</summary>
         public static void Press(KeyCode key, bool pressed)
