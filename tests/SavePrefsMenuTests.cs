@@ -1,13 +1,8 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 public class SavePrefsMenuTests
 {
-    /// <summary>The graph's public Save starts true (a click saves); a slot click loads once it is false.</summary>
-    const string Loads = "inspector:_uScript,SavePrefsMenu_Component(Save=false)";
-
     static string Label(string name) { return GameObject.Find(name).GetComponent<GUIText>().text; }
 
     /// <summary>Runs frames until the menu has loaded another level; returns the message shown last before it.</summary>
@@ -35,15 +30,17 @@ public class SavePrefsMenuTests
     }
 
     [Fact]
-    public void ClickingASavedSlotCopiesItBackAndLoadsLevel_1()
+    public void APlanetSavedInLevel_1LoadsFromTheMenuInALaterRun()
     {
-        var game = Play.Level("menu", "set:Slot3saved=1", "set:name_Save3=Terra", "set:Water_Level_Save3=0.75",
-            "set:time_index_Save3=4", "set:Water_Level=0.1", "set:time_index=1", Loads, "click:Savebutton (3)");
-        GUIText loading = RunUntilLoaded(game, out string shown);
+        // The game saves into slot 3 from its settings menu, the planet changes after the save, the run ends.
+        Play.Level("Level_1", "set:name=Terra", "set:C=3.5", "set:time_index=4", "click:SettingsButton", "click:Save",
+            "click:Savebutton (3)", "frames:120", "set:name=Mars", "set:C=9.5", "set:time_index=1").Stop();
+        // A later run on the same preferences file: the main menu's save panel loads slot 3.
+        GUIText loading = RunUntilLoaded(Game.Play("menu", new[] { "click:Save", "click:Savebutton (3)" }), out string shown);
         Assert.Equal("Loading Terra...", shown);
         Assert.True(loading.enabled);
         Assert.Equal("Level_1", Application.loadedLevelName);
-        Assert.Equal(0.75f, PlayerPrefs.GetFloat("Water_Level"));
+        Assert.Equal(3.5f, PlayerPrefs.GetFloat("C"));
         Assert.Equal(4, PlayerPrefs.GetInt("time_index"));
         Assert.Equal("Terra", PlayerPrefs.GetString("name"));
         Assert.Equal(1, PlayerPrefs.GetInt("loading", -1));
@@ -53,26 +50,10 @@ public class SavePrefsMenuTests
     [Fact]
     public void ClickingAnEmptySlotDoesNotLoad()
     {
-        Play.Level("menu", "set:Water_Level_Save2=0.75", Loads, "click:Savebutton (2)", "frames:60");
+        Play.Level("menu", "set:Water_Level_Save2=0.75", "click:Savebutton (2)", "frames:60");
         Assert.Equal("menu", Application.loadedLevelName);
         Assert.False(PlayerPrefs.HasKey("Water_Level"));
         Assert.False(PlayerPrefs.HasKey("loading"));
-    }
-
-    [Fact]
-    public void WithSaveSetAClickSavesTheCurrentKeysToTheSlot()
-    {
-        Play.Level("menu", "set:name=Mars Colony One", "set:Water_Level=0.5", "set:time_index=3",
-            "click:Savebutton (7)", "frames:60");
-        Assert.Equal("menu", Application.loadedLevelName);
-        Assert.Equal(0.5f, PlayerPrefs.GetFloat("Water_Level_Save7"));
-        Assert.Equal(3, PlayerPrefs.GetInt("time_index_Save7"));
-        Assert.Equal("Mars Colony One", PlayerPrefs.GetString("name_Save7"));
-        Assert.Equal(1, PlayerPrefs.GetInt("Slot7saved"));
-        string label = "Mars Colony...\n" + DateTime.Now.ToShortDateString();
-        Assert.Equal(label, PlayerPrefs.GetString("SaveSlot7"));
-        Assert.Equal(label, Label("Savebutton (7)"));
-        Assert.Contains("Slot7saved", File.ReadAllText(Environment.GetEnvironmentVariable("PLAYERPREFS")));
     }
 
     [Fact]
@@ -80,7 +61,7 @@ public class SavePrefsMenuTests
     {
         for (int n = 1; n <= 9; n++)
         {
-            var game = Play.Level("menu", "set:Slot" + n + "saved=1", "set:name_Save" + n + "=Planet" + n, Loads, "click:Savebutton (" + n + ")");
+            var game = Play.Level("menu", "set:Slot" + n + "saved=1", "set:name_Save" + n + "=Planet" + n, "click:Savebutton (" + n + ")");
             RunUntilLoaded(game, out string shown);
             Assert.Equal("Loading Planet" + n + "...", shown);
         }

@@ -15,13 +15,13 @@ public class menuTests
     [Fact]
     public void StartWritesThePreferencesAndTheLogoCyclesEveryTimedGate()
     {
-        var game = Play.Level("menu", "inspector:_uScript,menu_Component(Max=3)", "frames:2");
+        var game = Play.Level("menu", "frames:2");
         Assert.Equal(1, PlayerPrefs.GetInt("menu_state"));
         Assert.Equal(0f, PlayerPrefs.GetFloat("time", -1f));
         Assert.Equal(-999, PlayerPrefs.GetInt("sun_explodeswitch"));
         Assert.Equal(-1, PlayerPrefs.GetInt("sun_explode"));
         Assert.Equal("Logo1", Logo());
-        // Every 3 s (timed_gate) the next logo; after the last (Max = 3) the first comes back.
+        // Every 3 s (timed_gate) the next logo; after the last (the scene's Max, 3) the first comes back.
         foreach (string logo in new[] { "Logo2", "Logo3", "Logo1", "Logo2" })
         {
             game.Run("frames:180");
