@@ -86,10 +86,10 @@ public partial class SavePrefs : uScriptLogic
     private UnityEngine.GameObject local_92_UnityEngine_GameObject;
     private UnityEngine.GameObject local_92_UnityEngine_GameObject_previous = null;
     /// <summary>
-    /// When the float key has never been saved, the read returns 0, as the key itself reads when
-    /// it is missing.
+    /// When the float key has never been saved, the read returns 10 rather than 0, so a fresh
+    /// install starts at 10.
     /// </summary>
-    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_0 = (float)0f;
+    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_0 = (float)10f;
     private float logic_uScriptAct_GetPreferenceKeyFloat_Value_0 = (float)0f;
     private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_2 = (int)0;
     private int logic_uScriptAct_GetPreferenceKeyInt_Value_2 = (int)0;
@@ -113,7 +113,7 @@ public partial class SavePrefs : uScriptLogic
     private int logic_uScriptAct_SetPreferenceKeyInt_Value_22 = (int)0;
     private string logic_uScriptAct_Concatenate_Result_23 = (string)"";
     /// <summary>
-    /// When the float key has never been set, this second read returns 0 too, so the slot holds
+    /// When the float key has never been set, this second read returns 0, so the slot holds
     /// what the game reads.
     /// </summary>
     private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_26 = (float)0f;
@@ -222,7 +222,7 @@ public partial class SavePrefs : uScriptLogic
     private float logic_uScriptAct_SetGameTime_TimeScale_110 = (float)1f;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_111 = default(UnityEngine.AudioClip);
     private bool logic_uScriptAct_SetString_ToUpperCase_113 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_113 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_113 = (bool)true;
     private bool logic_uScriptAct_SetString_TrimWhitespace_113 = (bool)false;
     private string logic_uScriptAct_SetString_Target_113 = (string)"";
     private string logic_uScriptAct_Concatenate_Result_115 = (string)"";

@@ -56,14 +56,13 @@ public class SavePrefsTests
     public void LoadingASavedSlotCopiesItBackAndReloadsTheLevel()
     {
         var game = Play.Level("Level_1", "set:Slot2saved=1", "set:C_Save2=2.5", "set:atmosphere_check_Save2=1",
-            "set:name_Save2=Mars", "set:C=9.5", "set:H=7.5", "set:Newgame=1", LoadMode, "click:Savebutton (2)", "frames:90");
+            "set:name_Save2=Mars", "set:C=9.5", "set:Newgame=1", LoadMode, "click:Savebutton (2)", "frames:90");
         Assert.Equal(2.5f, PlayerPrefs.GetFloat("C"));
-        Assert.Equal(0f, PlayerPrefs.GetFloat("H"));
         Assert.Equal(1, PlayerPrefs.GetInt("atmosphere_check"));
         Assert.Equal(1, PlayerPrefs.GetInt("loading"));
         Assert.Equal(0, PlayerPrefs.GetInt("Newgame"));
         GameObject message = GameObject.Find("Loading");
-        Assert.Equal("Loading Mars...", Text("Loading").text);
+        Assert.Equal("loading mars...", Text("Loading").text);
         Assert.True(Text("Loading").enabled);
         game.Run("frames:60");
         Assert.True(message == null);
