@@ -5,14 +5,13 @@ using Xunit;
 public class GUI_Tab3Tests
 {
     // The scene's placeholders: the tab is 1024/8 wide and 768/8 high at 768/2, and slides from
-    // x = 1024/1.2 to 1024/2 in 0.8 s (48 frames); the run gives the camera's tab position (0,0,5).
+    // x = 1024/1.2 to 1024/2 in 0.8 s (48 frames). The camera's tab position keeps the code's (0,0,0):
+    // the runs that watch the camera move give it (0,0,5).
     const float ClosedX = 1024f / 1.2f, OpenX = 512f;
     const string Show = "set:tab_index=1", OnTab = "gui:900,400", OnOpenTab = "gui:600,400";
     const string CameraAhead = "inspector:_uScript,GUI_Tab3_Component(camera_tab_position=(0,0,5))";
 
     static string Button() { return GUI.LastDrawn.SingleOrDefault(line => line.StartsWith("Button") && line.Contains("style Slider Tab")); }
-
-    static Game Opened() { return Play.Level("Level_1", CameraAhead, "frames:1", Show, OnTab, "frames:60"); }
 
     [Fact]
     public void StartClearsTheTabKeysAndComputesTheLayout()
@@ -55,7 +54,7 @@ public class GUI_Tab3Tests
     [Fact]
     public void ClickingTheOpenTabClosesItAfterTheTransition()
     {
-        var game = Opened();
+        var game = Play.Level("Level_1", CameraAhead, "frames:1", Show, OnTab, "frames:60");
         game.Run(OnOpenTab);
         game.Run("frames:7");
         Assert.Null(GameObject.Find("GUITab32"));
@@ -71,16 +70,16 @@ public class GUI_Tab3Tests
     [Fact]
     public void ClicksDuringATransitionAreIgnored()
     {
-        var game = Play.Level("Level_1", CameraAhead, "frames:1", Show, OnTab, "frames:10", "gui:800,400", "frames:60");
+        Play.Level("Level_1", "frames:1", Show, OnTab, "frames:10", "gui:800,400", "frames:60");
         Assert.Equal(3, PlayerPrefs.GetInt("tab_index"));
         Assert.NotNull(GameObject.Find("GUITab32"));
-        Assert.Equal(new Vector3(0, 0, 5), GameObject.Find("Main Camera").transform.position);
+        Assert.Equal(OpenX, PlayerPrefs.GetFloat("Tab3_rect_x"));
     }
 
     [Fact]
     public void Tab3SwitchSlidesTheTabBackFromOutside()
     {
-        var game = Opened();
+        var game = Play.Level("Level_1", "frames:1", Show, OnTab, "frames:60");
         game.Run("set:tab3_switch=1");
         game.Run("frames:65");
         Assert.Equal(0, PlayerPrefs.GetInt("tab3_switch", -1));

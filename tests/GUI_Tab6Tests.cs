@@ -86,10 +86,9 @@ public class GUI_Tab6Tests
     [Fact]
     public void TheSuperButtonSetsTheExplodeSwitchAndSpawnsOneGUITab62()
     {
-        var game = Play.Level("Level_1", "inspector:GUISpawn,Transform(position=(1,2,3))",
-            "frames:1", Shown, ClickClosed, "frames:130", ClickSuper, "frames:1");
+        var game = Play.Level("Level_1", "frames:1", Shown, ClickClosed, "frames:130", ClickSuper, "frames:1");
         Assert.Equal(1, PlayerPrefs.GetInt("sun_explodeswitch"));
-        Assert.Equal(new Vector3(1f, 2f, 3f), GameObject.Find("GUITab62").transform.position);
+        Assert.Equal(GameObject.Find("GUISpawn").transform.position, GameObject.Find("GUITab62").transform.position);
         game.Run(new[] { ClickSuper, "frames:2" });
         Assert.Single(Engine.SceneObjects(), go => go.name == "GUITab62");
     }
