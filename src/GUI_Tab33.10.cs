@@ -69,15 +69,14 @@ public partial class GUI_Tab33 : uScriptLogic
 	}
 	
 	/// <summary>
-	/// Stores local_168, the value read by node 163 rounded by node 165, back under its key, so
-	/// orbit_rtidal keeps whole steps and agrees with orbit_r. The quotient in local_164 is stored
+	/// Stores local_161, not the quotient just computed. The quotient in local_164 is stored
 	/// afterwards by node 179, so the two keys are always written in that order.
 	/// </summary>
 	private void Relay_In_174()
 	{
 		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("c611e328-79f3-4c83-adf8-a0d285204910", "Set_Preference_Key__Float_", new ContinueExecution(Relay_In_174))) { return; }
-			logic_uScriptAct_SetPreferenceKeyFloat_Value_174 = local_168_System_Single;
+			logic_uScriptAct_SetPreferenceKeyFloat_Value_174 = local_161_System_Single;
 			logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_174.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_174, logic_uScriptAct_SetPreferenceKeyFloat_Value_174);
 			bool test = logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_174.Out;
 			if (test == true) {

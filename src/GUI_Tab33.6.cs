@@ -852,10 +852,9 @@ public partial class GUI_Tab33 : uScriptLogic
     }
 
     /// <summary>
-    /// Adds orbit_ptidal_neg (Neg3's step: like the other Neg buttons, the _neg step before the upper
-    /// clamp) to local_47 and keeps the sum in local_41, then continues to Relay_In_72 on Out. No
-    /// getter in this graph is shown writing local_47, so its value depends on whatever last
-    /// assigned it.
+    /// Adds orbit_ptidal to local_47 and keeps the sum in local_41, then continues to Relay_In_72
+    /// on Out. No getter in this graph is shown writing local_47, so its value depends on whatever
+    /// last assigned it.
     /// </summary>
     void Relay_In_36()
     {
@@ -864,7 +863,7 @@ public partial class GUI_Tab33 : uScriptLogic
             if (CheckDebugBreak("bef2a7d7-75e1-4d19-ac4e-3f85fbe6c8ee", "Add_Float", Relay_In_36)) return;
         {
             logic_uScriptAct_AddFloat_v2_A_36 = local_47_System_Single;
-            logic_uScriptAct_AddFloat_v2_B_36 = (float)orbit_ptidal_neg;
+            logic_uScriptAct_AddFloat_v2_B_36 = (float)orbit_ptidal;
             logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_36.In(logic_uScriptAct_AddFloat_v2_A_36, logic_uScriptAct_AddFloat_v2_B_36, out logic_uScriptAct_AddFloat_v2_FloatResult_36, out logic_uScriptAct_AddFloat_v2_IntResult_36);
             local_41_System_Single = (float)(logic_uScriptAct_AddFloat_v2_FloatResult_36);
 

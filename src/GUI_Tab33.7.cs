@@ -47,9 +47,8 @@ public partial class GUI_Tab33 : uScriptLogic
    }
    
    /// <summary>
-   /// Adds orbit_ptidal (Plus3's step: like the other Plus buttons, the plain step before the lower
-   /// clamp) to the value Relay_In_46 read and passes the sum to the limit check in Relay_In_74.
-   /// For example, 2.0 read plus -0.25 gives 1.75.
+   /// Adds orbit_ptidal_neg to the value Relay_In_46 read and passes the sum to the limit check in
+   /// Relay_In_74. For example, 2.0 read plus -0.25 gives 1.75.
    /// </summary>
    private void Relay_In_44()
    {
@@ -66,7 +65,7 @@ public partial class GUI_Tab33 : uScriptLogic
                   // local_38 is filled by Relay_In_46 just before this node is called, so A is the
                   // freshly read preference.
                   logic_uScriptAct_AddFloat_v2_A_44 = local_38_System_Single;
-                  logic_uScriptAct_AddFloat_v2_B_44 = orbit_ptidal;
+                  logic_uScriptAct_AddFloat_v2_B_44 = orbit_ptidal_neg;
                   logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_44.In(logic_uScriptAct_AddFloat_v2_A_44, logic_uScriptAct_AddFloat_v2_B_44, out logic_uScriptAct_AddFloat_v2_FloatResult_44, out logic_uScriptAct_AddFloat_v2_IntResult_44);
                   // Kept in local_39 because Relay_In_74 compares that local, not the add node's
                   // out field.
@@ -120,7 +119,7 @@ public partial class GUI_Tab33 : uScriptLogic
    
    /// <summary>
    /// Starts a read, add, check, save chain. It reads a float preference into local_38, and
-   /// Relay_In_44 then adds orbit_ptidal.
+   /// Relay_In_44 then adds orbit_ptidal_neg.
    /// </summary>
    private void Relay_In_46()
    {

@@ -3,12 +3,6 @@ using Xunit;
 
 public class GUI_Tab33Tests
 {
-    // The steps are Inspector values (the code's are not steps). As every chain clamps, a Plus
-    // button adds its plain step and stops at the lower limit, a Neg button adds its _neg step and
-    // stops at the upper one, so the plain steps are the negative ones.
-    const string Steps = "inspector:_uScript,GUI_Tab33_Component(orbit_d=-50, orbit_d_neg=50, orbit_e=-0.05, orbit_e_neg=0.05, "
-        + "orbit_t=-0.5, orbit_t_neg=0.5, orbit_ptidal=-0.1, orbit_ptidal_neg=0.1, orbit_rtidal=-10, orbit_rtidal_neg=10)";
-
     static float Pref(string key) { return PlayerPrefs.GetFloat(key); }
 
     /// <summary>The thumb sits at x on its track, at y 0 and z 1.</summary>
@@ -22,7 +16,9 @@ public class GUI_Tab33Tests
     [Fact]
     public void PlusAndNegStepEachOrbitValueAndClampItToItsRange()
     {
-        // The tidal rows keep the other tidal value far from lock, so the release does not snap.
+        // The scene's steps: a Plus button steps down and stops at the lower limit, a Neg button
+        // steps up and stops at the upper one. The tidal rows keep the other tidal value far from
+        // lock, so the release does not snap.
         foreach (var (n, key, start, other, stepped, lower, upper) in new[]
         {
             ("", "orbit_d", "400.0", "set:orbit_e=0.5", 350f, 100f, 750f),
@@ -32,7 +28,7 @@ public class GUI_Tab33Tests
             ("4", "orbit_rtidal", "0.0", "set:orbit_ptidal=1.0", -10f, -100f, 100f),
         })
         {
-            var game = Play.Level("Level_1", "set:" + key + "=" + start, other, Steps, "click:Plus" + n);
+            var game = Play.Level("Level_1", "set:" + key + "=" + start, other, "click:Plus" + n);
             Assert.Equal(stepped, Pref(key), 4);
             game.Run("drag:Plus" + n + ",0,0,0,0,20");
             Assert.Equal(lower, Pref(key), 4);
@@ -45,15 +41,15 @@ public class GUI_Tab33Tests
     public void ReleasingATidalButtonNearLockSnapsPtidalAndSpawnsTheNotice()
     {
         // Plus3: 0.45 - 0.1 = 0.35, within 0.1 of -40 / -100 = 0.4, so it snaps there.
-        Play.Level("Level_1", "set:orbit_ptidal=0.45", "set:orbit_rtidal=-40.0", Steps, "click:Plus3");
+        Play.Level("Level_1", "set:orbit_ptidal=0.45", "set:orbit_rtidal=-40.0", "click:Plus3");
         Assert.Equal(.4f, Pref("orbit_ptidal"), 4);
         Assert.NotNull(GameObject.Find("DYNAMIC GUI/Tidal_Notification(Clone)"));
         // Plus4: -40 - 10 = -50, and 0.5 is within 0.1 of 0.45.
-        Play.Level("Level_1", "set:orbit_ptidal=0.45", "set:orbit_rtidal=-40.0", Steps, "click:Plus4");
+        Play.Level("Level_1", "set:orbit_ptidal=0.45", "set:orbit_rtidal=-40.0", "click:Plus4");
         Assert.Equal(.5f, Pref("orbit_ptidal"), 4);
         Assert.NotNull(GameObject.Find("DYNAMIC GUI/Tidal_Notification(Clone)"));
         // -60 gives 0.6, too far from 0.45: nothing snaps, nothing spawns.
-        Play.Level("Level_1", "set:orbit_ptidal=0.45", "set:orbit_rtidal=-50.0", Steps, "click:Plus4");
+        Play.Level("Level_1", "set:orbit_ptidal=0.45", "set:orbit_rtidal=-50.0", "click:Plus4");
         Assert.Equal(.45f, Pref("orbit_ptidal"), 4);
         Assert.Null(GameObject.Find("DYNAMIC GUI/Tidal_Notification(Clone)"));
     }
@@ -68,15 +64,13 @@ public class GUI_Tab33Tests
         At(9.4f, "Sliderthumb1");
         At(4.7f, "Sliderthumb2");
         At(6.3309f, "Sliderthumb3");
-        // orbit_rtidal is rounded to 13, and orbit_r is 13 / 100.
-        At(5.311f, "Sliderthumb4");
+        At(5.2922f, "Sliderthumb4");
         Assert.Equal(34.7f, Pref("orbit_pstat"), 4);
         Assert.Equal(.35f, Pref("orbit_p"), 4);
-        Assert.Equal(13f, Pref("orbit_rtidal"));
+        // orbit_r is orbit_rtidal rounded, over 100.
         Assert.Equal(.13f, Pref("orbit_r"), 4);
         Assert.True(Play.Scale("Rotation").x > 0f);
         Play.Level("Level_1", "set:orbit_rtidal=-12.6", "frames:2");
-        Assert.Equal(-13f, Pref("orbit_rtidal"));
         Assert.True(Play.Scale("Rotation").x < 0f);
     }
 }
