@@ -74,40 +74,39 @@ public class atmoshpereTests
     [Fact]
     public void EveryTwoSecondsTheAtmosphereIsComputedFromHOCAndTheField()
     {
-        // (C * C_scaling + O * 0.2 + H * 0.3) * 50: (10 * 0.1 + 10 * 0.2 + 10 * 0.3) * 50 = 300.
-        var game = Play.Level("Level_1", With("set:H=10.0", "set:O=10.0", "set:C=10.0",
-            "inspector:_uScript,atmoshpere_Component(C_scaling=0.1)", "frames:2"));
-        Assert.Equal(300f, PlayerPrefs.GetFloat("atm"), 3);
-        game.Run(new[] { "set:O=20.0", "frames:100" });
-        Assert.Equal(300f, PlayerPrefs.GetFloat("atm"), 3);
+        // (C * C_scaling + O * 0.2 + H * 0.3) * 50, C_scaling 1: (0 + 10 * 0.2 + 10 * 0.3) * 50 = 250.
+        var game = Play.Level("Level_1", With("set:H=10.0", "set:O=10.0", "set:C=0.0", "frames:2"));
+        Assert.Equal(250f, PlayerPrefs.GetFloat("atm"), 3);
+        game.Run(new[] { "set:C=10.0", "frames:100" });
+        Assert.Equal(250f, PlayerPrefs.GetFloat("atm"), 3);
         game.Run("frames:30");
-        Assert.Equal(400f, PlayerPrefs.GetFloat("atm"), 3);
+        Assert.Equal(750f, PlayerPrefs.GetFloat("atm"), 3);
     }
 
     [Fact]
     public void AWeakFieldOrHeatThinsTheAtmosphereAndNamesTheCause()
     {
-        // O 100 with H's default 1 makes (20 + 0.3) * 50 = 1015. mag 100: 75 / 1.29 / 150 = 0.3876 of it is lost.
+        // O 100 with H's and C's defaults 1 and 0.1 makes (0.1 + 20 + 0.3) * 50 = 1020. mag 100: 75 / 1.29 / 150 = 0.3876 of it is lost.
         Play.Level("Level_1", Temperature, "set:O=100.0", "set:temp_min=300.0", "set:temp_max=300.0", "set:mag=100.0", "frames:2");
-        Assert.Equal(1015f * 0.6124f, PlayerPrefs.GetFloat("atm"), 1);
+        Assert.Equal(1020f * 0.612403f, PlayerPrefs.GetFloat("atm"), 1);
         // mag 0: 175 / 1.29 / 150 = 0.9044 is lost; the goal (400) is missed because of the field.
         Play.Level("Level_1", Temperature, "set:O=100.0", "set:temp_min=300.0", "set:temp_max=300.0", "set:mag=0.0", "frames:2");
-        Assert.Equal(1015f * 0.0956f, PlayerPrefs.GetFloat("atm"), 1);
+        Assert.Equal(1020f * 0.0956f, PlayerPrefs.GetFloat("atm"), 1);
         Assert.Equal(5, PlayerPrefs.GetInt("StatScreen"));
         // A mean of 440, above the band: 0.9 - ((140 - 100) / 200 + 0.5) = 0.2 of it is kept.
         Play.Level("Level_1", Temperature, "set:O=100.0", "set:temp_min=430.0", "set:temp_max=450.0", "set:mag=200.0", "frames:2");
-        Assert.Equal(203f, PlayerPrefs.GetFloat("atm"), 1);
+        Assert.Equal(204f, PlayerPrefs.GetFloat("atm"), 1);
         Assert.Equal(2, PlayerPrefs.GetInt("StatScreen"));
         // A mean of 220, in the band: nothing is lost, and below 250 the planet is an ice giant.
         Play.Level("Level_1", Temperature, "set:O=100.0", "set:temp_min=210.0", "set:temp_max=230.0", "set:mag=200.0", "frames:2");
-        Assert.Equal(1015f, PlayerPrefs.GetFloat("atm"), 1);
+        Assert.Equal(1020f, PlayerPrefs.GetFloat("atm"), 1);
         Assert.True(Graph().ice_giant_bool);
     }
 
     [Fact]
     public void TheCloudLevelsStepTowardTheirTargetsAndTintTheLayers()
     {
-        // atm 515 is the first level's target; below Gas_Start + 255 the gas levels' targets are 0.
+        // atm 520 is the first level's target; below Gas_Start + 255 the gas levels' targets are 0.
         var game = Play.Level("Level_1", With("set:Newgame=1", "set:O=50.0", "set:Cloud_Level=400.0", "set:Cloud_Level2=20.0",
             "set:Cloud_Level3=30.0", "frames:2"));
         float level = PlayerPrefs.GetFloat("Cloud_Level"), level2 = PlayerPrefs.GetFloat("Cloud_Level2"), level3 = PlayerPrefs.GetFloat("Cloud_Level3");
@@ -146,10 +145,10 @@ public class atmoshpereTests
     [Fact]
     public void ProgressAndCheckFollowTheAtmosphereWithAMessageWhenTheCheckFlips()
     {
-        // O 30 with H's default 1: (6 + 0.3) * 50 = 315, short of 400.
+        // O 30 with H's and C's defaults: (0.1 + 6 + 0.3) * 50 = 320, short of 400.
         var game = Play.Level("Level_1", With("set:O=30.0", "frames:2"));
         Assert.Equal(0, PlayerPrefs.GetInt("atmosphere_check", -1));
-        Assert.Equal(315f / 400f, PlayerPrefs.GetFloat("atmosphere_progress"), 4);
+        Assert.Equal(320f / 400f, PlayerPrefs.GetFloat("atmosphere_progress"), 4);
         Assert.Equal(4, PlayerPrefs.GetInt("StatScreen"));
         Assert.Null(GameObject.Find("Plus_Atm(Clone)"));
         game.Run(new[] { "set:O=50.0", "frames:125" });

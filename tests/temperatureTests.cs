@@ -8,12 +8,10 @@ public class temperatureTests
     // atmosphere graph, which would write its own, is turned off).
     static readonly string[] Planet = { Play.Off("atmoshpere"), "set:solar_flare=5.0", "set:S=20.0", "set:temp_impact=4.0", "set:orbit_d=500.0",
         "set:orbit_e=0.5", "set:orbit_t=-2.0", "set:atm=90.0" };
-    // Half a Fill_Rate step, so a stepped level settles on its target (the code leaves range at 0).
-    const string Range = "inspector:_uScript,temperature_Component(range=1)";
 
     static Game Start(string sunTemp, params string[] commands)
     {
-        return Play.Level("Level_1", Planet.Concat(new[] { "set:sun_temp=" + sunTemp, Range }).Concat(commands).ToArray());
+        return Play.Level("Level_1", Planet.Concat(new[] { "set:sun_temp=" + sunTemp }).Concat(commands).ToArray());
     }
 
     static float Alpha(string name) { return GameObject.Find(name).GetComponent<Renderer>().sharedMaterial.color.a; }
