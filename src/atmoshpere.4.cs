@@ -1013,7 +1013,9 @@ public partial class atmoshpere : uScriptLogic
     /// <summary>
     /// temp_scaling = 0.9 - temp_scaling_bn: 0.9 - 0.575 = 0.325, the values both fields hold
     /// (vegetation's 153 takes 1 - bn). Inferred link: on to 97, where the temperature's factor
-    /// meets the atmosphere, as the in-band path reaches it through 220.
+    /// meets the atmosphere, as the in-band path reaches it through 220. Nothing floors it: a mean
+    /// below 120 or above 480 makes it, and so atm, negative (vegetation guards its factor with
+    /// Compare Float 84; this graph has no compare node free for that).
     /// </summary>
     private void Relay_In_61()
     {
@@ -3163,7 +3165,9 @@ public partial class atmoshpere : uScriptLogic
 
     /// <summary>
     /// Set Float nodes 176, 177, 179, 181 and 184: no relay in the files calls them and no variable
-    /// is seen on their Target, so they are written from their fields and left unlinked.
+    /// is seen on their Target, so they are written from their fields and left unlinked. None is
+    /// the floor 61 lacks: each writes its 0 whenever it is called, and every compare node of the
+    /// graph has its place, so none can call one only for a factor below 0.
     /// </summary>
     private void Relay_In_176()
     {
