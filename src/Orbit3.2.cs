@@ -179,11 +179,11 @@ using UnityEngine;
             bool logic_uScriptAct_SetGameObjectPosition_Out_97 = true;
             uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_98 = new uScriptAct_SetRandomInt( );
             /// <summary>
-            /// Draws 1 or 2: switch output 1 (a positive magnitude) or 2 (a negative one). The node
-            /// leaves Max out, so Max is 3.
+            /// Integer bounds are 1 and 2. The outcome depends on how the node treats an inclusive
+            /// or exclusive maximum.
             /// </summary>
             int logic_uScriptAct_SetRandomInt_Min_98 = (int)1;
-            int logic_uScriptAct_SetRandomInt_Max_98 = (int)3;
+            int logic_uScriptAct_SetRandomInt_Max_98 = (int)2;
             bool logic_uScriptAct_SetRandomInt_Out_98 = true;
             uScriptCon_ManualSwitch logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_99 = new uScriptCon_ManualSwitch( );
             uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_101 = new uScriptAct_SetRandomFloat( );
@@ -196,7 +196,7 @@ using UnityEngine;
             bool logic_uScriptAct_SetRandomFloat_Out_101 = true;
             uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_102 = new uScriptAct_SetRandomInt( );
             int logic_uScriptAct_SetRandomInt_Min_102 = (int)1;
-            int logic_uScriptAct_SetRandomInt_Max_102 = (int)3;
+            int logic_uScriptAct_SetRandomInt_Max_102 = (int)2;
             bool logic_uScriptAct_SetRandomInt_Out_102 = true;
             uScriptCon_ManualSwitch logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_103 = new uScriptCon_ManualSwitch( );
             uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_105 = new uScriptAct_SetRandomFloat( );

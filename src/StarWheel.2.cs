@@ -84,11 +84,12 @@ public partial class StarWheel : uScriptLogic
     private bool logic_uScriptCon_CompareInt_LessThan_1 = true;
     private uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_3 = new uScriptAct_SetRandomInt( );
     /// <summary>
-    /// Min 2 and Max 8 cover only the real classes A (2) to M (7) and keep out slot 0 (empty) and
-    /// slot 1 (Random itself). The action leaves Max out, so it is one past M.
+    /// Min 2 and Max 7 cover only the real classes A to M and keep out slot 0 (empty) and slot 1
+    /// (Random itself). Whether 7 can be drawn depends on whether this action treats Max as
+    /// inclusive.
     /// </summary>
     private System.Int32 logic_uScriptAct_SetRandomInt_Min_3 = 2;
-    private System.Int32 logic_uScriptAct_SetRandomInt_Max_3 = 8;
+    private System.Int32 logic_uScriptAct_SetRandomInt_Max_3 = 7;
     private bool logic_uScriptAct_SetRandomInt_Out_3 = true;
     private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_4 = new uScriptAct_SetPreferenceKeyInt( );
     /// <summary>

@@ -348,9 +348,9 @@ public partial class atmoshpere : uScriptLogic
     private uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_43 = new uScriptAct_SetRandomInt( );
     /// <summary>
     /// Upper bound passed to the random index picker for the first palette. That palette has 12
-    /// entries; the node leaves Max out, so 12 lets it reach the last one, 11.
+    /// entries.
     /// </summary>
-    private System.Int32 logic_uScriptAct_SetRandomInt_Max_43 = 12;
+    private System.Int32 logic_uScriptAct_SetRandomInt_Max_43 = 11;
     private System.Boolean logic_uScriptAct_SetRandomInt_Out_43 = true;
     private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_45 = new uScriptCon_CompareInt( );
     private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_45 = true;
@@ -807,9 +807,9 @@ public partial class atmoshpere : uScriptLogic
     private uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_210 = new uScriptAct_SetRandomInt( );
     /// <summary>
     /// Upper bound passed to the random index picker for the second palette. That palette has 11
-    /// entries; the node leaves Max out, so 11 lets it reach the last one, 10.
+    /// entries.
     /// </summary>
-    private System.Int32 logic_uScriptAct_SetRandomInt_Max_210 = 11;
+    private System.Int32 logic_uScriptAct_SetRandomInt_Max_210 = 10;
     private System.Boolean logic_uScriptAct_SetRandomInt_Out_210 = true;
     private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_211 = new uScriptCon_CompareInt( );
     private System.Int32 logic_uScriptCon_CompareInt_B_211 = 1;
@@ -832,9 +832,9 @@ public partial class atmoshpere : uScriptLogic
     private uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_216 = new uScriptAct_SetRandomInt( );
     /// <summary>
     /// Upper bound for the material index. The clouds array must cover every value this node can
-    /// produce: 0 to 3, as the node leaves Max out.
+    /// produce.
     /// </summary>
-    private System.Int32 logic_uScriptAct_SetRandomInt_Max_216 = 4;
+    private System.Int32 logic_uScriptAct_SetRandomInt_Max_216 = 3;
     private System.Boolean logic_uScriptAct_SetRandomInt_Out_216 = true;
     private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_217 = new uScriptAct_SetFloat( );
     private System.Single logic_uScriptAct_SetFloat_Value_217 = (float) 1;

@@ -214,9 +214,9 @@ public partial class vegetation : uScriptLogic
    /// </summary>
    public float Veg_Level = 0.2070792f;
    /// <summary>
-   /// Tint palette of 19 colours, indices 0 to 18. The Set Random Int node's Max (19, one past 18)
-   /// and the saved "VegColorIndex" both index into it. Removing entries without lowering that Max
-   /// risks an out-of-range index.
+   /// Tint palette of 19 colours, indices 0 to 18. The Set Random Int node's Max (18) and the saved
+   /// "VegColorIndex" both index into it. Removing entries without lowering that Max risks an
+   /// out-of-range index.
    /// </summary>
    public UnityEngine.Color[] vegetation_colors = new UnityEngine.Color[] {new UnityEngine.Color(1f, 0f, 0f, 1f), new UnityEngine.Color(0f, 0.751724f, 1f, 1f), new UnityEngine.Color(1f, 0f, 0.8896556f, 1f), new UnityEngine.Color(0.3114785f, 0.01492216f, 0.6764706f, 1f), new UnityEngine.Color(0f, 1f, 0.213793f, 1f), new UnityEngine.Color(0f, 0.5661765f, 0.1210446f, 1f), new UnityEngine.Color(0f, 0f, 0f, 1f), new UnityEngine.Color(0.4083586f, 0.6691177f, 0.6151676f, 1f), new UnityEngine.Color(0f, 0.6440163f, 0.7352941f, 1f), new UnityEngine.Color(0.6040568f, 0.5514706f, 1f, 1f), new UnityEngine.Color(0.7515974f, 0.9044118f, 0.5785576f, 1f), new UnityEngine.Color(0.9034483f, 1f, 0f, 1f), new UnityEngine.Color(1f, 0.7403651f, 0.05882353f, 1f), new UnityEngine.Color(0.7941176f, 0.4436105f, 0f, 1f), new UnityEngine.Color(1f, 0.2275862f, 0f, 1f), new UnityEngine.Color(0.810573f, 0.875f, 0.6626838f, 1f), new UnityEngine.Color(0.2213452f, 0.6544118f, 0.4214519f, 1f), new UnityEngine.Color(0f, 0.1310344f, 1f, 1f), new UnityEngine.Color(0.4216114f, 0.6323529f, 0.1394896f, 1f)};
    // Node: Get Preference Key Float
@@ -1135,10 +1135,9 @@ public partial class vegetation : uScriptLogic
    // Node: Set Random Int
    private uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_253 = new uScriptAct_SetRandomInt( );
    /// <summary>
-   /// One past the largest palette index: vegetation_colors has 19 entries (0 to 18), and the
-   /// action leaves Max out, so 18 can be drawn.
+   /// Largest palette index: vegetation_colors has 19 entries (0 to 18).
    /// </summary>
-   private int logic_uScriptAct_SetRandomInt_Max_253 = 19;
+   private int logic_uScriptAct_SetRandomInt_Max_253 = 18;
    private bool logic_uScriptAct_SetRandomInt_Out_253 = true;
    
    // Node: Get Preference Key Int

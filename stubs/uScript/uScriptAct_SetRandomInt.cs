@@ -1,4 +1,4 @@
-// Replacement for the uScript runtime (not uScript's code): sets the target to a random int from Min up to Max, Max excluded.
+// Replacement for the uScript runtime (not uScript's code): sets the target to a random int from Min to Max, both included.
 using UnityEngine;
 
 public class uScriptAct_SetRandomInt : uScriptLogic
@@ -7,6 +7,6 @@ public class uScriptAct_SetRandomInt : uScriptLogic
 
     public void In(int Min, int Max, out int TargetInt)
     {
-        TargetInt = Random.Range(Min, Max);
+        TargetInt = Random.Range(Min, Max + 1);
     }
 }
