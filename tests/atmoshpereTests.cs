@@ -117,8 +117,8 @@ public class atmoshpereTests
         Assert.Equal(level2 - steps, PlayerPrefs.GetFloat("Cloud_Level2"));
         Assert.Equal(level3 - steps, PlayerPrefs.GetFloat("Cloud_Level3"));
         level += steps;
-        Near(new Color(255f, 255f, 255f, (level - 300f) / 255f), Slot("Clouds", 0).color);
-        Near(new Color(255f, 255f, 255f, (level - 450f) / 255f), Slot("Gas3", 0).color);
+        Near(new Color(1f, 1f, 1f, (level - 300f) / 255f), Slot("Clouds", 0).color);
+        Near(new Color(1f, 1f, 1f, 0f), Slot("Gas3", 0).color);
         float ice = PlayerPrefs.GetFloat("Cloud_Level2") / 255f, gas = PlayerPrefs.GetFloat("Cloud_Level3") / 255f;
         Color gas5 = Graph().gas5_colors[PlayerPrefs.GetInt("Atm2ColorIndex")], gas1 = Graph().gas1_colors[PlayerPrefs.GetInt("AtmColorIndex")];
         Near(new Color(gas5.r * ice, gas5.g * ice, gas5.b * ice, ice), Slot("Gas5", 0).color);

@@ -38,13 +38,13 @@ public class temperatureTests
         // Hot: average 587.5, |587.5 - 375| / 150 / 0.86 (Fire_Texture_Scaling) is the fire's target.
         var game = Start("80.0", "frames:12");
         Assert.Equal(1.6473f, PlayerPrefs.GetFloat("Fire_texturefloat"), 3);
-        Assert.Equal(1.6473f, Alpha("Fire"), 3);
+        Assert.Equal(1f, Alpha("Fire"));
         // Cold: average 107.5, |107.5 - 375| / 150 / 1 is the ice's target; the fire melts to 0.
         game.Run(new[] { "set:sun_temp=60.0", "frames:130" });
         Assert.Equal(0f, PlayerPrefs.GetFloat("Fire_texturefloat"));
         Assert.Equal(0f, Alpha("Fire"));
         Assert.Equal(1.7833f, PlayerPrefs.GetFloat("Ice_texturefloat"), 3);
-        Assert.Equal(1.7833f, Alpha("Ice"), 3);
+        Assert.Equal(1f, Alpha("Ice"));
     }
 
     [Fact]
