@@ -56,6 +56,7 @@ public class Orbit3Tests
         Assert.Equal(60f, PlayerPrefs.GetFloat("particulate"));
         Assert.False(GameObject.Find("Moon").GetComponent<MeshRenderer>().enabled);
         Assert.Same(GameObject.Find("Moon").transform, GameObject.Find("MoonCrash").transform.parent);
+        Assert.True(Vector3.Distance(GameObject.Find("Moon").transform.position, GameObject.Find("MoonCrash").transform.position) < 0.05f);
         // The crash came at 0.1 s: the debris goes at 10.1 s, the moon a frame later.
         game.Run("frames:599");
         Assert.NotNull(GameObject.Find("Moon"));

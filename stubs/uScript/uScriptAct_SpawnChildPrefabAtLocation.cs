@@ -13,21 +13,16 @@ public class uScriptAct_SpawnChildPrefabAtLocation : uScriptLogic
     public bool Immediate { get { return true; } }
 
     /// <summary>
-    /// Loads ResourcePath/PrefabName and places the copy at SpawnPosition and SpawnRotation relative to
-    /// Parent (in the world when there is no parent), named SpawnedName (the copy's own name when that is
-    /// empty). A zero rotation, as the graphs give, counts as no rotation.
+    /// Loads ResourcePath/PrefabName and places the copy at SpawnPosition and SpawnRotation in the world,
+    /// then makes it Parent's child keeping that place, named SpawnedName (the copy's own name when that
+    /// is empty). A zero rotation, as the graphs give, counts as no rotation.
     /// </summary>
     public void In(string PrefabName, string ResourcePath, Vector3 SpawnPosition, Quaternion SpawnRotation, string SpawnedName, GameObject Parent, out GameObject SpawnedGameObject, out int SpawnedInstancedID)
     {
         GameObject prefab = (GameObject)Resources.Load(string.IsNullOrEmpty(ResourcePath) ? PrefabName : ResourcePath.TrimEnd('/') + "/" + PrefabName, typeof(GameObject));
         if (SpawnRotation.x == 0f && SpawnRotation.y == 0f && SpawnRotation.z == 0f && SpawnRotation.w == 0f) SpawnRotation = Quaternion.identity;
         SpawnedGameObject = (GameObject)UnityEngine.Object.Instantiate(prefab, SpawnPosition, SpawnRotation);
-        if (Parent != null)
-        {
-            SpawnedGameObject.transform.SetParent(Parent.transform, false);
-            SpawnedGameObject.transform.localPosition = SpawnPosition;
-            SpawnedGameObject.transform.localRotation = SpawnRotation;
-        }
+        if (Parent != null) SpawnedGameObject.transform.SetParent(Parent.transform, true);
         if (!string.IsNullOrEmpty(SpawnedName)) SpawnedGameObject.name = SpawnedName;
         SpawnedInstancedID = SpawnedGameObject.GetInstanceID();
         spawned = true;
