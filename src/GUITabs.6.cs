@@ -332,9 +332,8 @@ public partial class GUITabs : uScriptLogic
    }
    
    /// <summary>
-   /// Starts colour interpolation 48. As with 47, the lock (Relay_In_16) is released only on
-   /// Finished: released on Started, a second click got through while the tab was still opening.
-   /// The colour goes through local_56 and Relay_In_55.
+   /// Starts colour interpolation 48. Unlike 47, its Started output also fires Relay_In_16. The
+   /// colour goes through local_56 and Relay_In_55.
    /// </summary>
    private void Relay_Begin_48()
    {
@@ -353,9 +352,17 @@ public partial class GUITabs : uScriptLogic
          
          local_56_UnityEngine_Color = logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_48;
          
+         bool logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Started = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Started;
          bool logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Interpolating = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Interpolating;
          bool logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Finished = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Finished;
          
+         
+         // Started fires before Interpolating and Finished, so Relay_In_16 runs ahead of any
+         // colour write from this call.
+         if ( logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Started == true )
+         {
+            Relay_In_16();
+         }
          
          if ( logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Interpolating == true )
          {
@@ -374,7 +381,7 @@ public partial class GUITabs : uScriptLogic
    }
    
    /// <summary>
-   /// Stop shares Begin's parameters and outputs, Interpolating and Finished.
+   /// Stop shares Begin's parameters and outputs, including Started, Interpolating and Finished.
    /// </summary>
    private void Relay_Stop_48()
    {
@@ -393,9 +400,15 @@ public partial class GUITabs : uScriptLogic
          
          local_56_UnityEngine_Color = logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_48;
          
+         bool logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Started = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Started;
          bool logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Interpolating = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Interpolating;
          bool logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Finished = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Finished;
          
+         
+         if ( logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Started == true )
+         {
+            Relay_In_16();
+         }
          
          if ( logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Interpolating == true )
          {
@@ -414,8 +427,8 @@ public partial class GUITabs : uScriptLogic
    }
    
    /// <summary>
-   /// Resume continues interpolation 48 with Begin's parameters and outputs, Interpolating and
-   /// Finished.
+   /// Resume continues interpolation 48 with Begin's parameters and outputs, including Started,
+   /// Interpolating and Finished.
    /// </summary>
    private void Relay_Resume_48()
    {
@@ -434,9 +447,15 @@ public partial class GUITabs : uScriptLogic
          
          local_56_UnityEngine_Color = logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_48;
          
+         bool logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Started = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Started;
          bool logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Interpolating = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Interpolating;
          bool logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Finished = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Finished;
          
+         
+         if ( logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Started == true )
+         {
+            Relay_In_16();
+         }
          
          if ( logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48_Interpolating == true )
          {
@@ -467,6 +486,15 @@ public partial class GUITabs : uScriptLogic
          if ( logic_uScriptAct_InterpolateColorLinearSmooth_Driven_48 )
          {
             local_56_UnityEngine_Color = logic_uScriptAct_InterpolateColorLinearSmooth_currentValue_48;
+            // Started can be reported while driven, so Relay_In_16 may run on a driven frame as
+            // well as from Begin.
+            if (logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Started)
+            {
+                if ( logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Started == true )
+                {
+                   Relay_In_16();
+                }
+            }
             if (logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Interpolating)
             {
                 if ( logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48.Interpolating == true )

@@ -63,14 +63,14 @@ public class GUITabsTests
     }
 
     [Fact]
-    public void ASecondClickWhileTheTabIsOpeningIsIgnored()
+    public void QuittingWhileATabSlidesLeavesTheTabsWorkingInTheNextGame()
     {
-        var game = Play.Level("Level_1", "click:Tab4", "click:Tab4");
-        Assert.Equal(1, PlayerPrefs.GetInt("tab_animating", -1));
-        game.Run("frames:20");
-        Assert.Equal(4, PlayerPrefs.GetInt("tab_index", -1));
-        Assert.Equal(0, PlayerPrefs.GetInt("tab_animating", -1));
-        Assert.Equal(End4, Position("Tab4"));
-        Assert.Equal(Vector3.one, Play.Scale("DynamicStats"));
+        var game = Play.Level("Level_1", "click:Tab4", "click:SettingsButton", "click:Quit", "frames:5");
+        Assert.Equal("menu", Application.loadedLevelName);
+        game.Run(new[] { "trigger:TriggerCube,K", "click:StarSelect", "frames:80" });
+        Assert.Equal("Level_1", Application.loadedLevelName);
+        game.Run(new[] { "click:Tab5", "frames:20" });
+        Assert.Equal(5, PlayerPrefs.GetInt("tab_index", -1));
+        Assert.Equal(End5, Position("Tab5"));
     }
 }
