@@ -110,8 +110,9 @@ public partial class GUITabs : uScriptLogic
     private Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_14 = new Vector3( (float) 0, (float) 0, (float) 0 );
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_14 = (bool) false;
     /// <summary>
-    /// False places X and its Button at the position given (the interpolated value or the Start/End
-    /// position itself): added as an offset each frame, it sent them far past End_Position.
+    /// False places X, its Button, the time bar, its GUI and the name GUI at the position given (the
+    /// interpolated value or the start/end position itself): added as an offset each frame, it sent
+    /// them far past their end positions.
     /// </summary>
     private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_15 = (bool) false;
     /// <summary>
@@ -161,11 +162,7 @@ public partial class GUITabs : uScriptLogic
     private Color logic_uScriptAct_SetColor_TargetColor_53 = new Color();
     private Color logic_uScriptAct_SetColor_TargetColor_54 = new Color();
     private Color logic_uScriptAct_SetColor_TargetColor_55 = new Color();
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_67 = (bool) true;
-    /// <summary>
-    /// One of the few moves with AsOffset false: this one places the object at an absolute
-    /// position, which makes it the reset point the relative moves build on.
-    /// </summary>
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_67 = (bool) false;
     private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_68 = (bool) false;
     private float logic_uScriptAct_InterpolateVector3LinearSmooth_time_72 = (float) 0.25;
     private uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_72 = uScript_Lerper.LoopType.none;
@@ -179,26 +176,26 @@ public partial class GUITabs : uScriptLogic
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_75 = (bool) true;
     private Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_75 = new Vector3( (float) 0, (float) 0, (float) 0 );
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_75 = (bool) false;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_76 = (bool) true;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_77 = (bool) true;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_78 = (bool) true;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_79 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_76 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_77 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_78 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_79 = (bool) false;
     private float logic_uScriptAct_InterpolateVector3LinearSmooth_time_81 = (float) 0.25;
     private uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_81 = uScript_Lerper.LoopType.none;
     private float logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_81 = (float) 1;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_81 = (bool) true;
     private Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_81 = new Vector3( (float) 0, (float) 0, (float) 0 );
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_81 = (bool) false;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_82 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_82 = (bool) false;
     private float logic_uScriptAct_InterpolateVector3LinearSmooth_time_84 = (float) 0.25;
     private uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_84 = uScript_Lerper.LoopType.none;
     private float logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_84 = (float) 1;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_84 = (bool) true;
     private Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84 = new Vector3( (float) 0, (float) 0, (float) 0 );
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_84 = (bool) false;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_87 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_87 = (bool) false;
     private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_91 = (bool) false;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_93 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_93 = (bool) false;
     private float logic_uScriptAct_InterpolateVector3LinearSmooth_time_95 = (float) 0.25;
     private uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_95 = uScript_Lerper.LoopType.none;
     private float logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_95 = (float) 1;
@@ -211,8 +208,8 @@ public partial class GUITabs : uScriptLogic
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_96 = (bool) true;
     private Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_96 = new Vector3( (float) 0, (float) 0, (float) 0 );
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_96 = (bool) false;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_98 = (bool) true;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_99 = (bool) true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_98 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_99 = (bool) false;
     /// <summary>
     /// Input for the Dynamic_Stats check; it defaults to true, matching the public field's default.
     /// </summary>

@@ -69,6 +69,61 @@ public class GUITabs_Component : uScriptCode
         get{ return this.ExposedVariables.Collider_Scale;}
         set{ this.ExposedVariables.Collider_Scale = value;}
     }
+    public UnityEngine.GameObject Time_Bar
+    {
+        get{ return this.ExposedVariables.Time_Bar;}
+        set{ this.ExposedVariables.Time_Bar = value;}
+    }
+    public UnityEngine.GameObject Time_Bar_GUI
+    {
+        get{ return this.ExposedVariables.Time_Bar_GUI;}
+        set{ this.ExposedVariables.Time_Bar_GUI = value;}
+    }
+    public UnityEngine.GameObject Name_GUI
+    {
+        get{ return this.ExposedVariables.Name_GUI;}
+        set{ this.ExposedVariables.Name_GUI = value;}
+    }
+    public UnityEngine.Vector3 TimeStart
+    {
+        get{ return this.ExposedVariables.TimeStart;}
+        set{ this.ExposedVariables.TimeStart = value;}
+    }
+    public UnityEngine.Vector3 TimeEnd
+    {
+        get{ return this.ExposedVariables.TimeEnd;}
+        set{ this.ExposedVariables.TimeEnd = value;}
+    }
+    public UnityEngine.Vector3 TimeGUI_Start
+    {
+        get{ return this.ExposedVariables.TimeGUI_Start;}
+        set{ this.ExposedVariables.TimeGUI_Start = value;}
+    }
+    public UnityEngine.Vector3 TimeGUI_End
+    {
+        get{ return this.ExposedVariables.TimeGUI_End;}
+        set{ this.ExposedVariables.TimeGUI_End = value;}
+    }
+    public UnityEngine.Vector3 NameGUI_Start
+    {
+        get{ return this.ExposedVariables.NameGUI_Start;}
+        set{ this.ExposedVariables.NameGUI_Start = value;}
+    }
+    public UnityEngine.Vector3 NameGUI_End
+    {
+        get{ return this.ExposedVariables.NameGUI_End;}
+        set{ this.ExposedVariables.NameGUI_End = value;}
+    }
+    public System.Boolean Dynamic_Stats
+    {
+        get{ return this.ExposedVariables.Dynamic_Stats;}
+        set{ this.ExposedVariables.Dynamic_Stats = value;}
+    }
+    public System.Single interpolation_time
+    {
+        get{ return this.ExposedVariables.interpolation_time;}
+        set{ this.ExposedVariables.interpolation_time = value;}
+    }
 
     void Awake()
     {
