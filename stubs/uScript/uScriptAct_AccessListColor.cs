@@ -20,9 +20,11 @@ public class uScriptAct_AccessListColor : uScriptLogic
         Value = List.Length > 0 ? List[UnityEngine.Random.Range(0, List.Length)] : default(Color);
     }
 
-    /// <summary>Index counts from 0; an index outside the list gives the empty value.</summary>
+    /// <summary>Index counts from 0; an index outside the list logs an error and gives the first item.</summary>
     public void AtIndex(Color[] List, int Index, out Color Value)
     {
-        Value = Index >= 0 && Index < List.Length ? List[Index] : default(Color);
+        if (Index >= 0 && Index < List.Length) { Value = List[Index]; return; }
+        uScriptDebug.Log("Access List: index " + Index + " is outside the list of " + List.Length + "; the first item is given.", uScriptDebug.Type.Error);
+        First(List, Index, out Value);
     }
 }

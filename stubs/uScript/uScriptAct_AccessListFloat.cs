@@ -18,9 +18,11 @@ public class uScriptAct_AccessListFloat : uScriptLogic
         Value = FloatList.Length > 0 ? FloatList[UnityEngine.Random.Range(0, FloatList.Length)] : default(float);
     }
 
-    /// <summary>Index counts from 0; an index outside the list gives the empty value.</summary>
+    /// <summary>Index counts from 0; an index outside the list logs an error and gives the first item.</summary>
     public void AtIndex(float[] FloatList, int Index, out float Value)
     {
-        Value = Index >= 0 && Index < FloatList.Length ? FloatList[Index] : default(float);
+        if (Index >= 0 && Index < FloatList.Length) { Value = FloatList[Index]; return; }
+        uScriptDebug.Log("Access List: index " + Index + " is outside the list of " + FloatList.Length + "; the first item is given.", uScriptDebug.Type.Error);
+        First(FloatList, Index, out Value);
     }
 }

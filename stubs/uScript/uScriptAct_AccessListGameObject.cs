@@ -20,9 +20,11 @@ public class uScriptAct_AccessListGameObject : uScriptLogic
         GameObj = GameObjectList.Length > 0 ? GameObjectList[UnityEngine.Random.Range(0, GameObjectList.Length)] : default(GameObject);
     }
 
-    /// <summary>Index counts from 0; an index outside the list gives the empty value.</summary>
+    /// <summary>Index counts from 0; an index outside the list logs an error and gives the first item.</summary>
     public void AtIndex(GameObject[] GameObjectList, int Index, out GameObject GameObj)
     {
-        GameObj = Index >= 0 && Index < GameObjectList.Length ? GameObjectList[Index] : default(GameObject);
+        if (Index >= 0 && Index < GameObjectList.Length) { GameObj = GameObjectList[Index]; return; }
+        uScriptDebug.Log("Access List: index " + Index + " is outside the list of " + GameObjectList.Length + "; the first item is given.", uScriptDebug.Type.Error);
+        First(GameObjectList, Index, out GameObj);
     }
 }

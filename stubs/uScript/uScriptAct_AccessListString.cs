@@ -18,9 +18,11 @@ public class uScriptAct_AccessListString : uScriptLogic
         Value = StringList.Length > 0 ? StringList[UnityEngine.Random.Range(0, StringList.Length)] : "";
     }
 
-    /// <summary>Index counts from 0; an index outside the list gives the empty value.</summary>
+    /// <summary>Index counts from 0; an index outside the list logs an error and gives the first item.</summary>
     public void AtIndex(string[] StringList, int Index, out string Value)
     {
-        Value = Index >= 0 && Index < StringList.Length ? StringList[Index] : "";
+        if (Index >= 0 && Index < StringList.Length) { Value = StringList[Index]; return; }
+        uScriptDebug.Log("Access List: index " + Index + " is outside the list of " + StringList.Length + "; the first item is given.", uScriptDebug.Type.Error);
+        First(StringList, Index, out Value);
     }
 }

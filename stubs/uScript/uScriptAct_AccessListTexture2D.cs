@@ -20,9 +20,11 @@ public class uScriptAct_AccessListTexture2D : uScriptLogic
         Value = List.Length > 0 ? List[UnityEngine.Random.Range(0, List.Length)] : default(Texture2D);
     }
 
-    /// <summary>Index counts from 0; an index outside the list gives the empty value.</summary>
+    /// <summary>Index counts from 0; an index outside the list logs an error and gives the first item.</summary>
     public void AtIndex(Texture2D[] List, int Index, out Texture2D Value)
     {
-        Value = Index >= 0 && Index < List.Length ? List[Index] : default(Texture2D);
+        if (Index >= 0 && Index < List.Length) { Value = List[Index]; return; }
+        uScriptDebug.Log("Access List: index " + Index + " is outside the list of " + List.Length + "; the first item is given.", uScriptDebug.Type.Error);
+        First(List, Index, out Value);
     }
 }
