@@ -39,10 +39,11 @@ public class temperatureTests
         var game = Start("80.0", "frames:12");
         Assert.Equal(1.6473f, PlayerPrefs.GetFloat("Fire_texturefloat"), 3);
         Assert.Equal(1.6473f, Alpha("Fire"), 3);
-        // Cold: average 107.5, |107.5 - 375| / 150 / 1 is the ice's target; the fire melts to 0.
+        // Cold: average 107.5, |107.5 - 375| / 150 / 1 is the ice's target; the fire melts by melt_Rate (1)
+        // on each tick the ice moves: one here, as the ice settles at once (a settled ice matches no branch of 87).
         game.Run(new[] { "set:sun_temp=60.0", "frames:130" });
-        Assert.Equal(0f, PlayerPrefs.GetFloat("Fire_texturefloat"));
-        Assert.Equal(0f, Alpha("Fire"));
+        Assert.Equal(0.6473f, PlayerPrefs.GetFloat("Fire_texturefloat"), 3);
+        Assert.Equal(0.6473f, Alpha("Fire"), 3);
         Assert.Equal(1.7833f, PlayerPrefs.GetFloat("Ice_texturefloat"), 3);
         Assert.Equal(1.7833f, Alpha("Ice"), 3);
     }
@@ -51,7 +52,7 @@ public class temperatureTests
     public void InTheIdealBandFireAndIceMeltToZero()
     {
         var game = Start("80.0", "frames:12");
-        game.Run(new[] { "set:sun_temp=70.0", "frames:116" });
+        game.Run(new[] { "set:sun_temp=70.0", "frames:110" });
         // One tick in the band: the fire loses melt_Rate (1) and stays above its floor of 0 (B_145).
         Assert.Equal(0.6473f, PlayerPrefs.GetFloat("Fire_texturefloat"), 3);
         Assert.Equal(0.6473f, Alpha("Fire"), 3);

@@ -31,7 +31,7 @@ public class waterTests
     [Fact]
     public void AtStartASavedPlanetGetsItsLandMaterialColoursAndStoredLevelsBack()
     {
-        Play.Level("Level_1", "set:EarthMatIndex=3", "set:WaterColorIndex=12", "set:EarthColorIndex=7",
+        Play.Level("Level_1", Play.Off("vegetation"), "set:EarthMatIndex=3", "set:WaterColorIndex=12", "set:EarthColorIndex=7",
             "set:Water_Level=0.4", "set:Veg_Level=0.25", "set:Pop_Level=0.125", Colours, "frames:1");
         Assert.StartsWith("Land3", Earth[1].name);
         Assert.Equal(new Color(0f, 0f, 0.6f), Earth[0].GetColor("_WaterTint"));
@@ -47,7 +47,7 @@ public class waterTests
     [Fact]
     public void ANewGamePicksAndStoresTheLandMaterialAndColoursWithEmptyLevels()
     {
-        Play.Level("Level_1", "set:Newgame=1", "set:Water_Level=0.4", Colours, "frames:1");
+        Play.Level("Level_1", Play.Off("vegetation"), "set:Newgame=1", "set:Water_Level=0.4", Colours, "frames:1");
         int material = PlayerPrefs.GetInt("EarthMatIndex", -1), water = PlayerPrefs.GetInt("WaterColorIndex", -1), land = PlayerPrefs.GetInt("EarthColorIndex", -1);
         Assert.InRange(material, 0, 4);
         Assert.InRange(water, 0, 14);
@@ -87,7 +87,7 @@ public class waterTests
     [Fact]
     public void EveryTenthOfASecondTheLevelStepsTowardTheTargetAndIsWrittenOut()
     {
-        var game = Play.Level("Level_1", Wet.Concat(new[] { "set:Water_Level=0.0", "frames:67" }).ToArray());
+        var game = Play.Level("Level_1", Wet.Concat(new[] { "set:Water_Level=0.0", "frames:66" }).ToArray());
         float level = PlayerPrefs.GetFloat("Water_Level");
         Assert.Equal(0.1f, level, 4);
         Assert.Equal(level, Earth[1].GetFloat("_WaterLevel"));

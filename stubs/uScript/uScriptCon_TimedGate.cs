@@ -1,4 +1,4 @@
-// Replacement for the uScript runtime (not uScript's code): lets a signal through at most once per Duration of game time; Out is raised from the per-frame Update.
+// Replacement for the uScript runtime (not uScript's code): lets a signal through at most once per Duration of game time; Out is raised at once, inside In.
 using System;
 using UnityEngine;
 
@@ -9,15 +9,15 @@ public class uScriptCon_TimedGate : uScriptLogic
 
     public delegate void uScriptEventHandler(object sender, EventArgs args);
 
-    bool armed, open, passed;
+    bool armed, open;
     float closedAt;
 
     public event uScriptEventHandler Out;
 
     /// <summary>
     /// A signal passes when the gate is open (the first one if StartOpen, else once Duration has gone
-    /// by since the first) or Duration has passed since the last one went through; it then closes
-    /// the gate again. Signals that come too soon are dropped.
+    /// by since the first) or Duration has passed since the last one went through; it raises Out and
+    /// closes the gate again. Signals that come too soon are dropped.
     /// </summary>
     public void In(float Duration, bool StartOpen)
     {
@@ -30,14 +30,9 @@ public class uScriptCon_TimedGate : uScriptLogic
         if (!open && Time.time - closedAt + Tolerance < Duration) return;
         open = false;
         closedAt = Time.time;
-        passed = true;
-    }
-
-    /// <summary>Raises Out for a signal that went through since the last tick.</summary>
-    public void Update()
-    {
-        if (!passed) return;
-        passed = false;
         if (Out != null) Out(this, EventArgs.Empty);
     }
+
+    /// <summary>The graphs tick the node each frame; the gate times itself by Time.time, so nothing is left to do.</summary>
+    public void Update() { }
 }
