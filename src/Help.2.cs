@@ -242,7 +242,7 @@ public partial class Help : uScriptLogic
    // Variable for ResultNode:&lt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_58 = new uScriptCon_CompareInt( );
    /// <summary>
-   /// An upper bound of 4 in a less-or-equal test. With the bounds of 1, 5, 7, 8 and 9 below, these
+   /// An upper bound of 4 in a less-or-equal test. With the bounds of 2, 5, 7, 8 and 9 below, these
    /// tests sort the current page into ranges before the page is changed.
    /// </summary>
    System.Int32 logic_uScriptCon_CompareInt_B_58 = (int)4;
@@ -255,11 +255,7 @@ public partial class Help : uScriptLogic
 
    // Variable for ResultNode:&lt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_61 = new uScriptCon_CompareInt( );
-   /// <summary>
-   /// The first section begins at page 1, as the next-page tests (4, 7, 9) have it: a previous-page
-   /// swipe stops here instead of writing page 0 while help stays open.
-   /// </summary>
-   System.Int32 logic_uScriptCon_CompareInt_B_61 = (int)1;
+   System.Int32 logic_uScriptCon_CompareInt_B_61 = (int)2;
    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_61 = (bool)true;
    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_61 = (bool)true;
    System.Boolean logic_uScriptCon_CompareInt_EqualTo_61 = (bool)true;
@@ -290,8 +286,8 @@ public partial class Help : uScriptLogic
    // Variable for ResultNode:&lt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_67 = new uScriptCon_CompareInt( );
    /// <summary>
-   /// Less-or-equal against 7. The sections are pages 1-4, 5-7 and 8-9: next-page swipes stop at
-   /// 4, 7 and 9, previous-page swipes at 1, 5 and 8.
+   /// Less-or-equal against 7. Keep these bounds consistent with the fixed pages 2, 5 and 8 written
+   /// elsewhere, or a range check and a jump will disagree about where a section starts.
    /// </summary>
    System.Int32 logic_uScriptCon_CompareInt_B_67 = (int)7;
    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_67 = (bool)true;

@@ -22,6 +22,13 @@ public class HelpTests
     }
 
     [Fact]
+    public void APagePastTheListShowsTheFirstPagesPicture()
+    {
+        Play.Level("Level_1", "frames:1", "set:help_index=11", "frames:1");
+        Assert.Equal("HelpPage0", GameObject.Find("Help").GetComponent<GUITexture>().texture.name);
+    }
+
+    [Fact]
     public void HintButton1ClosesTheStartPageThenOpensAndClosesHelp()
     {
         var game = Play.Level("Level_1", Hint1);
@@ -68,12 +75,12 @@ public class HelpTests
         Assert.Equal(2, PlayerPrefs.GetInt("help_index"));
     }
 
-    /// <summary>The sections are pages 1-4, 5-7 and 8-9; page 1 once let a back swipe write page 0.</summary>
+    /// <summary>Back swipes stop at the pages the topic buttons open (2, 5, 8), next swipes at 4, 7 and 9.</summary>
     [Fact]
     public void SwipesStopAtTheEdgesOfEachSection()
     {
         foreach (var (topic, swipes, page) in new[] {
-            ("", new[] { Back }, 1), ("2", new[] { Next, Next, Next }, 4), ("3", new[] { Back }, 5),
+            ("2", new[] { Back }, 2), ("2", new[] { Next, Next, Next }, 4), ("3", new[] { Back }, 5),
             ("3", new[] { Next, Next, Next }, 7), ("4", new[] { Back }, 8), ("4", new[] { Next, Next }, 9) })
         {
             var game = Play.Level("Level_1", Hint1, Hint1);
