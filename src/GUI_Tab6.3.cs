@@ -367,8 +367,8 @@ public partial class GUI_Tab6 : uScriptLogic
         }
         UpdateEditorValues();
         SyncEventListeners();
-        // The camera move raises Finished, the gate Out and the spawn FinishedSpawning from their
-        // own ticks.
+        // The camera move raises Finished and the spawn FinishedSpawning from their own ticks; the
+        // gate raises Out inside In.
         this.logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_37.Update();
         this.logic_uScriptCon_TimedGate_uScriptCon_TimedGate_213.Update();
         this.logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_224.Update();

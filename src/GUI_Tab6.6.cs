@@ -857,7 +857,7 @@ public partial class GUI_Tab6 : uScriptLogic
     
     /// <summary>
     /// Reached on every GUI pass after the vegetation label; the gate lets one signal through a
-    /// second, and its Out is raised from the node's tick in Update.
+    /// second, and its Out runs in that same pass.
     /// </summary>
     private void Relay_In_213()
     {

@@ -675,7 +675,7 @@ public partial class menu : uScriptLogic
         
         UpdateEditorValues ();
         SyncEventListeners ();
-        // The timed gate raises Out and the audio node Finished from their own ticks.
+        // The audio node raises Finished from its own tick (the timed gate raises Out inside In).
         logic_uScriptCon_TimedGate_uScriptCon_TimedGate_2.Update ();
         logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_70.Update ();
         // Driven relays run only while their node's flag is set: the StarWheel slide and the

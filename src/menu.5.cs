@@ -88,7 +88,7 @@ public partial class menu : uScriptLogic
    }
     /// <summary>
     /// Offers a signal to the gate. The duration is reloaded from timed_gate on every call, so a
-    /// change to it takes effect on the next frame. Out is raised from the gate's Update.
+    /// change to it takes effect on the next frame. Out is raised at once when a signal passes.
     /// </summary>
     void Relay_In_2()
     {

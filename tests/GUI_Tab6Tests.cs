@@ -33,14 +33,15 @@ public class GUI_Tab6Tests
     [Fact]
     public void WhileTabIndexIs1Or6TheTabIsDrawnWithItsSlidersAndLabels()
     {
-        var game = Play.Level("Level_1", "set:time=3.5", "set:star_lifetime=10", "set:Pop_Level=100.5", "frames:1", Shown, "frames:2");
+        var game = Play.Level("Level_1", "set:time=3.5", "set:star_lifetime=10", "set:Pop_Level=100.5", "frames:1", Shown, "frames:1");
         Assert.NotNull(Drawn("Button (x:930.91, y:192, width:51.2, height:128) \"Switch Tabs\""));
         Assert.NotNull(Drawn("DrawTexture (x:982.11, y:96, width:409.6, height:512) texture TimeTabBack"));
         Assert.NotNull(Drawn("HorizontalScrollbar (x:1033.31, y:128, width:256, height:32) 5"));
         Assert.NotNull(Drawn("HorizontalScrollbar (x:1033.31, y:192, width:256, height:32) 3.5"));
         Assert.NotNull(Drawn("Label (x:1033.31, y:256, width:256, height:32) \"Water: None\""));
         Assert.NotNull(Drawn("Label (x:1033.31, y:295.38, width:256, height:32) \"Vegetation: None\""));
-        string population = Drawn("\"Population:");
+        // The gate passes in this first pass, and the label behind it is drawn in it with the new scaling.
+        string population = GUI.LastDrawn.Last(line => line.Contains("\"Population:"));
         Assert.EndsWith(" million\" style TimeLabel", population);
         float shown = float.Parse(population.Split(':').Last().Replace(" million\" style TimeLabel", ""), CultureInfo.CurrentCulture);
         Assert.InRange(shown, 100.5f, 120.6f);
