@@ -567,8 +567,8 @@ public partial class Orbit3 : uScriptLogic {
     }
 
     /// <summary>
-    /// The timed gate that Relay_OnUpdate_13 offers every frame. Out is raised from the gate's
-    /// Update, in this graph's Update; signals within Duration_138 of the last one are dropped.
+    /// The timed gate that Relay_OnUpdate_13 offers every frame. Out is raised inside the gate's
+    /// In when a signal passes; signals within Duration_138 of the last one are dropped.
     /// The ids of nodes 133 to 138 are in no file of this graph, so their name keys stand for them
     /// in the debug checks.
     /// </summary>

@@ -1287,7 +1287,8 @@ public partial class atmoshpere : uScriptLogic
 
     /// <summary>
     /// Each frame (update event 93) knocks on the tenth-of-a-second gate; what passes comes out as
-    /// Relay_Out_75, raised from the gate's tick in Update, as water's 0 and vegetation's 21.
+    /// Relay_Out_75, raised inside the gate's In when it lets a signal through, as water's 0 and
+    /// vegetation's 21.
     /// </summary>
     private void Relay_In_75()
     {
