@@ -2,7 +2,6 @@
 // quitting), the debug log and resources (blank placeholders: the art is missing).
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 
 namespace UnityEngine
 {
@@ -21,8 +20,6 @@ namespace UnityEngine
 
     public static class Application
     {
-        public static bool isPlaying { get { return true; } }
-
         /// <summary>The level that the last load built.</summary>
         public static string loadedLevelName { get { return Engine.LevelName; } }
 
@@ -34,16 +31,9 @@ namespace UnityEngine
 
     public static class Debug
     {
-        /// <summary>What was logged, in order (errors are also written to the error stream).</summary>
-        public static readonly List<string> Lines = new List<string>();
-
-        public static void Log(object message) { Lines.Add(Convert.ToString(message, CultureInfo.InvariantCulture)); }
-        public static void LogWarning(object message) { Log(message); }
-        public static void LogError(object message)
-        {
-            Log(message);
-            Console.Error.WriteLine(message);
-        }
+        /// <summary>A player keeps no log that anything reads: a message goes nowhere, an error to the error stream.</summary>
+        public static void Log(object message) { }
+        public static void LogError(object message) { Console.Error.WriteLine(message); }
 
         /// <summary>Pauses the editor; a player has no editor, so nothing happens.</summary>
         public static void Break() { }
@@ -69,9 +59,5 @@ namespace UnityEngine
             o.name = name;
             return o;
         }
-
-        public static Object Load(string path) { return Load(path, typeof(GameObject)); }
-
-        public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
     }
 }

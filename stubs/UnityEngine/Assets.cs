@@ -34,21 +34,12 @@ namespace UnityEngine
 
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
 
-        public Texture mainTexture
-        {
-            get { return properties.TryGetValue("_MainTex", out object t) ? (Texture)t : null; }
-            set { properties["_MainTex"] = value; }
-        }
-
         public void SetColor(string propertyName, Color value) { properties[propertyName] = value; }
         public Color GetColor(string propertyName) { return properties.TryGetValue(propertyName, out object c) ? (Color)c : Color.white; }
         public void SetFloat(string propertyName, float value) { properties[propertyName] = value; }
-        public float GetFloat(string propertyName) { return properties.TryGetValue(propertyName, out object f) ? (float)f : 0f; }
 
         /// <summary>Every property set, by name (for the host's print).</summary>
         public IEnumerable<KeyValuePair<string, object>> Properties() { return properties; }
-
-        internal override Object CloneAsset() { return new Material(this); }
     }
 
     /// <summary>
@@ -186,29 +177,22 @@ namespace UnityEngine
     {
         public Vector3 velocity { get; set; }
         public Vector3 angularVelocity { get; set; }
-        public float mass { get; set; } = 1f;
 
         public void AddTorque(Vector3 torque, ForceMode mode = ForceMode.Force)
         {
             angularVelocity += Change(torque, mode);
         }
 
-        Vector3 Change(Vector3 v, ForceMode mode)
+        /// <summary>The mass is Unity's default, 1, so a force acts as an acceleration and an impulse as a change of velocity.</summary>
+        static Vector3 Change(Vector3 v, ForceMode mode)
         {
-            switch (mode)
-            {
-                case ForceMode.Force: return v * (Time.fixedDeltaTime / mass);
-                case ForceMode.Acceleration: return v * Time.fixedDeltaTime;
-                case ForceMode.Impulse: return v / mass;
-                default: return v;
-            }
+            return mode == ForceMode.Force || mode == ForceMode.Acceleration ? v * Time.fixedDeltaTime : v;
         }
     }
 
     public class Collider : Component
     {
         public bool enabled { get; set; } = true;
-        public bool isTrigger { get; set; }
     }
 
     public struct ContactPoint
@@ -230,7 +214,7 @@ namespace UnityEngine
         public Transform transform { get { return collider.transform; } }
         public Rigidbody rigidbody { get { return collider.GetComponent<Rigidbody>(); } }
         public ContactPoint[] contacts { get; }
-        public Vector3 relativeVelocity { get; set; }
+        public Vector3 relativeVelocity { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]

@@ -44,8 +44,6 @@ namespace UnityEngine
                 if (gameObject.activeInHierarchy) Engine.EnabledChanged(this, value);
             }
         }
-
-        public bool isActiveAndEnabled { get { return enabledFlag && gameObject.activeInHierarchy; } }
     }
 
     public class MonoBehaviour : Behaviour
@@ -79,22 +77,7 @@ namespace UnityEngine
             set { SetParent(value, true); }
         }
 
-        public Transform root { get { return parentTransform == null ? this : parentTransform.root; } }
-
-        public int childCount { get { return children.Count; } }
-
-        public Transform GetChild(int index) { return children[index]; }
-
         internal IEnumerable<Transform> Children() { return children.ToArray(); }
-
-        public Transform Find(string childName)
-        {
-            foreach (Transform c in children)
-            {
-                if (c.gameObject.name == childName) return c;
-            }
-            return null;
-        }
 
         public void SetParent(Transform newParent, bool worldPositionStays = true)
         {

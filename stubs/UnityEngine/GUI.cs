@@ -20,9 +20,6 @@ namespace UnityEngine
         public Texture image;
         public string tooltip;
 
-        public GUIContent(string text) { this.text = text; }
-        public GUIContent(Texture image) { this.image = image; }
-        public GUIContent(string text, Texture image) { this.text = text; this.image = image; }
         public GUIContent(string text, Texture image, string tooltip) { this.text = text; this.image = image; this.tooltip = tooltip; }
     }
 
@@ -41,8 +38,6 @@ namespace UnityEngine
         public static List<string> LastDrawn { get; private set; } = new List<string>();
 
         public static GUISkin skin { get; set; }
-        public static Color color { get; set; } = Color.white;
-        public static int depth { get; set; }
         public static bool enabled { get; set; } = true;
         public static bool changed { get; set; }
 
@@ -55,8 +50,6 @@ namespace UnityEngine
             drawing = new List<string>();
             LastDrawn = new List<string>();
             skin = null;
-            color = Color.white;
-            depth = 0;
             enabled = true;
             changed = false;
         }
@@ -88,12 +81,6 @@ namespace UnityEngine
 
         static bool Clicked(Rect rect) { return enabled && click.HasValue && rect.Contains(click.Value); }
 
-        public static bool Button(Rect position, string text) { return Button(position, new GUIContent(text), null); }
-        public static bool Button(Rect position, Texture image) { return Button(position, new GUIContent(image), null); }
-        public static bool Button(Rect position, string text, GUIStyle style) { return Button(position, new GUIContent(text), style); }
-        public static bool Button(Rect position, Texture image, GUIStyle style) { return Button(position, new GUIContent(image), style); }
-        public static bool Button(Rect position, GUIContent content) { return Button(position, content, null); }
-
         public static bool Button(Rect position, GUIContent content, GUIStyle style)
         {
             bool hit = Clicked(position);
@@ -102,15 +89,8 @@ namespace UnityEngine
             return hit;
         }
 
-        public static void Label(Rect position, string text) { Label(position, new GUIContent(text), null); }
-        public static void Label(Rect position, Texture image) { Label(position, new GUIContent(image), null); }
-        public static void Label(Rect position, string text, GUIStyle style) { Label(position, new GUIContent(text), style); }
         public static void Label(Rect position, GUIContent content, GUIStyle style) { Record("Label", position, Show(content) + Show(style)); }
 
-        public static void Box(Rect position, string text) { Record("Box", position, Show(new GUIContent(text))); }
-        public static void Box(Rect position, Texture image) { Record("Box", position, Show(image)); }
-
-        public static void DrawTexture(Rect position, Texture image) { Record("DrawTexture", position, Show(image)); }
         public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect)
         {
             Record("DrawTexture", position, Show(image));

@@ -12,8 +12,6 @@ namespace UnityEngine
         /// <summary>An asset (a prefab or a loaded resource) is not part of the scene: Find skips it and it gets no messages.</summary>
         internal bool isAsset;
 
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name) : this(name, false) { }
 
         internal GameObject(string name, bool asset)
@@ -25,8 +23,6 @@ namespace UnityEngine
         }
 
         public Transform transform { get { return (Transform)components[0]; } }
-
-        public GameObject gameObject { get { return this; } }
 
         public bool activeSelf { get { return activeSelfFlag; } }
 

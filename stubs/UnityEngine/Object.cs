@@ -47,16 +47,10 @@ namespace UnityEngine
             Engine.ScheduleDestroy(obj, t);
         }
 
+        /// <summary>Copies a prefab or scene object (the spawn nodes' only use).</summary>
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
-            if (original is GameObject go) return go.Clone(null, position, rotation);
-            if (original is Component c) return c.gameObject.Clone(null, position, rotation).GetComponent(c.GetType());
-            return original.CloneAsset();
-        }
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            return (T)Instantiate((Object)original, position, rotation);
+            return ((GameObject)original).Clone(null, position, rotation);
         }
 
         internal virtual Object CloneAsset()
