@@ -67,12 +67,6 @@ public class Game
                 GUI.ClickNextPass(Number(args[0]), Number(args[1]));
                 Frames(1);
                 break;
-            case "key":
-                var key = (KeyCode)Enum.Parse(typeof(KeyCode), arg, true);
-                Input.Press(key, true);
-                Frames(1);
-                Input.Press(key, false);
-                break;
             case "swipe":
                 Drag(null, Pixel(args[0], args[1]), Pixel(args[2], args[3]), 1);
                 break;
@@ -157,7 +151,7 @@ public class Game
             Frames(1);
         }
         Input.Press(KeyCode.Mouse0, false);
-        Engine.BeforeUpdate(() => { Engine.SendTo(go, "OnMouseUp"); Engine.SendTo(go, "OnMouseUpAsButton"); });
+        Engine.BeforeUpdate(() => Engine.SendTo(go, "OnMouseUp"));
         Frames(1);
         Engine.BeforeUpdate(() => Engine.SendTo(go, "OnMouseExit"));
         Frames(1);

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -11,9 +10,9 @@ using UnityEngine;
 /// Builds a level from its scene file: one object a line, "Name: Component, Component(Field=Value, …)",
 /// "Parent/Child" for a child, "#" for comments; a name given again adds to the same object.
 /// "Resources/Name" declares the prefab Name (what Resources.Load and the spawn nodes copy), not a scene object.
-/// "Transform(…)" sets the object's transform and "GameObject(active=false)" leaves it inactive.
+/// "Transform(…)" sets the object's transform.
 /// A value is a number, true/false, text (quotes optional), a tuple "(x, y, z)" for a vector,
-/// colour or rectangle, a colour's name, a list "[a, b]", the name of another object in the scene,
+/// colour or rectangle, the colour white, a list "[a, b]", the name of another object in the scene,
 /// or "placeholder" / "placeholder:Name" for missing art (a blank texture, material, clip, skin or
 /// prefab).
 /// </summary>
@@ -87,8 +86,7 @@ public static class Scene
         int open = item.IndexOf('(');
         string typeName = (open < 0 ? item : item.Substring(0, open)).Trim();
         object target;
-        if (typeName == "GameObject") target = go;
-        else if (typeName == "Transform") target = go.transform;
+        if (typeName == "Transform") target = go.transform;
         else if (existing) target = go.GetComponent(FindType(typeName)) ?? throw new ArgumentException(go.name + " has no " + typeName);
         else target = go.AddComponent(FindType(typeName));
         if (open < 0) return;
@@ -98,11 +96,6 @@ public static class Scene
             int eq = assignment.IndexOf('=');
             string member = assignment.Substring(0, eq).Trim();
             string text = assignment.Substring(eq + 1).Trim();
-            if (target is GameObject && member == "active")
-            {
-                go.SetActive(bool.Parse(text));
-                continue;
-            }
             const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance;
             PropertyInfo property = target.GetType().GetProperty(member, flags);
             FieldInfo field = target.GetType().GetField(member, flags);
@@ -127,17 +120,13 @@ public static class Scene
     static object Parse(string text, Type type, string member, Dictionary<string, GameObject> objects)
     {
         text = text.Trim();
-        if (type.IsArray || type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+        if (type.IsArray)
         {
-            Type element = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0];
+            Type element = type.GetElementType();
             string inner = text.TrimStart('[').TrimEnd(']');
             var items = Split(inner, ',').Select(s => Parse(s, element, member, objects)).ToArray();
-            IList list = type.IsArray ? Array.CreateInstance(element, items.Length) : (IList)Activator.CreateInstance(type);
-            for (int i = 0; i < items.Length; i++)
-            {
-                if (type.IsArray) list[i] = items[i];
-                else list.Add(items[i]);
-            }
+            Array list = Array.CreateInstance(element, items.Length);
+            for (int i = 0; i < items.Length; i++) list.SetValue(items[i], i);
             return list;
         }
         if (type == typeof(string)) return text.Trim('"');
@@ -147,18 +136,13 @@ public static class Scene
         if (type == typeof(Color))
         {
             if (text == "white") return Color.white;
-            if (text == "black") return Color.black;
-            if (text == "clear") return Color.clear;
             float[] c = Numbers(text);
             return new Color(c[0], c[1], c[2], c.Length > 3 ? c[3] : 1f);
         }
         if (type == typeof(Vector3)) { float[] v = Numbers(text); return new Vector3(v[0], v[1], v.Length > 2 ? v[2] : 0f); }
-        if (type == typeof(Vector2)) { float[] v = Numbers(text); return new Vector2(v[0], v[1]); }
         if (type == typeof(Rect)) { float[] r = Numbers(text); return new Rect(r[0], r[1], r[2], r[3]); }
-        if (type == typeof(Quaternion)) { float[] e = Numbers(text); return Quaternion.Euler(e[0], e[1], e[2]); }
         if (typeof(UnityEngine.Object).IsAssignableFrom(type))
         {
-            if (text == "null") return null;
             if (text.StartsWith("placeholder"))
             {
                 string name = text.Contains(':') ? text.Substring(text.IndexOf(':') + 1).Trim() : member;
