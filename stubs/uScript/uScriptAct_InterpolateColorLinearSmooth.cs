@@ -7,7 +7,6 @@ public class uScriptAct_InterpolateColorLinearSmooth : uScriptLogic
     Color start, end, current;
 
     public bool Started { get { return lerper.Started; } }
-    public bool Stopped { get { return lerper.Stopped; } }
     public bool Interpolating { get { return lerper.Interpolating; } }
     public bool Finished { get { return lerper.Finished; } }
 

@@ -7,9 +7,6 @@ public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
     float start, end, current;
 
     public bool Started { get { return lerper.Started; } }
-    public bool Stopped { get { return lerper.Stopped; } }
-    public bool Interpolating { get { return lerper.Interpolating; } }
-    public bool Finished { get { return lerper.Finished; } }
 
     /// <summary>Starts from startValue toward endValue; loopType, loopDelay and loopCount do not apply (the graphs play once).</summary>
     public void Begin(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)

@@ -6,11 +6,6 @@ public class uScriptAct_InterpolateRectLinearSmooth : uScriptLogic
     readonly uScript_Lerper lerper = new uScript_Lerper();
     Rect start, end, current;
 
-    public bool Started { get { return lerper.Started; } }
-    public bool Stopped { get { return lerper.Stopped; } }
-    public bool Interpolating { get { return lerper.Interpolating; } }
-    public bool Finished { get { return lerper.Finished; } }
-
     /// <summary>Starts from startValue toward endValue; loopType, loopDelay and loopCount do not apply (the graphs play once).</summary>
     public void Begin(Rect startValue, Rect endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Rect currentValue)
     {

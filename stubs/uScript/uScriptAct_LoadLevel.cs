@@ -10,8 +10,6 @@ public class uScriptAct_LoadLevel : uScriptLogic
 
     public event uScriptEventHandler Loaded;
 
-    public bool Out { get { return true; } }
-
     /// <summary>Every level load replaces the scene (destroyOtherObjects is always true in the graphs); the load happens at the end of the frame.</summary>
     public void In(string name, bool destroyOtherObjects, bool blockUntilLoaded)
     {

@@ -8,7 +8,6 @@ public class uScriptCon_CompareInt : uScriptLogic
     public bool EqualTo { get { return a == b; } }
     public bool NotEqualTo { get { return a != b; } }
     public bool LessThanOrEqualTo { get { return a <= b; } }
-    public bool LessThan { get { return a < b; } }
 
     public void In(int A, int B)
     {

@@ -3,8 +3,6 @@ using UnityEngine;
 
 public class uScriptLogic
 {
-    /// <summary>The object whose component runs this graph or node.</summary>
-    protected GameObject Parent { get; private set; }
-
-    public virtual void SetParent(GameObject g) { Parent = g; }
+    /// <summary>Told the object whose component runs this graph or node; no node needs it.</summary>
+    public virtual void SetParent(GameObject g) { }
 }

@@ -1,4 +1,4 @@
-// Replacement for the uScript runtime (not uScript's code): the timing shared by the Interpolate nodes: how far along (0 to 1) an interpolation is in game time, and its Started/Stopped/Interpolating/Finished reports.
+// Replacement for the uScript runtime (not uScript's code): the timing shared by the Interpolate nodes: how far along (0 to 1) an interpolation is in game time, and its Started/Interpolating/Finished reports.
 using UnityEngine;
 
 public class uScript_Lerper
@@ -20,7 +20,6 @@ public class uScript_Lerper
     bool smooth, running;
 
     public bool Started { get; private set; }
-    public bool Stopped { get; private set; }
     public bool Interpolating { get; private set; }
     public bool Finished { get; private set; }
 
@@ -51,7 +50,6 @@ public class uScript_Lerper
         if (running) elapsed = Time.time - startTime;
         running = false;
         Started = false;
-        Stopped = true;
         Interpolating = false;
         Finished = false;
     }
@@ -69,7 +67,6 @@ public class uScript_Lerper
     public bool Drive()
     {
         Started = false;
-        Stopped = false;
         if (!running)
         {
             Interpolating = false;
@@ -88,7 +85,6 @@ public class uScript_Lerper
         startTime = Time.time - elapsed;
         running = true;
         Started = false;
-        Stopped = false;
         Advance();
     }
 

@@ -20,12 +20,8 @@ public class uScript_MasterComponent : MonoBehaviour
     /// <summary>The node id the graphs last paused at, empty when none.</summary>
     public string CurrentBreakpoint = string.Empty;
 
-    readonly Dictionary<string, object> nodeValues = new Dictionary<string, object>();
-
-    /// <summary>The last value each graph variable reported, by its key (what a debugger would show).</summary>
-    public object NodeValue(string key) { return nodeValues.TryGetValue(key, out object v) ? v : null; }
-
-    public void UpdateNodeValue(string key, object value) { nodeValues[key] = value; }
+    /// <summary>A graph variable's value, reported for a debugger to show; a player has none, so it is kept nowhere.</summary>
+    public void UpdateNodeValue(string key, object value) { }
 
     void Awake() { LatestMasterComponent = this; }
 }
