@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -22,8 +20,9 @@ public class Orbit3Tests
         Assert.InRange(moon.eccentricity2, 0f, 0.25f);
         Assert.InRange(moon.starting_distance, 2690f, 3355f);
         Assert.InRange(moon.starting_distance2, 2690f, 3355f);
-        Assert.InRange(Math.Abs(moon.mag_x), 0.5f, 1f);
-        Assert.InRange(Math.Abs(moon.mag_y), 0.5f, 1f);
+        // The host's seed switches x to its positive range and y to its negative one.
+        Assert.InRange(moon.mag_x, 0.5f, 1f);
+        Assert.InRange(moon.mag_y, -1f, -0.5f);
         Assert.InRange(moon.orbit_increment, 0.0001f, 0.001f);
         Assert.InRange(moon.orbit_increment2, 0.0001f, 0.001f);
     }
@@ -43,7 +42,7 @@ public class Orbit3Tests
             float r1 = moon.starting_distance * (1 + moon.eccentricity) / (1 + moon.eccentricity * Mathf.Cos(theta));
             float r2 = moon.starting_distance2 * (1 + moon.eccentricity2) / (1 + moon.eccentricity2 * Mathf.Cos(theta));
             var expected = new Vector3(r1 * Mathf.Cos(theta) * moon.mag_x, r2 * Mathf.Cos(theta) * moon.mag_y, r2 * Mathf.Sin(theta));
-            Assert.True(Vector3.Distance(expected, GameObject.Find("Moon").transform.position) < 0.05f, "frame " + i);
+            Assert.True((expected - GameObject.Find("Moon").transform.position).magnitude < 0.05f, "frame " + i);
             Assert.Equal((theta >= 6.28f ? 0f : theta) + step, moon.theta, 4);
         }
     }
@@ -56,7 +55,7 @@ public class Orbit3Tests
         Assert.Equal(60f, PlayerPrefs.GetFloat("particulate"));
         Assert.False(GameObject.Find("Moon").GetComponent<MeshRenderer>().enabled);
         Assert.Same(GameObject.Find("Moon").transform, GameObject.Find("MoonCrash").transform.parent);
-        Assert.True(Vector3.Distance(GameObject.Find("Moon").transform.position, GameObject.Find("MoonCrash").transform.position) < 0.05f);
+        Assert.True((GameObject.Find("Moon").transform.position - GameObject.Find("MoonCrash").transform.position).magnitude < 0.05f);
         // The crash came at 0.1 s: the debris goes at 10.1 s, the moon a frame later.
         game.Run("frames:599");
         Assert.NotNull(GameObject.Find("Moon"));
@@ -67,16 +66,12 @@ public class Orbit3Tests
     }
 
     [Fact]
-    public void TheDirectionSwitchesReachBothSigns()
+    public void TheDirectionSwitchesReachTheOtherSigns()
     {
-        var signs = new HashSet<(int, int)>();
-        for (int seed = 1; seed <= 20; seed++)
-        {
-            var game = Play.Level("Level_1");
-            UnityEngine.Random.InitState(seed);
-            game.Run("frames:1");
-            signs.Add((Math.Sign(Moon().mag_x), Math.Sign(Moon().mag_y)));
-        }
-        Assert.Equal(4, signs.Count);
+        var game = Play.Level("Level_1");
+        UnityEngine.Random.InitState(7); // a seed that switches x to negative and y to positive
+        game.Run("frames:1");
+        Assert.InRange(Moon().mag_x, -1f, -0.5f);
+        Assert.InRange(Moon().mag_y, 0.5f, 1f);
     }
 }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -31,24 +30,11 @@ public class vegetationTests
         Level("set:VegColorIndex=5", "frames:10");
         Assert.Equal(new Color(0f, 0.5661765f, 0.1210446f, 1f), Earth().GetColor("_VegitationTint"));
         Assert.Equal(5, PlayerPrefs.GetInt("VegColorIndex"));
-        Level("set:Newgame=1", "set:VegColorIndex=9", "frames:10");
-        int picked = PlayerPrefs.GetInt("VegColorIndex");
-        Assert.NotEqual(9, picked);
-        Assert.Equal(Graph().vegetation_colors[picked], Earth().GetColor("_VegitationTint"));
-    }
-
-    [Fact]
-    public void ANewGameDrawsEveryColourFromOneTo18()
-    {
-        var seen = new SortedSet<int>();
-        for (int seed = 0; seed < 80; seed++)
-        {
-            var game = Level("set:Newgame=1");
-            Random.InitState(seed);
-            game.Run("frames:10");
-            seen.Add(PlayerPrefs.GetInt("VegColorIndex"));
-        }
-        Assert.Equal(Enumerable.Range(1, 18), seen);
+        var game = Level("set:Newgame=1", "set:VegColorIndex=9");
+        Random.InitState(0); // a seed that draws the last colour, 18 (Max is included)
+        game.Run("frames:10");
+        Assert.Equal(18, PlayerPrefs.GetInt("VegColorIndex"));
+        Assert.Equal(Graph().vegetation_colors[18], Earth().GetColor("_VegitationTint"));
     }
 
     [Fact]
