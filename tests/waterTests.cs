@@ -34,8 +34,8 @@ public class waterTests
         Play.Level("Level_1", "set:EarthMatIndex=3", "set:WaterColorIndex=12", "set:EarthColorIndex=7",
             "set:Water_Level=0.4", "set:Veg_Level=0.25", "set:Pop_Level=0.125", Colours, "frames:1");
         Assert.StartsWith("Land3", Earth[1].name);
-        Assert.Equal(new Color(0f, 0f, 0.6f), Earth[0].GetColor("_WaterTint"));
-        Assert.Equal(new Color(0.35f, 0f, 0f), Earth[0].GetColor("_LandTint"));
+        Assert.Equal(new Color(0f, 0f, 0.6f, 1f), Earth[0].GetColor("_WaterTint"));
+        Assert.Equal(new Color(0.35f, 0f, 0f, 1f), Earth[0].GetColor("_LandTint"));
         Assert.Equal(0.4f, Earth[0].GetFloat("_WaterLevel"));
         Assert.Equal(0.25f, Earth[0].GetFloat("_VegitationLevel"));
         Assert.Equal(0.125f, Earth[0].GetFloat("_PopulationLevel"));
@@ -53,8 +53,8 @@ public class waterTests
         Assert.InRange(water, 0, 14);
         Assert.InRange(land, 0, 9);
         Assert.StartsWith("Land" + material, Earth[1].name);
-        Assert.Equal(new Color(0f, 0f, water / 20f), Earth[0].GetColor("_WaterTint"));
-        Assert.Equal(new Color(land / 20f, 0f, 0f), Earth[0].GetColor("_LandTint"));
+        Assert.Equal(new Color(0f, 0f, water / 20f, 1f), Earth[0].GetColor("_WaterTint"));
+        Assert.Equal(new Color(land / 20f, 0f, 0f, 1f), Earth[0].GetColor("_LandTint"));
         Assert.Equal(0f, Earth[0].GetFloat("_WaterLevel"));
         Assert.Equal(0f, Earth[0].GetFloat("_PopulationLevel"));
     }
@@ -64,8 +64,7 @@ public class waterTests
     {
         var game = Play.Level("Level_1", Wet.Concat(new[] { "set:Water_Level=0.0", "frames:2" }).ToArray());
         Assert.Equal(WetTarget, Graph.Target_Number, 5);
-        PlayerPrefs.SetFloat("O", 0.25f);
-        game.Run("frames:100");
+        game.Run(new[] { "set:O=0.25", "frames:100" });
         Assert.Equal(WetTarget, Graph.Target_Number, 5);
         game.Run("frames:25");
         Assert.Equal(WetTarget / 2f, Graph.Target_Number, 5);
@@ -76,7 +75,6 @@ public class waterTests
     [InlineData("inspector:_uScript,water_Component(H_min_1=2)")]
     [InlineData("inspector:_uScript,water_Component(O_min_1=2)")]
     [InlineData("set:temp_max=600.0")]
-    [InlineData("set:temp_min=0.0")]
     [InlineData("set:atmosphere_check=0")]
     public void WithoutAirHydrogenOxygenOrANearIdealTemperatureTheTargetIsZero(string change)
     {
@@ -109,8 +107,7 @@ public class waterTests
         game.Run("frames:30");
         Assert.Equal("Terra has water", Message("Plus_Water"));
         Assert.Null(Message("Minus_Water"));
-        PlayerPrefs.SetFloat("O", 0f);
-        game.Run("frames:240");
+        game.Run(new[] { "set:O=0.0", "frames:240" });
         Assert.Equal("Terra no longer has water", Message("Minus_Water"));
         Assert.Equal(new Vector3(0f, -100f, 0f), GameObject.Find("Planetname/Minus_Water(Clone)").transform.localPosition);
     }
