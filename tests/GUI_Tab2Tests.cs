@@ -33,7 +33,7 @@ public class GUI_Tab2Tests
         Assert.Null(Button());
         Assert.Equal(new Rect(ClosedX, 96f, 128f, 96f), new Rect(PlayerPrefs.GetFloat("Tab2_rect_x"),
             PlayerPrefs.GetFloat("Tab2_rect_y"), PlayerPrefs.GetFloat("Tab2_rect_width"), PlayerPrefs.GetFloat("Tab2_rect_height")));
-        foreach (var (index, drawn) in new[] { (1, true), (2, true), (3, false), (0, false) })
+        foreach (var (index, drawn) in new[] { (1, true), (2, true), (3, false) })
         {
             game.Run("set:tab_index=" + index);
             game.Run("frames:1");

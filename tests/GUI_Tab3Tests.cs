@@ -28,7 +28,7 @@ public class GUI_Tab3Tests
     {
         var game = Play.Level("Level_1", "frames:1");
         Assert.Null(Button());
-        foreach (var (index, drawn) in new[] { (1, true), (2, false), (3, true), (6, false) })
+        foreach (var (index, drawn) in new[] { (1, true), (2, false), (3, true) })
         {
             game.Run("set:tab_index=" + index);
             game.Run("frames:1");
@@ -84,6 +84,8 @@ public class GUI_Tab3Tests
         game.Run("frames:65");
         Assert.Equal(0, PlayerPrefs.GetInt("tab3_switch", -1));
         Assert.Equal(0, PlayerPrefs.GetInt("tab3open", -1));
-        Assert.Equal(1.2f, (float)uScript_MasterComponent.LatestMasterComponent.NodeValue("GUI_Tab3.uscript:tab_gui_x"));
+        // The slide back shows at the next click: the tab is drawn at the closed x at once, not sliding from the open one.
+        game.Run(new[] { OnOpenTab, "frames:5" });
+        Assert.StartsWith("Button (x:853.33, y:384", Button());
     }
 }

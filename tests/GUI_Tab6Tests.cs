@@ -45,8 +45,7 @@ public class GUI_Tab6Tests
         float shown = float.Parse(population.Split(':').Last().Replace(" million\" style TimeLabel", ""), CultureInfo.CurrentCulture);
         Assert.InRange(shown, 100.5f, 120.6f);
         // The time-scale slider shows the stored value and writes it back.
-        PlayerPrefs.SetFloat("time_scale", 0.75f);
-        game.Run(new[] { "set:tab_index=6", "frames:1" });
+        game.Run(new[] { "set:time_scale=0.75", "set:tab_index=6", "frames:1" });
         Assert.NotNull(Drawn("HorizontalScrollbar (x:1033.31, y:128, width:256, height:32) 0.75"));
         Assert.Equal(0.75f, PlayerPrefs.GetFloat("time_scale"));
         game.Run(new[] { "set:tab_index=0", "frames:1" });
