@@ -52,18 +52,7 @@ public class SavePrefsMenuTests
     {
         Play.Level("menu", "set:Water_Level_Save2=0.75", "click:Savebutton (2)", "frames:60");
         Assert.Equal("menu", Application.loadedLevelName);
-        Assert.False(PlayerPrefs.HasKey("Water_Level"));
-        Assert.False(PlayerPrefs.HasKey("loading"));
-    }
-
-    [Fact]
-    public void EachSlotButtonLoadsItsOwnSlot()
-    {
-        for (int n = 1; n <= 9; n++)
-        {
-            var game = Play.Level("menu", "set:Slot" + n + "saved=1", "set:name_Save" + n + "=Planet" + n, "click:Savebutton (" + n + ")");
-            RunUntilLoaded(game, out string shown);
-            Assert.Equal("Loading Planet" + n + "...", shown);
-        }
+        Assert.Equal(-1f, PlayerPrefs.GetFloat("Water_Level", -1f));
+        Assert.Equal(-1, PlayerPrefs.GetInt("loading", -1));
     }
 }

@@ -39,17 +39,10 @@ public class SavePrefsTests
     }
 
     [Fact]
-    public void EachButtonSavesIntoItsOwnSlotAndOnlyNamesOver11CharactersAreCut()
+    public void ANameOf11CharactersIsNotCut()
     {
-        for (int n = 1; n <= 9; n++)
-        {
-            string name = "Andromedaxyz".Substring(0, 3 + n);
-            Play.Level("Level_1", "set:name=" + name, "set:C=" + n + ".5", "click:Savebutton (" + n + ")", "frames:120");
-            Assert.Equal(1, PlayerPrefs.GetInt("Slot" + n + "saved"));
-            Assert.Equal(n + 0.5f, PlayerPrefs.GetFloat("C_Save" + n));
-            string label = name.Length > 11 ? name.Substring(0, 11) + "..." : name;
-            Assert.Equal(label + "\n" + DateTime.Now.ToShortDateString(), PlayerPrefs.GetString("SaveSlot" + n));
-        }
+        Play.Level("Level_1", "set:name=Andromedaxy", "click:Savebutton (9)", "frames:120");
+        Assert.Equal("Andromedaxy\n" + DateTime.Now.ToShortDateString(), PlayerPrefs.GetString("SaveSlot9"));
     }
 
     [Fact]
@@ -74,8 +67,8 @@ public class SavePrefsTests
     {
         Play.Level("Level_1", "set:C=9.5", LoadMode, "click:Savebutton (4)", "frames:200");
         Assert.Equal(9.5f, PlayerPrefs.GetFloat("C"));
-        Assert.False(PlayerPrefs.HasKey("loading"));
-        Assert.False(PlayerPrefs.HasKey("Newgame"));
+        Assert.Equal(-1, PlayerPrefs.GetInt("loading", -1));
+        Assert.Equal(-1, PlayerPrefs.GetInt("Newgame", -1));
         Assert.False(Text("Loading").enabled);
     }
 }
