@@ -24,15 +24,8 @@ public class atmoshpereTests
 
     static Material Slot(string name, int slot) { return GameObject.Find(name).GetComponent<Renderer>().sharedMaterials[slot]; }
 
-    static object Node(string key) { return uScript_MasterComponent.LatestMasterComponent.NodeValue("atmoshpere.uscript:" + key); }
-
-    static int Messages(string name)
-    {
-        int n = 0;
-        Transform planetName = GameObject.Find("Planetname").transform;
-        for (int i = 0; i < planetName.childCount; i++) if (planetName.GetChild(i).gameObject.name == name) n++;
-        return n;
-    }
+    /// <summary>A gas colour as a layer shows it at this level (0..255): darkened and faded alike.</summary>
+    static Color Tint(Color c, float level) { float f = level / 255f; return new Color(c.r * f, c.g * f, c.b * f, f); }
 
     static void Near(Color expected, Color actual)
     {
@@ -50,8 +43,6 @@ public class atmoshpereTests
         Assert.InRange(gas1, 1, 11);
         Assert.InRange(gas5, 0, 10);
         Assert.InRange(cloud, 0, 3);
-        Assert.Equal(Graph().gas1_colors[gas1], (Color)Node("24"));
-        Assert.Equal(Graph().gas5_colors[gas5], (Color)Node("35"));
         Assert.Equal("Cloud" + cloud, Slot("Clouds", 0).name.Replace(" (Instance)", ""));
         foreach (var (name, slot) in new[] { ("Gas3", 5), ("Clouds", 9), ("Gas1", 1), ("Gas2", 9), ("Gas5", 3) })
         {
@@ -62,12 +53,13 @@ public class atmoshpereTests
     [Fact]
     public void ALoadedGameKeepsItsStoredColoursAndMaterial()
     {
-        Play.Level("Level_1", With("set:Newgame=0", "set:AtmColorIndex=5", "set:Atm2ColorIndex=7", "set:AtmMatIndex=2", "frames:2"));
+        Play.Level("Level_1", With("set:Newgame=0", "set:AtmColorIndex=5", "set:Atm2ColorIndex=7", "set:AtmMatIndex=2",
+            "set:Cloud_Level2=255.0", "set:Cloud_Level3=255.0", "frames:2"));
         Assert.Equal(5, PlayerPrefs.GetInt("AtmColorIndex"));
         Assert.Equal(7, PlayerPrefs.GetInt("Atm2ColorIndex"));
         Assert.Equal(2, PlayerPrefs.GetInt("AtmMatIndex"));
-        Assert.Equal(Graph().gas1_colors[5], (Color)Node("24"));
-        Assert.Equal(Graph().gas5_colors[7], (Color)Node("35"));
+        Near(Tint(Graph().gas1_colors[5], PlayerPrefs.GetFloat("Cloud_Level3")), Slot("Gas1", 0).color);
+        Near(Tint(Graph().gas5_colors[7], PlayerPrefs.GetFloat("Cloud_Level2")), Slot("Gas5", 0).color);
         Assert.Equal("Cloud2", Slot("Clouds", 0).name.Replace(" (Instance)", ""));
     }
 
@@ -118,11 +110,11 @@ public class atmoshpereTests
         level += steps;
         Near(new Color(1f, 1f, 1f, (level - 300f) / 255f), Slot("Clouds", 0).color);
         Near(new Color(1f, 1f, 1f, 0f), Slot("Gas3", 0).color);
-        float ice = PlayerPrefs.GetFloat("Cloud_Level2") / 255f, gas = PlayerPrefs.GetFloat("Cloud_Level3") / 255f;
+        float ice = PlayerPrefs.GetFloat("Cloud_Level2"), gas = PlayerPrefs.GetFloat("Cloud_Level3");
         Color gas5 = Graph().gas5_colors[PlayerPrefs.GetInt("Atm2ColorIndex")], gas1 = Graph().gas1_colors[PlayerPrefs.GetInt("AtmColorIndex")];
-        Near(new Color(gas5.r * ice, gas5.g * ice, gas5.b * ice, ice), Slot("Gas5", 0).color);
-        Near(new Color(gas1.r * gas, gas1.g * gas, gas1.b * gas, gas), Slot("Gas1", 0).color);
-        Near(new Color(gas1.r * gas, gas1.g * gas, gas1.b * gas, gas), Slot("Gas2", 0).color);
+        Near(Tint(gas5, ice), Slot("Gas5", 0).color);
+        Near(Tint(gas1, gas), Slot("Gas1", 0).color);
+        Near(Tint(gas1, gas), Slot("Gas2", 0).color);
     }
 
     [Fact]
@@ -155,7 +147,7 @@ public class atmoshpereTests
         Assert.Equal(1, PlayerPrefs.GetInt("atmosphere_check"));
         Assert.Equal("Terra has a Atmosphere", GameObject.Find("Planetname/Plus_Atm(Clone)").GetComponent<GUIText>().text);
         game.Run("frames:125");
-        Assert.Equal(1, Messages("Plus_Atm(Clone)")); // once per flip, not every pass
+        Assert.Single(Engine.SceneObjects(), go => go.name == "Plus_Atm(Clone)"); // once per flip, not every pass
         game.Run(new[] { "set:O=1.0", "frames:125" });
         Assert.Equal(0, PlayerPrefs.GetInt("atmosphere_check"));
         Assert.Equal("Terra no longer has an Atmosphere", GameObject.Find("Planetname/Minus_Atm(Clone)").GetComponent<GUIText>().text);

@@ -99,16 +99,12 @@ public class menuTests
     [Fact]
     public void EveryButtonPlaysTheClickSound()
     {
-        var game = Play.Level("menu", "frames:1");
-        AudioSource click = GameObject.Find("Generic Click sound").GetComponent<AudioSource>();
-        // The placeholder clip has no length; looping, the source shows whether Play was called.
-        click.loop = true;
+        // The placeholder clip has no length; set to loop (an Inspector box), the source shows whether it was played.
         foreach (string button in new[] { "NewGamecollider", "Creditscollider", "CreditQuitButton", "SettingsCollider",
             "SettingsQuitButton", "Save", "CloseSave", "QuitCollider" })
         {
-            click.Stop();
-            game.Run("click:" + button);
-            Assert.True(click.isPlaying, button);
+            Play.Level("menu", "inspector:Generic Click sound,AudioSource(loop=true)", "frames:1", "click:" + button);
+            Assert.True(GameObject.Find("Generic Click sound").GetComponent<AudioSource>().isPlaying, button);
         }
     }
 }
