@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -19,6 +20,9 @@ static class Play
     /// can give the preferences that graph would write.
     /// </summary>
     public static string Off(string graph) { return "inspector:_uScript," + graph + "_Component(enabled=false)"; }
+
+    /// <summary>A material's float as the host's print lists it.</summary>
+    public static float Float(Material material, string name) { return (float)material.Properties().First(p => p.Key == name).Value; }
 
     public static Vector3 Scale(string name) { return GameObject.Find(name).transform.localScale; }
 }

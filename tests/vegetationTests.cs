@@ -66,8 +66,8 @@ public class vegetationTests
         Level("set:Veg_Level=0.3", "set:Pop_Level=0.2", "frames:60");
         Assert.Equal(0.29f, PlayerPrefs.GetFloat("Veg_Level"), 5);
         Assert.Equal(0.195f, PlayerPrefs.GetFloat("Pop_Level"), 5);
-        Assert.Equal(PlayerPrefs.GetFloat("Veg_Level"), Earth().GetFloat("_VegitationLevel"));
-        Assert.Equal(PlayerPrefs.GetFloat("Pop_Level"), Earth().GetFloat("_PopulationLevel"));
+        Assert.Equal(PlayerPrefs.GetFloat("Veg_Level"), Play.Float(Earth(), "_VegitationLevel"));
+        Assert.Equal(PlayerPrefs.GetFloat("Pop_Level"), Play.Float(Earth(), "_PopulationLevel"));
     }
 
     [Fact]
@@ -75,8 +75,8 @@ public class vegetationTests
     {
         Level(With("set:Veg_Level=0.47", "set:Pop_Level=0.42", "frames:480"));
         // Within Range of their targets the levels are set onto them.
-        Assert.Equal(0.4722222f, Earth().GetFloat("_VegitationLevel"), 5);
-        Assert.Equal(0.425f, Earth().GetFloat("_PopulationLevel"), 5);
+        Assert.Equal(0.4722222f, Play.Float(Earth(), "_VegitationLevel"), 5);
+        Assert.Equal(0.425f, Play.Float(Earth(), "_PopulationLevel"), 5);
         Assert.Equal(1, PlayerPrefs.GetInt("life_check"));
         Assert.Equal(1, PlayerPrefs.GetInt("population_check"));
         Assert.Equal("Terra has life", Notice("Plus_Life"));

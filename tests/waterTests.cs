@@ -36,9 +36,9 @@ public class waterTests
         Assert.StartsWith("Land3", Earth[1].name);
         Assert.Equal(new Color(0f, 0f, 0.6f, 1f), Earth[0].GetColor("_WaterTint"));
         Assert.Equal(new Color(0.35f, 0f, 0f, 1f), Earth[0].GetColor("_LandTint"));
-        Assert.Equal(0.4f, Earth[0].GetFloat("_WaterLevel"));
-        Assert.Equal(0.25f, Earth[0].GetFloat("_VegitationLevel"));
-        Assert.Equal(0.125f, Earth[0].GetFloat("_PopulationLevel"));
+        Assert.Equal(0.4f, Play.Float(Earth[0], "_WaterLevel"));
+        Assert.Equal(0.25f, Play.Float(Earth[0], "_VegitationLevel"));
+        Assert.Equal(0.125f, Play.Float(Earth[0], "_PopulationLevel"));
         Assert.Equal(3, PlayerPrefs.GetInt("EarthMatIndex"));
         Assert.Equal(12, PlayerPrefs.GetInt("WaterColorIndex"));
         Assert.Equal(7, PlayerPrefs.GetInt("EarthColorIndex"));
@@ -55,8 +55,8 @@ public class waterTests
         Assert.StartsWith("Land" + material, Earth[1].name);
         Assert.Equal(new Color(0f, 0f, water / 20f, 1f), Earth[0].GetColor("_WaterTint"));
         Assert.Equal(new Color(land / 20f, 0f, 0f, 1f), Earth[0].GetColor("_LandTint"));
-        Assert.Equal(0f, Earth[0].GetFloat("_WaterLevel"));
-        Assert.Equal(0f, Earth[0].GetFloat("_PopulationLevel"));
+        Assert.Equal(0f, Play.Float(Earth[0], "_WaterLevel"));
+        Assert.Equal(0f, Play.Float(Earth[0], "_PopulationLevel"));
     }
 
     [Fact]
@@ -88,7 +88,7 @@ public class waterTests
         var game = Play.Level("Level_1", Wet.Concat(new[] { "set:Water_Level=0.0", "frames:66" }).ToArray());
         float level = PlayerPrefs.GetFloat("Water_Level");
         Assert.Equal(0.1f, level, 4);
-        Assert.Equal(level, Earth[1].GetFloat("_WaterLevel"));
+        Assert.Equal(level, Play.Float(Earth[1], "_WaterLevel"));
         Assert.Equal(level, PlayerPrefs.GetFloat("WaterLevel_Scaled"));
         Assert.Equal(level / 0.13f, PlayerPrefs.GetFloat("water_progress"), 4);
         Assert.Equal(0, PlayerPrefs.GetInt("water_check", -1));
