@@ -11,10 +11,9 @@ using UnityEngine;
 /// "Parent/Child" for a child, "#" for comments; a name given again adds to the same object.
 /// "Resources/Name" declares the prefab Name (what Resources.Load and the spawn nodes copy), not a scene object.
 /// "Transform(…)" sets the object's transform.
-/// A value is a number, true/false, text (quotes optional), a tuple "(x, y, z)" for a vector,
-/// colour or rectangle, the colour white, a list "[a, b]", the name of another object in the scene,
-/// or "placeholder" / "placeholder:Name" for missing art (a blank texture, material, clip, skin or
-/// prefab).
+/// A value is a number, true/false, a tuple "(x, y, z)" for a vector or colour, the colour white,
+/// a list "[a, b]", the name of another object in the scene, or "placeholder" / "placeholder:Name"
+/// for missing art (a blank texture, material, clip, skin or prefab).
 /// </summary>
 public static class Scene
 {
@@ -129,7 +128,6 @@ public static class Scene
             for (int i = 0; i < items.Length; i++) list.SetValue(items[i], i);
             return list;
         }
-        if (type == typeof(string)) return text.Trim('"');
         if (type == typeof(int)) return int.Parse(text, CultureInfo.InvariantCulture);
         if (type == typeof(float)) return float.Parse(text, CultureInfo.InvariantCulture);
         if (type == typeof(bool)) return bool.Parse(text);
@@ -140,13 +138,12 @@ public static class Scene
             return new Color(c[0], c[1], c[2], c.Length > 3 ? c[3] : 1f);
         }
         if (type == typeof(Vector3)) { float[] v = Numbers(text); return new Vector3(v[0], v[1], v.Length > 2 ? v[2] : 0f); }
-        if (type == typeof(Rect)) { float[] r = Numbers(text); return new Rect(r[0], r[1], r[2], r[3]); }
         if (typeof(UnityEngine.Object).IsAssignableFrom(type))
         {
             if (text.StartsWith("placeholder"))
             {
                 string name = text.Contains(':') ? text.Substring(text.IndexOf(':') + 1).Trim() : member;
-                return Resources.Load(name, type == typeof(Texture) ? typeof(Texture2D) : type);
+                return Resources.Load(name, type);
             }
             if (!objects.TryGetValue(text, out GameObject go)) throw new ArgumentException("no object " + text + " for " + member);
             return type == typeof(GameObject) ? go : (object)go.GetComponent(type) ?? throw new ArgumentException(text + " has no " + type.Name);
@@ -159,18 +156,15 @@ public static class Scene
         return Split(text.Trim('(', ')'), ',').Select(s => float.Parse(s, CultureInfo.InvariantCulture)).ToArray();
     }
 
-    /// <summary>Splits at the separator where it stands outside brackets and quotes.</summary>
+    /// <summary>Splits at the separator where it stands outside brackets.</summary>
     static List<string> Split(string text, char separator)
     {
         var parts = new List<string>();
         int depth = 0, start = 0;
-        bool quoted = false;
         for (int i = 0; i < text.Length; i++)
         {
             char c = text[i];
-            if (c == '"') quoted = !quoted;
-            else if (quoted) continue;
-            else if (c == '(' || c == '[') depth++;
+            if (c == '(' || c == '[') depth++;
             else if (c == ')' || c == ']') depth--;
             else if (c == separator && depth == 0)
             {

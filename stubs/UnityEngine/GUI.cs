@@ -38,7 +38,6 @@ namespace UnityEngine
         public static List<string> LastDrawn { get; private set; } = new List<string>();
 
         public static GUISkin skin { get; set; }
-        public static bool enabled { get; set; } = true;
         public static bool changed { get; set; }
 
         /// <summary>A mouse click at (x, y), counted from the top left, in the next OnGUI pass.</summary>
@@ -50,7 +49,6 @@ namespace UnityEngine
             drawing = new List<string>();
             LastDrawn = new List<string>();
             skin = null;
-            enabled = true;
             changed = false;
         }
 
@@ -79,7 +77,7 @@ namespace UnityEngine
 
         static string Show(GUIStyle style) { return style == null || style.name == "" ? "" : " style " + style.name; }
 
-        static bool Clicked(Rect rect) { return enabled && click.HasValue && rect.Contains(click.Value); }
+        static bool Clicked(Rect rect) { return click.HasValue && rect.Contains(click.Value); }
 
         public static bool Button(Rect position, GUIContent content, GUIStyle style)
         {
