@@ -78,7 +78,7 @@ public class StarWheelTests
     }
 
     [Fact]
-    public void TheRandomStarPicksOneOfTheSixClasses()
+    public void TheRandomStarCanBeTheLastClassM()
     {
         var game = Play.Level("menu", "trigger:TriggerCube,R");
         Random.InitState(6); // a seed that draws the last class, 7 (Max is included)
