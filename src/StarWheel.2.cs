@@ -28,15 +28,15 @@ public partial class StarWheel : uScriptLogic
     /// Temperature text, same indexing as local_Stars_System_StringArray. Slot 1 shows "???"
     /// because Random has no fixed range.
     /// </summary>
-    private string[] local_Stars_Descripts_System_StringArray = new string[] {"","Temperature Range: ???","Temperature Range: 10,000–30,000 K","Temperature Range: 7,500–10,000 K","Temperature Range: 6,000–7,500 K","Temperature Range: 5,200–6,000 K","Temperature Range: 3,700–5,200 K","Temperature Range: 2,400–3,700K"};
+    private string[] local_Stars_Descripts_System_StringArray = new string[] {"","Temperature Range: ???","Temperature Range: 7,500–10,000 K","Temperature Range: 10,000–30,000 K","Temperature Range: 6,000–7,500 K","Temperature Range: 5,200–6,000 K","Temperature Range: 3,700–5,200 K","Temperature Range: 2,400–3,700K"};
     /// <summary>
     /// Luminosity text, same indexing and same "???" slot for Random.
     /// </summary>
-    private string[] local_Stars_Descripts2_System_StringArray = new string[] {"","Luminosity: ???","Luminosity: 25–30,000L","Luminosity: 5–25L","Luminosity: 1.5–5L","Luminosity: 0.6–1.5L","Luminosity: 0.08–0.6L","Luminosity: < 0.08L"};
+    private string[] local_Stars_Descripts2_System_StringArray = new string[] {"","Luminosity: ???","Luminosity: 5–25L","Luminosity: 25–30,000L","Luminosity: 1.5–5L","Luminosity: 0.6–1.5L","Luminosity: 0.08–0.6L","Luminosity: < 0.08L"};
     /// <summary>
     /// Mass text, same indexing and same "???" slot for Random.
     /// </summary>
-    private string[] local_Stars_Descripts3_System_StringArray = new string[] {"","Mass: ???","Mass:2.1–16M","Mass: 1.4–2.1M","Mass: 1.04–1.4M","Mass: 0.8–1.04M","Mass: 0.45–0.8M","Mass: 0.08–0.45M"};
+    private string[] local_Stars_Descripts3_System_StringArray = new string[] {"","Mass: ???","Mass: 1.4–2.1M","Mass:2.1–16M","Mass: 1.04–1.4M","Mass: 0.8–1.04M","Mass: 0.45–0.8M","Mass: 0.08–0.45M"};
     /// <summary>
     /// Index-aligned with the Titles and the three description arrays: one slot per index across
     /// all five. Slot 0 is empty, 1 is Random, 2 to 7 are A, B, F, G, K, M. Inserting or reordering

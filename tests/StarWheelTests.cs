@@ -50,6 +50,12 @@ public class StarWheelTests
         Assert.Equal(" ", Text("Star Descript (2)"));
         Assert.Equal(Hidden, Play.Scale("SelectGUI"));
         Assert.Equal(Hidden, Play.Scale("StarSelect"));
+        // Class A shows A's ranges, not B's.
+        game.Run("trigger:TriggerCube,A");
+        Assert.Equal("Class A", Text("Star Title"));
+        Assert.Equal("Temperature Range: 7,500–10,000 K", Text("Star Descript"));
+        Assert.Equal("Luminosity: 5–25L", Text("Star Descript (1)"));
+        Assert.Equal("Mass: 1.4–2.1M", Text("Star Descript (2)"));
     }
 
     [Fact]
