@@ -37,7 +37,7 @@ public partial class Settings : uScriptLogic
             {
                // A previous object that was destroyed compares equal to null and is skipped above,
                // so only live objects are unhooked here.
-               uScript_Mouse component = (uScript_Mouse)local_1_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_1_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if ( null != component )
                {
                   // Removing a handler that was never added does nothing, so this is harmless when
@@ -58,10 +58,10 @@ public partial class Settings : uScriptLogic
             {
                // The button may not yet carry a uScript_Mouse. It is added on demand, so the scene
                // object needs no setup for the mouse events to fire.
-               uScript_Mouse component = (uScript_Mouse)local_1_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_1_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component = (uScript_Mouse)local_1_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_1_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if ( null != component )
                {
@@ -147,7 +147,7 @@ public partial class Settings : uScriptLogic
          {
             if ( null != local_15_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_15_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_15_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if ( null != component )
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_7);
@@ -162,10 +162,10 @@ public partial class Settings : uScriptLogic
             local_15_UnityEngine_GameObject_previous = local_15_UnityEngine_GameObject;
             if ( null != local_15_UnityEngine_GameObject )
             {
-               uScript_Mouse component = (uScript_Mouse)local_15_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_15_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component = (uScript_Mouse)local_15_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_15_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if ( null != component )
                {
@@ -223,7 +223,7 @@ public partial class Settings : uScriptLogic
          {
             if ( null != local_23_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_23_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_23_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if ( null != component )
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_20);
@@ -237,10 +237,10 @@ public partial class Settings : uScriptLogic
             local_23_UnityEngine_GameObject_previous = local_23_UnityEngine_GameObject;
             if ( null != local_23_UnityEngine_GameObject )
             {
-               uScript_Mouse component = (uScript_Mouse)local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component = (uScript_Mouse)local_23_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_23_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if ( null != component )
                {
@@ -297,7 +297,7 @@ public partial class Settings : uScriptLogic
          {
             if ( null != local_31_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_31_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_31_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if ( null != component )
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_29);
@@ -311,10 +311,10 @@ public partial class Settings : uScriptLogic
             local_31_UnityEngine_GameObject_previous = local_31_UnityEngine_GameObject;
             if ( null != local_31_UnityEngine_GameObject )
             {
-               uScript_Mouse component = (uScript_Mouse)local_31_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_31_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component = (uScript_Mouse)local_31_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_31_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if ( null != component )
                {
@@ -350,7 +350,7 @@ public partial class Settings : uScriptLogic
          {
             if ( null != local_39_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_39_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_39_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if ( null != component )
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_35);
@@ -364,10 +364,10 @@ public partial class Settings : uScriptLogic
             local_39_UnityEngine_GameObject_previous = local_39_UnityEngine_GameObject;
             if ( null != local_39_UnityEngine_GameObject )
             {
-               uScript_Mouse component = (uScript_Mouse)local_39_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_39_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component = (uScript_Mouse)local_39_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_39_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if ( null != component )
                {
@@ -392,7 +392,7 @@ public partial class Settings : uScriptLogic
          {
             if ( null != local_40_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_40_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_40_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if ( null != component )
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_48);
@@ -406,10 +406,10 @@ public partial class Settings : uScriptLogic
             local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
             if ( null != local_40_UnityEngine_GameObject )
             {
-               uScript_Mouse component = (uScript_Mouse)local_40_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_40_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component = (uScript_Mouse)local_40_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_40_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if ( null != component )
                {
@@ -434,7 +434,7 @@ public partial class Settings : uScriptLogic
          {
             if ( null != local_41_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_41_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_41_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if ( null != component )
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_50);
@@ -448,10 +448,10 @@ public partial class Settings : uScriptLogic
             local_41_UnityEngine_GameObject_previous = local_41_UnityEngine_GameObject;
             if ( null != local_41_UnityEngine_GameObject )
             {
-               uScript_Mouse component = (uScript_Mouse)local_41_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_41_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component = (uScript_Mouse)local_41_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_41_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if ( null != component )
                {
@@ -499,7 +499,7 @@ public partial class Settings : uScriptLogic
          {
             if ( null != local_55_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_55_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_55_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if ( null != component )
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_54);
@@ -513,10 +513,10 @@ public partial class Settings : uScriptLogic
             local_55_UnityEngine_GameObject_previous = local_55_UnityEngine_GameObject;
             if ( null != local_55_UnityEngine_GameObject )
             {
-               uScript_Mouse component = (uScript_Mouse)local_55_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_55_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component = (uScript_Mouse)local_55_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_55_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if ( null != component )
                {
@@ -615,7 +615,7 @@ public partial class Settings : uScriptLogic
          {
             if ( null != local_72_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_72_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_72_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if ( null != component )
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_73);
@@ -629,10 +629,10 @@ public partial class Settings : uScriptLogic
             local_72_UnityEngine_GameObject_previous = local_72_UnityEngine_GameObject;
             if ( null != local_72_UnityEngine_GameObject )
             {
-               uScript_Mouse component = (uScript_Mouse)local_72_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_72_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component = (uScript_Mouse)local_72_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_72_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if ( null != component )
                {
@@ -691,7 +691,7 @@ public partial class Settings : uScriptLogic
          {
             if ( null != local_81_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_81_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_81_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if ( null != component )
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_67);
@@ -705,10 +705,10 @@ public partial class Settings : uScriptLogic
             local_81_UnityEngine_GameObject_previous = local_81_UnityEngine_GameObject;
             if ( null != local_81_UnityEngine_GameObject )
             {
-               uScript_Mouse component = (uScript_Mouse)local_81_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_81_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component = (uScript_Mouse)local_81_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_81_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if ( null != component )
                {

@@ -80,7 +80,7 @@ public partial class Settings : uScriptLogic
                     // after the first call it keeps a length of at least two and does not grow
                     // further.
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_58.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_58, index + 1); }
-                    logic_uScriptAct_SetGameObjectScale_Target_58[index++] = (GameObject)local_56_UnityEngine_GameObject;
+                    logic_uScriptAct_SetGameObjectScale_Target_58[index++] = local_56_UnityEngine_GameObject;
                     {
                         if (local_57_UnityEngine_GameObject_previous != local_57_UnityEngine_GameObject || false == m_RegisteredForEvents)
                         {
@@ -89,7 +89,7 @@ public partial class Settings : uScriptLogic
                     }
                     
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_58.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_58, index + 1); }
-                    logic_uScriptAct_SetGameObjectScale_Target_58[index++] = (GameObject)local_57_UnityEngine_GameObject;
+                    logic_uScriptAct_SetGameObjectScale_Target_58[index++] = local_57_UnityEngine_GameObject;
                     // Both objects are scaled by the same
                     // logic_uScriptAct_SetGameObjectScale_Scale_58 value in a single call.
                     logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_58.In(logic_uScriptAct_SetGameObjectScale_Target_58, logic_uScriptAct_SetGameObjectScale_Scale_58);
@@ -196,7 +196,7 @@ public partial class Settings : uScriptLogic
                     // The array is resized only if it is empty. Slot 0 is overwritten on every
                     // call.
                     if (index >= logic_uScriptAct_PlayAudioSource_target_62.Length) { System.Array.Resize(ref logic_uScriptAct_PlayAudioSource_target_62, index + 1); }
-                    logic_uScriptAct_PlayAudioSource_target_62[index++] = (GameObject)local_63_UnityEngine_GameObject;
+                    logic_uScriptAct_PlayAudioSource_target_62[index++] = local_63_UnityEngine_GameObject;
                     logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_62.Play(logic_uScriptAct_PlayAudioSource_target_62, logic_uScriptAct_PlayAudioSource_audioClip_62);
                 }
             }
@@ -229,7 +229,7 @@ public partial class Settings : uScriptLogic
                     }
                     
                     if (index >= logic_uScriptAct_PlayAudioSource_target_62.Length) { System.Array.Resize(ref logic_uScriptAct_PlayAudioSource_target_62, index + 1); }
-                    logic_uScriptAct_PlayAudioSource_target_62[index++] = (GameObject)local_63_UnityEngine_GameObject;
+                    logic_uScriptAct_PlayAudioSource_target_62[index++] = local_63_UnityEngine_GameObject;
                     logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_62.Stop(logic_uScriptAct_PlayAudioSource_target_62, logic_uScriptAct_PlayAudioSource_audioClip_62);
                 }
             }
@@ -341,7 +341,7 @@ public partial class Settings : uScriptLogic
                     }
                     
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_68.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_68, index + 1); }
-                    logic_uScriptAct_SetGameObjectScale_Target_68[index++] = (GameObject)local_69_UnityEngine_GameObject;
+                    logic_uScriptAct_SetGameObjectScale_Target_68[index++] = local_69_UnityEngine_GameObject;
                     {
                         if (local_66_UnityEngine_GameObject_previous != local_66_UnityEngine_GameObject || false == m_RegisteredForEvents)
                         {
@@ -350,7 +350,7 @@ public partial class Settings : uScriptLogic
                     }
                     
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_68.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_68, index + 1); }
-                    logic_uScriptAct_SetGameObjectScale_Target_68[index++] = (GameObject)local_66_UnityEngine_GameObject;
+                    logic_uScriptAct_SetGameObjectScale_Target_68[index++] = local_66_UnityEngine_GameObject;
                     logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_68.In(logic_uScriptAct_SetGameObjectScale_Target_68, logic_uScriptAct_SetGameObjectScale_Scale_68);
                     logic_uScriptAct_SetGameObjectScale_Out_68 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_68.Out;
                 }
@@ -390,7 +390,7 @@ public partial class Settings : uScriptLogic
                     }
                     
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_70.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_70, index + 1); }
-                    logic_uScriptAct_SetGameObjectScale_Target_70[index++] = (GameObject)local_65_UnityEngine_GameObject;
+                    logic_uScriptAct_SetGameObjectScale_Target_70[index++] = local_65_UnityEngine_GameObject;
                     {
                         if (local_71_UnityEngine_GameObject_previous != local_71_UnityEngine_GameObject || false == m_RegisteredForEvents)
                         {
@@ -399,7 +399,7 @@ public partial class Settings : uScriptLogic
                     }
                     
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_70.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_70, index + 1); }
-                    logic_uScriptAct_SetGameObjectScale_Target_70[index++] = (GameObject)local_71_UnityEngine_GameObject;
+                    logic_uScriptAct_SetGameObjectScale_Target_70[index++] = local_71_UnityEngine_GameObject;
                     logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_70.In(logic_uScriptAct_SetGameObjectScale_Target_70, logic_uScriptAct_SetGameObjectScale_Scale_70);
                 }
             }
@@ -504,7 +504,7 @@ public partial class Settings : uScriptLogic
                     }
                     
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_76.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_76, index + 1); }
-                    logic_uScriptAct_SetGameObjectScale_Target_76[index++] = (GameObject)local_78_UnityEngine_GameObject;
+                    logic_uScriptAct_SetGameObjectScale_Target_76[index++] = local_78_UnityEngine_GameObject;
                     {
                         if (local_75_UnityEngine_GameObject_previous != local_75_UnityEngine_GameObject || false == m_RegisteredForEvents)
                         {
@@ -513,7 +513,7 @@ public partial class Settings : uScriptLogic
                     }
                     
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_76.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_76, index + 1); }
-                    logic_uScriptAct_SetGameObjectScale_Target_76[index++] = (GameObject)local_75_UnityEngine_GameObject;
+                    logic_uScriptAct_SetGameObjectScale_Target_76[index++] = local_75_UnityEngine_GameObject;
                     logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_76.In(logic_uScriptAct_SetGameObjectScale_Target_76, logic_uScriptAct_SetGameObjectScale_Scale_76);
                     logic_uScriptAct_SetGameObjectScale_Out_76 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_76.Out;
                 }
@@ -554,7 +554,7 @@ public partial class Settings : uScriptLogic
                     }
                     
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_77.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_77, index + 1); }
-                    logic_uScriptAct_SetGameObjectScale_Target_77[index++] = (GameObject)local_80_UnityEngine_GameObject;
+                    logic_uScriptAct_SetGameObjectScale_Target_77[index++] = local_80_UnityEngine_GameObject;
                     {
                         if (local_79_UnityEngine_GameObject_previous != local_79_UnityEngine_GameObject || false == m_RegisteredForEvents)
                         {
@@ -563,7 +563,7 @@ public partial class Settings : uScriptLogic
                     }
                     
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_77.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_77, index + 1); }
-                    logic_uScriptAct_SetGameObjectScale_Target_77[index++] = (GameObject)local_79_UnityEngine_GameObject;
+                    logic_uScriptAct_SetGameObjectScale_Target_77[index++] = local_79_UnityEngine_GameObject;
                     logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_77.In(logic_uScriptAct_SetGameObjectScale_Target_77, logic_uScriptAct_SetGameObjectScale_Scale_77);
                     logic_uScriptAct_SetGameObjectScale_Out_77 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_77.Out;
                 }

@@ -54,15 +54,15 @@ public partial class Settings : uScriptLogic
     /// 13.
     /// </summary>
     private float logic_uScriptAct_SetGameTime_TimeScale_74 = (float)0;
-    private int logic_uScriptCon_CompareInt_A_82 = (int)0;
+    private int logic_uScriptCon_CompareInt_A_82 = 0;
     private int relayCallCount;
     /// <summary>
     /// Value returned when "opening_int" has never been stored. With 0, a first run reads 0, which
     /// is below the comparison value of 1 held in logic_uScriptCon_CompareInt_B_82.
     /// </summary>
-    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_83 = (int)0;
-    private int logic_uScriptAct_GetPreferenceKeyInt_Value_83 = (int)0;
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_85 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_83 = 0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_Value_83 = 0;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_85 = 0;
     /// <summary>
     /// Each graph variable is paired with a _previous copy holding its last seen value, so a change
     /// can be detected by comparing the two.
@@ -152,7 +152,7 @@ public partial class Settings : uScriptLogic
     /// <summary>
     /// Holds an integer for the graph and starts at 0, the same as the preference default.
     /// </summary>
-    private int local_84_System_Int32 = (int)0;
+    private int local_84_System_Int32 = 0;
     
     
     
@@ -336,7 +336,7 @@ public partial class Settings : uScriptLogic
     /// Threshold for the preference comparison. A stored value of 0 compares as less than 1, and 1
     /// compares as equal to 1.
     /// </summary>
-    int logic_uScriptCon_CompareInt_B_82 = (int)1;
+    int logic_uScriptCon_CompareInt_B_82 = 1;
     /// <summary>
     /// All comparison outputs start true, so none of these flags means anything until the
     /// comparison has run and overwritten them.
