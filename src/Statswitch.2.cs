@@ -77,14 +77,14 @@ public partial class Statswitch : uScriptLogic
     private bool logic_uScriptAct_GetPreferenceKeyInt_Out_15 = true;
     private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_17 = new uScriptAct_SetPreferenceKeyInt();
     private string logic_uScriptAct_SetPreferenceKeyInt_KeyName_17 = "StatScreenSwitch";
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_17 = (int)1;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_17 = 1;
     private bool logic_uScriptAct_SetPreferenceKeyInt_Out_17 = true;
     private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_19 = new uScriptCon_CompareInt();
     /// <summary>
     /// The value 1 matches Value_17, which is written to "StatScreenSwitch". The compare and the
     /// store have to use the same number for the switch state to be recognised after it is saved.
     /// </summary>
-    private int logic_uScriptCon_CompareInt_B_19 = (int)1;
+    private int logic_uScriptCon_CompareInt_B_19 = 1;
     private bool logic_uScriptCon_CompareInt_GreaterThan_19 = true;
     private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_19 = true;
     private bool logic_uScriptCon_CompareInt_EqualTo_19 = true;
@@ -229,7 +229,7 @@ public partial class Statswitch : uScriptLogic
     /// compare nodes test for. If the message list grows or shrinks, all three places have to
     /// change together.
     /// </summary>
-    private int logic_uScriptCon_CompareInt_B_92 = (int)13;
+    private int logic_uScriptCon_CompareInt_B_92 = 13;
     private bool logic_uScriptCon_CompareInt_GreaterThan_92 = true;
     private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_92 = true;
     private bool logic_uScriptCon_CompareInt_EqualTo_92 = true;
@@ -243,7 +243,7 @@ public partial class Statswitch : uScriptLogic
     /// A loop count of -1 is passed for the bounce interpolation, and node 98 is set up the same
     /// way. The two nodes should keep matching values so the grow and shrink passes behave alike.
     /// </summary>
-    private int logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_93 = (int)-1;
+    private int logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_93 = -1;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_93 = true;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_93 = true;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_93 = true;
@@ -253,12 +253,12 @@ public partial class Statswitch : uScriptLogic
     /// With StartOpen set, the first trigger passes immediately. Only later triggers within
     /// delay_time are turned away through TooSoon.
     /// </summary>
-    private bool logic_uScriptCon_TimedGate_StartOpen_94 = (bool)true;
-    private bool logic_uScriptCon_TimedGate_TooSoon_94 = (bool)true;
+    private bool logic_uScriptCon_TimedGate_StartOpen_94 = true;
+    private bool logic_uScriptCon_TimedGate_TooSoon_94 = true;
     private uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_98 = new uScriptAct_InterpolateVector3LinearSmooth();
     private UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_98 = new UnityEngine.Vector3();
     private UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_98 = new UnityEngine.Vector3();
-    private int logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_98 = (int)-1;
+    private int logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_98 = -1;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_98 = true;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_98 = true;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_98 = true;
@@ -280,7 +280,7 @@ public partial class Statswitch : uScriptLogic
     /// 105. Changing one threshold and not the other lets the two branches disagree about whether
     /// the final state has been reached.
     /// </summary>
-    private int logic_uScriptCon_CompareInt_B_107 = (int)13;
+    private int logic_uScriptCon_CompareInt_B_107 = 13;
     private bool logic_uScriptCon_CompareInt_GreaterThan_107 = true;
     private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_107 = true;
     private bool logic_uScriptCon_CompareInt_EqualTo_107 = true;
@@ -305,8 +305,8 @@ public partial class Statswitch : uScriptLogic
     /// The credits load destroys the objects of this scene and blocks until loading is done.
     /// Nothing in this graph should be expected to run after this node fires.
     /// </summary>
-    private System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_114 = (bool)true;
-    private System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_114 = (bool)true;
+    private System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_114 = true;
+    private System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_114 = true;
     private bool logic_uScriptAct_LoadLevel_Out_114 = true;
     private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_116 = new uScriptAct_SetGameObjectScale();
     private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_116 = new UnityEngine.GameObject[] {};
@@ -347,17 +347,17 @@ public partial class Statswitch : uScriptLogic
     /// overlap.
     /// </summary>
     private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_122 = new UnityEngine.Vector3(0.1f, 0.05f, 10f);
-    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_122 = (bool)true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_122 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_122 = true;
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_123 = new uScriptAct_SetGameObjectPosition();
     private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_123 = new UnityEngine.GameObject[] {};
     private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_123 = new UnityEngine.Vector3(0.1f, 0.1f, 10f);
-    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_123 = (bool)true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_123 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_123 = true;
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_124 = new uScriptAct_SetGameObjectPosition();
     private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_124 = new UnityEngine.GameObject[] {};
     private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_124 = new UnityEngine.Vector3(0.1f, 0.15f, 10f);
-    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_124 = (bool)true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_124 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_124 = true;
     private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_128 = new uScriptCon_CompareFloat();
     /// <summary>
@@ -381,7 +381,7 @@ public partial class Statswitch : uScriptLogic
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_131 = new uScriptAct_SetGameObjectPosition();
     private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_131 = new UnityEngine.GameObject[] {};
     private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_131 = new UnityEngine.Vector3(0.1f, 0f, 10f);
-    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_131 = (bool)true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_131 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_131 = true;
     private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_132 = new uScriptCon_CompareFloat();
     /// <summary>
@@ -402,7 +402,7 @@ public partial class Statswitch : uScriptLogic
     /// Requirement_Strings. It is the same 13 that compare nodes 92 and 107 check against, so these
     /// three numbers move as one.
     /// </summary>
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_133 = (int)13;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_133 = 13;
     private bool logic_uScriptAct_SetPreferenceKeyInt_Out_133 = true;
     /// <summary>
     /// These hold the text passed to the on-screen labels and start empty, so no label text appears

@@ -66,7 +66,7 @@ public partial class Statswitch : uScriptLogic
                // first binding, and a later pass reuses that same component.
                if (null == findRef_component)
                {
-                  findRef_component = (uScript_Mouse)local_22_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  findRef_component = local_22_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                // The handlers are attached only when a component was found or added.
                if (null != findRef_component)
@@ -107,7 +107,7 @@ public partial class Statswitch : uScriptLogic
                uScript_Mouse findRef_component = local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == findRef_component)
                {
-                  findRef_component = (uScript_Mouse)local_23_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  findRef_component = local_23_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != findRef_component)
                {
@@ -190,7 +190,7 @@ public partial class Statswitch : uScriptLogic
                uScript_Mouse findRef_component = local_108_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if (null == findRef_component)
                {
-                  findRef_component = (uScript_Mouse)local_108_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  findRef_component = local_108_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != findRef_component)
                {
@@ -253,7 +253,7 @@ public partial class Statswitch : uScriptLogic
             uScript_Update findRef_component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Update>();
             if (null == findRef_component)
             {
-               findRef_component = (uScript_Update)event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Update>();
+               findRef_component = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Update>();
             }
             if (null != findRef_component)
             {
@@ -272,7 +272,7 @@ public partial class Statswitch : uScriptLogic
             uScript_Update findRef_component = event_UnityEngine_GameObject_Instance_70.GetComponent<uScript_Update>();
             if (null == findRef_component)
             {
-               findRef_component = (uScript_Update)event_UnityEngine_GameObject_Instance_70.AddComponent<uScript_Update>();
+               findRef_component = event_UnityEngine_GameObject_Instance_70.AddComponent<uScript_Update>();
             }
             if (null != findRef_component)
             {
@@ -291,7 +291,7 @@ public partial class Statswitch : uScriptLogic
             uScript_Update findRef_component = event_UnityEngine_GameObject_Instance_90.GetComponent<uScript_Update>();
             if (null == findRef_component)
             {
-               findRef_component = (uScript_Update)event_UnityEngine_GameObject_Instance_90.AddComponent<uScript_Update>();
+               findRef_component = event_UnityEngine_GameObject_Instance_90.AddComponent<uScript_Update>();
             }
             if (null != findRef_component)
             {

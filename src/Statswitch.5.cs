@@ -174,7 +174,7 @@ void Relay_In_5()
          {
          Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_5, insert + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_5[insert++] = (UnityEngine.GameObject)local_11_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_5[insert++] = local_11_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_5.In(logic_uScriptAct_SetGameObjectScale_Target_5, logic_uScriptAct_SetGameObjectScale_Scale_5);
       bool test2;
       test2 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_5.Out;
@@ -199,7 +199,7 @@ void Relay_In_6()
          {
          Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_6, insert + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_6[insert++] = (UnityEngine.GameObject)local_12_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_6[insert++] = local_12_UnityEngine_GameObject;
       if (local_87_UnityEngine_GameObject_previous != local_87_UnityEngine_GameObject || !m_RegisteredForEvents)
          {local_87_UnityEngine_GameObject_previous = local_87_UnityEngine_GameObject;
          }
@@ -207,7 +207,7 @@ void Relay_In_6()
          {
          Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_6, insert + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_6[insert++] = (UnityEngine.GameObject)local_87_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_6[insert++] = local_87_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_6.In(logic_uScriptAct_SetGameObjectScale_Target_6, logic_uScriptAct_SetGameObjectScale_Scale_6);
       bool test2;
       test2 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_6.Out;
@@ -232,7 +232,7 @@ void Relay_In_9()
          {
          Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_9, insert + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_9[insert++] = (UnityEngine.GameObject)local_7_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_9[insert++] = local_7_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_9.In(logic_uScriptAct_SetGameObjectScale_Target_9, logic_uScriptAct_SetGameObjectScale_Scale_9);
       bool test2;
       test2 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_9.Out;
@@ -255,7 +255,7 @@ void Relay_In_10()
          {
          Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_10, insert + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_10[insert++] = (UnityEngine.GameObject)local_8_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_10[insert++] = local_8_UnityEngine_GameObject;
       if (local_84_UnityEngine_GameObject_previous != local_84_UnityEngine_GameObject || !m_RegisteredForEvents)
          {local_84_UnityEngine_GameObject_previous = local_84_UnityEngine_GameObject;
          }
@@ -263,7 +263,7 @@ void Relay_In_10()
          {
          Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_10, insert + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_10[insert++] = (UnityEngine.GameObject)local_84_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_10[insert++] = local_84_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_10.In(logic_uScriptAct_SetGameObjectScale_Target_10, logic_uScriptAct_SetGameObjectScale_Scale_10);
       bool test2;
       test2 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_10.Out;
