@@ -106,7 +106,7 @@ public partial class GUITabs : uScriptLogic
     /// flag back, and the set nodes at 81 and 118 write it again when a slide ends. Starting a
     /// slide without setting this lets a second click begin an overlapping animation.
     /// </summary>
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_5 = (int) 1;
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_5 = 1;
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_5 = true;
     uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_11 = new uScriptAct_InterpolateVector3LinearSmooth( );
     /// <summary>
@@ -119,7 +119,7 @@ public partial class GUITabs : uScriptLogic
     /// Every interpolation node, both vector and colour, is given the same loop count of -1. Keep
     /// them equal so all tab animations behave alike.
     /// </summary>
-    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_11 = (int) -1;
+    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_11 = -1;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_11 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_11 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_11 = true;
@@ -127,7 +127,7 @@ public partial class GUITabs : uScriptLogic
     uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_14 = new uScriptAct_InterpolateVector3LinearSmooth( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_14 = new Vector3( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_14 = new Vector3( );
-    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_14 = (int) -1;
+    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_14 = -1;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_14 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_14 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_14 = true;
@@ -139,15 +139,15 @@ public partial class GUITabs : uScriptLogic
     /// Positions are applied in local space. Tab movement is therefore relative to each object's
     /// parent, and moving the parent moves the whole bar with it.
     /// </summary>
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_15 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_15 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_15 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_15 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_16 = new uScriptAct_SetPreferenceKeyInt( );
     System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_16 = "tab_animating";
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_16 = true;
     uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_18 = new uScriptAct_InterpolateVector3LinearSmooth( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_18 = new Vector3( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_18 = new Vector3( );
-    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_18 = (int) -1;
+    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_18 = -1;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_18 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_18 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_18 = true;
@@ -155,7 +155,7 @@ public partial class GUITabs : uScriptLogic
     uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20 = new uScriptAct_InterpolateVector3LinearSmooth( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_20 = new Vector3( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_20 = new Vector3( );
-    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_20 = (int) -1;
+    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_20 = -1;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_20 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_20 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_20 = true;
@@ -167,8 +167,8 @@ public partial class GUITabs : uScriptLogic
     /// matching its input is meaningful after it runs.
     /// </summary>
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_25 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_25 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_25 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_25 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_25 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_26 = new uScriptAct_SetPreferenceKeyInt( );
     System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_26 = "tab_index";
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_26 = true;
@@ -188,7 +188,7 @@ public partial class GUITabs : uScriptLogic
     uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_31 = new uScriptAct_SetGameObjectScale( );
     GameObject[] logic_uScriptAct_SetGameObjectScale_Target_31 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_31 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_31 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_31 = true;
     uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_32 = new uScriptAct_SetGameObjectScale( );
     GameObject[] logic_uScriptAct_SetGameObjectScale_Target_32 = new GameObject[]{};
     /// <summary>
@@ -197,45 +197,45 @@ public partial class GUITabs : uScriptLogic
     /// restore it.
     /// </summary>
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_32 = new Vector3( 0f, 0f, 0f );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_32 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_32 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_34 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_34 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_34 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_34 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_34 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_34 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_34 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_35 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_35 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_35 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_35 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_35 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_35 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_35 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_36 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_36 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_36 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_36 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_36 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_36 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_36 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_38 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_38 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_38 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_38 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_38 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_38 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_38 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_39 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_39 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_39 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_39 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_39 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_39 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_39 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_40 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_40 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_40 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_40 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_40 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_40 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_40 = true;
     uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_41 = new uScriptAct_SetGameObjectScale( );
     GameObject[] logic_uScriptAct_SetGameObjectScale_Target_41 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_41 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_41 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_41 = true;
     uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_43 = new uScriptAct_SetGameObjectScale( );
     GameObject[] logic_uScriptAct_SetGameObjectScale_Target_43 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_43 = new Vector3( 0f, 0f, 0f );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_43 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_43 = true;
     uScriptAct_InterpolateColorLinearSmooth logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_47 = new uScriptAct_InterpolateColorLinearSmooth( );
     /// <summary>
     /// Fade 47 runs alpha from 1 to 0 while keeping RGB white. Fade 48 at 176 is its exact mirror,
@@ -247,8 +247,8 @@ public partial class GUITabs : uScriptLogic
     /// When smoothing is on, the colour moves along an eased curve between the two endpoints
     /// instead of a straight line.
     /// </summary>
-    System.Boolean logic_uScriptAct_InterpolateColorLinearSmooth_smooth_47 = (bool) true;
-    System.Int32 logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_47 = (int) -1;
+    System.Boolean logic_uScriptAct_InterpolateColorLinearSmooth_smooth_47 = true;
+    System.Int32 logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_47 = -1;
     bool logic_uScriptAct_InterpolateColorLinearSmooth_Started_47 = true;
     bool logic_uScriptAct_InterpolateColorLinearSmooth_Stopped_47 = true;
     bool logic_uScriptAct_InterpolateColorLinearSmooth_Interpolating_47 = true;
@@ -256,8 +256,8 @@ public partial class GUITabs : uScriptLogic
     uScriptAct_InterpolateColorLinearSmooth logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_48 = new uScriptAct_InterpolateColorLinearSmooth( );
     Color logic_uScriptAct_InterpolateColorLinearSmooth_startValue_48 = new Color( 1f, 1f, 1f, 0f );
     Color logic_uScriptAct_InterpolateColorLinearSmooth_endValue_48 = new Color( 1f, 1f, 1f, 1f );
-    System.Boolean logic_uScriptAct_InterpolateColorLinearSmooth_smooth_48 = (bool) true;
-    System.Int32 logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_48 = (int) -1;
+    System.Boolean logic_uScriptAct_InterpolateColorLinearSmooth_smooth_48 = true;
+    System.Int32 logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_48 = -1;
     bool logic_uScriptAct_InterpolateColorLinearSmooth_Started_48 = true;
     bool logic_uScriptAct_InterpolateColorLinearSmooth_Stopped_48 = true;
     bool logic_uScriptAct_InterpolateColorLinearSmooth_Interpolating_48 = true;
@@ -268,27 +268,27 @@ public partial class GUITabs : uScriptLogic
     /// result as a finished fade-out, with no animation.
     /// </summary>
     Color logic_uScriptAct_SetColor_Value_51 = new Color( 1f, 1f, 1f, 0f );
-    System.Boolean logic_uScriptAct_SetColor_Out_51 = (bool) true;
+    System.Boolean logic_uScriptAct_SetColor_Out_51 = true;
     uScriptAct_SetColor logic_uScriptAct_SetColor_uScriptAct_SetColor_53 = new uScriptAct_SetColor( );
     /// <summary>
     /// The alpha of 1 here equals the end value of fade 48, so this is an instant fade-in.
     /// </summary>
     Color logic_uScriptAct_SetColor_Value_53 = new Color( 1f, 1f, 1f, 1f );
-    System.Boolean logic_uScriptAct_SetColor_Out_53 = (bool) true;
+    System.Boolean logic_uScriptAct_SetColor_Out_53 = true;
     uScriptAct_SetColor logic_uScriptAct_SetColor_uScriptAct_SetColor_54 = new uScriptAct_SetColor( );
     /// <summary>
     /// Opaque black, with alpha 1, is used for the colour nodes 54 and 55. It matches the default
     /// of the colour parameter at 347 and the alpha of the cached colours at 21 and 22.
     /// </summary>
     Color logic_uScriptAct_SetColor_Value_54 = Color.black;
-    System.Boolean logic_uScriptAct_SetColor_Out_54 = (bool) true;
+    System.Boolean logic_uScriptAct_SetColor_Out_54 = true;
     uScriptAct_SetColor logic_uScriptAct_SetColor_uScriptAct_SetColor_55 = new uScriptAct_SetColor( );
     Color logic_uScriptAct_SetColor_Value_55 = Color.black;
-    System.Boolean logic_uScriptAct_SetColor_Out_55 = (bool) true;
+    System.Boolean logic_uScriptAct_SetColor_Out_55 = true;
     uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_57 = new uScriptAct_SetGameObjectScale( );
     GameObject[] logic_uScriptAct_SetGameObjectScale_Target_57 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_57 = new Vector3( 0f, 0f, 0f );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_57 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_57 = true;
     uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_58 = new uScriptAct_SetGameObjectScale( );
     GameObject[] logic_uScriptAct_SetGameObjectScale_Target_58 = new GameObject[]{};
     /// <summary>
@@ -296,7 +296,7 @@ public partial class GUITabs : uScriptLogic
     /// at 1. Adjust the two together, or the change in size between states stops being uniform.
     /// </summary>
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_58 = new Vector3( 0.06F, 0.09F, 1f );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_58 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_58 = true;
     uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_59 = new uScriptAct_SetGameObjectScale( );
     GameObject[] logic_uScriptAct_SetGameObjectScale_Target_59 = new GameObject[]{};
     /// <summary>
@@ -304,33 +304,33 @@ public partial class GUITabs : uScriptLogic
     /// is not a flat scale.
     /// </summary>
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_59 = new Vector3( 0.16f, 2.5f, 0.15f );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_59 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_59 = true;
     uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_60 = new uScriptAct_SetGameObjectScale( );
     GameObject[] logic_uScriptAct_SetGameObjectScale_Target_60 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_60 = new Vector3( 0f, 0f, 0f );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_60 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_60 = true;
     uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_64 = new uScriptAct_SetGameObjectScale( );
     GameObject[] logic_uScriptAct_SetGameObjectScale_Target_64 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_64 = new Vector3( 0f, 0f, 0f );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_64 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_64 = true;
     uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_65 = new uScriptAct_SetGameObjectScale( );
     GameObject[] logic_uScriptAct_SetGameObjectScale_Target_65 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_65 = new Vector3( 0.05f, 0.08f, 1f );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_65 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_65 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_67 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_67 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_67 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_67 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_67 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_67 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_67 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_68 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_68 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_68 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_68 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_68 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_68 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_68 = true;
     uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_72 = new uScriptAct_InterpolateVector3LinearSmooth( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_72 = new Vector3( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_72 = new Vector3( );
-    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_72 = (int) -1;
+    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_72 = -1;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_72 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_72 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_72 = true;
@@ -338,7 +338,7 @@ public partial class GUITabs : uScriptLogic
     uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_75 = new uScriptAct_InterpolateVector3LinearSmooth( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_75 = new Vector3( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_75 = new Vector3( );
-    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_75 = (int) -1;
+    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_75 = -1;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_75 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_75 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_75 = true;
@@ -346,27 +346,27 @@ public partial class GUITabs : uScriptLogic
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_76 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_76 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_76 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_76 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_76 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_76 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_76 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_77 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_77 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_77 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_77 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_77 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_77 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_77 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_78 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_78 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_78 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_78 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_78 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_78 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_78 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_79 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_79 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_79 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_79 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_79 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_79 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_79 = true;
     uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_81 = new uScriptAct_InterpolateVector3LinearSmooth( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_81 = new Vector3( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_81 = new Vector3( );
-    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_81 = (int) -1;
+    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_81 = -1;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_81 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_81 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_81 = true;
@@ -374,12 +374,12 @@ public partial class GUITabs : uScriptLogic
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_82 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_82 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_82 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_82 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_82 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_82 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_82 = true;
     uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84 = new uScriptAct_InterpolateVector3LinearSmooth( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_84 = new Vector3( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_84 = new Vector3( );
-    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_84 = (int) -1;
+    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_84 = -1;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_84 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_84 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_84 = true;
@@ -387,22 +387,22 @@ public partial class GUITabs : uScriptLogic
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_87 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_87 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_87 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_87 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_87 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_87 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_87 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_91 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_91 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_91 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_91 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_91 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_91 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_91 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_93 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_93 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_93 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_93 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_93 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_93 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_93 = true;
     uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_95 = new uScriptAct_InterpolateVector3LinearSmooth( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_95 = new Vector3( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_95 = new Vector3( );
-    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_95 = (int) -1;
+    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_95 = -1;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_95 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_95 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_95 = true;
@@ -410,7 +410,7 @@ public partial class GUITabs : uScriptLogic
     uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_96 = new uScriptAct_InterpolateVector3LinearSmooth( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_96 = new Vector3( );
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_96 = new Vector3( );
-    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_96 = (int) -1;
+    System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_96 = -1;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_96 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_96 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_96 = true;
@@ -418,13 +418,13 @@ public partial class GUITabs : uScriptLogic
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_98 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_98 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_98 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_98 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_98 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_98 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_98 = true;
     uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_99 = new uScriptAct_SetGameObjectPosition( );
     GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_99 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectPosition_Position_99 = new Vector3( );
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_99 = (bool) true;
-    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_99 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_99 = true;
+    System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_99 = true;
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_101 = new uScriptCon_CompareBool( );
     bool logic_uScriptCon_CompareBool_True_101 = true;
     bool logic_uScriptCon_CompareBool_False_101 = true;
@@ -435,18 +435,18 @@ public partial class GUITabs : uScriptLogic
     /// such as the one at 337.
     /// </summary>
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_102 = new Vector3( 1f, 1f, 1f );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_102 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_102 = true;
     uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_104 = new uScriptAct_SetGameObjectScale( );
     GameObject[] logic_uScriptAct_SetGameObjectScale_Target_104 = new GameObject[]{};
     Vector3 logic_uScriptAct_SetGameObjectScale_Scale_104 = new Vector3( 0f, 0f, 0f );
-    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_104 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameObjectScale_Out_104 = true;
     uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_105 = new uScriptAct_PlayAudioSource( );
     /// <summary>
     /// The click sound plays from the audio sources on these targets. With the default empty array,
     /// no sound plays.
     /// </summary>
     GameObject[] logic_uScriptAct_PlayAudioSource_target_105 = new GameObject[]{};
-    System.Boolean logic_uScriptAct_PlayAudioSource_Out_105 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAudioSource_Out_105 = true;
     uScriptAct_SetGameTime logic_uScriptAct_SetGameTime_uScriptAct_SetGameTime_285 = new uScriptAct_SetGameTime( );
     /// <summary>
     /// A time scale of 1 runs game time at normal speed. This resets any pause or slow-motion left
@@ -464,7 +464,7 @@ public partial class GUITabs : uScriptLogic
     /// fixed updates in one frame (0.3333333 / 0.02 ≈ 16.7).
     /// </summary>
     System.Single logic_uScriptAct_SetGameTime_MaxAllowedTimestep_285 = (float) 0.3333333;
-    System.Boolean logic_uScriptAct_SetGameTime_Out_285 = (bool) true;
+    System.Boolean logic_uScriptAct_SetGameTime_Out_285 = true;
     /// <summary>
     /// This colour parameter defaults to opaque black. That is the same value the black set-colour
     /// nodes apply, so an unset parameter matches them.

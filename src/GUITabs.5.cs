@@ -24,14 +24,14 @@ public partial class GUITabs : uScriptLogic
       if (CheckDebugBreak("99b9bf5d-ee14-4c95-aeb9-3ab0f81a267f", "Interpolate_Vector3_Linear__Smooth_", new ContinueExecution(this.Relay_Begin_20))) return;
       logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_20 = Button_End_Position;
       logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_20 = Button_Start_Position;
-      logic_uScriptAct_InterpolateVector3LinearSmooth_time_20 = (float)interpolation_time;
+      logic_uScriptAct_InterpolateVector3LinearSmooth_time_20 = interpolation_time;
       // Begin writes the first interpolated value through the out parameter. That value has to be
       // copied to local_22 before any of the Started, Interpolating or Finished branches run.
       logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Begin(logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_20, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_20, logic_uScriptAct_InterpolateVector3LinearSmooth_time_20, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_20, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_20, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_20, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_20, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20);
       logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_20 = true;
       // local_22 is the value Relay_In_25 and Relay_In_34 read. Keep this assignment before the
       // branch calls, or they would place the button at the previous frame's position.
-      local_22_UnityEngine_Vector3 = (Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20;
+      local_22_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20;
       bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Started;
       bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Interpolating;
       bool test_2 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Finished;
@@ -72,10 +72,10 @@ public partial class GUITabs : uScriptLogic
       if (CheckDebugBreak("99b9bf5d-ee14-4c95-aeb9-3ab0f81a267f", "Interpolate_Vector3_Linear__Smooth_", new ContinueExecution(this.Relay_Stop_20))) return;
       logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_20 = Button_End_Position;
       logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_20 = Button_Start_Position;
-      logic_uScriptAct_InterpolateVector3LinearSmooth_time_20 = (float)interpolation_time;
+      logic_uScriptAct_InterpolateVector3LinearSmooth_time_20 = interpolation_time;
       logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Stop(logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_20, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_20, logic_uScriptAct_InterpolateVector3LinearSmooth_time_20, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_20, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_20, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_20, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_20, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20);
       logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_20 = true;
-      local_22_UnityEngine_Vector3 = (Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20;
+      local_22_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20;
       bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Started;
       bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Interpolating;
       bool test_2 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Finished;
@@ -109,10 +109,10 @@ public partial class GUITabs : uScriptLogic
       if (CheckDebugBreak("99b9bf5d-ee14-4c95-aeb9-3ab0f81a267f", "Interpolate_Vector3_Linear__Smooth_", new ContinueExecution(this.Relay_Resume_20))) return;
       logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_20 = Button_End_Position;
       logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_20 = Button_Start_Position;
-      logic_uScriptAct_InterpolateVector3LinearSmooth_time_20 = (float)interpolation_time;
+      logic_uScriptAct_InterpolateVector3LinearSmooth_time_20 = interpolation_time;
       logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Resume(logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_20, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_20, logic_uScriptAct_InterpolateVector3LinearSmooth_time_20, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_20, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_20, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_20, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_20, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20);
       logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_20 = true;
-      local_22_UnityEngine_Vector3 = (Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20;
+      local_22_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20;
       bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Started;
       bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Interpolating;
       bool test_2 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Finished;
@@ -148,11 +148,11 @@ public partial class GUITabs : uScriptLogic
       // only to the node's own later calls.
       logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_20 = Button_End_Position;
       logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_20 = Button_Start_Position;
-      logic_uScriptAct_InterpolateVector3LinearSmooth_time_20 = (float)interpolation_time;
+      logic_uScriptAct_InterpolateVector3LinearSmooth_time_20 = interpolation_time;
       logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_20 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Driven(out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20);
       if ( true == logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_20 )
       {
-        local_22_UnityEngine_Vector3 = (Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20;
+        local_22_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_20;
         if ( true == logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_20.Started )
         {
           Relay_Begin_72();
@@ -194,8 +194,8 @@ public partial class GUITabs : uScriptLogic
         Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_25, (index + 1));
       }
       // The cast is to GameObject. A null Button is passed through to the node as a null target.
-      logic_uScriptAct_SetGameObjectPosition_Target_25[index++] = (GameObject)Button;
-      logic_uScriptAct_SetGameObjectPosition_Position_25 = (Vector3)local_22_UnityEngine_Vector3;
+      logic_uScriptAct_SetGameObjectPosition_Target_25[index++] = Button;
+      logic_uScriptAct_SetGameObjectPosition_Position_25 = local_22_UnityEngine_Vector3;
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_25.In(logic_uScriptAct_SetGameObjectPosition_Target_25, logic_uScriptAct_SetGameObjectPosition_Position_25, logic_uScriptAct_SetGameObjectPosition_AsOffset_25, logic_uScriptAct_SetGameObjectPosition_AsLocal_25);
     }
     else
@@ -231,7 +231,7 @@ public partial class GUITabs : uScriptLogic
       if (CheckDebugBreak("4af96b77-3ab7-452e-a031-2e7aa5616e1e", "Set_Preference_Key__Int_", new ContinueExecution(this.Relay_In_27))) return;
       // Tab_Index is read at the moment of the write, so the saved preference reflects the tab
       // chosen when this node fires.
-      logic_uScriptAct_SetPreferenceKeyInt_Value_27 = (int)Tab_Index;
+      logic_uScriptAct_SetPreferenceKeyInt_Value_27 = Tab_Index;
       logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_27.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_27, logic_uScriptAct_SetPreferenceKeyInt_Value_27);
       bool test_0 = logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_27.Out;
       if ( true == test_0 )
@@ -254,7 +254,7 @@ public partial class GUITabs : uScriptLogic
       // the chain continues. On inequality, Relay_In_30 writes its own stored value and the chain
       // ends there.
       if (CheckDebugBreak("3808ef03-9a92-4678-8b70-19cd3ba41c85", "Compare_Int", new ContinueExecution(this.Relay_In_29))) return;
-      logic_uScriptCon_CompareInt_A_29 = (int)local_7_System_Int32;
+      logic_uScriptCon_CompareInt_A_29 = local_7_System_Int32;
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_29.In(logic_uScriptCon_CompareInt_A_29, logic_uScriptCon_CompareInt_B_29);
       bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_29.EqualTo;
       bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_29.NotEqualTo;
@@ -311,7 +311,7 @@ public partial class GUITabs : uScriptLogic
         Array.Copy(test_0, 0, logic_uScriptAct_SetGameObjectScale_Target_31, index_0, test_0.Length);
         index_0 += test_0.Length;
       }
-      logic_uScriptAct_SetGameObjectScale_Scale_31 = (Vector3)Collider_Scale;
+      logic_uScriptAct_SetGameObjectScale_Scale_31 = Collider_Scale;
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_31.In(logic_uScriptAct_SetGameObjectScale_Target_31, logic_uScriptAct_SetGameObjectScale_Scale_31);
       bool test_1 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_31.Out;
       if ( true == test_1 )
@@ -372,8 +372,8 @@ public partial class GUITabs : uScriptLogic
       {
         Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_34, (index + 1));
       }
-      logic_uScriptAct_SetGameObjectPosition_Target_34[index++] = (GameObject)Button;
-      logic_uScriptAct_SetGameObjectPosition_Position_34 = (Vector3)local_22_UnityEngine_Vector3;
+      logic_uScriptAct_SetGameObjectPosition_Target_34[index++] = Button;
+      logic_uScriptAct_SetGameObjectPosition_Position_34 = local_22_UnityEngine_Vector3;
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_34.In(logic_uScriptAct_SetGameObjectPosition_Target_34, logic_uScriptAct_SetGameObjectPosition_Position_34, logic_uScriptAct_SetGameObjectPosition_AsOffset_34, logic_uScriptAct_SetGameObjectPosition_AsLocal_34);
     }
     else
@@ -398,8 +398,8 @@ public partial class GUITabs : uScriptLogic
       {
         Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_35, (index + 1));
       }
-      logic_uScriptAct_SetGameObjectPosition_Target_35[index++] = (GameObject)Button;
-      logic_uScriptAct_SetGameObjectPosition_Position_35 = (Vector3)Button_Start_Position;
+      logic_uScriptAct_SetGameObjectPosition_Target_35[index++] = Button;
+      logic_uScriptAct_SetGameObjectPosition_Position_35 = Button_Start_Position;
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_35.In(logic_uScriptAct_SetGameObjectPosition_Target_35, logic_uScriptAct_SetGameObjectPosition_Position_35, logic_uScriptAct_SetGameObjectPosition_AsOffset_35, logic_uScriptAct_SetGameObjectPosition_AsLocal_35);
       bool test_0 = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_35.Out;
       if ( true == test_0 )
@@ -429,8 +429,8 @@ public partial class GUITabs : uScriptLogic
       {
         Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_36, (index + 1));
       }
-      logic_uScriptAct_SetGameObjectPosition_Target_36[index++] = (GameObject)Button;
-      logic_uScriptAct_SetGameObjectPosition_Position_36 = (Vector3)Button_End_Position;
+      logic_uScriptAct_SetGameObjectPosition_Target_36[index++] = Button;
+      logic_uScriptAct_SetGameObjectPosition_Position_36 = Button_End_Position;
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_36.In(logic_uScriptAct_SetGameObjectPosition_Target_36, logic_uScriptAct_SetGameObjectPosition_Position_36, logic_uScriptAct_SetGameObjectPosition_AsOffset_36, logic_uScriptAct_SetGameObjectPosition_AsLocal_36);
       bool test_0 = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_36.Out;
       if ( true == test_0 )
@@ -498,8 +498,8 @@ public partial class GUITabs : uScriptLogic
       {
         Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_38, (index + 1));
       }
-      logic_uScriptAct_SetGameObjectPosition_Target_38[index++] = (GameObject)X;
-      logic_uScriptAct_SetGameObjectPosition_Position_38 = (Vector3)local_12_UnityEngine_Vector3;
+      logic_uScriptAct_SetGameObjectPosition_Target_38[index++] = X;
+      logic_uScriptAct_SetGameObjectPosition_Position_38 = local_12_UnityEngine_Vector3;
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_38.In(logic_uScriptAct_SetGameObjectPosition_Target_38, logic_uScriptAct_SetGameObjectPosition_Position_38, logic_uScriptAct_SetGameObjectPosition_AsOffset_38, logic_uScriptAct_SetGameObjectPosition_AsLocal_38);
     }
     else
@@ -557,8 +557,8 @@ public partial class GUITabs : uScriptLogic
       {
         Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_39, (index + 1));
       }
-      logic_uScriptAct_SetGameObjectPosition_Target_39[index++] = (GameObject)X;
-      logic_uScriptAct_SetGameObjectPosition_Position_39 = (Vector3)Start_Position;
+      logic_uScriptAct_SetGameObjectPosition_Target_39[index++] = X;
+      logic_uScriptAct_SetGameObjectPosition_Position_39 = Start_Position;
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_39.In(logic_uScriptAct_SetGameObjectPosition_Target_39, logic_uScriptAct_SetGameObjectPosition_Position_39, logic_uScriptAct_SetGameObjectPosition_AsOffset_39, logic_uScriptAct_SetGameObjectPosition_AsLocal_39);
     }
     else

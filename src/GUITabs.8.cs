@@ -54,7 +54,7 @@ public partial class GUITabs : uScriptLogic
          logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_81 = true;
          // local_80 is shared with interpolator 84, so whichever of the two ran last sets the
          // position that Relay_In_79 applies.
-         local_80_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_81;
+         local_80_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_81;
             // The three flags are read together before any follow-up relay runs, so a relay
             // started by Started cannot change whether Interpolating or Finished fire in this same
             // call.
@@ -103,7 +103,7 @@ public partial class GUITabs : uScriptLogic
          logic_uScriptAct_InterpolateVector3LinearSmooth_time_81 = this.interpolation_time;
          logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_81.Stop(logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_81, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_81, logic_uScriptAct_InterpolateVector3LinearSmooth_time_81, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_81, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_81, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_81, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_81, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_81);
          logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_81 = true;
-         local_80_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_81;
+         local_80_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_81;
             bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_81.Started;
             bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_81.Interpolating;
             bool test_2 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_81.Finished;
@@ -140,7 +140,7 @@ public partial class GUITabs : uScriptLogic
          logic_uScriptAct_InterpolateVector3LinearSmooth_time_81 = this.interpolation_time;
          logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_81.Resume(logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_81, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_81, logic_uScriptAct_InterpolateVector3LinearSmooth_time_81, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_81, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_81, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_81, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_81, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_81);
          logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_81 = true;
-         local_80_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_81;
+         local_80_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_81;
             bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_81.Started;
             bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_81.Interpolating;
             bool test_2 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_81.Finished;
@@ -180,7 +180,7 @@ public partial class GUITabs : uScriptLogic
             // local_80 keeps its last value and no outputs fire.
             if ( logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_81 == true )
             {
-               local_80_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_81;
+               local_80_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_81;
                // Unlike the Begin/Stop/Resume relays, this method reads each flag live after the
                // previous relay has run. Anything Relay_Begin_96 changes can therefore affect the
                // Interpolating and Finished checks below.
@@ -241,7 +241,7 @@ public partial class GUITabs : uScriptLogic
          logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_84 = true;
          // The result goes into the same local_80 that node 81 uses, but it is applied through
          // Relay_In_78, not Relay_In_79.
-         local_80_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84;
+         local_80_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84;
             bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Started;
             bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Interpolating;
             bool test_2 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Finished;
@@ -282,7 +282,7 @@ public partial class GUITabs : uScriptLogic
          logic_uScriptAct_InterpolateVector3LinearSmooth_time_84 = this.interpolation_time;
          logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Stop(logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_84, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_84, logic_uScriptAct_InterpolateVector3LinearSmooth_time_84, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_84, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_84, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_84, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_84, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84);
          logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_84 = true;
-         local_80_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84;
+         local_80_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84;
             bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Started;
             bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Interpolating;
             bool test_2 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Finished;
@@ -319,7 +319,7 @@ public partial class GUITabs : uScriptLogic
          logic_uScriptAct_InterpolateVector3LinearSmooth_time_84 = this.interpolation_time;
          logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Resume(logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_84, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_84, logic_uScriptAct_InterpolateVector3LinearSmooth_time_84, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_84, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_84, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_84, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_84, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84);
          logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_84 = true;
-         local_80_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84;
+         local_80_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84;
             bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Started;
             bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Interpolating;
             bool test_2 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Finished;
@@ -356,7 +356,7 @@ public partial class GUITabs : uScriptLogic
             logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_84 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Driven(out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84);
             if ( logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_84 == true )
             {
-               local_80_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84;
+               local_80_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_84;
                // This can start the Name_GUI return again on any frame where Started is still
                // reported, not only on the first call.
                if ( logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_84.Started == true )
@@ -463,7 +463,7 @@ public partial class GUITabs : uScriptLogic
          logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_95 = true;
          // This value is kept separate from local_80, so the name panel and the time bar can hold
          // different positions on the same frame.
-         local_92_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_95;
+         local_92_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_95;
             bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_95.Started;
             bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_95.Interpolating;
             bool test_2 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_95.Finished;
@@ -503,7 +503,7 @@ public partial class GUITabs : uScriptLogic
          logic_uScriptAct_InterpolateVector3LinearSmooth_time_95 = this.interpolation_time;
          logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_95.Stop(logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_95, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_95, logic_uScriptAct_InterpolateVector3LinearSmooth_time_95, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_95, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_95, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_95, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_95, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_95);
          logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_95 = true;
-         local_92_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_95;
+         local_92_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_95;
             bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_95.Started;
             bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_95.Interpolating;
             bool test_2 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_95.Finished;
