@@ -31,7 +31,7 @@ public partial class menu : uScriptLogic
          // GameObject counts as null here, and not only a missing reference.
          if (null != (UnityEngine.Object)local_45_UnityEngine_GameObject)
          {
-            cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0 = (UnityEngine.GUITexture)local_45_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+            cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0 = local_45_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
          }
          if (null != (UnityEngine.Object)cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0)
          {
@@ -51,11 +51,11 @@ public partial class menu : uScriptLogic
          UnityEngine.GUITexture cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0 = null;
          if (null != (UnityEngine.Object)local_45_UnityEngine_GameObject)
          {
-            cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0 = (UnityEngine.GUITexture)local_45_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+            cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0 = local_45_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
          }
          if (null != (UnityEngine.Object)cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0)
          {
-            cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0.texture = (UnityEngine.Texture)property_texture_Detox_ScriptEditor_Parameter_texture_46;
+            cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0.texture = property_texture_Detox_ScriptEditor_Parameter_texture_46;
          }
       }
 
@@ -64,7 +64,7 @@ public partial class menu : uScriptLogic
       /// <summary>
       /// Starts open, so the first signal can pass without waiting on the gate.
       /// </summary>
-      bool logic_uScriptCon_TimedGate_StartOpen_2 = (bool)true;
+      bool logic_uScriptCon_TimedGate_StartOpen_2 = true;
       bool logic_uScriptCon_TimedGate_TooSoon_2 = true;
       uScriptAct_AccessListTexture2D logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_4 = new uScriptAct_AccessListTexture2D( );
       UnityEngine.Texture2D[] logic_uScriptAct_AccessListTexture2D_List_4 = new UnityEngine.Texture2D[]{};
@@ -75,39 +75,39 @@ public partial class menu : uScriptLogic
       /// "menu_state" with the same case.
       /// </summary>
       System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_6 = "menu_state";
-      System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_6 = (int)1;
-      bool logic_uScriptAct_SetPreferenceKeyInt_Out_6 = (bool)true;
+      System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_6 = 1;
+      bool logic_uScriptAct_SetPreferenceKeyInt_Out_6 = true;
       uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_7 = new uScriptAct_SetInt( );
       bool logic_uScriptAct_SetInt_Out_7 = true;
       uScriptAct_AddInt_v2 logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_8 = new uScriptAct_AddInt_v2( );
       /// <summary>
       /// Each addition steps the value by 1.
       /// </summary>
-      int logic_uScriptAct_AddInt_v2_B_8 = (int)1;
+      int logic_uScriptAct_AddInt_v2_B_8 = 1;
       bool logic_uScriptAct_AddInt_v2_Out_8 = true;
       uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_10 = new uScriptCon_CompareInt( );
-      bool logic_uScriptCon_CompareInt_GreaterThan_10 = (bool)true;
-      bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_10 = (bool)true;
-      bool logic_uScriptCon_CompareInt_EqualTo_10 = (bool)true;
-      bool logic_uScriptCon_CompareInt_NotEqualTo_10 = (bool)true;
-      bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_10 = (bool)true;
-      bool logic_uScriptCon_CompareInt_LessThan_10 = (bool)true;
+      bool logic_uScriptCon_CompareInt_GreaterThan_10 = true;
+      bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_10 = true;
+      bool logic_uScriptCon_CompareInt_EqualTo_10 = true;
+      bool logic_uScriptCon_CompareInt_NotEqualTo_10 = true;
+      bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_10 = true;
+      bool logic_uScriptCon_CompareInt_LessThan_10 = true;
       uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_11 = new uScriptAct_SetPreferenceKeyInt( );
       /// <summary>
       /// This key and "sun_explode" on the next action differ only by the "switch" suffix. Renaming
       /// either one means changing every place that reads it.
       /// </summary>
       System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_11 = "sun_explodeswitch";
-      bool logic_uScriptAct_SetPreferenceKeyInt_Out_11 = (bool)true;
+      bool logic_uScriptAct_SetPreferenceKeyInt_Out_11 = true;
       uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_12 = new uScriptAct_SetPreferenceKeyInt( );
       System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_12 = "sun_explode";
-      bool logic_uScriptAct_SetPreferenceKeyInt_Out_12 = (bool)true;
+      bool logic_uScriptAct_SetPreferenceKeyInt_Out_12 = true;
       uScriptAct_SetPreferenceKeyFloat logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_13 = new uScriptAct_SetPreferenceKeyFloat( );
       /// <summary>
       /// Stored through the float setter. The other keys here are stored as ints.
       /// </summary>
       System.String logic_uScriptAct_SetPreferenceKeyFloat_KeyName_13 = "time";
-      bool logic_uScriptAct_SetPreferenceKeyFloat_Out_13 = (bool)true;
+      bool logic_uScriptAct_SetPreferenceKeyFloat_Out_13 = true;
       uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_14 = new uScriptAct_SetGameObjectScale( );
       /// <summary>
       /// Target lists start empty rather than null.
@@ -123,18 +123,18 @@ public partial class menu : uScriptLogic
       UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15;
       UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15;
       System.Single logic_uScriptAct_InterpolateVector3LinearSmooth_time_15 = (float)0.5;
-      System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_15 = (int)-1;
-      bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_15 = (bool)true;
-      bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_15 = (bool)true;
-      bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_15 = (bool)true;
-      bool logic_uScriptAct_InterpolateVector3LinearSmooth_Finished_15 = (bool)true;
+      System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_15 = -1;
+      bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_15 = true;
+      bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_15 = true;
+      bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_15 = true;
+      bool logic_uScriptAct_InterpolateVector3LinearSmooth_Finished_15 = true;
       uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_16 = new uScriptAct_SetGameObjectPosition( );
       UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_16 = new UnityEngine.GameObject[]{};
       UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_16;
       /// <summary>
       /// Applied as a local position, relative to the target's parent and not in world space.
       /// </summary>
-      System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_16 = (bool)true;
+      System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_16 = true;
       bool logic_uScriptAct_SetGameObjectPosition_Out_16 = true;
       uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_19 = new uScriptAct_SetGameObjectScale( );
       UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_19 = new UnityEngine.GameObject[]{};
@@ -150,7 +150,7 @@ public partial class menu : uScriptLogic
       /// <summary>
       /// Local position, as with the _16 action.
       /// </summary>
-      System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_20 = (bool)true;
+      System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_20 = true;
       bool logic_uScriptAct_SetGameObjectPosition_Out_20 = true;
       uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_26 = new uScriptAct_SetGameObjectScale( );
       UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_26 = new UnityEngine.GameObject[]{};
@@ -268,48 +268,48 @@ public partial class menu : uScriptLogic
       bool logic_uScriptAct_SetGameObjectScale_Out_90 = true;
       uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_92 = new uScriptAct_Delay( );
       System.Single logic_uScriptAct_Delay_Duration_92 = (float)0.5;
-      System.Boolean logic_uScriptAct_Delay_Immediate_92 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Immediate_92 = true;
       bool logic_uScriptAct_Delay_AfterDelay_92 = true;
-      System.Boolean logic_uScriptAct_Delay_Stopped_92 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Stopped_92 = true;
       uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_93 = new uScriptAct_Delay( );
       System.Single logic_uScriptAct_Delay_Duration_93 = (float)0.5;
-      System.Boolean logic_uScriptAct_Delay_Immediate_93 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Immediate_93 = true;
       bool logic_uScriptAct_Delay_AfterDelay_93 = true;
-      System.Boolean logic_uScriptAct_Delay_Stopped_93 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Stopped_93 = true;
       uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_94 = new uScriptAct_Delay( );
       System.Single logic_uScriptAct_Delay_Duration_94 = (float)0.5;
-      System.Boolean logic_uScriptAct_Delay_Immediate_94 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Immediate_94 = true;
       bool logic_uScriptAct_Delay_AfterDelay_94 = true;
-      System.Boolean logic_uScriptAct_Delay_Stopped_94 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Stopped_94 = true;
       uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_95 = new uScriptAct_Delay( );
       System.Single logic_uScriptAct_Delay_Duration_95 = (float)0.5;
-      System.Boolean logic_uScriptAct_Delay_Immediate_95 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Immediate_95 = true;
       bool logic_uScriptAct_Delay_AfterDelay_95 = true;
-      System.Boolean logic_uScriptAct_Delay_Stopped_95 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Stopped_95 = true;
       uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_96 = new uScriptAct_Delay( );
       System.Single logic_uScriptAct_Delay_Duration_96 = (float)0.5;
-      System.Boolean logic_uScriptAct_Delay_Immediate_96 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Immediate_96 = true;
       bool logic_uScriptAct_Delay_AfterDelay_96 = true;
-      System.Boolean logic_uScriptAct_Delay_Stopped_96 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Stopped_96 = true;
       uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_97 = new uScriptAct_Delay( );
       /// <summary>
       /// Every other delay in this class lasts 0.5. This one lasts 0.75, so the step after it waits
       /// half as long again.
       /// </summary>
       System.Single logic_uScriptAct_Delay_Duration_97 = (float)0.75;
-      System.Boolean logic_uScriptAct_Delay_Immediate_97 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Immediate_97 = true;
       bool logic_uScriptAct_Delay_AfterDelay_97 = true;
-      System.Boolean logic_uScriptAct_Delay_Stopped_97 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Stopped_97 = true;
       uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_98 = new uScriptAct_Delay( );
       System.Single logic_uScriptAct_Delay_Duration_98 = (float)0.5;
-      System.Boolean logic_uScriptAct_Delay_Immediate_98 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Immediate_98 = true;
       bool logic_uScriptAct_Delay_AfterDelay_98 = true;
-      System.Boolean logic_uScriptAct_Delay_Stopped_98 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Stopped_98 = true;
       uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_99 = new uScriptAct_Delay( );
       System.Single logic_uScriptAct_Delay_Duration_99 = (float)0.5;
-      System.Boolean logic_uScriptAct_Delay_Immediate_99 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Immediate_99 = true;
       bool logic_uScriptAct_Delay_AfterDelay_99 = true;
-      System.Boolean logic_uScriptAct_Delay_Stopped_99 = (bool)true;
+      System.Boolean logic_uScriptAct_Delay_Stopped_99 = true;
       uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_102 = new uScriptAct_SetGameObjectScale( );
       UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_102 = new UnityEngine.GameObject[]{};
       /// <summary>

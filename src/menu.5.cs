@@ -100,7 +100,7 @@ public partial class menu : uScriptLogic
          }
          
          {
-            logic_uScriptCon_TimedGate_Duration_2 = (System.Single)timed_gate;
+            logic_uScriptCon_TimedGate_Duration_2 = timed_gate;
             logic_uScriptCon_TimedGate_uScriptCon_TimedGate_2.In( logic_uScriptCon_TimedGate_Duration_2, logic_uScriptCon_TimedGate_StartOpen_2 );
          }
       }
@@ -148,7 +148,7 @@ public partial class menu : uScriptLogic
             }
             // The index is read from local_9 before the node runs. Any increment from Relay_In_8
             // only takes effect on the next call.
-            logic_uScriptAct_AccessListTexture2D_Index_4 = (System.Int32)local_9_System_Int32;
+            logic_uScriptAct_AccessListTexture2D_Index_4 = local_9_System_Int32;
             logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_4.Last( logic_uScriptAct_AccessListTexture2D_List_4, logic_uScriptAct_AccessListTexture2D_Index_4, out logic_uScriptAct_AccessListTexture2D_Value_4 );
             // The fetched Texture2D is stored as a Texture, and the property is then refreshed.
             // The assignment alone does not push the value to the target. The refresh call must
@@ -195,7 +195,7 @@ public partial class menu : uScriptLogic
                System.Array.Copy(__uScriptListTempArray_0, 0, (System.Array)logic_uScriptAct_AccessListTexture2D_List_4, (__uScriptOffset_1), __uScriptListTempArray_0.Length);
                __uScriptOffset_1 += __uScriptListTempArray_0.Length;
             }
-            logic_uScriptAct_AccessListTexture2D_Index_4 = (System.Int32)local_9_System_Int32;
+            logic_uScriptAct_AccessListTexture2D_Index_4 = local_9_System_Int32;
             logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_4.Random( logic_uScriptAct_AccessListTexture2D_List_4, logic_uScriptAct_AccessListTexture2D_Index_4, out logic_uScriptAct_AccessListTexture2D_Value_4 );
             property_texture_Detox_ScriptEditor_Parameter_texture_46 = (UnityEngine.Texture)logic_uScriptAct_AccessListTexture2D_Value_4;
             property_texture_Detox_ScriptEditor_Parameter_texture_46_Set_Refresh();
@@ -237,7 +237,7 @@ public partial class menu : uScriptLogic
                System.Array.Copy(__uScriptListTempArray_0, 0, (System.Array)logic_uScriptAct_AccessListTexture2D_List_4, (__uScriptOffset_1), __uScriptListTempArray_0.Length);
                __uScriptOffset_1 += __uScriptListTempArray_0.Length;
             }
-            logic_uScriptAct_AccessListTexture2D_Index_4 = (System.Int32)local_9_System_Int32;
+            logic_uScriptAct_AccessListTexture2D_Index_4 = local_9_System_Int32;
             logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_4.AtIndex( logic_uScriptAct_AccessListTexture2D_List_4, logic_uScriptAct_AccessListTexture2D_Index_4, out logic_uScriptAct_AccessListTexture2D_Value_4 );
             property_texture_Detox_ScriptEditor_Parameter_texture_46 = (UnityEngine.Texture)logic_uScriptAct_AccessListTexture2D_Value_4;
             property_texture_Detox_ScriptEditor_Parameter_texture_46_Set_Refresh();
@@ -300,7 +300,7 @@ public partial class menu : uScriptLogic
          
          {
             logic_uScriptAct_SetInt_uScriptAct_SetInt_7.In( logic_uScriptAct_SetInt_Value_7, out logic_uScriptAct_SetInt_Target_7 );
-            local_9_System_Int32 = (System.Int32)logic_uScriptAct_SetInt_Target_7;
+            local_9_System_Int32 = logic_uScriptAct_SetInt_Target_7;
          }
       }
       else
@@ -323,9 +323,9 @@ public partial class menu : uScriptLogic
          }
          
          {
-            logic_uScriptAct_AddInt_v2_A_8 = (System.Int32)local_9_System_Int32;
+            logic_uScriptAct_AddInt_v2_A_8 = local_9_System_Int32;
             logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_8.In( logic_uScriptAct_AddInt_v2_A_8, logic_uScriptAct_AddInt_v2_B_8, out logic_uScriptAct_AddInt_v2_IntResult_8, out logic_uScriptAct_AddInt_v2_FloatResult_8 );
-            local_9_System_Int32 = (System.Int32)logic_uScriptAct_AddInt_v2_IntResult_8;
+            local_9_System_Int32 = logic_uScriptAct_AddInt_v2_IntResult_8;
             {
                bool test_0 = logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_8.Out;
                if(test_0 == true)
@@ -357,10 +357,10 @@ public partial class menu : uScriptLogic
          }
          
          {
-            logic_uScriptCon_CompareInt_A_10 = (System.Int32)local_9_System_Int32;
+            logic_uScriptCon_CompareInt_A_10 = local_9_System_Int32;
             // Max is read fresh on every compare. Changing Max at runtime takes effect on the next
             // increment.
-            logic_uScriptCon_CompareInt_B_10 = (System.Int32)Max;
+            logic_uScriptCon_CompareInt_B_10 = Max;
             logic_uScriptCon_CompareInt_uScriptCon_CompareInt_10.In( logic_uScriptCon_CompareInt_A_10, logic_uScriptCon_CompareInt_B_10 );
             {
                bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_10.EqualTo;
@@ -480,7 +480,7 @@ public partial class menu : uScriptLogic
             if (logic_uScriptAct_SetGameObjectScale_Target_14.Length <= (index)){
                 System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_14, index + 1);
             }
-            logic_uScriptAct_SetGameObjectScale_Target_14[index++] = (UnityEngine.GameObject)local_17_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectScale_Target_14[index++] = local_17_UnityEngine_GameObject;
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_14.In( logic_uScriptAct_SetGameObjectScale_Target_14, logic_uScriptAct_SetGameObjectScale_Scale_14 );
             {
                bool test_0 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_14.Out;
@@ -510,13 +510,13 @@ public partial class menu : uScriptLogic
          }
          
          {
-            logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15 = (UnityEngine.Vector3)local_21_UnityEngine_Vector3;
-            logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15 = (UnityEngine.Vector3)local_23_UnityEngine_Vector3;
+            logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15 = local_21_UnityEngine_Vector3;
+            logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15 = local_23_UnityEngine_Vector3;
             logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Begin( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15, logic_uScriptAct_InterpolateVector3LinearSmooth_time_15, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_15, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_15, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_15, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_15, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15 );
             // Setting Driven to true lets Relay_Driven_15 keep polling the node after this call
             // returns. Begin, Stop and Resume all set it.
             logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_15 = true;
-            local_24_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15;
+            local_24_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15;
             {
                bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Interpolating;
                bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Finished;
@@ -553,11 +553,11 @@ public partial class menu : uScriptLogic
          }
          
          {
-            logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15 = (UnityEngine.Vector3)local_21_UnityEngine_Vector3;
-            logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15 = (UnityEngine.Vector3)local_23_UnityEngine_Vector3;
+            logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15 = local_21_UnityEngine_Vector3;
+            logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15 = local_23_UnityEngine_Vector3;
             logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Stop( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15, logic_uScriptAct_InterpolateVector3LinearSmooth_time_15, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_15, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_15, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_15, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_15, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15 );
             logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_15 = true;
-            local_24_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15;
+            local_24_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15;
             {
                bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Interpolating;
                bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Finished;
@@ -590,11 +590,11 @@ public partial class menu : uScriptLogic
          }
          
          {
-            logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15 = (UnityEngine.Vector3)local_21_UnityEngine_Vector3;
-            logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15 = (UnityEngine.Vector3)local_23_UnityEngine_Vector3;
+            logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15 = local_21_UnityEngine_Vector3;
+            logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15 = local_23_UnityEngine_Vector3;
             logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Resume( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15, logic_uScriptAct_InterpolateVector3LinearSmooth_time_15, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_15, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_15, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_15, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_15, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15 );
             logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_15 = true;
-            local_24_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15;
+            local_24_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15;
             {
                bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Interpolating;
                bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Finished;
@@ -626,12 +626,12 @@ public partial class menu : uScriptLogic
          {
             // The start and end values are refreshed here, but Driven takes only the out value.
             // Changes to local_21 or local_23 reach the node only through Begin, Stop or Resume.
-            logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15 = (UnityEngine.Vector3)local_21_UnityEngine_Vector3;
-            logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15 = (UnityEngine.Vector3)local_23_UnityEngine_Vector3;
+            logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_15 = local_21_UnityEngine_Vector3;
+            logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_15 = local_23_UnityEngine_Vector3;
             logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_15 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Driven( out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15 );
             if (logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_15)
             {
-               local_24_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15;
+               local_24_UnityEngine_Vector3 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15;
                {
                   bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Interpolating;
                   bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_15.Finished;
@@ -673,10 +673,10 @@ public partial class menu : uScriptLogic
             if (logic_uScriptAct_SetGameObjectPosition_Target_16.Length <= (index)){
                 System.Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_16, index + 1);
             }
-            logic_uScriptAct_SetGameObjectPosition_Target_16[index++] = (UnityEngine.GameObject)local_18_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectPosition_Target_16[index++] = local_18_UnityEngine_GameObject;
             // The AsOffset and AsLocal settings decide whether local_24 is applied as an absolute
             // or relative position, and in which space.
-            logic_uScriptAct_SetGameObjectPosition_Position_16 = (UnityEngine.Vector3)local_24_UnityEngine_Vector3;
+            logic_uScriptAct_SetGameObjectPosition_Position_16 = local_24_UnityEngine_Vector3;
             logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_16.In( logic_uScriptAct_SetGameObjectPosition_Target_16, logic_uScriptAct_SetGameObjectPosition_Position_16, logic_uScriptAct_SetGameObjectPosition_AsOffset_16, logic_uScriptAct_SetGameObjectPosition_AsLocal_16 );
             {
                bool test_0 = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_16.Out;
@@ -712,7 +712,7 @@ public partial class menu : uScriptLogic
             if (logic_uScriptAct_SetGameObjectScale_Target_19.Length <= (index)){
                 System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_19, index + 1);
             }
-            logic_uScriptAct_SetGameObjectScale_Target_19[index++] = (UnityEngine.GameObject)local_22_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectScale_Target_19[index++] = local_22_UnityEngine_GameObject;
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_19.In( logic_uScriptAct_SetGameObjectScale_Target_19, logic_uScriptAct_SetGameObjectScale_Scale_19 );
          }
       }
@@ -742,8 +742,8 @@ public partial class menu : uScriptLogic
             if (logic_uScriptAct_SetGameObjectPosition_Target_20.Length <= (index)){
                 System.Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_20, index + 1);
             }
-            logic_uScriptAct_SetGameObjectPosition_Target_20[index++] = (UnityEngine.GameObject)local_18_UnityEngine_GameObject;
-            logic_uScriptAct_SetGameObjectPosition_Position_20 = (UnityEngine.Vector3)local_24_UnityEngine_Vector3;
+            logic_uScriptAct_SetGameObjectPosition_Target_20[index++] = local_18_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectPosition_Position_20 = local_24_UnityEngine_Vector3;
             logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_20.In( logic_uScriptAct_SetGameObjectPosition_Target_20, logic_uScriptAct_SetGameObjectPosition_Position_20, logic_uScriptAct_SetGameObjectPosition_AsOffset_20, logic_uScriptAct_SetGameObjectPosition_AsLocal_20 );
          }
       }
@@ -831,7 +831,7 @@ public partial class menu : uScriptLogic
             if (logic_uScriptAct_SetGameObjectScale_Target_26.Length <= (index)){
                 System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_26, index + 1);
             }
-            logic_uScriptAct_SetGameObjectScale_Target_26[index++] = (UnityEngine.GameObject)local_27_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectScale_Target_26[index++] = local_27_UnityEngine_GameObject;
             // The second object goes through the same refresh-and-grow steps, so the array holds
             // two entries before the node runs.
             if (local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject | m_RegisteredForEvents == false){
@@ -840,7 +840,7 @@ public partial class menu : uScriptLogic
             if (logic_uScriptAct_SetGameObjectScale_Target_26.Length <= (index)){
                 System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_26, index + 1);
             }
-            logic_uScriptAct_SetGameObjectScale_Target_26[index++] = (UnityEngine.GameObject)local_28_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectScale_Target_26[index++] = local_28_UnityEngine_GameObject;
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_26.In( logic_uScriptAct_SetGameObjectScale_Target_26, logic_uScriptAct_SetGameObjectScale_Scale_26 );
             {
                bool test_0 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_26.Out;

@@ -253,7 +253,7 @@ public partial class menu : uScriptLogic
          if (CheckDebugBreak("da03b235-09ea-4378-a8e7-0c562990622f", "Set_Scale", new menu.ContinueExecution(this.Relay_In_102))) return;
          // The target array is rebuilt from index 0 on every call, so the scale node only ever
          // receives local_103 in slot 0.
-         int index = (int)0;
+         int index = 0;
          // The previous-object cache is refreshed whenever the object changed or event
          // registration has not happened yet. Nothing else uses it in this relay.
          if ( local_103_UnityEngine_GameObject_previous != local_103_UnityEngine_GameObject || !m_RegisteredForEvents )

@@ -117,7 +117,7 @@ public partial class menu : uScriptLogic
 	UnityEngine.GameObject local_86_UnityEngine_GameObject_previous = default(UnityEngine.GameObject); 
 	UnityEngine.GameObject local_89_UnityEngine_GameObject = default(UnityEngine.GameObject);
 	UnityEngine.GameObject local_89_UnityEngine_GameObject_previous = default(UnityEngine.GameObject); 
-	int local_9_System_Int32 = (int)0;
+	int local_9_System_Int32 = 0;
 	UnityEngine.GameObject local_91_UnityEngine_GameObject = default(UnityEngine.GameObject);
 	UnityEngine.GameObject local_91_UnityEngine_GameObject_previous = default(UnityEngine.GameObject); 
 	/// <summary>
@@ -125,7 +125,7 @@ public partial class menu : uScriptLogic
 	/// replaces this initializer of 0, and editing the 0 here does not change instances that were
 	/// already saved.
 	/// </summary>
-	public System.Int32 Max = (int)0;
+	public System.Int32 Max = 0;
 	/// <summary>
 	/// This starts at 3, the same as the duration field below it, but nothing in these declarations
 	/// links the two. Changing one initializer leaves the other at 3.
@@ -134,16 +134,16 @@ public partial class menu : uScriptLogic
 	System.Single logic_uScriptCon_TimedGate_Duration_2 = (float)3;
 	
 	
-	System.Int32 logic_uScriptAct_AccessListTexture2D_Index_4 = (int)0;
+	System.Int32 logic_uScriptAct_AccessListTexture2D_Index_4 = 0;
 	UnityEngine.Texture2D logic_uScriptAct_AccessListTexture2D_Value_4 = default(UnityEngine.Texture2D);
 	
-	System.Int32 logic_uScriptAct_SetInt_Value_7 = (int)0;
-	System.Int32 logic_uScriptAct_SetInt_Target_7 = (int)-999;
+	System.Int32 logic_uScriptAct_SetInt_Value_7 = 0;
+	System.Int32 logic_uScriptAct_SetInt_Target_7 = -999;
 	
 	/// <summary>
 	/// Operand A starts at 1, not 0. This is the only AddInt input given a non-zero start.
 	/// </summary>
-	System.Int32 logic_uScriptAct_AddInt_v2_A_8 = (int)1;
+	System.Int32 logic_uScriptAct_AddInt_v2_A_8 = 1;
 	/// <summary>
 	/// These result fields have no initializer. As fields they still start at 0 and 0f rather than
 	/// being unassigned.
@@ -154,16 +154,16 @@ public partial class menu : uScriptLogic
 	/// <summary>
 	/// Both comparison operands start at 0, so before either is written they compare equal.
 	/// </summary>
-	System.Int32 logic_uScriptCon_CompareInt_A_10 = (int)0;
-	System.Int32 logic_uScriptCon_CompareInt_B_10 = (int)0;
+	System.Int32 logic_uScriptCon_CompareInt_A_10 = 0;
+	System.Int32 logic_uScriptCon_CompareInt_B_10 = 0;
 	
-	System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_11 = (int)-999;
+	System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_11 = -999;
 	
 	/// <summary>
 	/// The preference values start at different defaults: -999 for the first int, -1 for the second
 	/// and 0f for the float. Keep them apart when editing.
 	/// </summary>
-	System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_12 = (int)-1;
+	System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_12 = -1;
 	
 	System.Single logic_uScriptAct_SetPreferenceKeyFloat_Value_13 = (float)0;
 	
@@ -173,21 +173,21 @@ public partial class menu : uScriptLogic
 	/// </summary>
 	uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_15 = uScript_Lerper.LoopType.None;
 	System.Single logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_15 = (float)0;
-	System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_15 = (bool)true;
+	System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_15 = true;
 	UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_15;
 	/// <summary>
 	/// Driven starts false for this interpolation, and for the delays below DrivenDelay starts
 	/// false as well.
 	/// </summary>
-	System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_15 = (bool)false;
+	System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_15 = false;
 	
 	/// <summary>
 	/// AsOffset is false for both position setters. The position is therefore taken as given rather
 	/// than added to the current one unless this is changed.
 	/// </summary>
-	System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_16 = (bool)false;
+	System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_16 = false;
 	
-	System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_20 = (bool)false;
+	System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_20 = false;
 	
 	/// <summary>
 	/// The audio clip starts null.
@@ -198,29 +198,29 @@ public partial class menu : uScriptLogic
 	/// All eight delays, 92 through 99, start with SingleFrame true. A change made to one of them
 	/// is not shared with the others.
 	/// </summary>
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_92 = (bool)true;
-	System.Boolean logic_uScriptAct_Delay_DrivenDelay_92 = (bool)false;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_92 = true;
+	System.Boolean logic_uScriptAct_Delay_DrivenDelay_92 = false;
 	
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_93 = (bool)true;
-	System.Boolean logic_uScriptAct_Delay_DrivenDelay_93 = (bool)false;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_93 = true;
+	System.Boolean logic_uScriptAct_Delay_DrivenDelay_93 = false;
 	
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_94 = (bool)true;
-	System.Boolean logic_uScriptAct_Delay_DrivenDelay_94 = (bool)false;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_94 = true;
+	System.Boolean logic_uScriptAct_Delay_DrivenDelay_94 = false;
 	
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_95 = (bool)true;
-	System.Boolean logic_uScriptAct_Delay_DrivenDelay_95 = (bool)false;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_95 = true;
+	System.Boolean logic_uScriptAct_Delay_DrivenDelay_95 = false;
 	
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_96 = (bool)true;
-	System.Boolean logic_uScriptAct_Delay_DrivenDelay_96 = (bool)false;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_96 = true;
+	System.Boolean logic_uScriptAct_Delay_DrivenDelay_96 = false;
 	
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_97 = (bool)true;
-	System.Boolean logic_uScriptAct_Delay_DrivenDelay_97 = (bool)false;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_97 = true;
+	System.Boolean logic_uScriptAct_Delay_DrivenDelay_97 = false;
 	
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_98 = (bool)true;
-	System.Boolean logic_uScriptAct_Delay_DrivenDelay_98 = (bool)false;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_98 = true;
+	System.Boolean logic_uScriptAct_Delay_DrivenDelay_98 = false;
 	
-	System.Boolean logic_uScriptAct_Delay_SingleFrame_99 = (bool)true;
-	System.Boolean logic_uScriptAct_Delay_DrivenDelay_99 = (bool)false;
+	System.Boolean logic_uScriptAct_Delay_SingleFrame_99 = true;
+	System.Boolean logic_uScriptAct_Delay_DrivenDelay_99 = false;
 	
 	
 	/// <summary>
