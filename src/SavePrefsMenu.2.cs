@@ -16,7 +16,7 @@ public partial class SavePrefsMenu : uScriptLogic
     private bool logic_uScriptAct_GetPreferenceKeyInt_Out_2 = true;
     private uScriptAct_ForEachListStringAuto logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4 = new uScriptAct_ForEachListStringAuto( );
     private string[] logic_uScriptAct_ForEachListStringAuto_List_4 = new string[] {};
-    private bool logic_uScriptAct_ForEachListStringAuto_Immediate_4 = (bool)true;
+    private bool logic_uScriptAct_ForEachListStringAuto_Immediate_4 = true;
     private bool logic_uScriptAct_ForEachListStringAuto_Done_4 = true;
     private bool logic_uScriptAct_ForEachListStringAuto_Iteration_4 = true;
     private uScriptAct_SavePreferences logic_uScriptAct_SavePreferences_uScriptAct_SavePreferences_5 = new uScriptAct_SavePreferences( );
@@ -29,7 +29,7 @@ public partial class SavePrefsMenu : uScriptLogic
     private bool logic_uScriptAct_SetPreferenceKeyFloat_Out_7 = true;
     private uScriptAct_ForEachListStringAuto logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8 = new uScriptAct_ForEachListStringAuto( );
     private string[] logic_uScriptAct_ForEachListStringAuto_List_8 = new string[] {};
-    private bool logic_uScriptAct_ForEachListStringAuto_Immediate_8 = (bool)true;
+    private bool logic_uScriptAct_ForEachListStringAuto_Immediate_8 = true;
     private bool logic_uScriptAct_ForEachListStringAuto_Done_8 = true;
     private bool logic_uScriptAct_ForEachListStringAuto_Iteration_8 = true;
     private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_9 = new uScriptAct_Concatenate( );
@@ -60,12 +60,12 @@ public partial class SavePrefsMenu : uScriptLogic
     private bool logic_uScriptAct_GetPreferenceKeyFloat_Out_26 = true;
     private uScriptAct_ForEachListStringAuto logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_29 = new uScriptAct_ForEachListStringAuto( );
     private string[] logic_uScriptAct_ForEachListStringAuto_List_29 = new string[] {};
-    private bool logic_uScriptAct_ForEachListStringAuto_Immediate_29 = (bool)true;
+    private bool logic_uScriptAct_ForEachListStringAuto_Immediate_29 = true;
     private bool logic_uScriptAct_ForEachListStringAuto_Done_29 = true;
     private bool logic_uScriptAct_ForEachListStringAuto_Iteration_29 = true;
     private uScriptAct_ForEachListStringAuto logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_31 = new uScriptAct_ForEachListStringAuto( );
     private string[] logic_uScriptAct_ForEachListStringAuto_List_31 = new string[] {};
-    private bool logic_uScriptAct_ForEachListStringAuto_Immediate_31 = (bool)true;
+    private bool logic_uScriptAct_ForEachListStringAuto_Immediate_31 = true;
     private bool logic_uScriptAct_ForEachListStringAuto_Done_31 = true;
     private bool logic_uScriptAct_ForEachListStringAuto_Iteration_31 = true;
     private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_33 = new uScriptAct_Concatenate( );
@@ -93,7 +93,7 @@ public partial class SavePrefsMenu : uScriptLogic
     private bool logic_uScriptAct_Concatenate_Out_38 = true;
     private uScriptAct_ForEachListStringAuto logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_42 = new uScriptAct_ForEachListStringAuto( );
     private string[] logic_uScriptAct_ForEachListStringAuto_List_42 = new string[] {};
-    private bool logic_uScriptAct_ForEachListStringAuto_Immediate_42 = (bool)true;
+    private bool logic_uScriptAct_ForEachListStringAuto_Immediate_42 = true;
     private bool logic_uScriptAct_ForEachListStringAuto_Done_42 = true;
     private bool logic_uScriptAct_ForEachListStringAuto_Iteration_42 = true;
     private uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45 = new uScriptAct_AccessListGameObject( );
@@ -132,7 +132,7 @@ public partial class SavePrefsMenu : uScriptLogic
     private bool logic_uScriptAct_SetString_Out_65 = true;
     private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_66 = new uScriptAct_SetPreferenceKeyInt( );
     private string logic_uScriptAct_SetPreferenceKeyInt_KeyName_66 = string.Empty;
-    private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_66 = (int)1;
+    private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_66 = 1;
     private bool logic_uScriptAct_SetPreferenceKeyInt_Out_66 = true;
     private uScriptAct_IsInListString logic_uScriptAct_IsInListString_uScriptAct_IsInListString_67 = new uScriptAct_IsInListString( );
     private string[] logic_uScriptAct_IsInListString_Target_67 = new string[] {};
@@ -160,7 +160,7 @@ public partial class SavePrefsMenu : uScriptLogic
     private string[] logic_uScriptAct_AccessListString_StringList_82 = new string[] {};
     private bool logic_uScriptAct_AccessListString_Out_82 = true;
     private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_85 = new uScriptCon_CompareInt( );
-    private System.Int32 logic_uScriptCon_CompareInt_B_85 = (int)1;
+    private System.Int32 logic_uScriptCon_CompareInt_B_85 = 1;
     private bool logic_uScriptCon_CompareInt_GreaterThan_85 = true;
     private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_85 = true;
     private bool logic_uScriptCon_CompareInt_EqualTo_85 = true;
@@ -173,7 +173,7 @@ public partial class SavePrefsMenu : uScriptLogic
     /// can tell a slot load from a fresh start. It is the key StarWheel writes and atmoshpere reads.
     /// </summary>
     private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_87 = "loading";
-    private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_87 = (int)1;
+    private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_87 = 1;
     private bool logic_uScriptAct_SetPreferenceKeyInt_Out_87 = true;
     private uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_88 = new uScriptAct_LoadLevel( );
     /// <summary>
@@ -182,12 +182,12 @@ public partial class SavePrefsMenu : uScriptLogic
     /// come before this call.
     /// </summary>
     private System.String logic_uScriptAct_LoadLevel_name_88 = "Level_1";
-    private System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_88 = (bool)true;
+    private System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_88 = true;
     /// <summary>
     /// The load blocks until the level is ready, so nothing later in the same frame runs against a
     /// half-loaded scene.
     /// </summary>
-    private System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_88 = (bool)true;
+    private System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_88 = true;
     private bool logic_uScriptAct_LoadLevel_Out_88 = true;
     private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_89 = new uScriptAct_SetGameObjectScale( );
     private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_89 = new UnityEngine.GameObject[] {};
@@ -267,7 +267,7 @@ public partial class SavePrefsMenu : uScriptLogic
     /// from finishing.
     /// </summary>
     private System.Single logic_uScriptAct_Delay_Duration_114 = (float)1;
-    private System.Boolean logic_uScriptAct_Delay_Immediate_114 = (bool)true;
+    private System.Boolean logic_uScriptAct_Delay_Immediate_114 = true;
     private bool logic_uScriptAct_Delay_AfterDelay_114 = true;
     private bool logic_uScriptAct_Delay_Stopped_114 = true;
     private uScriptAct_SetGameTime logic_uScriptAct_SetGameTime_uScriptAct_SetGameTime_115 = new uScriptAct_SetGameTime( );
@@ -305,7 +305,7 @@ public partial class SavePrefsMenu : uScriptLogic
     private bool logic_uScriptAct_Concatenate_Out_126 = true;
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_128 = new uScriptAct_Delay( );
     private System.Single logic_uScriptAct_Delay_Duration_128 = (float)1;
-    private System.Boolean logic_uScriptAct_Delay_Immediate_128 = (bool)true;
+    private System.Boolean logic_uScriptAct_Delay_Immediate_128 = true;
     private bool logic_uScriptAct_Delay_AfterDelay_128 = true;
     private bool logic_uScriptAct_Delay_Stopped_128 = true;
     private uScriptAct_GetPreferenceKeyString logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_129 = new uScriptAct_GetPreferenceKeyString( );
@@ -326,7 +326,7 @@ public partial class SavePrefsMenu : uScriptLogic
     /// shown as "Mars Colony...", while "Terra" (5) is shown as is. Change lines 273 and 287
     /// together, or labels of some lengths get cut in the wrong place or not at all.
     /// </summary>
-    private System.Int32 logic_uScriptCon_CompareInt_B_131 = (int)11;
+    private System.Int32 logic_uScriptCon_CompareInt_B_131 = 11;
     private bool logic_uScriptCon_CompareInt_GreaterThan_131 = true;
     private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_131 = true;
     private bool logic_uScriptCon_CompareInt_EqualTo_131 = true;
@@ -340,7 +340,7 @@ public partial class SavePrefsMenu : uScriptLogic
     private bool logic_uScriptAct_Concatenate_Out_132 = true;
     private uScriptAct_GetSubString logic_uScriptAct_GetSubString_uScriptAct_GetSubString_133 = new uScriptAct_GetSubString( );
     private string logic_uScriptAct_GetSubString_Target_133 = string.Empty;
-    private System.Int32 logic_uScriptAct_GetSubString_StringLength_133 = (int)11;
+    private System.Int32 logic_uScriptAct_GetSubString_StringLength_133 = 11;
     private bool logic_uScriptAct_GetSubString_Out_133 = true;
     private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_137 = new uScriptAct_SetString( );
     private System.String logic_uScriptAct_SetString_Value_137 = string.Empty;
@@ -356,7 +356,7 @@ public partial class SavePrefsMenu : uScriptLogic
     /// (six frames) every walk was cut off before the labels of slots 8 and 9.
     /// </summary>
     private System.Single logic_uScriptCon_TimedGate_Duration_150 = (float)0.5;
-    private System.Boolean logic_uScriptCon_TimedGate_StartOpen_150 = (bool)true;
+    private System.Boolean logic_uScriptCon_TimedGate_StartOpen_150 = true;
     private bool logic_uScriptCon_TimedGate_TooSoon_150 = true;
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_151 = new uScriptAct_Delay( );
     /// <summary>
@@ -364,7 +364,7 @@ public partial class SavePrefsMenu : uScriptLogic
     /// play before the flow moves on.
     /// </summary>
     private System.Single logic_uScriptAct_Delay_Duration_151 = (float)0.75;
-    private System.Boolean logic_uScriptAct_Delay_Immediate_151 = (bool)true;
+    private System.Boolean logic_uScriptAct_Delay_Immediate_151 = true;
     private bool logic_uScriptAct_Delay_AfterDelay_151 = true;
     private bool logic_uScriptAct_Delay_Stopped_151 = true;
     private uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_152 = new uScriptAct_PlayAudioSource( );
@@ -375,7 +375,7 @@ public partial class SavePrefsMenu : uScriptLogic
     private bool logic_uScriptAct_PlayAudioSource_Out_154 = true;
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_156 = new uScriptAct_Delay( );
     private System.Single logic_uScriptAct_Delay_Duration_156 = (float)0.75;
-    private System.Boolean logic_uScriptAct_Delay_Immediate_156 = (bool)true;
+    private System.Boolean logic_uScriptAct_Delay_Immediate_156 = true;
     private bool logic_uScriptAct_Delay_AfterDelay_156 = true;
     private bool logic_uScriptAct_Delay_Stopped_156 = true;
     private uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_381 = new uScriptAct_SetPreferenceKeyString( );
@@ -423,16 +423,16 @@ public partial class SavePrefsMenu : uScriptLogic
     /// i+1. Reordering, adding or dropping an entry in one table without the others pairs a slot
     /// with another slot's key suffix, flag or label key.
     /// </summary>
-    private System.String[] local_78_System_StringArray = (string[])new System.String[9] { "_Save1", "_Save2", "_Save3", "_Save4", "_Save5", "_Save6", "_Save7", "_Save8", "_Save9" };
+    private System.String[] local_78_System_StringArray = new System.String[9] { "_Save1", "_Save2", "_Save3", "_Save4", "_Save5", "_Save6", "_Save7", "_Save8", "_Save9" };
     /// <summary>
     /// Per-slot flag keys. Line 127 writes 1 into one of these when a slot is saved, and the
     /// comparison against 1 on line 155 reads it back to tell a used slot from an unused one.
     /// </summary>
-    private System.String[] local_84_System_StringArray = (string[])new System.String[9] { "Slot1saved", "Slot2saved", "Slot3saved", "Slot4saved", "Slot5saved", "Slot6saved", "Slot7saved", "Slot8saved", "Slot9saved" };
-    private System.String[] local_43_System_StringArray = (string[])new System.String[9] { "SaveSlot1", "SaveSlot2", "SaveSlot3", "SaveSlot4", "SaveSlot5", "SaveSlot6", "SaveSlot7", "SaveSlot8", "SaveSlot9" };
-    private System.String[] local_68_System_StringArray = (string[])new System.String[9] { "_Save1", "_Save2", "_Save3", "_Save4", "_Save5", "_Save6", "_Save7", "_Save8", "_Save9" };
-    private System.String[] local_72_System_StringArray = (string[])new System.String[9] { "SaveSlot1", "SaveSlot2", "SaveSlot3", "SaveSlot4", "SaveSlot5", "SaveSlot6", "SaveSlot7", "SaveSlot8", "SaveSlot9" };
-    private System.String[] local_73_System_StringArray = (string[])new System.String[9] { "Slot1saved", "Slot2saved", "Slot3saved", "Slot4saved", "Slot5saved", "Slot6saved", "Slot7saved", "Slot8saved", "Slot9saved" };
+    private System.String[] local_84_System_StringArray = new System.String[9] { "Slot1saved", "Slot2saved", "Slot3saved", "Slot4saved", "Slot5saved", "Slot6saved", "Slot7saved", "Slot8saved", "Slot9saved" };
+    private System.String[] local_43_System_StringArray = new System.String[9] { "SaveSlot1", "SaveSlot2", "SaveSlot3", "SaveSlot4", "SaveSlot5", "SaveSlot6", "SaveSlot7", "SaveSlot8", "SaveSlot9" };
+    private System.String[] local_68_System_StringArray = new System.String[9] { "_Save1", "_Save2", "_Save3", "_Save4", "_Save5", "_Save6", "_Save7", "_Save8", "_Save9" };
+    private System.String[] local_72_System_StringArray = new System.String[9] { "SaveSlot1", "SaveSlot2", "SaveSlot3", "SaveSlot4", "SaveSlot5", "SaveSlot6", "SaveSlot7", "SaveSlot8", "SaveSlot9" };
+    private System.String[] local_73_System_StringArray = new System.String[9] { "Slot1saved", "Slot2saved", "Slot3saved", "Slot4saved", "Slot5saved", "Slot6saved", "Slot7saved", "Slot8saved", "Slot9saved" };
     private System.String local_27_System_String = "_Save1";
     /// <summary>
     /// Each name here is read and written as a float preference and joined with the slot suffix
@@ -440,13 +440,13 @@ public partial class SavePrefsMenu : uScriptLogic
     /// "Water_Level_Save3". There are 19 entries. A setting added here without a matching float
     /// stored under its base name is saved as whatever the float lookup returns for a missing key.
     /// </summary>
-    private System.String[] local_Float_List_System_StringArray = (string[])new System.String[19] { "C", "H", "Fe", "Si", "O", "particulate", "atm", "moon_count", "Pop_Level", "Veg_Level", "Water_Level", "Cloud_Level", "Particulate_Level", "orbit_rtidal", "orbit_ptidal", "orbit_t", "orbit_d", "orbit_e", "asteroid_frequency" };
+    private System.String[] local_Float_List_System_StringArray = new System.String[19] { "C", "H", "Fe", "Si", "O", "particulate", "atm", "moon_count", "Pop_Level", "Veg_Level", "Water_Level", "Cloud_Level", "Particulate_Level", "orbit_rtidal", "orbit_ptidal", "orbit_t", "orbit_d", "orbit_e", "asteroid_frequency" };
     /// <summary>
     /// The integer settings use the same scheme as the float list, with 16 entries. Keep a name in
     /// only one of the two lists, because a key read back with the other type does not return the
     /// saved value.
     /// </summary>
-    private System.String[] local_Int_List_System_StringArray = (string[])new System.String[16] { "atmosphere_check", "water_check", "life_check", "population_check", "WaterColorIndex", "EarthColorIndex", "EarthMatIndex", "RingColorIndex", "AtmColorIndex", "Atm2ColorIndex", "AtmMatIndex", "SkyMatInt", "VegColorIndex", "time_index", "sun_selection", "orbital_mode" };
+    private System.String[] local_Int_List_System_StringArray = new System.String[16] { "atmosphere_check", "water_check", "life_check", "population_check", "WaterColorIndex", "EarthColorIndex", "EarthMatIndex", "RingColorIndex", "AtmColorIndex", "Atm2ColorIndex", "AtmMatIndex", "SkyMatInt", "VegColorIndex", "time_index", "sun_selection", "orbital_mode" };
     private System.String local_Saved_Int_String_System_String = string.Empty;
     private System.String property_text_Detox_ScriptEditor_Parameter_text_99 = string.Empty;
     private System.String property_text_Detox_ScriptEditor_Parameter_text_106 = string.Empty;

@@ -69,7 +69,7 @@ public partial class SavePrefsMenu : uScriptLogic
          // item that was destroyed is therefore skipped, and no handlers are removed from it.
          if (null != local_139_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_139_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_139_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                
@@ -100,13 +100,13 @@ public partial class SavePrefsMenu : uScriptLogic
          // is assigned.
          if (null != local_139_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_139_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_139_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             // A missing listener component is added on demand, so menu items need no uScript_Mouse
             // set up ahead of time. A component that already exists is reused, which keeps one
             // listener per object.
             if (null == component)
             {
-               component = (uScript_Mouse)local_139_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+               component = local_139_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
             }
             // This guards the case where the component could not be obtained or added. In that
             // case nothing is subscribed, but previous already points at the object, so this slot
@@ -140,7 +140,7 @@ public partial class SavePrefsMenu : uScriptLogic
          // The null check also covers a destroyed object, as in the earlier slot.
          if (null != local_140_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_140_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_140_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                
@@ -162,11 +162,11 @@ public partial class SavePrefsMenu : uScriptLogic
          local_140_UnityEngine_GameObject_previous = local_140_UnityEngine_GameObject;
          if (null != local_140_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_140_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_140_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null == component)
             {
                // This adds the listener only if the item has none.
-               component = (uScript_Mouse)local_140_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+               component = local_140_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
             }
             if (null != component)
             {
@@ -192,7 +192,7 @@ public partial class SavePrefsMenu : uScriptLogic
       {
          if (null != local_141_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_141_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_141_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                
@@ -214,10 +214,10 @@ public partial class SavePrefsMenu : uScriptLogic
          local_141_UnityEngine_GameObject_previous = local_141_UnityEngine_GameObject;
          if (null != local_141_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_141_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_141_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null == component)
             {
-               component = (uScript_Mouse)local_141_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+               component = local_141_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
             }
             if (null != component)
             {
@@ -243,7 +243,7 @@ public partial class SavePrefsMenu : uScriptLogic
       {
          if (null != local_142_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_142_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_142_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                
@@ -265,10 +265,10 @@ public partial class SavePrefsMenu : uScriptLogic
          local_142_UnityEngine_GameObject_previous = local_142_UnityEngine_GameObject;
          if (null != local_142_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_142_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_142_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null == component)
             {
-               component = (uScript_Mouse)local_142_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+               component = local_142_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
             }
             if (null != component)
             {
@@ -294,7 +294,7 @@ public partial class SavePrefsMenu : uScriptLogic
       {
          if (null != local_143_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_143_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_143_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                
@@ -316,10 +316,10 @@ public partial class SavePrefsMenu : uScriptLogic
          local_143_UnityEngine_GameObject_previous = local_143_UnityEngine_GameObject;
          if (null != local_143_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_143_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_143_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null == component)
             {
-               component = (uScript_Mouse)local_143_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+               component = local_143_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
             }
             if (null != component)
             {
@@ -345,7 +345,7 @@ public partial class SavePrefsMenu : uScriptLogic
       {
          if (null != local_144_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_144_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_144_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                
@@ -367,10 +367,10 @@ public partial class SavePrefsMenu : uScriptLogic
          local_144_UnityEngine_GameObject_previous = local_144_UnityEngine_GameObject;
          if (null != local_144_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_144_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_144_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null == component)
             {
-               component = (uScript_Mouse)local_144_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+               component = local_144_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
             }
             if (null != component)
             {
@@ -397,7 +397,7 @@ public partial class SavePrefsMenu : uScriptLogic
       {
          if (null != local_145_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_145_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_145_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                
@@ -419,10 +419,10 @@ public partial class SavePrefsMenu : uScriptLogic
          local_145_UnityEngine_GameObject_previous = local_145_UnityEngine_GameObject;
          if (null != local_145_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_145_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_145_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null == component)
             {
-               component = (uScript_Mouse)local_145_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+               component = local_145_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
             }
             if (null != component)
             {
@@ -448,7 +448,7 @@ public partial class SavePrefsMenu : uScriptLogic
       {
          if (null != local_146_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_146_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_146_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                
@@ -470,10 +470,10 @@ public partial class SavePrefsMenu : uScriptLogic
          local_146_UnityEngine_GameObject_previous = local_146_UnityEngine_GameObject;
          if (null != local_146_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_146_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_146_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null == component)
             {
-               component = (uScript_Mouse)local_146_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+               component = local_146_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
             }
             if (null != component)
             {
@@ -499,7 +499,7 @@ public partial class SavePrefsMenu : uScriptLogic
       {
          if (null != local_147_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_147_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_147_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                
@@ -521,10 +521,10 @@ public partial class SavePrefsMenu : uScriptLogic
          local_147_UnityEngine_GameObject_previous = local_147_UnityEngine_GameObject;
          if (null != local_147_UnityEngine_GameObject)
          {
-            uScript_Mouse component = (uScript_Mouse)local_147_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_147_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
             if (null == component)
             {
-               component = (uScript_Mouse)local_147_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+               component = local_147_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
             }
             if (null != component)
             {
@@ -593,12 +593,12 @@ public partial class SavePrefsMenu : uScriptLogic
          event_UnityEngine_GameObject_Instance_41 = uScript_MasterComponent.LatestMaster;
          if (null != event_UnityEngine_GameObject_Instance_41)
          {
-            uScript_Update component = (uScript_Update)event_UnityEngine_GameObject_Instance_41.GetComponent<uScript_Update>();
+            uScript_Update component = event_UnityEngine_GameObject_Instance_41.GetComponent<uScript_Update>();
             if (null == component)
             {
                // The update relay is added to the master when it is missing, so the master object
                // needs no uScript_Update set up beforehand.
-               component = (uScript_Update)event_UnityEngine_GameObject_Instance_41.AddComponent<uScript_Update>();
+               component = event_UnityEngine_GameObject_Instance_41.AddComponent<uScript_Update>();
             }
             if (null != component)
             {

@@ -18,7 +18,7 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("93debe65-2380-4672-ad8f-e5ea6af0c597", "Get_Preference_Key__Float_", new ContinueExecution(this.Relay_In_0))) return;
-         logic_uScriptAct_GetPreferenceKeyFloat_KeyName_0 = (System.String) local_16_System_String;
+         logic_uScriptAct_GetPreferenceKeyFloat_KeyName_0 = local_16_System_String;
          logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_0.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_0, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_0, out logic_uScriptAct_GetPreferenceKeyFloat_Value_0);
          local_13_System_Single = logic_uScriptAct_GetPreferenceKeyFloat_Value_0;
          {
@@ -47,7 +47,7 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("4fa48230-504b-4536-8e5f-3fae726e32be", "Get_Preference_Key__Int_", new ContinueExecution(this.Relay_In_2))) return;
-         logic_uScriptAct_GetPreferenceKeyInt_KeyName_2 = (System.String) local_14_System_String;
+         logic_uScriptAct_GetPreferenceKeyInt_KeyName_2 = local_14_System_String;
          logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_2.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_2, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_2, out logic_uScriptAct_GetPreferenceKeyInt_Value_2);
          local_11_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_2;
          {
@@ -213,8 +213,8 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("4cff599b-0f36-4d2b-84dc-286efb72fbdc", "Set_Preference_Key__Int_", new ContinueExecution(this.Relay_In_6))) return;
-         logic_uScriptAct_SetPreferenceKeyInt_KeyName_6 = (System.String) local_10_System_String;
-         logic_uScriptAct_SetPreferenceKeyInt_Value_6 = (System.Int32) local_11_System_Int32;
+         logic_uScriptAct_SetPreferenceKeyInt_KeyName_6 = local_10_System_String;
+         logic_uScriptAct_SetPreferenceKeyInt_Value_6 = local_11_System_Int32;
          logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_6.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_6, logic_uScriptAct_SetPreferenceKeyInt_Value_6);
       }
       else
@@ -234,8 +234,8 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("c8f422fb-5ffd-4c58-bd80-3d6750b0393b", "Set_Preference_Key__Float_", new ContinueExecution(this.Relay_In_7))) return;
-         logic_uScriptAct_SetPreferenceKeyFloat_KeyName_7 = (System.String) local_1_System_String;
-         logic_uScriptAct_SetPreferenceKeyFloat_Value_7 = (System.Single) local_13_System_Single;
+         logic_uScriptAct_SetPreferenceKeyFloat_KeyName_7 = local_1_System_String;
+         logic_uScriptAct_SetPreferenceKeyFloat_Value_7 = local_13_System_Single;
          logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_7.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_7, logic_uScriptAct_SetPreferenceKeyFloat_Value_7);
       }
       else
@@ -523,8 +523,8 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("30ece9ee-e294-484a-8245-4a355b441524", "Set_Preference_Key__Float_", new ContinueExecution(this.Relay_In_21))) return;
-         logic_uScriptAct_SetPreferenceKeyFloat_KeyName_21 = (System.String) local_25_System_String;
-         logic_uScriptAct_SetPreferenceKeyFloat_Value_21 = (System.Single) local_30_System_Single;
+         logic_uScriptAct_SetPreferenceKeyFloat_KeyName_21 = local_25_System_String;
+         logic_uScriptAct_SetPreferenceKeyFloat_Value_21 = local_30_System_Single;
          logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_21.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_21, logic_uScriptAct_SetPreferenceKeyFloat_Value_21);
       }
       else
@@ -546,8 +546,8 @@ public partial class SavePrefsMenu : uScriptLogic
       {
          uScriptDebug.Log("[Detox.ScriptEditor.LogicNode] int set", uScriptDebug.Type.Debug);
          if (CheckDebugBreak("de00240d-c57a-4152-9f31-a197424499a9", "Set_Preference_Key__Int_", new ContinueExecution(this.Relay_In_22))) return;
-         logic_uScriptAct_SetPreferenceKeyInt_KeyName_22 = (System.String) local_19_System_String;
-         logic_uScriptAct_SetPreferenceKeyInt_Value_22 = (System.Int32) local_34_System_Int32;
+         logic_uScriptAct_SetPreferenceKeyInt_KeyName_22 = local_19_System_String;
+         logic_uScriptAct_SetPreferenceKeyInt_Value_22 = local_34_System_Int32;
          logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_22.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_22, logic_uScriptAct_SetPreferenceKeyInt_Value_22);
       }
       else
@@ -619,7 +619,7 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("4f4bff6a-f134-40c5-9a36-53fe1d02f70a", "Get_Preference_Key__Float_", new ContinueExecution(this.Relay_In_26))) return;
-         logic_uScriptAct_GetPreferenceKeyFloat_KeyName_26 = (System.String) local_32_System_String;
+         logic_uScriptAct_GetPreferenceKeyFloat_KeyName_26 = local_32_System_String;
          logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_26.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_26, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_26, out logic_uScriptAct_GetPreferenceKeyFloat_Value_26);
          local_30_System_Single = logic_uScriptAct_GetPreferenceKeyFloat_Value_26;
          {
@@ -957,7 +957,7 @@ public partial class SavePrefsMenu : uScriptLogic
          if (CheckDebugBreak("505e2302-98fc-4ba2-b455-38ee302c2e67", "Get_Preference_Key__Int_", new ContinueExecution(this.Relay_In_35))) return;
          // The lookup key is the bare list item in local_24. The concatenated string written to
          // local_19 by Relay_In_33 is not used here.
-         logic_uScriptAct_GetPreferenceKeyInt_KeyName_35 = (System.String) local_24_System_String;
+         logic_uScriptAct_GetPreferenceKeyInt_KeyName_35 = local_24_System_String;
          logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_35.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_35, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_35, out logic_uScriptAct_GetPreferenceKeyInt_Value_35);
          local_34_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_35;
          {
@@ -987,8 +987,8 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("5000c4b7-e39a-410d-998f-70519da07854", "Set_Preference_Key__String_", new ContinueExecution(this.Relay_In_36))) return;
-         logic_uScriptAct_SetPreferenceKeyString_KeyName_36 = (System.String) local_71_System_String;
-         logic_uScriptAct_SetPreferenceKeyString_Value_36 = (System.String) local_40_System_String;
+         logic_uScriptAct_SetPreferenceKeyString_KeyName_36 = local_71_System_String;
+         logic_uScriptAct_SetPreferenceKeyString_Value_36 = local_40_System_String;
          logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_36.In(logic_uScriptAct_SetPreferenceKeyString_KeyName_36, logic_uScriptAct_SetPreferenceKeyString_Value_36);
          {
             bool test_0 = logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_36.Out;
@@ -1238,7 +1238,7 @@ public partial class SavePrefsMenu : uScriptLogic
                }
                // Every access mode receives the same index from local_46, even First, Last and
                // Random.
-               logic_uScriptAct_AccessListGameObject_Index_45 = (System.Int32) local_46_System_Int32;
+               logic_uScriptAct_AccessListGameObject_Index_45 = local_46_System_Int32;
                logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.First(logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_Index_45, out logic_uScriptAct_AccessListGameObject_GameObj_45);
             }
          }
@@ -1246,7 +1246,7 @@ public partial class SavePrefsMenu : uScriptLogic
          // The previous-object field is kept unchanged only when the object is the same and event
          // registration is already done; any new object, or any call made before registration,
          // overwrites it.
-         if (!(local_47_UnityEngine_GameObject_previous == (UnityEngine.GameObject) local_47_UnityEngine_GameObject && (m_RegisteredForEvents)))
+         if (!(local_47_UnityEngine_GameObject_previous == local_47_UnityEngine_GameObject && (m_RegisteredForEvents)))
          {
             local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
          }
@@ -1286,12 +1286,12 @@ public partial class SavePrefsMenu : uScriptLogic
                   System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, vList.Length);
                   stackCount += vList.Length;
                }
-               logic_uScriptAct_AccessListGameObject_Index_45 = (System.Int32) local_46_System_Int32;
+               logic_uScriptAct_AccessListGameObject_Index_45 = local_46_System_Int32;
                logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_Index_45, out logic_uScriptAct_AccessListGameObject_GameObj_45);
             }
          }
          local_47_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_45;
-         if (!(local_47_UnityEngine_GameObject_previous == (UnityEngine.GameObject) local_47_UnityEngine_GameObject && (m_RegisteredForEvents)))
+         if (!(local_47_UnityEngine_GameObject_previous == local_47_UnityEngine_GameObject && (m_RegisteredForEvents)))
          {
             local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
          }
@@ -1331,12 +1331,12 @@ public partial class SavePrefsMenu : uScriptLogic
                   System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, vList.Length);
                   stackCount += vList.Length;
                }
-               logic_uScriptAct_AccessListGameObject_Index_45 = (System.Int32) local_46_System_Int32;
+               logic_uScriptAct_AccessListGameObject_Index_45 = local_46_System_Int32;
                logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_Index_45, out logic_uScriptAct_AccessListGameObject_GameObj_45);
             }
          }
          local_47_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_45;
-         if (!(local_47_UnityEngine_GameObject_previous == (UnityEngine.GameObject) local_47_UnityEngine_GameObject && (m_RegisteredForEvents)))
+         if (!(local_47_UnityEngine_GameObject_previous == local_47_UnityEngine_GameObject && (m_RegisteredForEvents)))
          {
             local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
          }
@@ -1380,14 +1380,14 @@ public partial class SavePrefsMenu : uScriptLogic
                   System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, vList.Length);
                   stackCount += vList.Length;
                }
-               logic_uScriptAct_AccessListGameObject_Index_45 = (System.Int32) local_46_System_Int32;
+               logic_uScriptAct_AccessListGameObject_Index_45 = local_46_System_Int32;
                logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_Index_45, out logic_uScriptAct_AccessListGameObject_GameObj_45);
             }
          }
          // The picked object is stored before the Out test, so it is updated even when Out is
          // false.
          local_47_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_45;
-         if (!(local_47_UnityEngine_GameObject_previous == (UnityEngine.GameObject) local_47_UnityEngine_GameObject && (m_RegisteredForEvents)))
+         if (!(local_47_UnityEngine_GameObject_previous == local_47_UnityEngine_GameObject && (m_RegisteredForEvents)))
          {
             local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
          }

@@ -546,7 +546,7 @@ public partial class SavePrefsMenu : uScriptLogic
          // The key name is refreshed from local_Saved_Int_String on every call, so it always
          // matches the key picked by the last read of the key list. The value field is not set
          // here.
-         this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_66 = (string) local_Saved_Int_String_System_String;
+         this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_66 = local_Saved_Int_String_System_String;
          this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_66.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_66, logic_uScriptAct_SetPreferenceKeyInt_Value_66);
 
 
@@ -586,7 +586,7 @@ public partial class SavePrefsMenu : uScriptLogic
                 }
 
                 // The current name from local_27 becomes the single value searched for.
-                this.logic_uScriptAct_IsInListString_Target_67[i++] = (System.String) local_27_System_String;
+                this.logic_uScriptAct_IsInListString_Target_67[i++] = local_27_System_String;
             }
 
             {
@@ -614,8 +614,8 @@ public partial class SavePrefsMenu : uScriptLogic
          this.logic_uScriptAct_IsInListString_uScriptAct_IsInListString_67.TestIfInList(logic_uScriptAct_IsInListString_Target_67, ref logic_uScriptAct_IsInListString_List_67, out logic_uScriptAct_IsInListString_Index_67);
 
          // The index written here drives both list reads that follow.
-         local_68_System_StringArray = (System.String[]) logic_uScriptAct_IsInListString_List_67;
-         local_69_System_Int32 = (System.Int32) logic_uScriptAct_IsInListString_Index_67;
+         local_68_System_StringArray = logic_uScriptAct_IsInListString_List_67;
+         local_69_System_Int32 = logic_uScriptAct_IsInListString_Index_67;
 
          // Only a name that is found in the list continues. When InList is false, nothing further
          // runs, no preference is written and no warning is logged.
@@ -661,7 +661,7 @@ public partial class SavePrefsMenu : uScriptLogic
 
          // This is the position from Is In List. The same position is reused for local_73 when the
          // key is read.
-         this.logic_uScriptAct_AccessListString_Index_70 = (System.Int32) local_69_System_Int32;
+         this.logic_uScriptAct_AccessListString_Index_70 = local_69_System_Int32;
 
          this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_70.First(logic_uScriptAct_AccessListString_StringList_70, logic_uScriptAct_AccessListString_Index_70, out logic_uScriptAct_AccessListString_Value_70);
 
@@ -708,7 +708,7 @@ public partial class SavePrefsMenu : uScriptLogic
 
          // Last takes the same list copy and index as AtIndex, and it also leads to the same next
          // step.
-         this.logic_uScriptAct_AccessListString_Index_70 = (System.Int32) local_69_System_Int32;
+         this.logic_uScriptAct_AccessListString_Index_70 = local_69_System_Int32;
 
          this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_70.Last(logic_uScriptAct_AccessListString_StringList_70, logic_uScriptAct_AccessListString_Index_70, out logic_uScriptAct_AccessListString_Value_70);
 
@@ -753,7 +753,7 @@ public partial class SavePrefsMenu : uScriptLogic
          }
 
          // Random is fed the same list and index as the other reads of this node.
-         this.logic_uScriptAct_AccessListString_Index_70 = (System.Int32) local_69_System_Int32;
+         this.logic_uScriptAct_AccessListString_Index_70 = local_69_System_Int32;
 
          this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_70.Random(logic_uScriptAct_AccessListString_StringList_70, logic_uScriptAct_AccessListString_Index_70, out logic_uScriptAct_AccessListString_Value_70);
 
@@ -801,7 +801,7 @@ public partial class SavePrefsMenu : uScriptLogic
 
          // The same index is reused on local_72, so local_72 must also line up position for
          // position with local_68.
-         this.logic_uScriptAct_AccessListString_Index_70 = (System.Int32) local_69_System_Int32;
+         this.logic_uScriptAct_AccessListString_Index_70 = local_69_System_Int32;
 
          this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_70.AtIndex(logic_uScriptAct_AccessListString_StringList_70, logic_uScriptAct_AccessListString_Index_70, out logic_uScriptAct_AccessListString_Value_70);
 
@@ -851,14 +851,14 @@ public partial class SavePrefsMenu : uScriptLogic
          // preference keys in the same order as the names in local_68. A key at another position
          // would save the value under the wrong setting. For example, a name found at position 2
          // of local_68 makes the key at position 2 of local_73 the one that is saved.
-         this.logic_uScriptAct_AccessListString_Index_75 = (System.Int32) local_69_System_Int32;
+         this.logic_uScriptAct_AccessListString_Index_75 = local_69_System_Int32;
 
          this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_75.First(logic_uScriptAct_AccessListString_StringList_75, logic_uScriptAct_AccessListString_Index_75, out logic_uScriptAct_AccessListString_Value_75);
 
 
          // The key is stored before Out is tested, so local_Saved_Int_String is updated even if
          // the save step does not follow.
-         local_Saved_Int_String_System_String = (System.String) logic_uScriptAct_AccessListString_Value_75;
+         local_Saved_Int_String_System_String = logic_uScriptAct_AccessListString_Value_75;
 
          if ( this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_75.Out )
          {
@@ -897,14 +897,14 @@ public partial class SavePrefsMenu : uScriptLogic
             }
          }
 
-         this.logic_uScriptAct_AccessListString_Index_75 = (System.Int32) local_69_System_Int32;
+         this.logic_uScriptAct_AccessListString_Index_75 = local_69_System_Int32;
 
          this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_75.Last(logic_uScriptAct_AccessListString_StringList_75, logic_uScriptAct_AccessListString_Index_75, out logic_uScriptAct_AccessListString_Value_75);
 
 
          // Last takes the same path as First into the save step, and both replace
          // local_Saved_Int_String.
-         local_Saved_Int_String_System_String = (System.String) logic_uScriptAct_AccessListString_Value_75;
+         local_Saved_Int_String_System_String = logic_uScriptAct_AccessListString_Value_75;
 
          if ( this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_75.Out )
          {
