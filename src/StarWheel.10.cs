@@ -67,7 +67,7 @@ public partial class StarWheel : uScriptLogic
          // Once set, later frames advance this loop through Relay_Driven_135 instead of restarting
          // it through Relay_In_135.
          logic_uScriptAct_ForEachListStringAuto_Driven_135 = true;//signal that the driven version of the node is being used for future calls
-         local_145_System_String = (System.String) logic_uScriptAct_ForEachListStringAuto_Value_135;
+         local_145_System_String = logic_uScriptAct_ForEachListStringAuto_Value_135;
          bool logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_135Done = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_135.Done;
          bool logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_135Iteration = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_135.Iteration;
 
@@ -264,7 +264,7 @@ public partial class StarWheel : uScriptLogic
          // The key name comes from the loop's current value, so this node must only be reached
          // after Relay_In_135 or Relay_Driven_135 has stored a key; a null there passes a null
          // name through.
-         logic_uScriptAct_SetPreferenceKeyFloat_KeyName_144 = (System.String) local_145_System_String;
+         logic_uScriptAct_SetPreferenceKeyFloat_KeyName_144 = local_145_System_String;
          // Unlike the other preference setters this one has no outgoing relay, so each loop pass
          // ends here and progress depends on the loop being driven again.
          logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_144.In( logic_uScriptAct_SetPreferenceKeyFloat_KeyName_144 , logic_uScriptAct_SetPreferenceKeyFloat_Value_144 );

@@ -75,7 +75,7 @@ public partial class StarWheel : uScriptLogic
     /// 1 is the Random slot in the star arrays, so this compare against the saved index separates
     /// Random from a fixed class.
     /// </summary>
-    private int logic_uScriptCon_CompareInt_B_1 = (int)1;
+    private int logic_uScriptCon_CompareInt_B_1 = 1;
     private bool logic_uScriptCon_CompareInt_GreaterThan_1 = true;
     private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_1 = true;
     private bool logic_uScriptCon_CompareInt_EqualTo_1 = true;
@@ -105,10 +105,10 @@ public partial class StarWheel : uScriptLogic
     /// Unity reports mouse y from the bottom of the screen. Inverting makes it count from the top,
     /// and the three mouse readers all invert so their values stay comparable.
     /// </summary>
-    private System.Boolean logic_uScriptAct_GetMousePosition_InvertY_8 = (bool)true;
+    private System.Boolean logic_uScriptAct_GetMousePosition_InvertY_8 = true;
     private bool logic_uScriptAct_GetMousePosition_Out_8 = true;
     private uScriptAct_GetMousePosition logic_uScriptAct_GetMousePosition_uScriptAct_GetMousePosition_9 = new uScriptAct_GetMousePosition( );
-    private System.Boolean logic_uScriptAct_GetMousePosition_InvertY_9 = (bool)true;
+    private System.Boolean logic_uScriptAct_GetMousePosition_InvertY_9 = true;
     private bool logic_uScriptAct_GetMousePosition_Out_9 = true;
     private uScriptAct_Stopwatch logic_uScriptAct_Stopwatch_uScriptAct_Stopwatch_10 = new uScriptAct_Stopwatch( );
     private bool logic_uScriptAct_Stopwatch_Started_10 = true;
@@ -138,7 +138,7 @@ public partial class StarWheel : uScriptLogic
     /// <summary>
     /// Must stay true for ForceModeType to take effect.
     /// </summary>
-    private System.Boolean logic_uScriptAct_AddTorque_UseForceMode_22 = (bool)true;
+    private System.Boolean logic_uScriptAct_AddTorque_UseForceMode_22 = true;
     /// <summary>
     /// VelocityChange applies the torque as a direct change in angular velocity, ignoring the
     /// rigidbody's mass. The wheel's mass therefore does not affect spin speed.
@@ -148,7 +148,7 @@ public partial class StarWheel : uScriptLogic
     private uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_24 = new uScriptAct_SetComponentsVector3( );
     private bool logic_uScriptAct_SetComponentsVector3_Out_24 = true;
     private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_27 = new uScriptAct_GetPositionAndRotation( );
-    private System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_27 = (bool)true;
+    private System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_27 = true;
     private bool logic_uScriptAct_GetPositionAndRotation_Out_27 = true;
     private uScriptAct_SetRigidbodyVelocity logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_31 = new uScriptAct_SetRigidbodyVelocity( );
     private UnityEngine.GameObject[] logic_uScriptAct_SetRigidbodyVelocity_Target_31 = new UnityEngine.GameObject[] {};
@@ -228,7 +228,7 @@ public partial class StarWheel : uScriptLogic
     /// -1 is passed as the loop count. The effect depends on how this interpolator reads a negative
     /// count.
     /// </summary>
-    private System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_78 = (int)-1;
+    private System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_78 = -1;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_78 = true;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_78 = true;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_78 = true;
@@ -236,12 +236,12 @@ public partial class StarWheel : uScriptLogic
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_81 = new uScriptAct_SetGameObjectPosition( );
     private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_81 = new UnityEngine.GameObject[] {};
     private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_81 = default(UnityEngine.Vector3);
-    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_81 = (bool)true;
+    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_81 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_81 = true;
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_83 = new uScriptAct_SetGameObjectPosition( );
     private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_83 = new UnityEngine.GameObject[] {};
     private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_83 = default(UnityEngine.Vector3);
-    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_83 = (bool)true;
+    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_83 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_83 = true;
     private uScriptAct_SetRigidbodyVelocity logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_86 = new uScriptAct_SetRigidbodyVelocity( );
     private UnityEngine.GameObject[] logic_uScriptAct_SetRigidbodyVelocity_Target_86 = new UnityEngine.GameObject[] {};
@@ -270,21 +270,21 @@ public partial class StarWheel : uScriptLogic
     private UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_97 = new Vector3(0f, 0f, 0f);
     private bool logic_uScriptAct_SetVector3_Out_97 = true;
     private uScriptAct_GetMousePosition logic_uScriptAct_GetMousePosition_uScriptAct_GetMousePosition_99 = new uScriptAct_GetMousePosition( );
-    private System.Boolean logic_uScriptAct_GetMousePosition_InvertY_99 = (bool)true;
+    private System.Boolean logic_uScriptAct_GetMousePosition_InvertY_99 = true;
     private bool logic_uScriptAct_GetMousePosition_Out_99 = true;
     private uScriptCon_TimedGate logic_uScriptCon_TimedGate_uScriptCon_TimedGate_100 = new uScriptCon_TimedGate( );
     /// <summary>
     /// Starting open lets the first pass through at once. Later passes within the gate's time
     /// report TooSoon instead.
     /// </summary>
-    private System.Boolean logic_uScriptCon_TimedGate_StartOpen_100 = (bool)true;
+    private System.Boolean logic_uScriptCon_TimedGate_StartOpen_100 = true;
     private bool logic_uScriptCon_TimedGate_TooSoon_100 = true;
     private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_103 = new uScriptAct_SetPreferenceKeyInt( );
     private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_103 = @"loading";
     /// <summary>
     /// Set to 1 just before the level load below.
     /// </summary>
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_103 = (int)1;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_103 = 1;
     private bool logic_uScriptAct_SetPreferenceKeyInt_Out_103 = true;
     private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_105 = new uScriptAct_ToggleComponent( );
     private UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_105 = new UnityEngine.GameObject[] {};
@@ -299,7 +299,7 @@ public partial class StarWheel : uScriptLogic
     /// One second wait, used before the load.
     /// </summary>
     private System.Single logic_uScriptAct_Delay_Duration_106 = (float)1;
-    private System.Boolean logic_uScriptAct_Delay_Immediate_106 = (bool)true;
+    private System.Boolean logic_uScriptAct_Delay_Immediate_106 = true;
     private bool logic_uScriptAct_Delay_AfterDelay_106 = true;
     private bool logic_uScriptAct_Delay_Stopped_106 = true;
     private uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_107 = new uScriptAct_LoadLevel( );
@@ -311,8 +311,8 @@ public partial class StarWheel : uScriptLogic
     /// Both flags are set, so objects of this screen are destroyed on load, and the call waits
     /// until the new level is loaded.
     /// </summary>
-    private System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_107 = (bool)true;
-    private System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_107 = (bool)true;
+    private System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_107 = true;
+    private System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_107 = true;
     private bool logic_uScriptAct_LoadLevel_Out_107 = true;
     private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_111 = new uScriptAct_SetGameObjectScale( );
     private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_111 = new UnityEngine.GameObject[] {};
@@ -321,7 +321,7 @@ public partial class StarWheel : uScriptLogic
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_112 = new uScriptAct_SetGameObjectPosition( );
     private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_112 = new UnityEngine.GameObject[] {};
     private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_112 = default(UnityEngine.Vector3);
-    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_112 = (bool)true;
+    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_112 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_112 = true;
     private uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_113 = new uScriptAct_InterpolateVector3LinearSmooth( );
     private UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_113 = default(UnityEngine.Vector3);
@@ -330,7 +330,7 @@ public partial class StarWheel : uScriptLogic
     /// <summary>
     /// Same -1 loop count as the first interpolator.
     /// </summary>
-    private System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_113 = (int)-1;
+    private System.Int32 logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_113 = -1;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_113 = true;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_113 = true;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_113 = true;
@@ -338,7 +338,7 @@ public partial class StarWheel : uScriptLogic
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_116 = new uScriptAct_SetGameObjectPosition( );
     private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_116 = new UnityEngine.GameObject[] {};
     private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_116 = default(UnityEngine.Vector3);
-    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_116 = (bool)true;
+    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_116 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_116 = true;
     private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_117 = new uScriptAct_SetGameObjectScale( );
     private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_117 = new UnityEngine.GameObject[] {};
@@ -388,7 +388,7 @@ public partial class StarWheel : uScriptLogic
     /// <summary>
     /// A flag of 1 marks that a new game is starting.
     /// </summary>
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_130 = (int)1;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_130 = 1;
     private bool logic_uScriptAct_SetPreferenceKeyInt_Out_130 = true;
     private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_131 = new uScriptAct_SetPreferenceKeyInt( );
     private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_131 = @"StatScreenSwitch";
@@ -396,7 +396,7 @@ public partial class StarWheel : uScriptLogic
     /// Both status keys are written here. StatScreenSwitch is fixed at 1, while StatScreen takes
     /// its value from the graph.
     /// </summary>
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_131 = (int)1;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_131 = 1;
     private bool logic_uScriptAct_SetPreferenceKeyInt_Out_131 = true;
     private uScriptAct_SetPreferenceKeyFloat logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_132 = new uScriptAct_SetPreferenceKeyFloat( );
     private System.String logic_uScriptAct_SetPreferenceKeyFloat_KeyName_132 = @"orbit_e";
@@ -454,12 +454,12 @@ public partial class StarWheel : uScriptLogic
     /// A short pause of 0.75 s before the next step runs. The other delay uses the same length.
     /// </summary>
     private System.Single logic_uScriptAct_Delay_Duration_146 = (float)0.75;
-    private System.Boolean logic_uScriptAct_Delay_Immediate_146 = (bool)true;
+    private System.Boolean logic_uScriptAct_Delay_Immediate_146 = true;
     private bool logic_uScriptAct_Delay_AfterDelay_146 = true;
     private bool logic_uScriptAct_Delay_Stopped_146 = true;
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_147 = new uScriptAct_Delay( );
     private System.Single logic_uScriptAct_Delay_Duration_147 = (float)0.75;
-    private System.Boolean logic_uScriptAct_Delay_Immediate_147 = (bool)true;
+    private System.Boolean logic_uScriptAct_Delay_Immediate_147 = true;
     private bool logic_uScriptAct_Delay_AfterDelay_147 = true;
     private bool logic_uScriptAct_Delay_Stopped_147 = true;
     /// <summary>

@@ -93,13 +93,13 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             // pass all the values that we have gathered
-            logic_uScriptAct_AddFloat_v2_A_32 = (System.Single)local_37_System_Single;
-            logic_uScriptAct_AddFloat_v2_B_32 = (System.Single)local_42_System_Single;
+            logic_uScriptAct_AddFloat_v2_A_32 = local_37_System_Single;
+            logic_uScriptAct_AddFloat_v2_B_32 = local_42_System_Single;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_32.In(logic_uScriptAct_AddFloat_v2_A_32, logic_uScriptAct_AddFloat_v2_B_32, out logic_uScriptAct_AddFloat_v2_FloatResult_32, out logic_uScriptAct_AddFloat_v2_IntResult_32);
             // grab all the FloatResult
-            local_40_System_Single = (System.Single)logic_uScriptAct_AddFloat_v2_FloatResult_32;
+            local_40_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_32;
             bool test_0 = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_32.Out;
             
             if ( test_0 == true )
@@ -127,13 +127,13 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             // pass all the values that we have gathered
-            logic_uScriptAct_SubtractFloat_A_33 = (System.Single)local_12_System_Single;
-            logic_uScriptAct_SubtractFloat_B_33 = (System.Single)local_13_System_Single;
+            logic_uScriptAct_SubtractFloat_A_33 = local_12_System_Single;
+            logic_uScriptAct_SubtractFloat_B_33 = local_13_System_Single;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_33.In(logic_uScriptAct_SubtractFloat_A_33, logic_uScriptAct_SubtractFloat_B_33, out logic_uScriptAct_SubtractFloat_FloatResult_33, out logic_uScriptAct_SubtractFloat_IntResult_33);
             // grab all the FloatResult
-            local_34_System_Single = (System.Single)logic_uScriptAct_SubtractFloat_FloatResult_33;
+            local_34_System_Single = logic_uScriptAct_SubtractFloat_FloatResult_33;
             bool test_0 = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_33.Out;
             
             if ( test_0 == true )
@@ -157,13 +157,13 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             // pass all the values that we have gathered
-            logic_uScriptAct_MultiplyFloat_v2_A_35 = (System.Single)local_34_System_Single;
-            logic_uScriptAct_MultiplyFloat_v2_B_35 = (System.Single)rotation_scaling;
+            logic_uScriptAct_MultiplyFloat_v2_A_35 = local_34_System_Single;
+            logic_uScriptAct_MultiplyFloat_v2_B_35 = rotation_scaling;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_35.In(logic_uScriptAct_MultiplyFloat_v2_A_35, logic_uScriptAct_MultiplyFloat_v2_B_35, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_35, out logic_uScriptAct_MultiplyFloat_v2_IntResult_35);
             // grab all the FloatResult
-            local_37_System_Single = (System.Single)logic_uScriptAct_MultiplyFloat_v2_FloatResult_35;
+            local_37_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_35;
             bool test_0 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_35.Out;
             
             if ( test_0 == true )
@@ -192,20 +192,20 @@ public partial class StarWheel : uScriptLogic
             {
                 return;
             }
-            logic_uScriptAct_GetComponentsVector3_InputVector3_38 = (UnityEngine.Vector3)Starting_Rotation;
+            logic_uScriptAct_GetComponentsVector3_InputVector3_38 = Starting_Rotation;
             logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_38.In(logic_uScriptAct_GetComponentsVector3_InputVector3_38, out logic_uScriptAct_GetComponentsVector3_X_38, out logic_uScriptAct_GetComponentsVector3_Y_38, out logic_uScriptAct_GetComponentsVector3_Z_38);
 
 
             // X goes through to Relay_In_41 unchanged, as XDegrees.
-            local_39_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector3_X_38;
+            local_39_System_Single = logic_uScriptAct_GetComponentsVector3_X_38;
 
 
             // Y is the operand B of the addition in Relay_In_32.
-            local_42_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector3_Y_38;
+            local_42_System_Single = logic_uScriptAct_GetComponentsVector3_Y_38;
 
 
             // Z goes through to Relay_In_41 unchanged, as ZDegrees.
-            local_43_System_Single = (System.Single)logic_uScriptAct_GetComponentsVector3_Z_38;
+            local_43_System_Single = logic_uScriptAct_GetComponentsVector3_Z_38;
             bool test_0 = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_38.Out;
 
             if ( test_0 == true )
@@ -245,9 +245,9 @@ public partial class StarWheel : uScriptLogic
                 Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectRotation_Target_41, index + 1);
             }
             logic_uScriptAct_SetGameObjectRotation_Target_41[index++] = local_28_UnityEngine_GameObject as UnityEngine.GameObject;
-            logic_uScriptAct_SetGameObjectRotation_XDegrees_41 = (System.Single)local_39_System_Single;
-            logic_uScriptAct_SetGameObjectRotation_YDegrees_41 = (System.Single)local_40_System_Single;
-            logic_uScriptAct_SetGameObjectRotation_ZDegrees_41 = (System.Single)local_43_System_Single;
+            logic_uScriptAct_SetGameObjectRotation_XDegrees_41 = local_39_System_Single;
+            logic_uScriptAct_SetGameObjectRotation_YDegrees_41 = local_40_System_Single;
+            logic_uScriptAct_SetGameObjectRotation_ZDegrees_41 = local_43_System_Single;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_SetGameObjectRotation_uScriptAct_SetGameObjectRotation_41.In(logic_uScriptAct_SetGameObjectRotation_Target_41, logic_uScriptAct_SetGameObjectRotation_XDegrees_41, logic_uScriptAct_SetGameObjectRotation_YDegrees_41, logic_uScriptAct_SetGameObjectRotation_ZDegrees_41, logic_uScriptAct_SetGameObjectRotation_IgnoreX_41, logic_uScriptAct_SetGameObjectRotation_IgnoreY_41, logic_uScriptAct_SetGameObjectRotation_IgnoreZ_41, logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_41, logic_uScriptAct_SetGameObjectRotation_AsOffset_41);
@@ -280,8 +280,8 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             // pass all the values that we have gathered
-            logic_uScriptCon_CompareFloat_A_46 = (System.Single)local_12_System_Single;
-            logic_uScriptCon_CompareFloat_B_46 = (System.Single)local_13_System_Single;
+            logic_uScriptCon_CompareFloat_A_46 = local_12_System_Single;
+            logic_uScriptCon_CompareFloat_B_46 = local_13_System_Single;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_46.In(logic_uScriptCon_CompareFloat_A_46, logic_uScriptCon_CompareFloat_B_46);
@@ -321,12 +321,12 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             // pass all the values that we have gathered
-            logic_uScriptAct_MultiplyFloat_v2_A_47 = (System.Single)local_21_System_Single;
+            logic_uScriptAct_MultiplyFloat_v2_A_47 = local_21_System_Single;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_47.In(logic_uScriptAct_MultiplyFloat_v2_A_47, logic_uScriptAct_MultiplyFloat_v2_B_47, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_47, out logic_uScriptAct_MultiplyFloat_v2_IntResult_47);
             // grab all the FloatResult
-            local_21_System_Single = (System.Single)logic_uScriptAct_MultiplyFloat_v2_FloatResult_47;
+            local_21_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_47;
             // Relay_In_24 is reached from here and also from the GreaterThan branch of
             // Relay_In_46, so it runs once per comparison either way.
             bool test_0 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_47.Out;
@@ -367,7 +367,7 @@ public partial class StarWheel : uScriptLogic
 
             // The name is kept in local_52 so that Relay_TestIfInList_51 can place it into its
             // target array.
-            local_52_System_String = (System.String)logic_uScriptAct_GetGameObjectName_name_50;
+            local_52_System_String = logic_uScriptAct_GetGameObjectName_name_50;
             bool test_0 = logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_50.Out;
 
             if ( test_0 == true )
@@ -411,7 +411,7 @@ public partial class StarWheel : uScriptLogic
                 {
                     Array.Resize<System.String>(ref logic_uScriptAct_IsInListString_List_51, index_local_53_System_StringArray + tmp_local_53_System_StringArray.Length);
                 }
-                System.Array.Copy((System.Array)tmp_local_53_System_StringArray, 0, (System.Array)logic_uScriptAct_IsInListString_List_51, index_local_53_System_StringArray, tmp_local_53_System_StringArray.Length);
+                System.Array.Copy(tmp_local_53_System_StringArray, 0, (System.Array)logic_uScriptAct_IsInListString_List_51, index_local_53_System_StringArray, tmp_local_53_System_StringArray.Length);
                 index_local_53_System_StringArray += tmp_local_53_System_StringArray.Length;
             // passing the lists
             // Call the Execute method on the node
@@ -420,7 +420,7 @@ public partial class StarWheel : uScriptLogic
 local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
             // grab all the Index
 
-            SunIndex = (System.Int32)logic_uScriptAct_IsInListString_Index_51;
+            SunIndex = logic_uScriptAct_IsInListString_Index_51;
 
 
             // SunIndex is assigned above whether or not the name was found. Only the InList branch
@@ -452,7 +452,7 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 return;
             }
             // pass all the values that we have gathered
-            logic_uScriptAct_SetPreferenceKeyInt_Value_55 = (System.Int32)SunIndex;
+            logic_uScriptAct_SetPreferenceKeyInt_Value_55 = SunIndex;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_55.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_55, logic_uScriptAct_SetPreferenceKeyInt_Value_55);
@@ -523,11 +523,11 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 {
                     Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy((System.Array)tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
                 index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
                 // The index is set after the copy, and it is the same SunIndex that the preference
                 // just stored.
-                logic_uScriptAct_AccessListString_Index_57 = (System.Int32)SunIndex;            
+                logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_57.First(logic_uScriptAct_AccessListString_StringList_57, logic_uScriptAct_AccessListString_Index_57, out logic_uScriptAct_AccessListString_Value_57);
@@ -535,7 +535,7 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
 
             // The title is written to text parameter 62. The Set_Refresh call that follows pushes
             // it to the displayed text, and without it the screen would keep the old title.
-            property_text_Detox_ScriptEditor_Parameter_text_62 = (System.String)logic_uScriptAct_AccessListString_Value_57;
+            property_text_Detox_ScriptEditor_Parameter_text_62 = logic_uScriptAct_AccessListString_Value_57;
             
             property_text_Detox_ScriptEditor_Parameter_text_62_Set_Refresh();
 
@@ -569,15 +569,15 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 {
                     Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy((System.Array)tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
                 index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
-                logic_uScriptAct_AccessListString_Index_57 = (System.Int32)SunIndex;            
+                logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_57.Last(logic_uScriptAct_AccessListString_StringList_57, logic_uScriptAct_AccessListString_Index_57, out logic_uScriptAct_AccessListString_Value_57);
 
 
-            property_text_Detox_ScriptEditor_Parameter_text_62 = (System.String)logic_uScriptAct_AccessListString_Value_57;
+            property_text_Detox_ScriptEditor_Parameter_text_62 = logic_uScriptAct_AccessListString_Value_57;
             
             property_text_Detox_ScriptEditor_Parameter_text_62_Set_Refresh();
 
@@ -611,15 +611,15 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 {
                     Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy((System.Array)tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
                 index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
-                logic_uScriptAct_AccessListString_Index_57 = (System.Int32)SunIndex;            
+                logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_57.Random(logic_uScriptAct_AccessListString_StringList_57, logic_uScriptAct_AccessListString_Index_57, out logic_uScriptAct_AccessListString_Value_57);
 
 
-            property_text_Detox_ScriptEditor_Parameter_text_62 = (System.String)logic_uScriptAct_AccessListString_Value_57;
+            property_text_Detox_ScriptEditor_Parameter_text_62 = logic_uScriptAct_AccessListString_Value_57;
             
             property_text_Detox_ScriptEditor_Parameter_text_62_Set_Refresh();
 
@@ -657,15 +657,15 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 {
                     Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy((System.Array)tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
                 index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
-                logic_uScriptAct_AccessListString_Index_57 = (System.Int32)SunIndex;            
+                logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_57.AtIndex(logic_uScriptAct_AccessListString_StringList_57, logic_uScriptAct_AccessListString_Index_57, out logic_uScriptAct_AccessListString_Value_57);
 
 
-            property_text_Detox_ScriptEditor_Parameter_text_62 = (System.String)logic_uScriptAct_AccessListString_Value_57;
+            property_text_Detox_ScriptEditor_Parameter_text_62 = logic_uScriptAct_AccessListString_Value_57;
             
             property_text_Detox_ScriptEditor_Parameter_text_62_Set_Refresh();
 
@@ -705,16 +705,16 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 {
                     Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy((System.Array)tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
                 index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
-                logic_uScriptAct_AccessListString_Index_60 = (System.Int32)SunIndex;            
+                logic_uScriptAct_AccessListString_Index_60 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_60.First(logic_uScriptAct_AccessListString_StringList_60, logic_uScriptAct_AccessListString_Index_60, out logic_uScriptAct_AccessListString_Value_60);
 
 
             // The refresh after this assignment is what makes the description appear on screen.
-            property_text_Detox_ScriptEditor_Parameter_text_61 = (System.String)logic_uScriptAct_AccessListString_Value_60;
+            property_text_Detox_ScriptEditor_Parameter_text_61 = logic_uScriptAct_AccessListString_Value_60;
             
             property_text_Detox_ScriptEditor_Parameter_text_61_Set_Refresh();
 
@@ -748,15 +748,15 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 {
                     Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy((System.Array)tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
                 index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
-                logic_uScriptAct_AccessListString_Index_60 = (System.Int32)SunIndex;            
+                logic_uScriptAct_AccessListString_Index_60 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_60.Last(logic_uScriptAct_AccessListString_StringList_60, logic_uScriptAct_AccessListString_Index_60, out logic_uScriptAct_AccessListString_Value_60);
 
 
-            property_text_Detox_ScriptEditor_Parameter_text_61 = (System.String)logic_uScriptAct_AccessListString_Value_60;
+            property_text_Detox_ScriptEditor_Parameter_text_61 = logic_uScriptAct_AccessListString_Value_60;
             
             property_text_Detox_ScriptEditor_Parameter_text_61_Set_Refresh();
 
@@ -790,15 +790,15 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 {
                     Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy((System.Array)tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
                 index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
-                logic_uScriptAct_AccessListString_Index_60 = (System.Int32)SunIndex;            
+                logic_uScriptAct_AccessListString_Index_60 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_60.Random(logic_uScriptAct_AccessListString_StringList_60, logic_uScriptAct_AccessListString_Index_60, out logic_uScriptAct_AccessListString_Value_60);
 
 
-            property_text_Detox_ScriptEditor_Parameter_text_61 = (System.String)logic_uScriptAct_AccessListString_Value_60;
+            property_text_Detox_ScriptEditor_Parameter_text_61 = logic_uScriptAct_AccessListString_Value_60;
             
             property_text_Detox_ScriptEditor_Parameter_text_61_Set_Refresh();
 
@@ -838,17 +838,17 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 {
                     Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy((System.Array)tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
                 index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
                 // SunIndex is read fresh here, so a change to it between the two lookups would
                 // pair a title with a different description.
-                logic_uScriptAct_AccessListString_Index_60 = (System.Int32)SunIndex;            
+                logic_uScriptAct_AccessListString_Index_60 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_60.AtIndex(logic_uScriptAct_AccessListString_StringList_60, logic_uScriptAct_AccessListString_Index_60, out logic_uScriptAct_AccessListString_Value_60);
 
 
-            property_text_Detox_ScriptEditor_Parameter_text_61 = (System.String)logic_uScriptAct_AccessListString_Value_60;
+            property_text_Detox_ScriptEditor_Parameter_text_61 = logic_uScriptAct_AccessListString_Value_60;
             
             property_text_Detox_ScriptEditor_Parameter_text_61_Set_Refresh();
 

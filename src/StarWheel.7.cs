@@ -59,7 +59,7 @@ public partial class StarWheel : uScriptLogic
             }
             System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, aListSize, aList.Length);
             aListSize += aList.Length;
-            logic_uScriptAct_AccessListString_Index_69 = (System.Int32)SunIndex;
+            logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // First is passed the index as well, but the value returned depends on that operation
             // and not on SunIndex alone.
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_69.First( logic_uScriptAct_AccessListString_StringList_69, logic_uScriptAct_AccessListString_Index_69, out logic_uScriptAct_AccessListString_Value_69 );
@@ -93,7 +93,7 @@ public partial class StarWheel : uScriptLogic
             }
             System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, aListSize, aList.Length);
             aListSize += aList.Length;
-            logic_uScriptAct_AccessListString_Index_69 = (System.Int32)SunIndex;
+            logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // Last follows the same copy-then-read order as the other entries. This keeps the list
             // matching the current source array.
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_69.Last( logic_uScriptAct_AccessListString_StringList_69, logic_uScriptAct_AccessListString_Index_69, out logic_uScriptAct_AccessListString_Value_69 );
@@ -127,7 +127,7 @@ public partial class StarWheel : uScriptLogic
             }
             System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, aListSize, aList.Length);
             aListSize += aList.Length;
-            logic_uScriptAct_AccessListString_Index_69 = (System.Int32)SunIndex;
+            logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // Random may return a different entry on every call for the same SunIndex.
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_69.Random( logic_uScriptAct_AccessListString_StringList_69, logic_uScriptAct_AccessListString_Index_69, out logic_uScriptAct_AccessListString_Value_69 );
             property_text_Detox_ScriptEditor_Parameter_text_66 = logic_uScriptAct_AccessListString_Value_69;
@@ -160,7 +160,7 @@ public partial class StarWheel : uScriptLogic
             }
             System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, aListSize, aList.Length);
             aListSize += aList.Length;
-            logic_uScriptAct_AccessListString_Index_69 = (System.Int32)SunIndex;
+            logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // The AtIndex entry is the one the first list's node calls. A selected star therefore
             // reads the same index from all three lists.
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_69.AtIndex( logic_uScriptAct_AccessListString_StringList_69, logic_uScriptAct_AccessListString_Index_69, out logic_uScriptAct_AccessListString_Value_69 );
@@ -200,7 +200,7 @@ public partial class StarWheel : uScriptLogic
             aListSize += aList.Length;
             // The same SunIndex is used as for the other two lists, so all three lists need an
             // entry at each star index for the labels to stay in step.
-            logic_uScriptAct_AccessListString_Index_73 = (System.Int32)SunIndex;
+            logic_uScriptAct_AccessListString_Index_73 = SunIndex;
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_73.First( logic_uScriptAct_AccessListString_StringList_73, logic_uScriptAct_AccessListString_Index_73, out logic_uScriptAct_AccessListString_Value_73 );
             property_text_Detox_ScriptEditor_Parameter_text_70 = logic_uScriptAct_AccessListString_Value_73;
             property_text_Detox_ScriptEditor_Parameter_text_70_Set_Refresh();
@@ -232,7 +232,7 @@ public partial class StarWheel : uScriptLogic
             }
             System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, aListSize, aList.Length);
             aListSize += aList.Length;
-            logic_uScriptAct_AccessListString_Index_73 = (System.Int32)SunIndex;
+            logic_uScriptAct_AccessListString_Index_73 = SunIndex;
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_73.Last( logic_uScriptAct_AccessListString_StringList_73, logic_uScriptAct_AccessListString_Index_73, out logic_uScriptAct_AccessListString_Value_73 );
             property_text_Detox_ScriptEditor_Parameter_text_70 = logic_uScriptAct_AccessListString_Value_73;
             property_text_Detox_ScriptEditor_Parameter_text_70_Set_Refresh();
@@ -264,7 +264,7 @@ public partial class StarWheel : uScriptLogic
             }
             System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, aListSize, aList.Length);
             aListSize += aList.Length;
-            logic_uScriptAct_AccessListString_Index_73 = (System.Int32)SunIndex;
+            logic_uScriptAct_AccessListString_Index_73 = SunIndex;
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_73.Random( logic_uScriptAct_AccessListString_StringList_73, logic_uScriptAct_AccessListString_Index_73, out logic_uScriptAct_AccessListString_Value_73 );
             property_text_Detox_ScriptEditor_Parameter_text_70 = logic_uScriptAct_AccessListString_Value_73;
             property_text_Detox_ScriptEditor_Parameter_text_70_Set_Refresh();
@@ -296,7 +296,7 @@ public partial class StarWheel : uScriptLogic
             }
             System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, aListSize, aList.Length);
             aListSize += aList.Length;
-            logic_uScriptAct_AccessListString_Index_73 = (System.Int32)SunIndex;
+            logic_uScriptAct_AccessListString_Index_73 = SunIndex;
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_73.AtIndex( logic_uScriptAct_AccessListString_StringList_73, logic_uScriptAct_AccessListString_Index_73, out logic_uScriptAct_AccessListString_Value_73 );
             property_text_Detox_ScriptEditor_Parameter_text_70 = logic_uScriptAct_AccessListString_Value_73;
             property_text_Detox_ScriptEditor_Parameter_text_70_Set_Refresh();

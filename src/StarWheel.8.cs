@@ -34,11 +34,11 @@ public partial class StarWheel : uScriptLogic
          {
            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_81, index0 + 1);
          }
-         logic_uScriptAct_SetGameObjectPosition_Target_81[index0++] = (UnityEngine.GameObject)local_84_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_SetGameObjectPosition_Target_81[index0++] = local_84_UnityEngine_GameObject;                                                                                                            
                                                    
          // Position comes from local_82, which this node shares with Relay_In_83. Changing that
          // value moves the target of both nodes.
-         logic_uScriptAct_SetGameObjectPosition_Position_81 = (UnityEngine.Vector3)local_82_UnityEngine_Vector3;
+         logic_uScriptAct_SetGameObjectPosition_Position_81 = local_82_UnityEngine_Vector3;
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
          logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_81.In(logic_uScriptAct_SetGameObjectPosition_Target_81, logic_uScriptAct_SetGameObjectPosition_Position_81, logic_uScriptAct_SetGameObjectPosition_AsOffset_81, logic_uScriptAct_SetGameObjectPosition_AsLocal_81);    
@@ -76,9 +76,9 @@ public partial class StarWheel : uScriptLogic
          {
            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_83, index0 + 1);
          }
-         logic_uScriptAct_SetGameObjectPosition_Target_83[index0++] = (UnityEngine.GameObject)local_84_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_SetGameObjectPosition_Target_83[index0++] = local_84_UnityEngine_GameObject;                                                                                                            
                                                    
-         logic_uScriptAct_SetGameObjectPosition_Position_83 = (UnityEngine.Vector3)local_82_UnityEngine_Vector3;
+         logic_uScriptAct_SetGameObjectPosition_Position_83 = local_82_UnityEngine_Vector3;
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
          logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_83.In(logic_uScriptAct_SetGameObjectPosition_Target_83, logic_uScriptAct_SetGameObjectPosition_Position_83, logic_uScriptAct_SetGameObjectPosition_AsOffset_83, logic_uScriptAct_SetGameObjectPosition_AsLocal_83);    
@@ -119,7 +119,7 @@ public partial class StarWheel : uScriptLogic
          {
            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetRigidbodyVelocity_Target_86, index0 + 1);
          }
-         logic_uScriptAct_SetRigidbodyVelocity_Target_86[index0++] = (UnityEngine.GameObject)local_85_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_SetRigidbodyVelocity_Target_86[index0++] = local_85_UnityEngine_GameObject;                                                                                                            
                                                    
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
@@ -185,12 +185,12 @@ public partial class StarWheel : uScriptLogic
       if (CheckDebugBreak("016b89b6-657e-4235-a0dd-8c5b86fd1e08", "Subtract_Float" , Relay_In_89) )
          return;
 
-         logic_uScriptAct_SubtractFloat_A_89 = (System.Single)local_102_System_Single;
-         logic_uScriptAct_SubtractFloat_B_89 = (System.Single)local_13_System_Single;
+         logic_uScriptAct_SubtractFloat_A_89 = local_102_System_Single;
+         logic_uScriptAct_SubtractFloat_B_89 = local_13_System_Single;
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
          logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_89.In(logic_uScriptAct_SubtractFloat_A_89, logic_uScriptAct_SubtractFloat_B_89, out logic_uScriptAct_SubtractFloat_FloatResult_89, out logic_uScriptAct_SubtractFloat_IntResult_89);
-         local_93_System_Single = (System.Single) logic_uScriptAct_SubtractFloat_FloatResult_89;
+         local_93_System_Single = logic_uScriptAct_SubtractFloat_FloatResult_89;
          
  
          if (logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_89.Out)
@@ -219,7 +219,7 @@ public partial class StarWheel : uScriptLogic
 
                                     
          logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_90.In(out logic_uScriptAct_GetScreenSize_ScreenWidth_90, out logic_uScriptAct_GetScreenSize_ScreenHeight_90, out logic_uScriptAct_GetScreenSize_fScreenWidth_90, out logic_uScriptAct_GetScreenSize_fScreenHeight_90, out logic_uScriptAct_GetScreenSize_ScreenRect_90, out logic_uScriptAct_GetScreenSize_ScreenCenter_90);
-         local_91_System_Single = (System.Single) logic_uScriptAct_GetScreenSize_fScreenWidth_90;
+         local_91_System_Single = logic_uScriptAct_GetScreenSize_fScreenWidth_90;
          
  
          if (logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_90.Out)
@@ -245,12 +245,12 @@ public partial class StarWheel : uScriptLogic
       if (CheckDebugBreak("f1c87165-18ba-4ed0-821b-2fe6af95a6bb", "Divide_Float" , Relay_In_92) )
          return;
 
-         logic_uScriptAct_DivideFloat_A_92 = (System.Single)local_93_System_Single;
-         logic_uScriptAct_DivideFloat_B_92 = (System.Single)local_91_System_Single;
+         logic_uScriptAct_DivideFloat_A_92 = local_93_System_Single;
+         logic_uScriptAct_DivideFloat_B_92 = local_91_System_Single;
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
          logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_92.In(logic_uScriptAct_DivideFloat_A_92, logic_uScriptAct_DivideFloat_B_92, out logic_uScriptAct_DivideFloat_FloatResult_92, out logic_uScriptAct_DivideFloat_IntResult_92);
-         local_88_System_Single = (System.Single) logic_uScriptAct_DivideFloat_FloatResult_92;
+         local_88_System_Single = logic_uScriptAct_DivideFloat_FloatResult_92;
          
  
          if (logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_92.Out)
@@ -277,14 +277,14 @@ public partial class StarWheel : uScriptLogic
       if (CheckDebugBreak("10c369f7-dce7-437d-9aee-3490ec30639e", "Multiply_Vector3_With_Float" , Relay_In_94) )
          return;
 
-         logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_94 = (UnityEngine.Vector3)Torque;
-         logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_94 = (System.Single)local_88_System_Single;
+         logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_94 = Torque;
+         logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_94 = local_88_System_Single;
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
          logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_94.In(logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_94, logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_94, out logic_uScriptAct_MultiplyVector3WithFloat_Result_94);
          // Writing back into Torque is what makes the passes compound, because Relay_In_94 reads
          // Torque as its input.
-         Torque = (UnityEngine.Vector3) logic_uScriptAct_MultiplyVector3WithFloat_Result_94;
+         Torque = logic_uScriptAct_MultiplyVector3WithFloat_Result_94;
          
  
          if (logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_94.Out)
@@ -370,7 +370,7 @@ public partial class StarWheel : uScriptLogic
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
          logic_uScriptAct_GetMousePosition_uScriptAct_GetMousePosition_99.In(logic_uScriptAct_GetMousePosition_InvertY_99, out logic_uScriptAct_GetMousePosition_positionV2_99, out logic_uScriptAct_GetMousePosition_XPosition_99, out logic_uScriptAct_GetMousePosition_YPosition_99, out logic_uScriptAct_GetMousePosition_position_99);
-         local_102_System_Single = (System.Single) logic_uScriptAct_GetMousePosition_XPosition_99;
+         local_102_System_Single = logic_uScriptAct_GetMousePosition_XPosition_99;
          
       }
       else
@@ -412,7 +412,7 @@ public partial class StarWheel : uScriptLogic
       if (CheckDebugBreak("c0ce1675-4cfc-4b2a-82f7-9b94ed727803", "Timed_Gate" , Relay_In_100) )
          return;
 
-         logic_uScriptCon_TimedGate_Duration_100 = (System.Single)Spin_Sensitivity;
+         logic_uScriptCon_TimedGate_Duration_100 = Spin_Sensitivity;
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
          logic_uScriptCon_TimedGate_uScriptCon_TimedGate_100.In(logic_uScriptCon_TimedGate_Duration_100, logic_uScriptCon_TimedGate_StartOpen_100);    
@@ -524,7 +524,7 @@ public partial class StarWheel : uScriptLogic
          {
            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_105, index0 + 1);
          }
-         logic_uScriptAct_ToggleComponent_Target_105[index0++] = (UnityEngine.GameObject)local_104_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_ToggleComponent_Target_105[index0++] = local_104_UnityEngine_GameObject;                                                                                                            
                                                    
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
@@ -563,7 +563,7 @@ public partial class StarWheel : uScriptLogic
          {
            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_105, index0 + 1);
          }
-         logic_uScriptAct_ToggleComponent_Target_105[index0++] = (UnityEngine.GameObject)local_104_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_ToggleComponent_Target_105[index0++] = local_104_UnityEngine_GameObject;                                                                                                            
                                                    
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
@@ -602,7 +602,7 @@ public partial class StarWheel : uScriptLogic
          {
            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_105, index0 + 1);
          }
-         logic_uScriptAct_ToggleComponent_Target_105[index0++] = (UnityEngine.GameObject)local_104_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_ToggleComponent_Target_105[index0++] = local_104_UnityEngine_GameObject;                                                                                                            
                                                    
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
@@ -687,7 +687,7 @@ public partial class StarWheel : uScriptLogic
       {      
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
-         logic_uScriptAct_Delay_DrivenDelay_106 = (System.Boolean)logic_uScriptAct_Delay_uScriptAct_Delay_106.DrivenDelay();
+         logic_uScriptAct_Delay_DrivenDelay_106 = logic_uScriptAct_Delay_uScriptAct_Delay_106.DrivenDelay();
          if (logic_uScriptAct_Delay_DrivenDelay_106 && logic_uScriptAct_Delay_uScriptAct_Delay_106.AfterDelay)
          {
             Relay_In_133();
@@ -762,7 +762,7 @@ public partial class StarWheel : uScriptLogic
          {
            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_111, index0 + 1);
          }
-         logic_uScriptAct_SetGameObjectScale_Target_111[index0++] = (UnityEngine.GameObject)local_110_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_SetGameObjectScale_Target_111[index0++] = local_110_UnityEngine_GameObject;                                                                                                            
                                                    
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
@@ -802,10 +802,10 @@ public partial class StarWheel : uScriptLogic
          {
            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_112, index0 + 1);
          }
-         logic_uScriptAct_SetGameObjectPosition_Target_112[index0++] = (UnityEngine.GameObject)local_115_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_SetGameObjectPosition_Target_112[index0++] = local_115_UnityEngine_GameObject;                                                                                                            
                                                    
          // Position is read from local_108 at call time, so it must be set before this node runs.
-         logic_uScriptAct_SetGameObjectPosition_Position_112 = (UnityEngine.Vector3)local_108_UnityEngine_Vector3;
+         logic_uScriptAct_SetGameObjectPosition_Position_112 = local_108_UnityEngine_Vector3;
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
          logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_112.In(logic_uScriptAct_SetGameObjectPosition_Target_112, logic_uScriptAct_SetGameObjectPosition_Position_112, logic_uScriptAct_SetGameObjectPosition_AsOffset_112, logic_uScriptAct_SetGameObjectPosition_AsLocal_112);    

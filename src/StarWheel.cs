@@ -143,15 +143,15 @@ private float logic_uScriptAct_GetComponentsVector3_Z_38;
 private float logic_uScriptAct_SetGameObjectRotation_XDegrees_41 = (float) 0;
 private float logic_uScriptAct_SetGameObjectRotation_YDegrees_41 = (float) 0;
 private float logic_uScriptAct_SetGameObjectRotation_ZDegrees_41 = (float) 0;
-private bool logic_uScriptAct_SetGameObjectRotation_IgnoreX_41 = (bool) false;
-private bool logic_uScriptAct_SetGameObjectRotation_IgnoreY_41 = (bool) false;
-private bool logic_uScriptAct_SetGameObjectRotation_IgnoreZ_41 = (bool) false;
+private bool logic_uScriptAct_SetGameObjectRotation_IgnoreX_41 = false;
+private bool logic_uScriptAct_SetGameObjectRotation_IgnoreY_41 = false;
+private bool logic_uScriptAct_SetGameObjectRotation_IgnoreZ_41 = false;
 private UnityEngine.Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_41 = UnityEngine.Space.Self;
 /// <summary>
 /// AsOffset false makes the rotation step replace the current rotation: the angles given are the
 /// Starting_Rotation taken at the press plus the turn dragged since, so they must not be added on.
 /// </summary>
-private bool logic_uScriptAct_SetGameObjectRotation_AsOffset_41 = (bool) false;
+private bool logic_uScriptAct_SetGameObjectRotation_AsOffset_41 = false;
 private float logic_uScriptCon_CompareFloat_A_46;
 private float logic_uScriptCon_CompareFloat_B_46;
 private float logic_uScriptAct_MultiplyFloat_v2_A_47;
@@ -163,29 +163,29 @@ private string logic_uScriptAct_GetGameObjectName_name_50;
 private int logic_uScriptAct_IsInListString_Index_51;
 private int logic_uScriptAct_SetPreferenceKeyInt_Value_55;
 private int logic_uScriptAct_SetPreferenceKeyInt_Value_56;
-private int logic_uScriptAct_AccessListString_Index_57 = (int) -1;
+private int logic_uScriptAct_AccessListString_Index_57 = -1;
 private string logic_uScriptAct_AccessListString_Value_57;
-private int logic_uScriptAct_AccessListString_Index_60 = (int) -1;
+private int logic_uScriptAct_AccessListString_Index_60 = -1;
 private string logic_uScriptAct_AccessListString_Value_60;
-private bool logic_uScriptAct_SetString_ToUpperCase_65 = (bool) false;
-private bool logic_uScriptAct_SetString_ToLowerCase_65 = (bool) false;
-private bool logic_uScriptAct_SetString_TrimWhitespace_65 = (bool) false;
+private bool logic_uScriptAct_SetString_ToUpperCase_65 = false;
+private bool logic_uScriptAct_SetString_ToLowerCase_65 = false;
+private bool logic_uScriptAct_SetString_TrimWhitespace_65 = false;
 /// <summary>
 /// Default text for the string step. A null or empty value would make that step do nothing.
 /// </summary>
 private string logic_uScriptAct_SetString_Target_65 = "ADD STARS and WIN!!";
-private int logic_uScriptAct_AccessListString_Index_69 = (int) -1;
+private int logic_uScriptAct_AccessListString_Index_69 = -1;
 private string logic_uScriptAct_AccessListString_Value_69;
-private int logic_uScriptAct_AccessListString_Index_73 = (int) -1;
+private int logic_uScriptAct_AccessListString_Index_73 = -1;
 private string logic_uScriptAct_AccessListString_Value_73;
 private uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_78 = uScript_Lerper.LoopType.none;
 private System.Single logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_78 = 0f;
-private System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_78 = (bool) true;
+private System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_78 = true;
 private UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_78 = new Vector3( (float)0, (float)0, (float)0 );
-private System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_78 = (bool) false;
+private System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_78 = false;
 uScript_Lerper logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_78;
-private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_81 = (bool) false;
-private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_83 = (bool) false;
+private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_81 = false;
+private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_83 = false;
 private float logic_uScriptAct_SubtractFloat_A_89;
 private float logic_uScriptAct_SubtractFloat_B_89;
 private float logic_uScriptAct_SubtractFloat_FloatResult_89;
@@ -215,23 +215,23 @@ private float logic_uScriptCon_TimedGate_Duration_100 = (float) 3;
 /// <summary>
 /// With SingleFrame true, these delays wait one frame instead of a timed duration.
 /// </summary>
-private bool logic_uScriptAct_Delay_SingleFrame_106 = (bool) true;
-private bool logic_uScriptAct_Delay_DrivenDelay_106 = (bool) false;
-private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_112 = (bool) false;
+private bool logic_uScriptAct_Delay_SingleFrame_106 = true;
+private bool logic_uScriptAct_Delay_DrivenDelay_106 = false;
+private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_112 = false;
 private uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_113 = uScript_Lerper.LoopType.none;
 private System.Single logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_113 = 0f;
-private System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_113 = (bool) true;
+private System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_113 = true;
 private UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_113 = new Vector3( (float)0, (float)0, (float)0 );
-private System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_113 = (bool) false;
+private System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_113 = false;
 uScript_Lerper logic_uScriptAct_InterpolateVector3LinearSmooth_uScript_Lerper_113;
-private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_116 = (bool) false;
+private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_116 = false;
 private AudioClip logic_uScriptAct_PlayAudioSource_audioClip_127 = default(AudioClip);
 private AudioClip logic_uScriptAct_PlayAudioSource_audioClip_128 = default(AudioClip);
 private float logic_uScriptAct_SetPreferenceKeyFloat_Value_133;
 private int logic_uScriptAct_SetPreferenceKeyInt_Value_134;
 string logic_uScriptAct_ForEachListStringAuto_Value_135;
 int logic_uScriptAct_ForEachListStringAuto_currentIndex_135;
-System.Boolean logic_uScriptAct_ForEachListStringAuto_Driven_135 = (bool) false;
+System.Boolean logic_uScriptAct_ForEachListStringAuto_Driven_135 = false;
 private int logic_uScriptAct_SetPreferenceKeyInt_Value_137;
 private int logic_uScriptAct_SetPreferenceKeyInt_Value_138;
 private int logic_uScriptAct_SetPreferenceKeyInt_Value_139;
@@ -239,10 +239,10 @@ private float logic_uScriptAct_SetPreferenceKeyFloat_Value_140;
 private int logic_uScriptAct_SetPreferenceKeyInt_Value_141;
 private float logic_uScriptAct_SetPreferenceKeyFloat_Value_143;
 private float logic_uScriptAct_SetPreferenceKeyFloat_Value_144;
-private bool logic_uScriptAct_Delay_SingleFrame_146 = (bool) true;
-private bool logic_uScriptAct_Delay_DrivenDelay_146 = (bool) false;
-private bool logic_uScriptAct_Delay_SingleFrame_147 = (bool) true;
-private bool logic_uScriptAct_Delay_DrivenDelay_147 = (bool) false;
+private bool logic_uScriptAct_Delay_SingleFrame_146 = true;
+private bool logic_uScriptAct_Delay_DrivenDelay_146 = false;
+private bool logic_uScriptAct_Delay_SingleFrame_147 = true;
+private bool logic_uScriptAct_Delay_DrivenDelay_147 = false;
 #endregion
 
 #region Public Variables
@@ -251,8 +251,8 @@ private bool logic_uScriptAct_Delay_DrivenDelay_147 = (bool) false;
 /// override these defaults.
 /// </summary>
 public float Stop_Time = (float)2;
-public int SunIndex = (int)0;
-public int SunIndex2 = (int)0;
+public int SunIndex = 0;
+public int SunIndex2 = 0;
 public float Threshold_time = (float)1.5;
 #endregion
 
@@ -368,9 +368,9 @@ private void uScriptAct_GetComponentsVector3(UnityEngine.Vector3 target, out flo
    }
    
    //Assign Variables
-   X = (float)target.x;
-   Y = (float)target.y;
-   Z = (float)target.z;
+   X = target.x;
+   Y = target.y;
+   Z = target.z;
 }
 
 ///<summary>
@@ -412,7 +412,7 @@ private void uScriptAct_GetGameObjectName(GameObject gameObject, out string name
 {
    // An empty string is the output for a null object, so callers can't tell a missing object from
    // one whose name is empty.
-   name = (System.String) "";
+   name = "";
    
    // If no gameObject is specified, simply return since no reference to get the name of can be done.
    if (gameObject == null) {
@@ -428,11 +428,11 @@ private void uScriptAct_GetGameObjectName(GameObject gameObject, out string name
 private void uScriptAct_IsInListString(System.Collections.Generic.List<System.String> list, System.String value, out System.Int32 index, out System.Boolean isInList )
 {
    isInList = false;
-   index = (int)-1;
-   int i = (int)0;
+   index = -1;
+   int i = 0;
    // The count is read once before the loop, so the list must not change size while the search
    // runs. A null list throws here.
-   int c = (int)list.Count;
+   int c = list.Count;
    
    for (i = 0; i < c; ++i) {
       // Returns the first match only, so with duplicate names the earliest index wins. When
@@ -537,8 +537,8 @@ private void uScriptAct_SetGameObjectPosition(GameObject target, UnityEngine.Vec
 ///<param name="ScreenCenter">(Static Vector2) The center position of the screen.</param>
 private void uScriptAct_GetScreenSize(out System.Int32 ScreenWidth, out System.Int32 ScreenHeight, out System.Single fScreenWidth, out System.Single fScreenHeight, out UnityEngine.Rect ScreenRect, out UnityEngine.Vector2 ScreenCenter )
 {
-   ScreenWidth = (int)Screen.width;
-   ScreenHeight = (int)Screen.height;
+   ScreenWidth = Screen.width;
+   ScreenHeight = Screen.height;
    fScreenWidth = (float)Screen.width;
    fScreenHeight = (float)Screen.height;
    ScreenRect = new Rect((float)0, (float)0, (float)Screen.width, (float)Screen.height);
