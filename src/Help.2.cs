@@ -24,12 +24,12 @@ public partial class Help : uScriptLogic
    /// These result flags start as true, but the compare node overwrites them each time it runs.
    /// Read them only after the comparison has executed.
    /// </summary>
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_3 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_3 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_3 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_3 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_3 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_3 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_3 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_3 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_3 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_3 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_3 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_3 = true;
 
    // Variable for ResultNode:SetPreferenceKeyInt
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_5 = new uScriptAct_SetPreferenceKeyInt( );
@@ -38,7 +38,7 @@ public partial class Help : uScriptLogic
    /// Writing 1 jumps the saved page to 1. The pages written directly in this class are 1, 2, 5 and
    /// 8.
    /// </summary>
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_5 = (int)1;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_5 = 1;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_5 = true;
 
    // Variable for ResultNode:SetPreferenceKeyInt
@@ -48,7 +48,7 @@ public partial class Help : uScriptLogic
    /// Stores 8 in "tab_index", the saved preference that other nodes read back to choose the active
    /// tab.
    /// </summary>
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_6 = (int)8;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_6 = 8;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_6 = true;
 
    // Event defined on Gameobject on 31 : Position (UnityEngine.Vector2)
@@ -96,24 +96,24 @@ public partial class Help : uScriptLogic
    System.Boolean logic_uScriptAct_AccessListString_Out_18 = true;
 
    // User defined property defined : Detox.ScriptEditor.Parameter.text (System.String)
-   System.String property_text_Detox_ScriptEditor_Parameter_text_17 = (string)string.Empty;
+   System.String property_text_Detox_ScriptEditor_Parameter_text_17 = string.Empty;
 
    // Variable for ResultNode:SetPreferenceKeyInt
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_24 = new uScriptAct_SetPreferenceKeyInt( );
    System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_24 = "help_index";
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_24 = (int)2;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_24 = 2;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_24 = true;
 
    // Variable for ResultNode:SetPreferenceKeyInt
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_27 = new uScriptAct_SetPreferenceKeyInt( );
    System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_27 = "help_index";
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_27 = (int)5;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_27 = 5;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_27 = true;
 
    // Variable for ResultNode:SetPreferenceKeyInt
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_30 = new uScriptAct_SetPreferenceKeyInt( );
    System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_30 = "help_index";
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_30 = (int)8;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_30 = 8;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_30 = true;
 
    // Variable for ResultNode:&gt;=
@@ -122,13 +122,13 @@ public partial class Help : uScriptLogic
    /// This comparison's right-hand side is fixed at 1, so the branch tests the saved page against
    /// the first page number.
    /// </summary>
-   System.Int32 logic_uScriptCon_CompareInt_B_34 = (int)1;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_34 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_34 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_34 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_34 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_34 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_34 = (bool)true;
+   System.Int32 logic_uScriptCon_CompareInt_B_34 = 1;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_34 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_34 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_34 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_34 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_34 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_34 = true;
 
    // Variable for ResultNode:GetPreferenceKeyInt
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_35 = new uScriptAct_GetPreferenceKeyInt( );
@@ -160,13 +160,13 @@ public partial class Help : uScriptLogic
 
    // Variable for ResultNode:&gt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_42 = new uScriptCon_CompareInt( );
-   System.Int32 logic_uScriptCon_CompareInt_B_42 = (int)1;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_42 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_42 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_42 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_42 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_42 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_42 = (bool)true;
+   System.Int32 logic_uScriptCon_CompareInt_B_42 = 1;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_42 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_42 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_42 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_42 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_42 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_42 = true;
 
    // Variable for ResultNode:GetPreferenceKeyInt
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_43 = new uScriptAct_GetPreferenceKeyInt( );
@@ -184,30 +184,30 @@ public partial class Help : uScriptLogic
 
    // Variable for ResultNode:CompareFloat
    uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_49 = new uScriptCon_CompareFloat( );
-   System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_49 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_49 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_EqualTo_49 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_49 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_49 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_LessThan_49 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_49 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_49 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_EqualTo_49 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_49 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_49 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_LessThan_49 = true;
 
    // Variable for ResultNode:CompareFloat
    uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_51 = new uScriptCon_CompareFloat( );
-   System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_51 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_51 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_EqualTo_51 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_51 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_51 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_LessThan_51 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_51 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_51 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_EqualTo_51 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_51 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_51 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_LessThan_51 = true;
 
    // Variable for ResultNode:CompareFloat
    uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_52 = new uScriptCon_CompareFloat( );
-   System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_52 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_52 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_EqualTo_52 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_52 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_52 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareFloat_LessThan_52 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_52 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_52 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_EqualTo_52 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_52 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_52 = true;
+   System.Boolean logic_uScriptCon_CompareFloat_LessThan_52 = true;
 
    // Variable for ResultNode:MultiplyFloat
    uScriptAct_MultiplyFloat logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_53 = new uScriptAct_MultiplyFloat( );
@@ -236,7 +236,7 @@ public partial class Help : uScriptLogic
    /// Adds 1 to the page read from preferences, so page 4 becomes 5. The sum is written back to
    /// "help_index".
    /// </summary>
-   System.Int32[] logic_uScriptAct_AddInt_B_57 = new System.Int32[] {(int)1};
+   System.Int32[] logic_uScriptAct_AddInt_B_57 = new System.Int32[] {1};
    System.Boolean logic_uScriptAct_AddInt_Out_57 = true;
 
    // Variable for ResultNode:&lt;=
@@ -245,23 +245,23 @@ public partial class Help : uScriptLogic
    /// An upper bound of 4 in a less-or-equal test. With the bounds of 2, 5, 7, 8 and 9 below, these
    /// tests sort the current page into ranges before the page is changed.
    /// </summary>
-   System.Int32 logic_uScriptCon_CompareInt_B_58 = (int)4;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_58 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_58 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_58 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_58 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_58 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_58 = (bool)true;
+   System.Int32 logic_uScriptCon_CompareInt_B_58 = 4;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_58 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_58 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_58 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_58 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_58 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_58 = true;
 
    // Variable for ResultNode:&lt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_61 = new uScriptCon_CompareInt( );
-   System.Int32 logic_uScriptCon_CompareInt_B_61 = (int)2;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_61 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_61 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_61 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_61 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_61 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_61 = (bool)true;
+   System.Int32 logic_uScriptCon_CompareInt_B_61 = 2;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_61 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_61 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_61 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_61 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_61 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_61 = true;
 
    // Variable for ResultNode:AddInt
    uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_62 = new uScriptAct_AddInt( );
@@ -270,7 +270,7 @@ public partial class Help : uScriptLogic
    /// Adds -1, so page 5 becomes 4. Together with the +1 node, this is the only relative change to
    /// "help_index". Every other write sets a fixed page.
    /// </summary>
-   System.Int32[] logic_uScriptAct_AddInt_B_62 = new System.Int32[] {(int)-1};
+   System.Int32[] logic_uScriptAct_AddInt_B_62 = new System.Int32[] {(-1)};
    System.Boolean logic_uScriptAct_AddInt_Out_62 = true;
 
    // Variable for ResultNode:SetPreferenceKeyInt
@@ -289,43 +289,43 @@ public partial class Help : uScriptLogic
    /// Less-or-equal against 7. Keep these bounds consistent with the fixed pages 2, 5 and 8 written
    /// elsewhere, or a range check and a jump will disagree about where a section starts.
    /// </summary>
-   System.Int32 logic_uScriptCon_CompareInt_B_67 = (int)7;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_67 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_67 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_67 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_67 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_67 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_67 = (bool)true;
+   System.Int32 logic_uScriptCon_CompareInt_B_67 = 7;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_67 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_67 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_67 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_67 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_67 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_67 = true;
 
    // Variable for ResultNode:&lt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68 = new uScriptCon_CompareInt( );
-   System.Int32 logic_uScriptCon_CompareInt_B_68 = (int)9;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_68 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_68 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_68 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_68 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_68 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_68 = (bool)true;
+   System.Int32 logic_uScriptCon_CompareInt_B_68 = 9;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_68 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_68 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_68 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_68 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_68 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_68 = true;
 
    // Variable for ResultNode:&lt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_69 = new uScriptCon_CompareInt( );
-   System.Int32 logic_uScriptCon_CompareInt_B_69 = (int)5;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_69 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_69 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_69 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_69 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_69 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_69 = (bool)true;
+   System.Int32 logic_uScriptCon_CompareInt_B_69 = 5;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_69 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_69 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_69 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_69 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_69 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_69 = true;
 
    // Variable for ResultNode:&lt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_70 = new uScriptCon_CompareInt( );
-   System.Int32 logic_uScriptCon_CompareInt_B_70 = (int)8;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_70 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_70 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_70 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_70 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_70 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_70 = (bool)true;
+   System.Int32 logic_uScriptCon_CompareInt_B_70 = 8;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_70 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_70 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_70 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_70 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_70 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_70 = true;
 
    // Variable for ResultNode:SetPreferenceKeyInt
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_74 = new uScriptAct_SetPreferenceKeyInt( );
@@ -334,29 +334,29 @@ public partial class Help : uScriptLogic
    /// Same value as the other write of 5 to "help_index". The two exist as separate nodes for
    /// different entry paths and must be kept in step if the page layout changes.
    /// </summary>
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_74 = (int)5;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_74 = 5;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_74 = true;
 
    // Variable for ResultNode:SetPreferenceKeyInt
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_79 = new uScriptAct_SetPreferenceKeyInt( );
    System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_79 = "help_index";
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_79 = (int)8;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_79 = 8;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_79 = true;
 
    // Variable for ResultNode:SetPreferenceKeyInt
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_80 = new uScriptAct_SetPreferenceKeyInt( );
    System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_80 = "help_index";
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_80 = (int)2;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_80 = 2;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_80 = true;
 
    // Variable for ResultNode:&gt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_83 = new uScriptCon_CompareInt( );
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_83 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_83 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_83 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_83 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_83 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_83 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_83 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_83 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_83 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_83 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_83 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_83 = true;
 
    // Variable for ResultNode:GetPreferenceKeyInt
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_84 = new uScriptAct_GetPreferenceKeyInt( );
@@ -374,7 +374,7 @@ public partial class Help : uScriptLogic
    /// compare this value to decide whether input is handled.
    /// </summary>
    System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_85 = "help_open";
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_85 = (int)1;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_85 = 1;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_85 = true;
 
    // Variable for ResultNode:SetPreferenceKeyInt
@@ -388,12 +388,12 @@ public partial class Help : uScriptLogic
 
    // Variable for ResultNode:&gt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_88 = new uScriptCon_CompareInt( );
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_88 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_88 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_88 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_88 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_88 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_88 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_88 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_88 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_88 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_88 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_88 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_88 = true;
 
    // Variable for ResultNode:GetPreferenceKeyInt
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_89 = new uScriptAct_GetPreferenceKeyInt( );
@@ -411,21 +411,21 @@ public partial class Help : uScriptLogic
 
    // Variable for ResultNode:&gt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_92 = new uScriptCon_CompareInt( );
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_92 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_92 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_92 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_92 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_92 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_92 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_92 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_92 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_92 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_92 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_92 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_92 = true;
 
    // Variable for ResultNode:&gt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_93 = new uScriptCon_CompareInt( );
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_93 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_93 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_93 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_93 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_93 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_93 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_93 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_93 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_93 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_93 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_93 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_93 = true;
 
    // Variable for ResultNode:GetPreferenceKeyInt
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_95 = new uScriptAct_GetPreferenceKeyInt( );
@@ -439,12 +439,12 @@ public partial class Help : uScriptLogic
 
    // Variable for ResultNode:&gt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_98 = new uScriptCon_CompareInt( );
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_98 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_98 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_98 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_98 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_98 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_98 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_98 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_98 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_98 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_98 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_98 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_98 = true;
 
    // Variable for ResultNode:GetPreferenceKeyInt
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_100 = new uScriptAct_GetPreferenceKeyInt( );
@@ -453,12 +453,12 @@ public partial class Help : uScriptLogic
 
    // Variable for ResultNode:&gt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_101 = new uScriptCon_CompareInt( );
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_101 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_101 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_101 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_101 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_101 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_101 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_101 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_101 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_101 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_101 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_101 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_101 = true;
 
    // Variable for ResultNode:GetPreferenceKeyInt
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_103 = new uScriptAct_GetPreferenceKeyInt( );
@@ -467,12 +467,12 @@ public partial class Help : uScriptLogic
 
    // Variable for ResultNode:&gt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_104 = new uScriptCon_CompareInt( );
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_104 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_104 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_104 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_104 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_104 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_104 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_104 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_104 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_104 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_104 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_104 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_104 = true;
 
    // Variable for ResultNode:GetPreferenceKeyInt
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_106 = new uScriptAct_GetPreferenceKeyInt( );
@@ -481,12 +481,12 @@ public partial class Help : uScriptLogic
 
    // Variable for ResultNode:&gt;=
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_107 = new uScriptCon_CompareInt( );
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_107 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_107 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_EqualTo_107 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_107 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_107 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareInt_LessThan_107 = (bool)true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThan_107 = true;
+   System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_107 = true;
+   System.Boolean logic_uScriptCon_CompareInt_EqualTo_107 = true;
+   System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_107 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_107 = true;
+   System.Boolean logic_uScriptCon_CompareInt_LessThan_107 = true;
 
    //Functions
    private UnityEngine.Texture property_texture_Detox_ScriptEditor_Parameter_texture_15_Get_Refresh()

@@ -36,7 +36,7 @@ public partial class Help : uScriptLogic
                // The previous object may already be destroyed. Unity's null check above then skips
                // it, and its handlers are not removed. Removal only matters while the old
                // component is still alive and could fire.
-               uScript_Mouse component = (uScript_Mouse)local_1_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_1_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   // Removing with a new delegate instance still works. Delegate equality compares
@@ -65,7 +65,7 @@ public partial class Help : uScriptLogic
                {
                   // If the button has no uScript_Mouse, one is added so its mouse events can reach
                   // this graph. The component stays on the object after this graph stops using it.
-                  component =  (uScript_Mouse)local_1_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component =  local_1_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -133,7 +133,7 @@ public partial class Help : uScriptLogic
             // unregister previous, register new
             if ( null != local_23_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_23_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_23_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_22);
@@ -153,7 +153,7 @@ public partial class Help : uScriptLogic
                uScript_Mouse component = local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component =  (uScript_Mouse)local_23_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component =  local_23_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -182,7 +182,7 @@ public partial class Help : uScriptLogic
             // unregister previous, register new
             if ( null != local_25_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_25_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_25_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_26);
@@ -200,7 +200,7 @@ public partial class Help : uScriptLogic
                uScript_Mouse component = local_25_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component =  (uScript_Mouse)local_25_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component =  local_25_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -227,7 +227,7 @@ public partial class Help : uScriptLogic
             // unregister previous, register new
             if ( null != local_28_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_28_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_28_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_29);
@@ -247,7 +247,7 @@ public partial class Help : uScriptLogic
                uScript_Mouse component = local_28_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component =  (uScript_Mouse)local_28_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component =  local_28_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -274,7 +274,7 @@ public partial class Help : uScriptLogic
             // unregister previous, register new
             if ( null != local_72_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_72_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_72_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_71);
@@ -292,7 +292,7 @@ public partial class Help : uScriptLogic
                uScript_Mouse component = local_72_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component =  (uScript_Mouse)local_72_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component =  local_72_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -319,7 +319,7 @@ public partial class Help : uScriptLogic
             // unregister previous, register new
             if ( null != local_73_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_73_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_73_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_75);
@@ -337,7 +337,7 @@ public partial class Help : uScriptLogic
                uScript_Mouse component = local_73_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component =  (uScript_Mouse)local_73_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component =  local_73_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -364,7 +364,7 @@ public partial class Help : uScriptLogic
             // unregister previous, register new
             if ( null != local_77_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_81);
@@ -382,7 +382,7 @@ public partial class Help : uScriptLogic
                uScript_Mouse component = local_77_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component =  (uScript_Mouse)local_77_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component =  local_77_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {
@@ -409,7 +409,7 @@ public partial class Help : uScriptLogic
             // unregister previous, register new
             if ( null != local_78_UnityEngine_GameObject_previous )
             {
-               uScript_Mouse component = (uScript_Mouse)local_78_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_78_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                if (null != component)
                {
                   component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_76);
@@ -427,7 +427,7 @@ public partial class Help : uScriptLogic
                uScript_Mouse component = local_78_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                if ( null == component )
                {
-                  component =  (uScript_Mouse)local_78_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component =  local_78_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                if (null != component)
                {

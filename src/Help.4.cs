@@ -23,7 +23,7 @@ public partial class Help : uScriptLogic
       // _0 handlers after the graph has moved on.
       if (null != local_1_UnityEngine_GameObject_previous)
       {
-         uScript_Mouse component = (uScript_Mouse)local_1_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_1_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             // A freshly built delegate can remove an earlier one because delegates compare equal
@@ -45,13 +45,13 @@ public partial class Help : uScriptLogic
       // so a destroyed object is treated as null here as well.
       if (null != local_1_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_1_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_1_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          // The pointer events come from a uScript_Mouse on the target object itself. If none is
          // present, one is added, so the hooks work on any object assigned to the slot.
          if (null == component)
          {
             // Attach Event Hook Component
-            component = (uScript_Mouse)local_1_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+            component = local_1_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
          }
          if (null != component)
          {
@@ -82,7 +82,7 @@ public partial class Help : uScriptLogic
                                                                                  {
       if (null != local_23_UnityEngine_GameObject_previous)
       {
-         uScript_Mouse component = (uScript_Mouse)local_23_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_23_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_22);
@@ -97,11 +97,11 @@ public partial class Help : uScriptLogic
       local_23_UnityEngine_GameObject_previous = local_23_UnityEngine_GameObject;
       if (null != local_23_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null == component)
          {
             // Attach Event Hook Component
-            component = (uScript_Mouse)local_23_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+            component = local_23_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
          }
          if (null != component)
          {
@@ -119,7 +119,7 @@ public partial class Help : uScriptLogic
                                                                                  {
       if (null != local_25_UnityEngine_GameObject_previous)
       {
-         uScript_Mouse component = (uScript_Mouse)local_25_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_25_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_26);
@@ -134,11 +134,11 @@ public partial class Help : uScriptLogic
       local_25_UnityEngine_GameObject_previous = local_25_UnityEngine_GameObject;
       if (null != local_25_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_25_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_25_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null == component)
          {
             // Attach Event Hook Component
-            component = (uScript_Mouse)local_25_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+            component = local_25_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
          }
          if (null != component)
          {
@@ -156,7 +156,7 @@ public partial class Help : uScriptLogic
                                                                                  {
       if (null != local_28_UnityEngine_GameObject_previous)
       {
-         uScript_Mouse component = (uScript_Mouse)local_28_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_28_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_29);
@@ -171,11 +171,11 @@ public partial class Help : uScriptLogic
       local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
       if (null != local_28_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_28_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_28_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null == component)
          {
             // Attach Event Hook Component
-            component = (uScript_Mouse)local_28_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+            component = local_28_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
          }
          if (null != component)
          {
@@ -193,7 +193,7 @@ public partial class Help : uScriptLogic
                                                                                  {
       if (null != local_72_UnityEngine_GameObject_previous)
       {
-         uScript_Mouse component = (uScript_Mouse)local_72_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_72_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_71);
@@ -208,11 +208,11 @@ public partial class Help : uScriptLogic
       local_72_UnityEngine_GameObject_previous = local_72_UnityEngine_GameObject;
       if (null != local_72_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_72_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_72_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null == component)
          {
             // Attach Event Hook Component
-            component = (uScript_Mouse)local_72_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+            component = local_72_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
          }
          if (null != component)
          {
@@ -230,7 +230,7 @@ public partial class Help : uScriptLogic
                                                                                  {
       if (null != local_73_UnityEngine_GameObject_previous)
       {
-         uScript_Mouse component = (uScript_Mouse)local_73_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_73_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_75);
@@ -245,11 +245,11 @@ public partial class Help : uScriptLogic
       local_73_UnityEngine_GameObject_previous = local_73_UnityEngine_GameObject;
       if (null != local_73_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_73_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_73_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null == component)
          {
             // Attach Event Hook Component
-            component = (uScript_Mouse)local_73_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+            component = local_73_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
          }
          if (null != component)
          {
@@ -267,7 +267,7 @@ public partial class Help : uScriptLogic
                                                                                  {
       if (null != local_77_UnityEngine_GameObject_previous)
       {
-         uScript_Mouse component = (uScript_Mouse)local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_81);
@@ -282,11 +282,11 @@ public partial class Help : uScriptLogic
       local_77_UnityEngine_GameObject_previous = local_77_UnityEngine_GameObject;
       if (null != local_77_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_77_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_77_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null == component)
          {
             // Attach Event Hook Component
-            component = (uScript_Mouse)local_77_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+            component = local_77_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
          }
          if (null != component)
          {
@@ -304,7 +304,7 @@ public partial class Help : uScriptLogic
                                                                                  {
       if (null != local_78_UnityEngine_GameObject_previous)
       {
-         uScript_Mouse component = (uScript_Mouse)local_78_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_78_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_76);
@@ -319,11 +319,11 @@ public partial class Help : uScriptLogic
       local_78_UnityEngine_GameObject_previous = local_78_UnityEngine_GameObject;
       if (null != local_78_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_78_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_78_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null == component)
          {
             // Attach Event Hook Component
-            component = (uScript_Mouse)local_78_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+            component = local_78_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
          }
          if (null != component)
          {
@@ -356,11 +356,11 @@ public partial class Help : uScriptLogic
        event_UnityEngine_GameObject_Instance_9 = uScript_MasterComponent.LatestMaster;
                                                                              if (null != event_UnityEngine_GameObject_Instance_9)
       {
-         uScript_Global component = (uScript_Global)event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Global>();
+         uScript_Global component = event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Global>();
          if (null == component)
          {
             // Attach Event Hook Component
-            component = (uScript_Global)event_UnityEngine_GameObject_Instance_9.AddComponent<uScript_Global>();
+            component = event_UnityEngine_GameObject_Instance_9.AddComponent<uScript_Global>();
          }
          if (null != component)
          {
@@ -378,11 +378,11 @@ public partial class Help : uScriptLogic
        event_UnityEngine_GameObject_Instance_11 = uScript_MasterComponent.LatestMaster;
                                                                               if (null != event_UnityEngine_GameObject_Instance_11)
       {
-         uScript_Update component = (uScript_Update)event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>();
+         uScript_Update component = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>();
          if (null == component)
          {
             // Attach Event Hook Component
-            component = (uScript_Update)event_UnityEngine_GameObject_Instance_11.AddComponent<uScript_Update>();
+            component = event_UnityEngine_GameObject_Instance_11.AddComponent<uScript_Update>();
          }
          if (null != component)
          {
@@ -401,11 +401,11 @@ public partial class Help : uScriptLogic
        event_UnityEngine_GameObject_Instance_31 = uScript_MasterComponent.LatestMaster;
                                                                               if (null != event_UnityEngine_GameObject_Instance_31)
       {
-         uScript_Touch component = (uScript_Touch)event_UnityEngine_GameObject_Instance_31.GetComponent<uScript_Touch>();
+         uScript_Touch component = event_UnityEngine_GameObject_Instance_31.GetComponent<uScript_Touch>();
          if (null == component)
          {
             // Attach Event Hook Component
-            component = (uScript_Touch)event_UnityEngine_GameObject_Instance_31.AddComponent<uScript_Touch>();
+            component = event_UnityEngine_GameObject_Instance_31.AddComponent<uScript_Touch>();
          }
          if (null != component)
          {
@@ -434,7 +434,7 @@ public partial class Help : uScriptLogic
       {
          // A missing uScript_Mouse is not added back here; that slot is simply skipped. Teardown
          // never creates components.
-         uScript_Mouse component = (uScript_Mouse)local_1_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_1_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_0);
@@ -448,7 +448,7 @@ public partial class Help : uScriptLogic
       // This block unhooks the _22 handlers from local_23.
       if (null != local_23_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_22);
@@ -462,7 +462,7 @@ public partial class Help : uScriptLogic
       // This block unhooks the _26 handlers from local_25.
       if (null != local_25_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_25_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_25_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_26);
@@ -476,7 +476,7 @@ public partial class Help : uScriptLogic
       // This block unhooks the _29 handlers from local_28.
       if (null != local_28_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_28_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_28_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_29);
@@ -490,7 +490,7 @@ public partial class Help : uScriptLogic
       // This block unhooks the _71 handlers from local_72.
       if (null != local_72_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_72_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_72_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_71);
@@ -504,7 +504,7 @@ public partial class Help : uScriptLogic
       // This block unhooks the _75 handlers from local_73.
       if (null != local_73_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_73_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_73_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_75);
@@ -518,7 +518,7 @@ public partial class Help : uScriptLogic
       // This block unhooks the _81 handlers from local_77.
       if (null != local_77_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_77_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_77_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_81);
@@ -532,7 +532,7 @@ public partial class Help : uScriptLogic
       // This block unhooks the _76 handlers from local_78.
       if (null != local_78_UnityEngine_GameObject)
       {
-         uScript_Mouse component = (uScript_Mouse)local_78_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         uScript_Mouse component = local_78_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
          if (null != component)
          {
             component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_76);
@@ -547,7 +547,7 @@ public partial class Help : uScriptLogic
       // LatestMaster. If a newer master has appeared since then, it is left untouched.
       if (null != event_UnityEngine_GameObject_Instance_9)
       {
-         uScript_Global component = (uScript_Global)event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Global>();
+         uScript_Global component = event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Global>();
          if (null != component)
          {
             component.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_9);
@@ -557,7 +557,7 @@ public partial class Help : uScriptLogic
       // The same rule applies to the update hooks on the _11 master.
       if (null != event_UnityEngine_GameObject_Instance_11)
       {
-         uScript_Update component = (uScript_Update)event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>();
+         uScript_Update component = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>();
          if (null != component)
          {
             component.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_11);
@@ -568,7 +568,7 @@ public partial class Help : uScriptLogic
       // The same rule applies to the touch hooks on the _31 master.
       if (null != event_UnityEngine_GameObject_Instance_31)
       {
-         uScript_Touch component = (uScript_Touch)event_UnityEngine_GameObject_Instance_31.GetComponent<uScript_Touch>();
+         uScript_Touch component = event_UnityEngine_GameObject_Instance_31.GetComponent<uScript_Touch>();
          if (null != component)
          {
             component.OnTouchBegan -= new uScript_Touch.uScriptEventHandler(Instance_OnTouchBegan_31);
