@@ -25,7 +25,7 @@ public partial class SavePrefs : uScriptLogic
             int index = 0;
             if (logic_uScriptAct_IsInListString_Target_80.Length <= index)
                Array.Resize<string>(ref logic_uScriptAct_IsInListString_Target_80, index + 1);
-            logic_uScriptAct_IsInListString_Target_80[index++] = (string )local_27_System_String;
+            logic_uScriptAct_IsInListString_Target_80[index++] = local_27_System_String;
          }
          {
             int index = 0;
@@ -37,16 +37,16 @@ public partial class SavePrefs : uScriptLogic
             coalesceArray = (Array) local_78_System_StringArray;
             if (logic_uScriptAct_IsInListString_List_80.Length != index + coalesceArray.Length)
                Array.Resize<string>(ref logic_uScriptAct_IsInListString_List_80, index + coalesceArray.Length);
-            Array.Copy((Array) coalesceArray, 0, (Array) logic_uScriptAct_IsInListString_List_80, index, coalesceArray.Length);
+            Array.Copy(coalesceArray, 0, (Array) logic_uScriptAct_IsInListString_List_80, index, coalesceArray.Length);
             index += coalesceArray.Length;
          }
          // The list is passed by ref and then written back to local_78, so the variable stays in
          // step with anything the node did to it.
          logic_uScriptAct_IsInListString_uScriptAct_IsInListString_80.TestIfInList( logic_uScriptAct_IsInListString_Target_80, ref logic_uScriptAct_IsInListString_List_80, out logic_uScriptAct_IsInListString_Index_80 );
-         local_78_System_StringArray = (System.String[])logic_uScriptAct_IsInListString_List_80;
+         local_78_System_StringArray = logic_uScriptAct_IsInListString_List_80;
          // local_79 has to be set before Relay_AtIndex_82 runs, because that relay reads it as the
          // position to fetch.
-         local_79_System_Int32 = (System.Int32)logic_uScriptAct_IsInListString_Index_80;
+         local_79_System_Int32 = logic_uScriptAct_IsInListString_Index_80;
          {
             bool test = logic_uScriptAct_IsInListString_uScriptAct_IsInListString_80.InList;
             // There is no branch for a name that is not in the list; in that case the chain simply
@@ -69,11 +69,11 @@ public partial class SavePrefs : uScriptLogic
             return;
          // The key name is whatever an Access List relay last wrote into local_83, so this read
          // depends on one of the Relay_*_82 methods having run first.
-         logic_uScriptAct_GetPreferenceKeyInt_KeyName_81 = (System.String)local_83_System_String;
+         logic_uScriptAct_GetPreferenceKeyInt_KeyName_81 = local_83_System_String;
          logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_81.In( logic_uScriptAct_GetPreferenceKeyInt_KeyName_81, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_81, out logic_uScriptAct_GetPreferenceKeyInt_Value_81 );
          // local_86 is the value Relay_In_85 compares, so it must be stored before the Out test
          // below hands control on.
-         local_86_System_Int32 = (System.Int32)logic_uScriptAct_GetPreferenceKeyInt_Value_81;
+         local_86_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_81;
          {
             bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_81.Out;
             if (test == true)
@@ -105,17 +105,17 @@ public partial class SavePrefs : uScriptLogic
             coalesceArray = (Array) local_84_System_StringArray;
             if (logic_uScriptAct_AccessListString_StringList_82.Length != index + coalesceArray.Length)
                Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + coalesceArray.Length);
-            Array.Copy((Array) coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
+            Array.Copy(coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
             index += coalesceArray.Length;
          }
          // The index comes from searching local_78 but selects from local_84, so an entry of one
          // list is paired with the entry at the same position in the other. If the name was found
          // at position 2 of local_78, the key read next is the string at position 2 of local_84.
-         logic_uScriptAct_AccessListString_Index_82 = (System.Int32)local_79_System_Int32;
+         logic_uScriptAct_AccessListString_Index_82 = local_79_System_Int32;
          logic_uScriptAct_AccessListString_uScriptAct_AccessListString_82.First( logic_uScriptAct_AccessListString_StringList_82, logic_uScriptAct_AccessListString_Index_82, out logic_uScriptAct_AccessListString_Value_82 );
          // This overwrites local_83, which Relay_In_81 reads as its key name, so the fetched
          // string must be stored before Out is tested.
-         local_83_System_String = (System.String)logic_uScriptAct_AccessListString_Value_82;
+         local_83_System_String = logic_uScriptAct_AccessListString_Value_82;
          {
             bool test = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_82.Out;
             if (test == true)
@@ -141,12 +141,12 @@ public partial class SavePrefs : uScriptLogic
             coalesceArray = (Array) local_84_System_StringArray;
             if (logic_uScriptAct_AccessListString_StringList_82.Length != index + coalesceArray.Length)
                Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + coalesceArray.Length);
-            Array.Copy((Array) coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
+            Array.Copy(coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
             index += coalesceArray.Length;
          }
-         logic_uScriptAct_AccessListString_Index_82 = (System.Int32)local_79_System_Int32;
+         logic_uScriptAct_AccessListString_Index_82 = local_79_System_Int32;
          logic_uScriptAct_AccessListString_uScriptAct_AccessListString_82.Last( logic_uScriptAct_AccessListString_StringList_82, logic_uScriptAct_AccessListString_Index_82, out logic_uScriptAct_AccessListString_Value_82 );
-         local_83_System_String = (System.String)logic_uScriptAct_AccessListString_Value_82;
+         local_83_System_String = logic_uScriptAct_AccessListString_Value_82;
          {
             bool test = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_82.Out;
             if (test == true)
@@ -172,12 +172,12 @@ public partial class SavePrefs : uScriptLogic
             coalesceArray = (Array) local_84_System_StringArray;
             if (logic_uScriptAct_AccessListString_StringList_82.Length != index + coalesceArray.Length)
                Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + coalesceArray.Length);
-            Array.Copy((Array) coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
+            Array.Copy(coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
             index += coalesceArray.Length;
          }
-         logic_uScriptAct_AccessListString_Index_82 = (System.Int32)local_79_System_Int32;
+         logic_uScriptAct_AccessListString_Index_82 = local_79_System_Int32;
          logic_uScriptAct_AccessListString_uScriptAct_AccessListString_82.Random( logic_uScriptAct_AccessListString_StringList_82, logic_uScriptAct_AccessListString_Index_82, out logic_uScriptAct_AccessListString_Value_82 );
-         local_83_System_String = (System.String)logic_uScriptAct_AccessListString_Value_82;
+         local_83_System_String = logic_uScriptAct_AccessListString_Value_82;
          {
             bool test = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_82.Out;
             if (test == true)
@@ -206,12 +206,12 @@ public partial class SavePrefs : uScriptLogic
             coalesceArray = (Array) local_84_System_StringArray;
             if (logic_uScriptAct_AccessListString_StringList_82.Length != index + coalesceArray.Length)
                Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + coalesceArray.Length);
-            Array.Copy((Array) coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
+            Array.Copy(coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
             index += coalesceArray.Length;
          }
-         logic_uScriptAct_AccessListString_Index_82 = (System.Int32)local_79_System_Int32;
+         logic_uScriptAct_AccessListString_Index_82 = local_79_System_Int32;
          logic_uScriptAct_AccessListString_uScriptAct_AccessListString_82.AtIndex( logic_uScriptAct_AccessListString_StringList_82, logic_uScriptAct_AccessListString_Index_82, out logic_uScriptAct_AccessListString_Value_82 );
-         local_83_System_String = (System.String)logic_uScriptAct_AccessListString_Value_82;
+         local_83_System_String = logic_uScriptAct_AccessListString_Value_82;
          {
             bool test = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_82.Out;
             if (test == true)
@@ -231,7 +231,7 @@ public partial class SavePrefs : uScriptLogic
          uScriptDebug.Log("[Detox.ScriptEditor.LogicNode] Save Int Compared", uScriptDebug.Type.Debug);
          if( CheckDebugBreak("6eb4d411-1012-41c5-8709-32e5af530367", "Compare_Int", new ContinueExecution(Relay_In_85)) )
             return;
-         logic_uScriptCon_CompareInt_A_85 = (System.Int32)local_86_System_Int32;
+         logic_uScriptCon_CompareInt_A_85 = local_86_System_Int32;
          // B_85 is not assigned in this relay, so the value read is compared with whatever that
          // field already holds.
          logic_uScriptCon_CompareInt_uScriptCon_CompareInt_85.In( logic_uScriptCon_CompareInt_A_85, logic_uScriptCon_CompareInt_B_85 );
@@ -323,12 +323,12 @@ public partial class SavePrefs : uScriptLogic
                local_90_UnityEngine_GameObject_previous = local_90_UnityEngine_GameObject;
             if (logic_uScriptAct_SetGameObjectScale_Target_89.Length <= index)
                Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_89, index + 1);
-            logic_uScriptAct_SetGameObjectScale_Target_89[index++] = (UnityEngine.GameObject)local_90_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectScale_Target_89[index++] = local_90_UnityEngine_GameObject;
             if (local_91_UnityEngine_GameObject_previous != local_91_UnityEngine_GameObject || !m_RegisteredForEvents)
                local_91_UnityEngine_GameObject_previous = local_91_UnityEngine_GameObject;
             if (logic_uScriptAct_SetGameObjectScale_Target_89.Length <= index)
                Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_89, index + 1);
-            logic_uScriptAct_SetGameObjectScale_Target_89[index++] = (UnityEngine.GameObject)local_91_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectScale_Target_89[index++] = local_91_UnityEngine_GameObject;
          }
          // Both targets are passed in one call with the single Scale_89 value, and the chain
          // continues to Relay_In_118 only on Out.
@@ -398,7 +398,7 @@ public partial class SavePrefs : uScriptLogic
                local_92_UnityEngine_GameObject_previous = local_92_UnityEngine_GameObject;
             if (logic_uScriptAct_ToggleComponent_Target_93.Length <= index)
                Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_93, index + 1);
-            logic_uScriptAct_ToggleComponent_Target_93[index++] = (UnityEngine.GameObject)local_92_UnityEngine_GameObject;
+            logic_uScriptAct_ToggleComponent_Target_93[index++] = local_92_UnityEngine_GameObject;
          }
          // TurnOn, TurnOff and Toggle share this target setup and the component name field, and
          // all three continue to Relay_In_123 on Out.
@@ -427,7 +427,7 @@ public partial class SavePrefs : uScriptLogic
                local_92_UnityEngine_GameObject_previous = local_92_UnityEngine_GameObject;
             if (logic_uScriptAct_ToggleComponent_Target_93.Length <= index)
                Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_93, index + 1);
-            logic_uScriptAct_ToggleComponent_Target_93[index++] = (UnityEngine.GameObject)local_92_UnityEngine_GameObject;
+            logic_uScriptAct_ToggleComponent_Target_93[index++] = local_92_UnityEngine_GameObject;
          }
          logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_93.TurnOff( logic_uScriptAct_ToggleComponent_Target_93, logic_uScriptAct_ToggleComponent_ComponentName_93 );
          {
@@ -454,7 +454,7 @@ public partial class SavePrefs : uScriptLogic
                local_92_UnityEngine_GameObject_previous = local_92_UnityEngine_GameObject;
             if (logic_uScriptAct_ToggleComponent_Target_93.Length <= index)
                Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_93, index + 1);
-            logic_uScriptAct_ToggleComponent_Target_93[index++] = (UnityEngine.GameObject)local_92_UnityEngine_GameObject;
+            logic_uScriptAct_ToggleComponent_Target_93[index++] = local_92_UnityEngine_GameObject;
          }
          logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_93.Toggle( logic_uScriptAct_ToggleComponent_Target_93, logic_uScriptAct_ToggleComponent_ComponentName_93 );
          {
@@ -505,12 +505,12 @@ public partial class SavePrefs : uScriptLogic
                local_360_UnityEngine_GameObject_previous = local_360_UnityEngine_GameObject;
             if (logic_uScriptAct_SetGameObjectScale_Target_95.Length <= index)
                Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_95, index + 1);
-            logic_uScriptAct_SetGameObjectScale_Target_95[index++] = (UnityEngine.GameObject)local_360_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectScale_Target_95[index++] = local_360_UnityEngine_GameObject;
             if (local_364_UnityEngine_GameObject_previous != local_364_UnityEngine_GameObject || !m_RegisteredForEvents)
                local_364_UnityEngine_GameObject_previous = local_364_UnityEngine_GameObject;
             if (logic_uScriptAct_SetGameObjectScale_Target_95.Length <= index)
                Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_95, index + 1);
-            logic_uScriptAct_SetGameObjectScale_Target_95[index++] = (UnityEngine.GameObject)local_364_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectScale_Target_95[index++] = local_364_UnityEngine_GameObject;
          }
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_95.In( logic_uScriptAct_SetGameObjectScale_Target_95, logic_uScriptAct_SetGameObjectScale_Scale_95 );
          {
@@ -580,7 +580,7 @@ public partial class SavePrefs : uScriptLogic
                local_373_UnityEngine_GameObject_previous = local_373_UnityEngine_GameObject;
             if (logic_uScriptAct_ToggleComponent_Target_96.Length <= index)
                Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_96, index + 1);
-            logic_uScriptAct_ToggleComponent_Target_96[index++] = (UnityEngine.GameObject)local_373_UnityEngine_GameObject;
+            logic_uScriptAct_ToggleComponent_Target_96[index++] = local_373_UnityEngine_GameObject;
          }
          logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_96.TurnOn( logic_uScriptAct_ToggleComponent_Target_96, logic_uScriptAct_ToggleComponent_ComponentName_96 );
          {
@@ -607,7 +607,7 @@ public partial class SavePrefs : uScriptLogic
                local_373_UnityEngine_GameObject_previous = local_373_UnityEngine_GameObject;
             if (logic_uScriptAct_ToggleComponent_Target_96.Length <= index)
                Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_96, index + 1);
-            logic_uScriptAct_ToggleComponent_Target_96[index++] = (UnityEngine.GameObject)local_373_UnityEngine_GameObject;
+            logic_uScriptAct_ToggleComponent_Target_96[index++] = local_373_UnityEngine_GameObject;
          }
          logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_96.TurnOff( logic_uScriptAct_ToggleComponent_Target_96, logic_uScriptAct_ToggleComponent_ComponentName_96 );
          {
@@ -634,7 +634,7 @@ public partial class SavePrefs : uScriptLogic
                local_373_UnityEngine_GameObject_previous = local_373_UnityEngine_GameObject;
             if (logic_uScriptAct_ToggleComponent_Target_96.Length <= index)
                Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_96, index + 1);
-            logic_uScriptAct_ToggleComponent_Target_96[index++] = (UnityEngine.GameObject)local_373_UnityEngine_GameObject;
+            logic_uScriptAct_ToggleComponent_Target_96[index++] = local_373_UnityEngine_GameObject;
          }
          logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_96.Toggle( logic_uScriptAct_ToggleComponent_Target_96, logic_uScriptAct_ToggleComponent_ComponentName_96 );
          {

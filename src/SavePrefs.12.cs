@@ -18,7 +18,7 @@ public partial class SavePrefs : uScriptLogic
          }
          // The key name comes from local_44 on every call, so a change to that variable takes
          // effect on the next relay.
-         logic_uScriptAct_GetPreferenceKeyString_KeyName_124 = (System.String)(local_44_System_String);
+         logic_uScriptAct_GetPreferenceKeyString_KeyName_124 = local_44_System_String;
          //Pass Literal Parameters
          {
             var instance = logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_124;
@@ -45,7 +45,7 @@ public partial class SavePrefs : uScriptLogic
          {
             return;
          }
-         logic_uScriptAct_GetStringLength_Target_125 = (System.String)(local_103_System_String);
+         logic_uScriptAct_GetStringLength_Target_125 = local_103_System_String;
          //Pass Literal Parameters
          {
             var instance = logic_uScriptAct_GetStringLength_uScriptAct_GetStringLength_125;
@@ -73,7 +73,7 @@ public partial class SavePrefs : uScriptLogic
          {
             return;
          }
-         logic_uScriptCon_CompareInt_A_126 = (int)(local_129_System_Int32);
+         logic_uScriptCon_CompareInt_A_126 = local_129_System_Int32;
          //Pass Literal Parameters
          {
             var instance = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_126;
@@ -121,7 +121,7 @@ public partial class SavePrefs : uScriptLogic
             {
                Array.Resize<object>(ref logic_uScriptAct_Concatenate_A_127, index + 1);
             }
-            logic_uScriptAct_Concatenate_A_127[index++] = (System.String)(local_130_System_String);
+            logic_uScriptAct_Concatenate_A_127[index++] = local_130_System_String;
          }
          //Pass Literal Parameters
          {
@@ -152,7 +152,7 @@ public partial class SavePrefs : uScriptLogic
          }
          // This reads the same source text, local_103, that Get String Length measured. Changing
          // one of the two without the other would compare one string and cut a different one.
-         logic_uScriptAct_GetSubString_Target_128 = (System.String)(local_103_System_String);
+         logic_uScriptAct_GetSubString_Target_128 = local_103_System_String;
          //Pass Literal Parameters
          {
             var instance = logic_uScriptAct_GetSubString_uScriptAct_GetSubString_128;
@@ -182,7 +182,7 @@ public partial class SavePrefs : uScriptLogic
          }
          // The Set String flags are passed in as they stand, and the result lands in local_144.
          // This is the same target that the short-text path in Relay_In_133 writes.
-         logic_uScriptAct_SetString_Value_132 = (System.String)(local_131_System_String);
+         logic_uScriptAct_SetString_Value_132 = local_131_System_String;
          //Pass Literal Parameters
          {
             var instance = logic_uScriptAct_SetString_uScriptAct_SetString_132;
@@ -210,7 +210,7 @@ public partial class SavePrefs : uScriptLogic
          }
          // The uncut source text is used here, so short text reaches local_144 without going
          // through Concatenate.
-         logic_uScriptAct_SetString_Value_133 = (System.String)(local_103_System_String);
+         logic_uScriptAct_SetString_Value_133 = local_103_System_String;
          //Pass Literal Parameters
          {
             var instance = logic_uScriptAct_SetString_uScriptAct_SetString_133;
@@ -349,7 +349,7 @@ private void Relay_DrivenDelay_146()
       {
          // The flag is overwritten with the delay's own result. Once DrivenDelay() returns false,
          // this method fires no outputs and polling ends.
-         logic_uScriptAct_Delay_DrivenDelay_146 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_146.DrivenDelay();
+         logic_uScriptAct_Delay_DrivenDelay_146 = logic_uScriptAct_Delay_uScriptAct_Delay_146.DrivenDelay();
 
          if ( logic_uScriptAct_Delay_DrivenDelay_146 == true )
          {
@@ -411,7 +411,7 @@ private void Relay_DrivenDelay_146()
             {
                Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_PlayAudioSource_target_147, index + 1);
             }
-            logic_uScriptAct_PlayAudioSource_target_147[index++] = (UnityEngine.GameObject)(local_148_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_147[index++] = local_148_UnityEngine_GameObject;
          }
          //Pass Literal Parameters
          {
@@ -448,7 +448,7 @@ private void Relay_DrivenDelay_146()
             {
                Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_PlayAudioSource_target_147, index + 1);
             }
-            logic_uScriptAct_PlayAudioSource_target_147[index++] = (UnityEngine.GameObject)(local_148_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_147[index++] = local_148_UnityEngine_GameObject;
          }
          //Pass Literal Parameters
          {

@@ -115,9 +115,9 @@ public partial class SavePrefs : uScriptLogic
    /// </summary>
    uScriptAct_ForEachListStringAuto logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4 = new uScriptAct_ForEachListStringAuto();
    System.String[] logic_uScriptAct_ForEachListStringAuto_List_4 = new System.String[] {};
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Immediate_4 = (bool)true;
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Done_4 = (bool)true;
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Iteration_4 = (bool)true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Immediate_4 = true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Done_4 = true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Iteration_4 = true;
    /// <summary>
    /// Commits the preference keys to storage. It has to run after every set node, or a crash can
    /// lose part of a slot and leave it with settings from two different saves.
@@ -132,9 +132,9 @@ public partial class SavePrefs : uScriptLogic
    System.Boolean logic_uScriptAct_SetPreferenceKeyFloat_Out_7 = true;
    uScriptAct_ForEachListStringAuto logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8 = new uScriptAct_ForEachListStringAuto();
    System.String[] logic_uScriptAct_ForEachListStringAuto_List_8 = new System.String[] {};
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Immediate_8 = (bool)true;
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Done_8 = (bool)true;
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Iteration_8 = (bool)true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Immediate_8 = true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Done_8 = true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Iteration_8 = true;
    /// <summary>
    /// Concatenate with an empty separator joins name and suffix directly. For example "Fe" and
    /// "_Save2" give "Fe_Save2".
@@ -142,12 +142,12 @@ public partial class SavePrefs : uScriptLogic
    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_9 = new uScriptAct_Concatenate( );
    System.Object[] logic_uScriptAct_Concatenate_A_9 = new System.Object[]{};
    System.Object[] logic_uScriptAct_Concatenate_B_9 = new System.Object[]{};
-   System.String logic_uScriptAct_Concatenate_Separator_9 = (string)"";
+   System.String logic_uScriptAct_Concatenate_Separator_9 = "";
    System.Boolean logic_uScriptAct_Concatenate_Out_9 = true;
    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_12 = new uScriptAct_Concatenate( );
    System.Object[] logic_uScriptAct_Concatenate_A_12 = new System.Object[]{};
    System.Object[] logic_uScriptAct_Concatenate_B_12 = new System.Object[]{};
-   System.String logic_uScriptAct_Concatenate_Separator_12 = (string)"";
+   System.String logic_uScriptAct_Concatenate_Separator_12 = "";
    System.Boolean logic_uScriptAct_Concatenate_Out_12 = true;
    uScriptAct_SavePreferences logic_uScriptAct_SavePreferences_uScriptAct_SavePreferences_20 = new uScriptAct_SavePreferences( );
    System.Boolean logic_uScriptAct_SavePreferences_Out_20 = true;
@@ -160,25 +160,25 @@ public partial class SavePrefs : uScriptLogic
    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_23 = new uScriptAct_Concatenate( );
    System.Object[] logic_uScriptAct_Concatenate_A_23 = new System.Object[]{};
    System.Object[] logic_uScriptAct_Concatenate_B_23 = new System.Object[]{};
-   System.String logic_uScriptAct_Concatenate_Separator_23 = (string)"";
+   System.String logic_uScriptAct_Concatenate_Separator_23 = "";
    System.Boolean logic_uScriptAct_Concatenate_Out_23 = true;
    uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_26 = new uScriptAct_GetPreferenceKeyFloat( );
    System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_26 = string.Empty;
    System.Boolean logic_uScriptAct_GetPreferenceKeyFloat_Out_26 = true;
    uScriptAct_ForEachListStringAuto logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_29 = new uScriptAct_ForEachListStringAuto();
    System.String[] logic_uScriptAct_ForEachListStringAuto_List_29 = new System.String[] {};
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Immediate_29 = (bool)true;
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Done_29 = (bool)true;
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Iteration_29 = (bool)true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Immediate_29 = true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Done_29 = true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Iteration_29 = true;
    uScriptAct_ForEachListStringAuto logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_31 = new uScriptAct_ForEachListStringAuto();
    System.String[] logic_uScriptAct_ForEachListStringAuto_List_31 = new System.String[] {};
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Immediate_31 = (bool)true;
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Done_31 = (bool)true;
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Iteration_31 = (bool)true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Immediate_31 = true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Done_31 = true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Iteration_31 = true;
    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_33 = new uScriptAct_Concatenate( );
    System.Object[] logic_uScriptAct_Concatenate_A_33 = new System.Object[]{};
    System.Object[] logic_uScriptAct_Concatenate_B_33 = new System.Object[]{};
-   System.String logic_uScriptAct_Concatenate_Separator_33 = (string)"";
+   System.String logic_uScriptAct_Concatenate_Separator_33 = "";
    System.Boolean logic_uScriptAct_Concatenate_Out_33 = true;
    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_35 = new uScriptAct_GetPreferenceKeyInt( );
    System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_35 = string.Empty;
@@ -199,18 +199,18 @@ public partial class SavePrefs : uScriptLogic
    /// <summary>
    /// Newline separator, so the slot button shows its label and the date on two lines.
    /// </summary>
-   System.String logic_uScriptAct_Concatenate_Separator_38 = (string)"\n";
+   System.String logic_uScriptAct_Concatenate_Separator_38 = "\n";
    System.Boolean logic_uScriptAct_Concatenate_Out_38 = true;
    uScriptAct_ForEachListStringAuto logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_42 = new uScriptAct_ForEachListStringAuto();
    System.String[] logic_uScriptAct_ForEachListStringAuto_List_42 = new System.String[] {};
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Immediate_42 = (bool)true;
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Done_42 = (bool)true;
-   System.Boolean logic_uScriptAct_ForEachListStringAuto_Iteration_42 = (bool)true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Immediate_42 = true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Done_42 = true;
+   System.Boolean logic_uScriptAct_ForEachListStringAuto_Iteration_42 = true;
    uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45 = new uScriptAct_AccessListGameObject( );
    UnityEngine.GameObject[] logic_uScriptAct_AccessListGameObject_GameObjectList_45 = new UnityEngine.GameObject[] {};
    System.Boolean logic_uScriptAct_AccessListGameObject_Out_45 = true;
    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_49 = new uScriptAct_SetString( );
-   System.String logic_uScriptAct_SetString_Value_49 = (string)"_Save1";
+   System.String logic_uScriptAct_SetString_Value_49 = "_Save1";
    System.Boolean logic_uScriptAct_SetString_Out_49 = true;
    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_51 = new uScriptAct_SetString( );
    /// <summary>
@@ -218,35 +218,35 @@ public partial class SavePrefs : uScriptLogic
    /// node names do not follow slot order (for example 57 sets "_Save6" and 61 sets "_Save5"), so
    /// match each button by its value and not by its node number.
    /// </summary>
-   System.String logic_uScriptAct_SetString_Value_51 = (string)"_Save2";
+   System.String logic_uScriptAct_SetString_Value_51 = "_Save2";
    System.Boolean logic_uScriptAct_SetString_Out_51 = true;
    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_53 = new uScriptAct_SetString( );
-   System.String logic_uScriptAct_SetString_Value_53 = (string)"_Save3";
+   System.String logic_uScriptAct_SetString_Value_53 = "_Save3";
    System.Boolean logic_uScriptAct_SetString_Out_53 = true;
    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_55 = new uScriptAct_SetString( );
-   System.String logic_uScriptAct_SetString_Value_55 = (string)"_Save4";
+   System.String logic_uScriptAct_SetString_Value_55 = "_Save4";
    System.Boolean logic_uScriptAct_SetString_Out_55 = true;
    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_57 = new uScriptAct_SetString( );
-   System.String logic_uScriptAct_SetString_Value_57 = (string)"_Save6";
+   System.String logic_uScriptAct_SetString_Value_57 = "_Save6";
    System.Boolean logic_uScriptAct_SetString_Out_57 = true;
    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_58 = new uScriptAct_SetString( );
-   System.String logic_uScriptAct_SetString_Value_58 = (string)"_Save7";
+   System.String logic_uScriptAct_SetString_Value_58 = "_Save7";
    System.Boolean logic_uScriptAct_SetString_Out_58 = true;
    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_60 = new uScriptAct_SetString( );
-   System.String logic_uScriptAct_SetString_Value_60 = (string)"_Save8";
+   System.String logic_uScriptAct_SetString_Value_60 = "_Save8";
    System.Boolean logic_uScriptAct_SetString_Out_60 = true;
    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_61 = new uScriptAct_SetString( );
-   System.String logic_uScriptAct_SetString_Value_61 = (string)"_Save5";
+   System.String logic_uScriptAct_SetString_Value_61 = "_Save5";
    System.Boolean logic_uScriptAct_SetString_Out_61 = true;
    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_65 = new uScriptAct_SetString( );
-   System.String logic_uScriptAct_SetString_Value_65 = (string)"_Save9";
+   System.String logic_uScriptAct_SetString_Value_65 = "_Save9";
    System.Boolean logic_uScriptAct_SetString_Out_65 = true;
    /// <summary>
    /// Marks the chosen slot as used by writing 1 under its "SlotNsaved" key.
    /// </summary>
    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_66 = new uScriptAct_SetPreferenceKeyInt( );
    System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_66 = string.Empty;
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_66 = (int)1;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_66 = 1;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_66 = true;
    /// <summary>
    /// Looks up the picked slot name in the slot list. The index it finds then selects the matching
@@ -282,7 +282,7 @@ public partial class SavePrefs : uScriptLogic
    /// missing key is treated as empty.
    /// </summary>
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_85 = new uScriptCon_CompareInt( );
-   System.Int32 logic_uScriptCon_CompareInt_B_85 = (int)1;
+   System.Int32 logic_uScriptCon_CompareInt_B_85 = 1;
    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_85 = true;
    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_85 = true;
    System.Boolean logic_uScriptCon_CompareInt_EqualTo_85 = true;
@@ -294,17 +294,17 @@ public partial class SavePrefs : uScriptLogic
    /// Flag read after the level reloads. It tells the next scene to apply the loaded settings and
    /// not start from defaults. The key is "loading", as StarWheel writes it and atmoshpere reads it.
    /// </summary>
-   System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_87 = (string)"loading";
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_87 = (int)1;
+   System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_87 = "loading";
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_87 = 1;
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_87 = true;
    uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_88 = new uScriptAct_LoadLevel( );
    /// <summary>
    /// Reloads "Level_1" and removes the other objects, so anything after this node in the same
    /// chain may not run. The flag and the save have to be written before this point.
    /// </summary>
-   System.String logic_uScriptAct_LoadLevel_name_88 = (string)"Level_1";
-   System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_88 = (bool)true;
-   System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_88 = (bool)true;
+   System.String logic_uScriptAct_LoadLevel_name_88 = "Level_1";
+   System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_88 = true;
+   System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_88 = true;
    System.Boolean logic_uScriptAct_LoadLevel_Out_88 = true;
    uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_89 = new uScriptAct_SetGameObjectScale( );
    UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_89 = new UnityEngine.GameObject[] {};
@@ -323,7 +323,7 @@ public partial class SavePrefs : uScriptLogic
    /// Key for the new-game flag. A load writes it so that the next scene does not treat the session
    /// as a new game.
    /// </summary>
-   System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_94 = (string)"Newgame";
+   System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_94 = "Newgame";
    System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_94 = true;
    uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_95 = new uScriptAct_SetGameObjectScale( );
    UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_95 = new UnityEngine.GameObject[] {};
@@ -341,20 +341,20 @@ public partial class SavePrefs : uScriptLogic
    /// Reads the current planet name. It becomes part of the "Saving …" message and is also stored
    /// per slot under "name" plus the suffix.
    /// </summary>
-   System.String logic_uScriptAct_GetPreferenceKeyString_KeyName_99 = (string)"name";
+   System.String logic_uScriptAct_GetPreferenceKeyString_KeyName_99 = "name";
    System.String logic_uScriptAct_GetPreferenceKeyString_DefaultValue_99 = string.Empty;
    System.Boolean logic_uScriptAct_GetPreferenceKeyString_Out_99 = true;
    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_101 = new uScriptAct_Concatenate( );
    System.Object[] logic_uScriptAct_Concatenate_A_101 = new System.Object[]{"Saving "};
    System.Object[] logic_uScriptAct_Concatenate_B_101 = new System.Object[]{"..."};
-   System.String logic_uScriptAct_Concatenate_Separator_101 = (string)"";
+   System.String logic_uScriptAct_Concatenate_Separator_101 = "";
    System.Boolean logic_uScriptAct_Concatenate_Out_101 = true;
    uScriptAct_GetPreferenceKeyString logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_104 = new uScriptAct_GetPreferenceKeyString( );
-   System.String logic_uScriptAct_GetPreferenceKeyString_KeyName_104 = (string)"name";
+   System.String logic_uScriptAct_GetPreferenceKeyString_KeyName_104 = "name";
    System.String logic_uScriptAct_GetPreferenceKeyString_DefaultValue_104 = string.Empty;
    System.Boolean logic_uScriptAct_GetPreferenceKeyString_Out_104 = true;
    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_106 = new uScriptAct_SetString( );
-   System.String logic_uScriptAct_SetString_Value_106 = (string)"Loading...";
+   System.String logic_uScriptAct_SetString_Value_106 = "Loading...";
    System.Boolean logic_uScriptAct_SetString_Out_106 = true;
    uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_107 = new uScriptAct_ToggleComponent();
    UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_107 = new UnityEngine.GameObject[] {};
@@ -370,9 +370,9 @@ public partial class SavePrefs : uScriptLogic
    /// frame or reload the level.
    /// </summary>
    System.Single logic_uScriptAct_Delay_Duration_109 = (float)1;
-   System.Boolean logic_uScriptAct_Delay_Immediate_109 = (bool)true;
-   System.Boolean logic_uScriptAct_Delay_AfterDelay_109 = (bool)true;
-   System.Boolean logic_uScriptAct_Delay_Stopped_109 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_109 = true;
+   System.Boolean logic_uScriptAct_Delay_AfterDelay_109 = true;
+   System.Boolean logic_uScriptAct_Delay_Stopped_109 = true;
    uScriptAct_SetGameTime logic_uScriptAct_SetGameTime_uScriptAct_SetGameTime_110 = new uScriptAct_SetGameTime( );
    /// <summary>
    /// Restores the default physics timestep, 0.02 s (50 steps per second), with a frame step capped
@@ -390,7 +390,7 @@ public partial class SavePrefs : uScriptLogic
    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_115 = new uScriptAct_Concatenate( );
    System.Object[] logic_uScriptAct_Concatenate_A_115 = new System.Object[]{"name"};
    System.Object[] logic_uScriptAct_Concatenate_B_115 = new System.Object[]{};
-   System.String logic_uScriptAct_Concatenate_Separator_115 = (string)"";
+   System.String logic_uScriptAct_Concatenate_Separator_115 = "";
    System.Boolean logic_uScriptAct_Concatenate_Out_115 = true;
    uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_116 = new uScriptAct_SetPreferenceKeyString( );
    System.String logic_uScriptAct_SetPreferenceKeyString_KeyName_116 = string.Empty;
@@ -399,7 +399,7 @@ public partial class SavePrefs : uScriptLogic
    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_118 = new uScriptAct_Concatenate( );
    System.Object[] logic_uScriptAct_Concatenate_A_118 = new System.Object[]{"name"};
    System.Object[] logic_uScriptAct_Concatenate_B_118 = new System.Object[]{};
-   System.String logic_uScriptAct_Concatenate_Separator_118 = (string)"";
+   System.String logic_uScriptAct_Concatenate_Separator_118 = "";
    System.Boolean logic_uScriptAct_Concatenate_Out_118 = true;
    uScriptAct_GetPreferenceKeyString logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_120 = new uScriptAct_GetPreferenceKeyString( );
    System.String logic_uScriptAct_GetPreferenceKeyString_KeyName_120 = string.Empty;
@@ -408,20 +408,20 @@ public partial class SavePrefs : uScriptLogic
    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_121 = new uScriptAct_Concatenate( );
    System.Object[] logic_uScriptAct_Concatenate_A_121 = new System.Object[]{"Loading "};
    System.Object[] logic_uScriptAct_Concatenate_B_121 = new System.Object[]{"..."};
-   System.String logic_uScriptAct_Concatenate_Separator_121 = (string)"";
+   System.String logic_uScriptAct_Concatenate_Separator_121 = "";
    System.Boolean logic_uScriptAct_Concatenate_Out_121 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_123 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_123 = (float)1;
-   System.Boolean logic_uScriptAct_Delay_Immediate_123 = (bool)true;
-   System.Boolean logic_uScriptAct_Delay_AfterDelay_123 = (bool)true;
-   System.Boolean logic_uScriptAct_Delay_Stopped_123 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_123 = true;
+   System.Boolean logic_uScriptAct_Delay_AfterDelay_123 = true;
+   System.Boolean logic_uScriptAct_Delay_Stopped_123 = true;
    uScriptAct_GetPreferenceKeyString logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_124 = new uScriptAct_GetPreferenceKeyString( );
    System.String logic_uScriptAct_GetPreferenceKeyString_KeyName_124 = string.Empty;
    /// <summary>
    /// Default shown for a slot whose name key is missing, so an unused slot reads "Empty Save" and
    /// not a blank label.
    /// </summary>
-   System.String logic_uScriptAct_GetPreferenceKeyString_DefaultValue_124 = (string)"Empty Save";
+   System.String logic_uScriptAct_GetPreferenceKeyString_DefaultValue_124 = "Empty Save";
    System.Boolean logic_uScriptAct_GetPreferenceKeyString_Out_124 = true;
    uScriptAct_GetStringLength logic_uScriptAct_GetStringLength_uScriptAct_GetStringLength_125 = new uScriptAct_GetStringLength( );
    System.String logic_uScriptAct_GetStringLength_Target_125 = string.Empty;
@@ -432,7 +432,7 @@ public partial class SavePrefs : uScriptLogic
    /// added. For example "Andromedaxyz" (12 characters) becomes "Andromedaxy...". Names of 11
    /// characters or fewer are shown unchanged.
    /// </summary>
-   System.Int32 logic_uScriptCon_CompareInt_B_126 = (int)11;
+   System.Int32 logic_uScriptCon_CompareInt_B_126 = 11;
    System.Boolean logic_uScriptCon_CompareInt_GreaterThan_126 = true;
    System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_126 = true;
    System.Boolean logic_uScriptCon_CompareInt_EqualTo_126 = true;
@@ -442,7 +442,7 @@ public partial class SavePrefs : uScriptLogic
    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_127 = new uScriptAct_Concatenate( );
    System.Object[] logic_uScriptAct_Concatenate_A_127 = new System.Object[]{};
    System.Object[] logic_uScriptAct_Concatenate_B_127 = new System.Object[]{"..."};
-   System.String logic_uScriptAct_Concatenate_Separator_127 = (string)"";
+   System.String logic_uScriptAct_Concatenate_Separator_127 = "";
    System.Boolean logic_uScriptAct_Concatenate_Out_127 = true;
    uScriptAct_GetSubString logic_uScriptAct_GetSubString_uScriptAct_GetSubString_128 = new uScriptAct_GetSubString( );
    System.String logic_uScriptAct_GetSubString_Target_128 = string.Empty;
@@ -450,7 +450,7 @@ public partial class SavePrefs : uScriptLogic
    /// Must match the compare limit in node 126. If they differ, a name could be cut without getting
    /// "...", or get "..." without being cut.
    /// </summary>
-   System.Int32 logic_uScriptAct_GetSubString_StringLength_128 = (int)11;
+   System.Int32 logic_uScriptAct_GetSubString_StringLength_128 = 11;
    System.Boolean logic_uScriptAct_GetSubString_Out_128 = true;
    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_132 = new uScriptAct_SetString( );
    System.String logic_uScriptAct_SetString_Value_132 = string.Empty;
@@ -464,16 +464,16 @@ public partial class SavePrefs : uScriptLogic
    /// once.
    /// </summary>
    System.Single logic_uScriptCon_TimedGate_Duration_145 = (float)0.1;
-   System.Boolean logic_uScriptCon_TimedGate_StartOpen_145 = (bool)true;
+   System.Boolean logic_uScriptCon_TimedGate_StartOpen_145 = true;
    System.Boolean logic_uScriptCon_TimedGate_TooSoon_145 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_146 = new uScriptAct_Delay( );
    /// <summary>
    /// Short pause before the sound plays, so the feedback fires after the message has appeared.
    /// </summary>
    System.Single logic_uScriptAct_Delay_Duration_146 = (float)0.75;
-   System.Boolean logic_uScriptAct_Delay_Immediate_146 = (bool)true;
-   System.Boolean logic_uScriptAct_Delay_AfterDelay_146 = (bool)true;
-   System.Boolean logic_uScriptAct_Delay_Stopped_146 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_146 = true;
+   System.Boolean logic_uScriptAct_Delay_AfterDelay_146 = true;
+   System.Boolean logic_uScriptAct_Delay_Stopped_146 = true;
    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_147 = new uScriptAct_PlayAudioSource();
    UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_147 = new UnityEngine.GameObject[] {};
    System.Boolean logic_uScriptAct_PlayAudioSource_Out_147 = true;

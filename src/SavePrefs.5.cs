@@ -47,7 +47,7 @@ public partial class SavePrefs : uScriptLogic
          {
             // Only an existing component is looked up here; none is added to the old object just
             // to remove handlers from it.
-            uScript_Mouse component = (uScript_Mouse)local_134_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_134_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                // Removing with a new delegate instance still finds the earlier one, because
@@ -99,7 +99,7 @@ public partial class SavePrefs : uScriptLogic
       {
          if (null != local_135_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_135_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_135_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_50);
@@ -135,7 +135,7 @@ public partial class SavePrefs : uScriptLogic
       {
          if (null != local_136_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_136_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_136_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_52);
@@ -171,7 +171,7 @@ public partial class SavePrefs : uScriptLogic
       {
          if (null != local_137_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_137_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_137_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_54);
@@ -207,7 +207,7 @@ public partial class SavePrefs : uScriptLogic
       {
          if (null != local_138_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_138_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_138_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_56);
@@ -243,7 +243,7 @@ public partial class SavePrefs : uScriptLogic
       {
          if (null != local_139_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_139_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_139_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_63);
@@ -280,7 +280,7 @@ public partial class SavePrefs : uScriptLogic
       {
          if (null != local_140_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_140_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_140_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_59);
@@ -316,7 +316,7 @@ public partial class SavePrefs : uScriptLogic
       {
          if (null != local_141_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_141_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_141_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_62);
@@ -352,7 +352,7 @@ public partial class SavePrefs : uScriptLogic
       {
          if (null != local_142_UnityEngine_GameObject_previous)
          {
-            uScript_Mouse component = (uScript_Mouse)local_142_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+            uScript_Mouse component = local_142_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
             if (null != component)
             {
                component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_64);
@@ -440,10 +440,10 @@ public partial class SavePrefs : uScriptLogic
          {
             // The update component is added on demand, in the same way as the mouse component on
             // the tracked objects.
-            uScript_Update c41a1 = (uScript_Update)event_UnityEngine_GameObject_Instance_41.GetComponent<uScript_Update>();
+            uScript_Update c41a1 = event_UnityEngine_GameObject_Instance_41.GetComponent<uScript_Update>();
             if (null == c41a1)
             {
-               c41a1 = (uScript_Update)event_UnityEngine_GameObject_Instance_41.AddComponent<uScript_Update>();
+               c41a1 = event_UnityEngine_GameObject_Instance_41.AddComponent<uScript_Update>();
             }
             // Guards against AddComponent yielding no component, so the subscriptions below are
             // skipped rather than throwing.

@@ -8,7 +8,7 @@ public partial class SavePrefs : uScriptLogic
 {private void Relay_Driven_29()  
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {var b_Array = default( System.Array );
-int b_Index = (int)( 0 );
+int b_Index = 0;
 b_Array = this.local_Int_List_System_StringArray;
 // The node's list is resized to exactly the source length before the copy, so it always mirrors
 // local_Int_List_System_StringArray. An empty source gives a zero-length list, not leftover keys
@@ -54,7 +54,7 @@ private void Relay_In_31()
 {if ( CheckDebugBreak("73ce633d-3a19-44d9-8ed0-5dcf6cfa20cc", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_31)) == true )
 { return; }
 System.Array logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31;
-int logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_31 = (int)( 0 );
+int logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_31 = 0;
 logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31 = this.local_Float_List_System_StringArray;
 // Resizing to the source length keeps old entries from surviving when the float key list shrinks.
 if (this.logic_uScriptAct_ForEachListStringAuto_List_31.Length != logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_31 + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length) 
@@ -90,7 +90,7 @@ uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefs.uscript a
 private void Relay_Driven_31()  
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {var b_Array = default( System.Array );
-int b_Index = (int)( 0 );
+int b_Index = 0;
 b_Array = this.local_Float_List_System_StringArray;
 if (this.logic_uScriptAct_ForEachListStringAuto_List_31.Length != b_Index + b_Array.Length) 
 { System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_31, b_Index + b_Array.Length); }
@@ -126,11 +126,11 @@ private void Relay_In_33()
 { return; }
 // The index starts at 0 on every call, so only slot 0 of A is written. The array is grown to
 // length 1 only when it is empty.
-int logic_uScriptAct_Concatenate_IndexA_33 = (int)( 0 );
+int logic_uScriptAct_Concatenate_IndexA_33 = 0;
 if ( this.logic_uScriptAct_Concatenate_A_33.Length <= logic_uScriptAct_Concatenate_IndexA_33 )
 { System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_A_33, logic_uScriptAct_Concatenate_IndexA_33 + 1 ); }
 this.logic_uScriptAct_Concatenate_A_33[logic_uScriptAct_Concatenate_IndexA_33++] = (System.Object)(this.local_24_System_String);
-int logic_uScriptAct_Concatenate_IndexB_33 = (int)( 0 );
+int logic_uScriptAct_Concatenate_IndexB_33 = 0;
 // B follows the same rule as A: it is grown only when empty, and slot 0 is overwritten.
 if ( this.logic_uScriptAct_Concatenate_B_33.Length <= logic_uScriptAct_Concatenate_IndexB_33 )
 { System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_B_33, logic_uScriptAct_Concatenate_IndexB_33 + 1 ); }
@@ -159,10 +159,10 @@ private void Relay_In_35()
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {if ( CheckDebugBreak("505e2302-98fc-4ba2-b455-38ee302c2e67", "Get_Preference_Key__Int_", new ContinueExecution(this.Relay_In_35)) == true )
 { return; }
-this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_35 = (System.String)(this.local_24_System_String);
+this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_35 = this.local_24_System_String;
 this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_35.In( this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_35, this.logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_35, out this.logic_uScriptAct_GetPreferenceKeyInt_Value_35 );
 // The value read is kept in local_34_System_Int32 before the hand-off to 22.
-this.local_34_System_Int32 = (System.Int32)this.logic_uScriptAct_GetPreferenceKeyInt_Value_35;
+this.local_34_System_Int32 = this.logic_uScriptAct_GetPreferenceKeyInt_Value_35;
 bool test_0 = this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_35.Out;
 if ( test_0 == true )
 {
@@ -184,8 +184,8 @@ private void Relay_In_36()
 { return; }
 // local_71_System_String must already hold the target key. This node does not build the key
 // itself.
-this.logic_uScriptAct_SetPreferenceKeyString_KeyName_36 = (System.String)(this.local_71_System_String);
-this.logic_uScriptAct_SetPreferenceKeyString_Value_36 = (System.String)(this.local_40_System_String);
+this.logic_uScriptAct_SetPreferenceKeyString_KeyName_36 = this.local_71_System_String;
+this.logic_uScriptAct_SetPreferenceKeyString_Value_36 = this.local_40_System_String;
 this.logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_36.In( this.logic_uScriptAct_SetPreferenceKeyString_KeyName_36, this.logic_uScriptAct_SetPreferenceKeyString_Value_36 );
 bool test_0 = this.logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_36.Out;
 if ( test_0 == true )
@@ -229,11 +229,11 @@ private void Relay_In_38()
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {if ( CheckDebugBreak("df41a2b8-02b9-4654-b18d-251856d665d0", "Concatenate", new ContinueExecution(this.Relay_In_38)) == true )
 { return; }
-int logic_uScriptAct_Concatenate_IndexA_38 = (int)( 0 );
+int logic_uScriptAct_Concatenate_IndexA_38 = 0;
 if ( this.logic_uScriptAct_Concatenate_A_38.Length <= logic_uScriptAct_Concatenate_IndexA_38 )
 { System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_A_38, logic_uScriptAct_Concatenate_IndexA_38 + 1 ); }
 this.logic_uScriptAct_Concatenate_A_38[logic_uScriptAct_Concatenate_IndexA_38++] = (System.Object)(this.local_144_System_String);
-int logic_uScriptAct_Concatenate_IndexB_38 = (int)( 0 );
+int logic_uScriptAct_Concatenate_IndexB_38 = 0;
 if ( this.logic_uScriptAct_Concatenate_B_38.Length <= logic_uScriptAct_Concatenate_IndexB_38 )
 { System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_B_38, logic_uScriptAct_Concatenate_IndexB_38 + 1 ); }
 this.logic_uScriptAct_Concatenate_B_38[logic_uScriptAct_Concatenate_IndexB_38++] = (System.Object)(this.local_39_System_String);
@@ -287,7 +287,7 @@ private void Relay_In_42()
 {if ( CheckDebugBreak("1272ae45-880c-4a3b-96b3-ee7e2d359499", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_42)) == true )
 { return; }
 System.Array logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42;
-int logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_42 = (int)( 0 );
+int logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_42 = 0;
 logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42 = this.local_43_System_StringArray;
 if (this.logic_uScriptAct_ForEachListStringAuto_List_42.Length != logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_42 + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length) 
 { System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_42, logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_42 + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length); }
@@ -317,7 +317,7 @@ uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefs.uscript a
 private void Relay_Driven_42()  
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {var b_Array = default( System.Array );
-int b_Index = (int)( 0 );
+int b_Index = 0;
 b_Array = this.local_43_System_StringArray;
 if (this.logic_uScriptAct_ForEachListStringAuto_List_42.Length != b_Index + b_Array.Length) 
 { System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_42, b_Index + b_Array.Length); }
@@ -347,7 +347,7 @@ private void Relay_First_45()
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_First_45)) == true )
 { return; }
 System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
-int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = (int)( 0 );
+int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = 0;
 // Save_GUI_Objects is mirrored into the node's list on every call, so objects added or removed in
 // between are seen at once.
 logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
@@ -355,7 +355,7 @@ if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != logic
 { System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
 System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
 // The index is passed to every access mode, even though it only selects the object for AtIndex.
-this.logic_uScriptAct_AccessListGameObject_Index_45 = (System.Int32)(this.local_46_System_Int32);
+this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.First( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
 this.local_47_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_45;
 // The previous-object field is refreshed whenever the object changes or events are not yet
@@ -381,12 +381,12 @@ private void Relay_Last_45()
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_Last_45)) == true )
 { return; }
 System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
-int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = (int)( 0 );
+int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = 0;
 logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
 if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
 { System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
 System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
-this.logic_uScriptAct_AccessListGameObject_Index_45 = (System.Int32)(this.local_46_System_Int32);
+this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Last( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
 this.local_47_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_45;
 if ((this.local_47_UnityEngine_GameObject_previous != this.local_47_UnityEngine_GameObject) || (this.m_RegisteredForEvents == false))
@@ -408,12 +408,12 @@ private void Relay_Random_45()
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_Random_45)) == true )
 { return; }
 System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
-int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = (int)( 0 );
+int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = 0;
 logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
 if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
 { System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
 System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
-this.logic_uScriptAct_AccessListGameObject_Index_45 = (System.Int32)(this.local_46_System_Int32);
+this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Random( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
 this.local_47_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_45;
 if ((this.local_47_UnityEngine_GameObject_previous != this.local_47_UnityEngine_GameObject) || (this.m_RegisteredForEvents == false))
@@ -439,12 +439,12 @@ private void Relay_AtIndex_45()
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_AtIndex_45)) == true )
 { return; }
 System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
-int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = (int)( 0 );
+int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = 0;
 logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
 if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
 { System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
 System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
-this.logic_uScriptAct_AccessListGameObject_Index_45 = (System.Int32)(this.local_46_System_Int32);
+this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.AtIndex( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
 this.local_47_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_45;
 if ((this.local_47_UnityEngine_GameObject_previous != this.local_47_UnityEngine_GameObject) || (this.m_RegisteredForEvents == false))

@@ -89,173 +89,173 @@ public partial class SavePrefs : uScriptLogic
     /// When the float key has never been saved, the read returns 10 rather than 0, so a fresh
     /// install starts at 10.
     /// </summary>
-    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_0 = (float)10f;
-    private float logic_uScriptAct_GetPreferenceKeyFloat_Value_0 = (float)0f;
-    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_2 = (int)0;
-    private int logic_uScriptAct_GetPreferenceKeyInt_Value_2 = (int)0;
+    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_0 = 10f;
+    private float logic_uScriptAct_GetPreferenceKeyFloat_Value_0 = 0f;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_2 = 0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_Value_2 = 0;
     /// <summary>
     /// Each ForEachListStringAuto node keeps three fields: the current item, the index reached so
     /// far, and whether the loop is being stepped from outside. All three are kept between calls so
     /// iteration can continue over several passes, and the index has to go back to 0 before the
     /// list is walked again.
     /// </summary>
-    private string logic_uScriptAct_ForEachListStringAuto_Value_4 = (string)"";
+    private string logic_uScriptAct_ForEachListStringAuto_Value_4 = "";
     private int logic_uScriptAct_ForEachListStringAuto_currentIndex_4 = 0;
     private bool logic_uScriptAct_ForEachListStringAuto_Driven_4 = false;
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_6 = (int)0;
-    private float logic_uScriptAct_SetPreferenceKeyFloat_Value_7 = (float)0f;
-    private string logic_uScriptAct_ForEachListStringAuto_Value_8 = (string)"";
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_6 = 0;
+    private float logic_uScriptAct_SetPreferenceKeyFloat_Value_7 = 0f;
+    private string logic_uScriptAct_ForEachListStringAuto_Value_8 = "";
     private int logic_uScriptAct_ForEachListStringAuto_currentIndex_8 = 0;
     private bool logic_uScriptAct_ForEachListStringAuto_Driven_8 = false;
-    private string logic_uScriptAct_Concatenate_Result_9 = (string)"";
-    private string logic_uScriptAct_Concatenate_Result_12 = (string)"";
-    private float logic_uScriptAct_SetPreferenceKeyFloat_Value_21 = (float)0f;
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_22 = (int)0;
-    private string logic_uScriptAct_Concatenate_Result_23 = (string)"";
+    private string logic_uScriptAct_Concatenate_Result_9 = "";
+    private string logic_uScriptAct_Concatenate_Result_12 = "";
+    private float logic_uScriptAct_SetPreferenceKeyFloat_Value_21 = 0f;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_22 = 0;
+    private string logic_uScriptAct_Concatenate_Result_23 = "";
     /// <summary>
     /// When the float key has never been set, this second read returns 0, so the slot holds
     /// what the game reads.
     /// </summary>
-    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_26 = (float)0f;
-    private float logic_uScriptAct_GetPreferenceKeyFloat_Value_26 = (float)0f;
-    private string logic_uScriptAct_ForEachListStringAuto_Value_29 = (string)"";
+    private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_26 = 0f;
+    private float logic_uScriptAct_GetPreferenceKeyFloat_Value_26 = 0f;
+    private string logic_uScriptAct_ForEachListStringAuto_Value_29 = "";
     private int logic_uScriptAct_ForEachListStringAuto_currentIndex_29 = 0;
     private bool logic_uScriptAct_ForEachListStringAuto_Driven_29 = false;
-    private string logic_uScriptAct_ForEachListStringAuto_Value_31 = (string)"";
+    private string logic_uScriptAct_ForEachListStringAuto_Value_31 = "";
     private int logic_uScriptAct_ForEachListStringAuto_currentIndex_31 = 0;
     private bool logic_uScriptAct_ForEachListStringAuto_Driven_31 = false;
-    private string logic_uScriptAct_Concatenate_Result_33 = (string)"";
-    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_35 = (int)0;
-    private int logic_uScriptAct_GetPreferenceKeyInt_Value_35 = (int)0;
+    private string logic_uScriptAct_Concatenate_Result_33 = "";
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_35 = 0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_Value_35 = 0;
     /// <summary>
     /// Holds the system date both as text and as day, month and year numbers, read once per trigger
     /// and not refreshed between reads.
     /// </summary>
-    private string logic_uScriptAct_GetSystemDate_FullDate_37 = (string)"";
-    private string logic_uScriptAct_GetSystemDate_Day_37 = (string)"";
+    private string logic_uScriptAct_GetSystemDate_FullDate_37 = "";
+    private string logic_uScriptAct_GetSystemDate_Day_37 = "";
     private int logic_uScriptAct_GetSystemDate_DayOfMonth_37 = 0;
     private int logic_uScriptAct_GetSystemDate_Month_37 = 0;
     private int logic_uScriptAct_GetSystemDate_Year_37 = 0;
-    private string logic_uScriptAct_Concatenate_Result_38 = (string)"";
-    private string logic_uScriptAct_ForEachListStringAuto_Value_42 = (string)"";
+    private string logic_uScriptAct_Concatenate_Result_38 = "";
+    private string logic_uScriptAct_ForEachListStringAuto_Value_42 = "";
     private int logic_uScriptAct_ForEachListStringAuto_currentIndex_42 = 0;
     private bool logic_uScriptAct_ForEachListStringAuto_Driven_42 = false;
-    private int logic_uScriptAct_AccessListGameObject_Index_45 = (int)0;
+    private int logic_uScriptAct_AccessListGameObject_Index_45 = 0;
     private UnityEngine.GameObject logic_uScriptAct_AccessListGameObject_GameObj_45 = default(UnityEngine.GameObject);
-    private bool logic_uScriptAct_SetString_ToUpperCase_49 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_49 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_49 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_49 = (string)"";
-    private bool logic_uScriptAct_SetString_ToUpperCase_51 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_51 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_51 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_51 = (string)"";
-    private bool logic_uScriptAct_SetString_ToUpperCase_53 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_53 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_53 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_53 = (string)"";
-    private bool logic_uScriptAct_SetString_ToUpperCase_55 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_55 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_55 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_55 = (string)"";
-    private bool logic_uScriptAct_SetString_ToUpperCase_57 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_57 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_57 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_57 = (string)"";
-    private bool logic_uScriptAct_SetString_ToUpperCase_58 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_58 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_58 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_58 = (string)"";
-    private bool logic_uScriptAct_SetString_ToUpperCase_60 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_60 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_60 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_60 = (string)"";
-    private bool logic_uScriptAct_SetString_ToUpperCase_61 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_61 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_61 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_61 = (string)"";
-    private bool logic_uScriptAct_SetString_ToUpperCase_65 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_65 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_65 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_65 = (string)"";
+    private bool logic_uScriptAct_SetString_ToUpperCase_49 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_49 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_49 = false;
+    private string logic_uScriptAct_SetString_Target_49 = "";
+    private bool logic_uScriptAct_SetString_ToUpperCase_51 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_51 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_51 = false;
+    private string logic_uScriptAct_SetString_Target_51 = "";
+    private bool logic_uScriptAct_SetString_ToUpperCase_53 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_53 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_53 = false;
+    private string logic_uScriptAct_SetString_Target_53 = "";
+    private bool logic_uScriptAct_SetString_ToUpperCase_55 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_55 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_55 = false;
+    private string logic_uScriptAct_SetString_Target_55 = "";
+    private bool logic_uScriptAct_SetString_ToUpperCase_57 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_57 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_57 = false;
+    private string logic_uScriptAct_SetString_Target_57 = "";
+    private bool logic_uScriptAct_SetString_ToUpperCase_58 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_58 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_58 = false;
+    private string logic_uScriptAct_SetString_Target_58 = "";
+    private bool logic_uScriptAct_SetString_ToUpperCase_60 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_60 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_60 = false;
+    private string logic_uScriptAct_SetString_Target_60 = "";
+    private bool logic_uScriptAct_SetString_ToUpperCase_61 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_61 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_61 = false;
+    private string logic_uScriptAct_SetString_Target_61 = "";
+    private bool logic_uScriptAct_SetString_ToUpperCase_65 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_65 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_65 = false;
+    private string logic_uScriptAct_SetString_Target_65 = "";
     /// <summary>
     /// Index filled in by an IsInListString check; it has meaning only when the value was found in
     /// the list.
     /// </summary>
-    private int logic_uScriptAct_IsInListString_Index_67 = (int)0;
-    private int logic_uScriptAct_AccessListString_Index_70 = (int)0;
-    private string logic_uScriptAct_AccessListString_Value_70 = (string)"";
-    private int logic_uScriptAct_AccessListString_Index_75 = (int)0;
-    private string logic_uScriptAct_AccessListString_Value_75 = (string)"";
-    private bool logic_uScriptCon_CompareBool_Bool_76 = (bool)false;
-    private int logic_uScriptAct_IsInListString_Index_80 = (int)0;
-    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_81 = (int)0;
-    private int logic_uScriptAct_GetPreferenceKeyInt_Value_81 = (int)0;
-    private int logic_uScriptAct_AccessListString_Index_82 = (int)0;
-    private string logic_uScriptAct_AccessListString_Value_82 = (string)"";
+    private int logic_uScriptAct_IsInListString_Index_67 = 0;
+    private int logic_uScriptAct_AccessListString_Index_70 = 0;
+    private string logic_uScriptAct_AccessListString_Value_70 = "";
+    private int logic_uScriptAct_AccessListString_Index_75 = 0;
+    private string logic_uScriptAct_AccessListString_Value_75 = "";
+    private bool logic_uScriptCon_CompareBool_Bool_76 = false;
+    private int logic_uScriptAct_IsInListString_Index_80 = 0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_81 = 0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_Value_81 = 0;
+    private int logic_uScriptAct_AccessListString_Index_82 = 0;
+    private string logic_uScriptAct_AccessListString_Value_82 = "";
     /// <summary>
     /// Constant left-hand operand; the comparison tests whether the other value is 1.
     /// </summary>
-    private int logic_uScriptCon_CompareInt_A_85 = (int)1;
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_94 = (int)0;
-    private bool logic_uScriptAct_SetString_ToUpperCase_97 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_97 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_97 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_97 = (string)"";
-    private string logic_uScriptAct_GetPreferenceKeyString_Value_99 = (string)"";
-    private string logic_uScriptAct_Concatenate_Result_101 = (string)"";
-    private string logic_uScriptAct_GetPreferenceKeyString_Value_104 = (string)"";
-    private bool logic_uScriptAct_SetString_ToUpperCase_106 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_106 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_106 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_106 = (string)"";
+    private int logic_uScriptCon_CompareInt_A_85 = 1;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_94 = 0;
+    private bool logic_uScriptAct_SetString_ToUpperCase_97 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_97 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_97 = false;
+    private string logic_uScriptAct_SetString_Target_97 = "";
+    private string logic_uScriptAct_GetPreferenceKeyString_Value_99 = "";
+    private string logic_uScriptAct_Concatenate_Result_101 = "";
+    private string logic_uScriptAct_GetPreferenceKeyString_Value_104 = "";
+    private bool logic_uScriptAct_SetString_ToUpperCase_106 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_106 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_106 = false;
+    private string logic_uScriptAct_SetString_Target_106 = "";
     /// <summary>
     /// SingleFrame false means the delay runs for its set duration and not just one frame; the
     /// DrivenDelay flag records whether the delay is being advanced from outside.
     /// </summary>
-    private bool logic_uScriptAct_Delay_SingleFrame_109 = (bool)false;
+    private bool logic_uScriptAct_Delay_SingleFrame_109 = false;
     private bool logic_uScriptAct_Delay_DrivenDelay_109 = false;
     /// <summary>
     /// The default time scale of 1 runs the game at normal speed; 0 would pause time-based updates
     /// and larger values would speed them up.
     /// </summary>
-    private float logic_uScriptAct_SetGameTime_TimeScale_110 = (float)1f;
+    private float logic_uScriptAct_SetGameTime_TimeScale_110 = 1f;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_111 = default(UnityEngine.AudioClip);
-    private bool logic_uScriptAct_SetString_ToUpperCase_113 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_113 = (bool)true;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_113 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_113 = (string)"";
-    private string logic_uScriptAct_Concatenate_Result_115 = (string)"";
-    private string logic_uScriptAct_Concatenate_Result_118 = (string)"";
-    private string logic_uScriptAct_GetPreferenceKeyString_Value_120 = (string)"";
-    private string logic_uScriptAct_Concatenate_Result_121 = (string)"";
-    private bool logic_uScriptAct_Delay_SingleFrame_123 = (bool)false;
+    private bool logic_uScriptAct_SetString_ToUpperCase_113 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_113 = true;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_113 = false;
+    private string logic_uScriptAct_SetString_Target_113 = "";
+    private string logic_uScriptAct_Concatenate_Result_115 = "";
+    private string logic_uScriptAct_Concatenate_Result_118 = "";
+    private string logic_uScriptAct_GetPreferenceKeyString_Value_120 = "";
+    private string logic_uScriptAct_Concatenate_Result_121 = "";
+    private bool logic_uScriptAct_Delay_SingleFrame_123 = false;
     private bool logic_uScriptAct_Delay_DrivenDelay_123 = false;
-    private string logic_uScriptAct_GetPreferenceKeyString_Value_124 = (string)"";
+    private string logic_uScriptAct_GetPreferenceKeyString_Value_124 = "";
     private int logic_uScriptAct_GetStringLength_IntValue_125 = 0;
     private float logic_uScriptAct_GetStringLength_FloatValue_125 = 0f;
-    private string logic_uScriptAct_GetStringLength_StringValue_125 = (string)"";
+    private string logic_uScriptAct_GetStringLength_StringValue_125 = "";
     /// <summary>
     /// Constant left-hand operand; a string length is compared against 3 before a substring is
     /// taken from position 0, which keeps the substring from reading past the end of a shorter
     /// string.
     /// </summary>
-    private int logic_uScriptCon_CompareInt_A_126 = (int)3;
-    private string logic_uScriptAct_Concatenate_Result_127 = (string)"";
+    private int logic_uScriptCon_CompareInt_A_126 = 3;
+    private string logic_uScriptAct_Concatenate_Result_127 = "";
     /// <summary>
     /// The substring always starts at the first character.
     /// </summary>
-    private int logic_uScriptAct_GetSubString_StartPos_128 = (int)0;
-    private string logic_uScriptAct_GetSubString_Result_128 = (string)"";
-    private bool logic_uScriptAct_SetString_ToUpperCase_132 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_132 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_132 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_132 = (string)"";
-    private bool logic_uScriptAct_SetString_ToUpperCase_133 = (bool)false;
-    private bool logic_uScriptAct_SetString_ToLowerCase_133 = (bool)false;
-    private bool logic_uScriptAct_SetString_TrimWhitespace_133 = (bool)false;
-    private string logic_uScriptAct_SetString_Target_133 = (string)"";
-    private bool logic_uScriptAct_Delay_SingleFrame_146 = (bool)false;
+    private int logic_uScriptAct_GetSubString_StartPos_128 = 0;
+    private string logic_uScriptAct_GetSubString_Result_128 = "";
+    private bool logic_uScriptAct_SetString_ToUpperCase_132 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_132 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_132 = false;
+    private string logic_uScriptAct_SetString_Target_132 = "";
+    private bool logic_uScriptAct_SetString_ToUpperCase_133 = false;
+    private bool logic_uScriptAct_SetString_ToLowerCase_133 = false;
+    private bool logic_uScriptAct_SetString_TrimWhitespace_133 = false;
+    private string logic_uScriptAct_SetString_Target_133 = "";
+    private bool logic_uScriptAct_Delay_SingleFrame_146 = false;
     private bool logic_uScriptAct_Delay_DrivenDelay_146 = false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_147 = default(UnityEngine.AudioClip);
     /// <summary>
