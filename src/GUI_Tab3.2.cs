@@ -9,8 +9,8 @@ public partial class GUI_Tab3 : uScriptLogic
     /// defaults. If both are left at zero, the move-to-location step does not move the camera at
     /// all.
     /// </summary>
-    public  UnityEngine.Vector3 camera_intial_position = (UnityEngine.Vector3) new Vector3( (float)(0), (float)(0), (float)(0) );
-    public  UnityEngine.Vector3 camera_tab_position = (UnityEngine.Vector3) new Vector3( (float)(0), (float)(0), (float)(0) );
+    public  UnityEngine.Vector3 camera_intial_position = new Vector3( (float)(0), (float)(0), (float)(0) );
+    public  UnityEngine.Vector3 camera_tab_position = new Vector3( (float)(0), (float)(0), (float)(0) );
     private UnityEngine.Rect local_25_UnityEngine_Rect = new UnityEngine.Rect( (float)(0), (float)(0), (float)(0), (float)(0) );
     private UnityEngine.Vector3 local_53_UnityEngine_Vector3 = new Vector3( (float)(0), (float)(0), (float)(0) );
     /// <summary>
@@ -31,7 +31,7 @@ public partial class GUI_Tab3 : uScriptLogic
     /// earlier. Renaming a key here without renaming every reader and writer of it makes the read
     /// fall back to whatever the preference store returns for a missing key.
     /// </summary>
-    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_3 = (string) "tab3_switch";
+    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_3 = "tab3_switch";
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_3 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_3 = new uScriptAct_SetPreferenceKeyInt( );
     bool logic_uScriptAct_SetComponentsRect_Out_6 = true;
@@ -40,8 +40,8 @@ public partial class GUI_Tab3 : uScriptLogic
     /// "tab3update" is written by four nodes (7, 47, 62, 77) and read by two (33, 69). Nodes 7 and
     /// 62 always store 1; the values stored by 47 and 77 are supplied at run time.
     /// </summary>
-    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_7 = (string) "tab3update";
-    int logic_uScriptAct_SetPreferenceKeyInt_Value_7 = (int) 1;
+    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_7 = "tab3update";
+    int logic_uScriptAct_SetPreferenceKeyInt_Value_7 = 1;
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_7 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_7 = new uScriptAct_SetPreferenceKeyInt( );
     /// <summary>
@@ -61,12 +61,12 @@ public partial class GUI_Tab3 : uScriptLogic
     /// changing the delay at node 32 puts the two out of step.
     /// </summary>
     float logic_uScriptAct_InterpolateFloatLinearSmooth_time_11 = (float) 1;
-    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_11 = (bool) true;
+    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_11 = true;
     /// <summary>
     /// loopCount is -1 here and at nodes 19 and 70. Keep all three the same so the float and rect
     /// animations repeat in the same way.
     /// </summary>
-    int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_11 = (int) -1;
+    int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_11 = -1;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_Started_11 = true;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_Stopped_11 = true;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolating_11 = true;
@@ -74,7 +74,7 @@ public partial class GUI_Tab3 : uScriptLogic
     uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_11 = new uScriptAct_InterpolateFloatLinearSmooth( );
     
     UnityEngine.GameObject[] logic_uScriptAct_MoveToLocation_targetArray_14 = new UnityEngine.GameObject[] {};
-    UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_14 = (UnityEngine.Vector3) new Vector3( (float)(0), (float)(0), (float)(0) );
+    UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_14 = new Vector3( (float)(0), (float)(0), (float)(0) );
     bool logic_uScriptAct_MoveToLocation_Out_14 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_14 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_14 = new uScriptAct_MoveToLocation( );
@@ -83,13 +83,13 @@ public partial class GUI_Tab3 : uScriptLogic
     /// The panel's rect is saved under "Tab3_rect", so the slide position can be restored from
     /// preferences rather than recomputed.
     /// </summary>
-    string logic_uScriptAct_SetPreferenceKeyRect_KeyName_16 = (string) "Tab3_rect";
+    string logic_uScriptAct_SetPreferenceKeyRect_KeyName_16 = "Tab3_rect";
     UnityEngine.Rect logic_uScriptAct_SetPreferenceKeyRect_Value_16 = new Rect( );
     bool logic_uScriptAct_SetPreferenceKeyRect_Out_16 = true;
     uScriptAct_SetPreferenceKeyRect logic_uScriptAct_SetPreferenceKeyRect_uScriptAct_SetPreferenceKeyRect_16 = new uScriptAct_SetPreferenceKeyRect( );
     
-    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_19 = (bool) true;
-    int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_19 = (int) -1;
+    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_19 = true;
+    int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_19 = -1;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_Started_19 = true;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_Stopped_19 = true;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolating_19 = true;
@@ -102,7 +102,7 @@ public partial class GUI_Tab3 : uScriptLogic
     /// Comparisons 26 and 43 test against 3 (this tab's index) and comparisons 29 and 66 against 1.
     /// Only the outputs wired in the graph matter; the other result flags are never read.
     /// </summary>
-    int logic_uScriptCon_CompareInt_B_26 = (int) 3;
+    int logic_uScriptCon_CompareInt_B_26 = 3;
     bool logic_uScriptCon_CompareInt_GreaterThan_26 = true;
     bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_26 = true;
     bool logic_uScriptCon_CompareInt_EqualTo_26 = true;
@@ -110,7 +110,7 @@ public partial class GUI_Tab3 : uScriptLogic
     bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_26 = true;
     bool logic_uScriptCon_CompareInt_LessThan_26 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_26 = new uScriptCon_CompareInt( );
-    int logic_uScriptCon_CompareInt_B_29 = (int) 1;
+    int logic_uScriptCon_CompareInt_B_29 = 1;
     bool logic_uScriptCon_CompareInt_GreaterThan_29 = true;
     bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_29 = true;
     bool logic_uScriptCon_CompareInt_EqualTo_29 = true;
@@ -124,10 +124,10 @@ public partial class GUI_Tab3 : uScriptLogic
     /// which must exist in the skin applied by node 55 or the button falls back to an unstyled
     /// look.
     /// </summary>
-    string logic_uScriptAct_GUIButton_Text_30 = (string) "";
+    string logic_uScriptAct_GUIButton_Text_30 = "";
     UnityEngine.Rect logic_uScriptAct_GUIButton_Position_30 = new UnityEngine.Rect( );
-    string logic_uScriptAct_GUIButton_ToolTip_30 = (string) "";
-    string logic_uScriptAct_GUIButton_guiStyle_30 = (string) "Slider Tab";
+    string logic_uScriptAct_GUIButton_ToolTip_30 = "";
+    string logic_uScriptAct_GUIButton_guiStyle_30 = "Slider Tab";
     bool logic_uScriptAct_GUIButton_Out_30 = true;
     uScriptAct_GUIButton logic_uScriptAct_GUIButton_uScriptAct_GUIButton_30 = new uScriptAct_GUIButton( );
     /// <summary>
@@ -144,7 +144,7 @@ public partial class GUI_Tab3 : uScriptLogic
     /// This read of "tab3update" and the one at 69 are polled by the graph. A tab change made
     /// elsewhere is only seen on the next read, not the moment it is written.
     /// </summary>
-    string logic_uScriptAct_GetPreferenceKeyInt_KeyName_33 = (string) "tab3update";
+    string logic_uScriptAct_GetPreferenceKeyInt_KeyName_33 = "tab3update";
     bool logic_uScriptAct_GetPreferenceKeyInt_Out_33 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_33 = new uScriptAct_GetPreferenceKeyInt( );
     bool logic_uScriptCon_CompareInt_GreaterThan_34 = true;
@@ -159,24 +159,24 @@ public partial class GUI_Tab3 : uScriptLogic
     /// by three separate nodes below. The value 3 identifies this tab, so it must stay equal to the
     /// B operands of the 3-comparisons and unique among the tabs.
     /// </summary>
-    string logic_uScriptAct_GetPreferenceKeyInt_KeyName_36 = (string) "tab_index";
+    string logic_uScriptAct_GetPreferenceKeyInt_KeyName_36 = "tab_index";
     bool logic_uScriptAct_GetPreferenceKeyInt_Out_36 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_36 = new uScriptAct_GetPreferenceKeyInt( );
-    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_37 = (string) "tab_index";
+    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_37 = "tab_index";
     /// <summary>
     /// Writing 3 marks this panel as the active tab. The comparisons against 3 further down depend
     /// on this exact number.
     /// </summary>
-    int logic_uScriptAct_SetPreferenceKeyInt_Value_37 = (int) 3;
+    int logic_uScriptAct_SetPreferenceKeyInt_Value_37 = 3;
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_37 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_37 = new uScriptAct_SetPreferenceKeyInt( );
     
     bool logic_uScriptAct_DivideFloat_Out_39 = true;
     uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_39 = new uScriptAct_DivideFloat( );
-    UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_41 = (UnityEngine.Vector3) new Vector3( (float)(0), (float)(0), (float)(0) );
+    UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_41 = new Vector3( (float)(0), (float)(0), (float)(0) );
     bool logic_uScriptAct_SetVector3_Out_41 = true;
     uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_41 = new uScriptAct_SetVector3( );
-    int logic_uScriptCon_CompareInt_B_43 = (int) 3;
+    int logic_uScriptCon_CompareInt_B_43 = 3;
     bool logic_uScriptCon_CompareInt_GreaterThan_43 = true;
     bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_43 = true;
     bool logic_uScriptCon_CompareInt_EqualTo_43 = true;
@@ -185,13 +185,13 @@ public partial class GUI_Tab3 : uScriptLogic
     bool logic_uScriptCon_CompareInt_LessThan_43 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_43 = new uScriptCon_CompareInt( );
     
-    string logic_uScriptAct_GetPreferenceKeyInt_KeyName_44 = (string) "tab3_switch";
+    string logic_uScriptAct_GetPreferenceKeyInt_KeyName_44 = "tab3_switch";
     bool logic_uScriptAct_GetPreferenceKeyInt_Out_44 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_44 = new uScriptAct_GetPreferenceKeyInt( );
     bool logic_uScriptAct_SetFloat_Out_45 = true;
     uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_45 = new uScriptAct_SetFloat( );
     
-    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_47 = (string) "tab3update";
+    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_47 = "tab3update";
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_47 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_47 = new uScriptAct_SetPreferenceKeyInt( );
     bool logic_uScriptAct_DivideFloat_Out_54 = true;
@@ -202,7 +202,7 @@ public partial class GUI_Tab3 : uScriptLogic
     /// </summary>
     bool logic_uScriptAct_GUISetSkin_Out_55 = true;
     uScriptAct_GUISetSkin logic_uScriptAct_GUISetSkin_uScriptAct_GUISetSkin_55 = new uScriptAct_GUISetSkin( );
-    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_57 = (string) "tab3open";
+    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_57 = "tab3open";
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_57 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_57 = new uScriptAct_SetPreferenceKeyInt( );
     
@@ -210,8 +210,8 @@ public partial class GUI_Tab3 : uScriptLogic
     /// FocusedControl is an empty string when no named GUI control has keyboard focus.
     /// </summary>
     string event_UnityEngine_GameObject_FocusedControl_58 = "";
-    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_62 = (string) "tab3update";
-    int logic_uScriptAct_SetPreferenceKeyInt_Value_62 = (int) 1;
+    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_62 = "tab3update";
+    int logic_uScriptAct_SetPreferenceKeyInt_Value_62 = 1;
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_62 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_62 = new uScriptAct_SetPreferenceKeyInt( );
     bool logic_uScriptCon_CompareInt_GreaterThan_63 = true;
@@ -221,10 +221,10 @@ public partial class GUI_Tab3 : uScriptLogic
     bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_63 = true;
     bool logic_uScriptCon_CompareInt_LessThan_63 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_63 = new uScriptCon_CompareInt( );
-    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_65 = (string) "tab_index";
+    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_65 = "tab_index";
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_65 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_65 = new uScriptAct_SetPreferenceKeyInt( );
-    int logic_uScriptCon_CompareInt_B_66 = (int) 1;
+    int logic_uScriptCon_CompareInt_B_66 = 1;
     bool logic_uScriptCon_CompareInt_GreaterThan_66 = true;
     bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_66 = true;
     bool logic_uScriptCon_CompareInt_EqualTo_66 = true;
@@ -232,22 +232,22 @@ public partial class GUI_Tab3 : uScriptLogic
     bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_66 = true;
     bool logic_uScriptCon_CompareInt_LessThan_66 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_66 = new uScriptCon_CompareInt( );
-    UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_67 = (UnityEngine.Vector3) new Vector3( (float)(0), (float)(0), (float)(0) );
+    UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_67 = new Vector3( (float)(0), (float)(0), (float)(0) );
     bool logic_uScriptAct_SetVector3_Out_67 = true;
     uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_67 = new uScriptAct_SetVector3( );
     /// <summary>
     /// This panel writes a "tab1_" key, so its state reaches into another tab's preferences. Keep
     /// the key name in step with that tab.
     /// </summary>
-    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_68 = (string) "tab1_teleport";
+    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_68 = "tab1_teleport";
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_68 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_68 = new uScriptAct_SetPreferenceKeyInt( );
-    string logic_uScriptAct_GetPreferenceKeyInt_KeyName_69 = (string) "tab3update";
+    string logic_uScriptAct_GetPreferenceKeyInt_KeyName_69 = "tab3update";
     bool logic_uScriptAct_GetPreferenceKeyInt_Out_69 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_69 = new uScriptAct_GetPreferenceKeyInt( );
     UnityEngine.Rect logic_uScriptAct_InterpolateRectLinearSmooth_startValue_70 = new UnityEngine.Rect( );
     UnityEngine.Rect logic_uScriptAct_InterpolateRectLinearSmooth_endValue_70 = new UnityEngine.Rect( );
-    int logic_uScriptAct_InterpolateRectLinearSmooth_loopCount_70 = (int) -1;
+    int logic_uScriptAct_InterpolateRectLinearSmooth_loopCount_70 = -1;
     bool logic_uScriptAct_InterpolateRectLinearSmooth_Started_70 = true;
     bool logic_uScriptAct_InterpolateRectLinearSmooth_Stopped_70 = true;
     bool logic_uScriptAct_InterpolateRectLinearSmooth_Interpolating_70 = true;
@@ -258,35 +258,35 @@ public partial class GUI_Tab3 : uScriptLogic
     /// this name, the node takes its GameObjectNotFound path and no camera rect or position is
     /// driven.
     /// </summary>
-    string logic_uScriptAct_GetGameObjectByName_Name_75 = (string) "Orbit Camera";
+    string logic_uScriptAct_GetGameObjectByName_Name_75 = "Orbit Camera";
     bool logic_uScriptAct_GetGameObjectByName_Out_75 = true;
     bool logic_uScriptAct_GetGameObjectByName_GameObjectFound_75 = true;
     bool logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_75 = true;
     uScriptAct_GetGameObjectByName logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_75 = new uScriptAct_GetGameObjectByName( );
-    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_76 = (string) "tab_index";
+    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_76 = "tab_index";
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_76 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_76 = new uScriptAct_SetPreferenceKeyInt( );
-    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_77 = (string) "tab3update";
+    string logic_uScriptAct_SetPreferenceKeyInt_KeyName_77 = "tab3update";
     bool logic_uScriptAct_SetPreferenceKeyInt_Out_77 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_77 = new uScriptAct_SetPreferenceKeyInt( );
     /// <summary>
     /// The spawned instance is named "GUITab32", which is not one of the names looked up for
     /// destruction below. An instance spawned here is therefore not matched by those lookups.
     /// </summary>
-    string logic_uScriptAct_SpawnPrefab_PrefabName_78 = (string) "GUITab32";
+    string logic_uScriptAct_SpawnPrefab_PrefabName_78 = "GUITab32";
     /// <summary>
     /// An empty ResourcePath means the prefab is named by PrefabName alone, with no subfolder
     /// prefix.
     /// </summary>
-    string logic_uScriptAct_SpawnPrefab_ResourcePath_78 = (string) "";
-    string logic_uScriptAct_SpawnPrefab_SpawnedName_78 = (string) "GUITab32";
-    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_78 = (UnityEngine.Vector3) new Vector3( (float)(0), (float)(0), (float)(0) );
+    string logic_uScriptAct_SpawnPrefab_ResourcePath_78 = "";
+    string logic_uScriptAct_SpawnPrefab_SpawnedName_78 = "GUITab32";
+    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_78 = new Vector3( (float)(0), (float)(0), (float)(0) );
     /// <summary>
     /// With Immediate set to true, the prefab is instantiated at once rather than deferred. The
     /// spawn lands at the zero LocationOffset, so the prefab's own placement decides where it
     /// appears.
     /// </summary>
-    bool logic_uScriptAct_SpawnPrefab_Immediate_78 = (bool) true;
+    bool logic_uScriptAct_SpawnPrefab_Immediate_78 = true;
     uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_78 = new uScriptAct_SpawnPrefab( );
     /// <summary>
     /// The destroy targets start as empty arrays and are filled from the name lookups. When a
@@ -302,7 +302,7 @@ public partial class GUI_Tab3 : uScriptLogic
     /// This keeps a destroy and its respawn paired to the same object; a changed SpawnedName breaks
     /// the pairing.
     /// </summary>
-    string logic_uScriptAct_GetGameObjectByName_Name_82 = (string) "GUITab4";
+    string logic_uScriptAct_GetGameObjectByName_Name_82 = "GUITab4";
     bool logic_uScriptAct_GetGameObjectByName_Out_82 = true;
     bool logic_uScriptAct_GetGameObjectByName_GameObjectFound_82 = true;
     bool logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_82 = true;
@@ -311,7 +311,7 @@ public partial class GUI_Tab3 : uScriptLogic
     bool logic_uScriptAct_Destroy_Out_84 = true;
     bool logic_uScriptAct_Destroy_ObjectsDestroyed_84 = true;
     uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_84 = new uScriptAct_Destroy( );
-    string logic_uScriptAct_GetGameObjectByName_Name_85 = (string) "GUITab5";
+    string logic_uScriptAct_GetGameObjectByName_Name_85 = "GUITab5";
     bool logic_uScriptAct_GetGameObjectByName_Out_85 = true;
     bool logic_uScriptAct_GetGameObjectByName_GameObjectFound_85 = true;
     bool logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_85 = true;
@@ -320,7 +320,7 @@ public partial class GUI_Tab3 : uScriptLogic
     bool logic_uScriptAct_Destroy_Out_86 = true;
     bool logic_uScriptAct_Destroy_ObjectsDestroyed_86 = true;
     uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_86 = new uScriptAct_Destroy( );
-    string logic_uScriptAct_GetGameObjectByName_Name_88 = (string) "GUITab6";
+    string logic_uScriptAct_GetGameObjectByName_Name_88 = "GUITab6";
     bool logic_uScriptAct_GetGameObjectByName_Out_88 = true;
     bool logic_uScriptAct_GetGameObjectByName_GameObjectFound_88 = true;
     bool logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_88 = true;
@@ -329,7 +329,7 @@ public partial class GUI_Tab3 : uScriptLogic
     bool logic_uScriptAct_Destroy_Out_89 = true;
     bool logic_uScriptAct_Destroy_ObjectsDestroyed_89 = true;
     uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_89 = new uScriptAct_Destroy( );
-    string logic_uScriptAct_GetGameObjectByName_Name_91 = (string) "GUITab2";
+    string logic_uScriptAct_GetGameObjectByName_Name_91 = "GUITab2";
     bool logic_uScriptAct_GetGameObjectByName_Out_91 = true;
     bool logic_uScriptAct_GetGameObjectByName_GameObjectFound_91 = true;
     bool logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_91 = true;
@@ -338,35 +338,35 @@ public partial class GUI_Tab3 : uScriptLogic
     bool logic_uScriptAct_Destroy_Out_92 = true;
     bool logic_uScriptAct_Destroy_ObjectsDestroyed_92 = true;
     uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_92 = new uScriptAct_Destroy( );
-    string logic_uScriptAct_SpawnPrefab_PrefabName_94 = (string) "GUITab2";
-    string logic_uScriptAct_SpawnPrefab_ResourcePath_94 = (string) "";
-    string logic_uScriptAct_SpawnPrefab_SpawnedName_94 = (string) "GUITab2";
-    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_94 = (UnityEngine.Vector3) new Vector3( (float)(0), (float)(0), (float)(0) );
-    bool logic_uScriptAct_SpawnPrefab_Immediate_94 = (bool) true;
+    string logic_uScriptAct_SpawnPrefab_PrefabName_94 = "GUITab2";
+    string logic_uScriptAct_SpawnPrefab_ResourcePath_94 = "";
+    string logic_uScriptAct_SpawnPrefab_SpawnedName_94 = "GUITab2";
+    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_94 = new Vector3( (float)(0), (float)(0), (float)(0) );
+    bool logic_uScriptAct_SpawnPrefab_Immediate_94 = true;
     uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_94 = new uScriptAct_SpawnPrefab( );
-    string logic_uScriptAct_SpawnPrefab_PrefabName_97 = (string) "GUITab4";
-    string logic_uScriptAct_SpawnPrefab_ResourcePath_97 = (string) "";
-    string logic_uScriptAct_SpawnPrefab_SpawnedName_97 = (string) "GUITab4";
-    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_97 = (UnityEngine.Vector3) new Vector3( (float)(0), (float)(0), (float)(0) );
-    bool logic_uScriptAct_SpawnPrefab_Immediate_97 = (bool) true;
+    string logic_uScriptAct_SpawnPrefab_PrefabName_97 = "GUITab4";
+    string logic_uScriptAct_SpawnPrefab_ResourcePath_97 = "";
+    string logic_uScriptAct_SpawnPrefab_SpawnedName_97 = "GUITab4";
+    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_97 = new Vector3( (float)(0), (float)(0), (float)(0) );
+    bool logic_uScriptAct_SpawnPrefab_Immediate_97 = true;
     uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_97 = new uScriptAct_SpawnPrefab( );
-    string logic_uScriptAct_SpawnPrefab_PrefabName_100 = (string) "GUITab5";
-    string logic_uScriptAct_SpawnPrefab_ResourcePath_100 = (string) "";
-    string logic_uScriptAct_SpawnPrefab_SpawnedName_100 = (string) "GUITab5";
-    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_100 = (UnityEngine.Vector3) new Vector3( (float)(0), (float)(0), (float)(0) );
-    bool logic_uScriptAct_SpawnPrefab_Immediate_100 = (bool) true;
+    string logic_uScriptAct_SpawnPrefab_PrefabName_100 = "GUITab5";
+    string logic_uScriptAct_SpawnPrefab_ResourcePath_100 = "";
+    string logic_uScriptAct_SpawnPrefab_SpawnedName_100 = "GUITab5";
+    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_100 = new Vector3( (float)(0), (float)(0), (float)(0) );
+    bool logic_uScriptAct_SpawnPrefab_Immediate_100 = true;
     uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_100 = new uScriptAct_SpawnPrefab( );
-    string logic_uScriptAct_SpawnPrefab_PrefabName_103 = (string) "GUITab6";
-    string logic_uScriptAct_SpawnPrefab_ResourcePath_103 = (string) "";
-    string logic_uScriptAct_SpawnPrefab_SpawnedName_103 = (string) "GUITab6";
-    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_103 = (UnityEngine.Vector3) new Vector3( (float)(0), (float)(0), (float)(0) );
-    bool logic_uScriptAct_SpawnPrefab_Immediate_103 = (bool) true;
+    string logic_uScriptAct_SpawnPrefab_PrefabName_103 = "GUITab6";
+    string logic_uScriptAct_SpawnPrefab_ResourcePath_103 = "";
+    string logic_uScriptAct_SpawnPrefab_SpawnedName_103 = "GUITab6";
+    UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_103 = new Vector3( (float)(0), (float)(0), (float)(0) );
+    bool logic_uScriptAct_SpawnPrefab_Immediate_103 = true;
     uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_103 = new uScriptAct_SpawnPrefab( );
     /// <summary>
     /// This 0.2 duration is much shorter than the 1.0 delay at node 32, so the two gate separate
     /// steps.
     /// </summary>
-    float logic_uScriptAct_Delay_Duration_106 = (float) 0.2f;
+    float logic_uScriptAct_Delay_Duration_106 = 0.2f;
     bool logic_uScriptAct_Delay_Immediate_106 = true;
     bool logic_uScriptAct_Delay_AfterDelay_106 = true;
     bool logic_uScriptAct_Delay_Stopped_106 = true;
@@ -408,7 +408,7 @@ public partial class GUI_Tab3 : uScriptLogic
         {
             // Camera.rect is in normalized viewport units (0 to 1), not pixels. A rect of (0, 0,
             // 0.5, 1) gives this camera the left half of the screen, whatever the screen size.
-            gameObjectOwnerTemp.rect = (UnityEngine.Rect)property_rect_Detox_ScriptEditor_Parameter_rect_71;
+            gameObjectOwnerTemp.rect = property_rect_Detox_ScriptEditor_Parameter_rect_71;
         }
     }
 }

@@ -106,16 +106,16 @@ public partial class GUI_Tab3 : uScriptLogic
 		/// Integer constants used as inputs to the graph's compare and preference nodes; tabs are
 		/// numbered from 0 so the stored choice and these values must use the same numbering.
 		/// </summary>
-		private int local_23_System_Int32 = (int)1;
+		private int local_23_System_Int32 = 1;
 
 		/// <summary>
 		/// Holds the last seen value of local_28 so a swap to another object can be noticed; it is
 		/// updated only when the graph compares and copies the pair.
 		/// </summary>
 		private UnityEngine.GameObject local_28_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		private int local_46_System_Int32 = (int)0;
+		private int local_46_System_Int32 = 0;
 
-		private int local_48_System_Int32 = (int)1;
+		private int local_48_System_Int32 = 1;
 
 		/// <summary>
 		/// Duration and delay inputs, in seconds, for slide and wait nodes; they are kept separate
@@ -123,7 +123,7 @@ public partial class GUI_Tab3 : uScriptLogic
 		/// </summary>
 		private float local_49_System_Single = (float)0.8;
 
-		private int local_5_System_Int32 = (int)0;
+		private int local_5_System_Int32 = 0;
 
 		private float local_52_System_Single = (float)0.8;
 
@@ -160,8 +160,8 @@ public partial class GUI_Tab3 : uScriptLogic
 		/// when it is false.
 		/// </summary>
 		float	logic_uScriptAct_Delay_Duration_1	=	(float)0.25;
-		bool	logic_uScriptAct_Delay_SingleFrame_1	= (bool) false;
-		bool	logic_uScriptAct_Delay_DrivenDelay_1	= (bool) false;
+		bool	logic_uScriptAct_Delay_SingleFrame_1	= false;
+		bool	logic_uScriptAct_Delay_DrivenDelay_1	= false;
 		int	logic_uScriptAct_SetPreferenceKeyInt_Value_3	=0;	
 		float	logic_uScriptAct_SetComponentsRect_Left_6	=(float)0;	
 		float	logic_uScriptAct_SetComponentsRect_Top_6	=(float)0;
@@ -198,8 +198,8 @@ public partial class GUI_Tab3 : uScriptLogic
 		uScript_Lerper.LoopType	logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_11	= uScript_Lerper.LoopType.none;	
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_11	=	(float)0;
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_11	=(float)0;
-		bool	logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_11	= (bool) false;
-		bool	logic_uScriptAct_MoveToLocation_asOffset_14	= (bool) false;
+		bool	logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_11	= false;
+		bool	logic_uScriptAct_MoveToLocation_asOffset_14	= false;
 		float	logic_uScriptAct_MoveToLocation_totalTime_14	=	(float)2;
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19	=0;	
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19	=(float)0;	
@@ -207,7 +207,7 @@ public partial class GUI_Tab3 : uScriptLogic
 		uScript_Lerper.LoopType	logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_19	= uScript_Lerper.LoopType.none;	
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_19	=	(float)0;
 		float	logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19	=(float)0;
-		bool	logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_19	= (bool) false;
+		bool	logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_19	= false;
 		float	logic_uScriptAct_SetFloat_Value_20	=0;	
 		float	logic_uScriptAct_SetFloat_Target_20	=0;	
 		int	logic_uScriptCon_CompareInt_A_26	=0;	
@@ -218,8 +218,8 @@ public partial class GUI_Tab3 : uScriptLogic
 		/// </summary>
 		int	logic_uScriptAct_GUIButton_identifier_30	=	29;
 		UnityEngine.Texture2D	logic_uScriptAct_GUIButton_Texture_30	= default(UnityEngine.Texture2D);	
-		bool	logic_uScriptAct_Delay_SingleFrame_32	= (bool) true;
-		bool	logic_uScriptAct_Delay_DrivenDelay_32	= (bool) false;
+		bool	logic_uScriptAct_Delay_SingleFrame_32	= true;
+		bool	logic_uScriptAct_Delay_DrivenDelay_32	= false;
 		/// <summary>
 		/// Returned when no stored tab choice exists, so a first run opens at tab 0.
 		/// </summary>
@@ -266,9 +266,9 @@ public partial class GUI_Tab3 : uScriptLogic
 		/// False turns off smoothing, so the rect moves at a steady linear rate over the 0.8
 		/// seconds.
 		/// </summary>
-		bool	logic_uScriptAct_InterpolateRectLinearSmooth_smooth_70	= (bool) false;
+		bool	logic_uScriptAct_InterpolateRectLinearSmooth_smooth_70	= false;
 		UnityEngine.Rect	logic_uScriptAct_InterpolateRectLinearSmooth_currentValue_70	= new UnityEngine.Rect( (float) 0, (float) 0, (float) 0, (float) 0);
-		bool	logic_uScriptAct_InterpolateRectLinearSmooth_Driven_70	= (bool) false;
+		bool	logic_uScriptAct_InterpolateRectLinearSmooth_Driven_70	= false;
 		UnityEngine.GameObject	logic_uScriptAct_GetGameObjectByName_gameObject_75	= default(UnityEngine.GameObject);	
 		int	logic_uScriptAct_SetPreferenceKeyInt_Value_76	=	0;
 		int	logic_uScriptAct_SetPreferenceKeyInt_Value_77	=	0;
@@ -284,19 +284,19 @@ public partial class GUI_Tab3 : uScriptLogic
 		/// it was found and can finish its current update.
 		/// </summary>
 		float	logic_uScriptAct_Destroy_DelayTime_81	=	(float)0.1;
-		bool	logic_uScriptAct_Destroy_WaitOneTick_81	= (bool) true;
+		bool	logic_uScriptAct_Destroy_WaitOneTick_81	= true;
 		UnityEngine.GameObject	logic_uScriptAct_GetGameObjectByName_gameObject_82	= default(UnityEngine.GameObject);	
 		float	logic_uScriptAct_Destroy_DelayTime_84	=	(float)0.1;
-		bool	logic_uScriptAct_Destroy_WaitOneTick_84	= (bool) true;
+		bool	logic_uScriptAct_Destroy_WaitOneTick_84	= true;
 		UnityEngine.GameObject	logic_uScriptAct_GetGameObjectByName_gameObject_85	= default(UnityEngine.GameObject);	
 		float	logic_uScriptAct_Destroy_DelayTime_86	=	(float)0.1;
-		bool	logic_uScriptAct_Destroy_WaitOneTick_86	= (bool) true;
+		bool	logic_uScriptAct_Destroy_WaitOneTick_86	= true;
 		UnityEngine.GameObject	logic_uScriptAct_GetGameObjectByName_gameObject_88	= default(UnityEngine.GameObject);	
 		float	logic_uScriptAct_Destroy_DelayTime_89	=	(float)0.1;
-		bool	logic_uScriptAct_Destroy_WaitOneTick_89	= (bool) true;
+		bool	logic_uScriptAct_Destroy_WaitOneTick_89	= true;
 		UnityEngine.GameObject	logic_uScriptAct_GetGameObjectByName_gameObject_91	= default(UnityEngine.GameObject);	
 		float	logic_uScriptAct_Destroy_DelayTime_92	=	(float)0.1;
-		bool	logic_uScriptAct_Destroy_WaitOneTick_92	= (bool) true;
+		bool	logic_uScriptAct_Destroy_WaitOneTick_92	= true;
 		UnityEngine.GameObject	logic_uScriptAct_SpawnPrefab_SpawnPoint_94	= null;
 		UnityEngine.GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_94 = default(UnityEngine.GameObject);
 		int logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_94 = default(int);
@@ -313,8 +313,8 @@ public partial class GUI_Tab3 : uScriptLogic
 		/// This delay has SingleFrame false, like node 1 and unlike node 32, so it waits its full duration
 		/// instead of one frame.
 		/// </summary>
-		bool	logic_uScriptAct_Delay_SingleFrame_106	= (bool) false;
-		bool	logic_uScriptAct_Delay_DrivenDelay_106	= (bool) false;
+		bool	logic_uScriptAct_Delay_SingleFrame_106	= false;
+		bool	logic_uScriptAct_Delay_DrivenDelay_106	= false;
 		/// <summary>
 		/// Event payloads written by the event handlers just before their branch runs; they hold
 		/// the sender object of the last event only.
@@ -325,7 +325,7 @@ public partial class GUI_Tab3 : uScriptLogic
 		/// Carries the GUI-changed flag from the GUI event, which is true when a control changed
 		/// value in that pass.
 		/// </summary>
-		bool event_UnityEngine_GameObject_GUIChanged_58 = (bool) false;
+		bool event_UnityEngine_GameObject_GUIChanged_58 = false;
 		UnityEngine.GameObject event_UnityEngine_GameObject_Instance_58 = default(UnityEngine.GameObject);
 		UnityEngine.GameObject event_UnityEngine_GameObject_Instance_61 = default(UnityEngine.GameObject);
 		#endregion
