@@ -23,12 +23,12 @@ public partial class Aspect : uScriptLogic
    /// Every comparison output flag starts true. Until a comparison has actually run, all six
    /// outcomes read as taken at once, so do not read them before the first evaluation.
    /// </summary>
-   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_2 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_2 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_2 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_2 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_2 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_LessThan_2 = (bool) true;
+   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_2 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_2 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_2 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_2 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_2 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_LessThan_2 = true;
    /// <summary>
    /// The screen size is read at run time rather than fixed. A window resized after the layout pass
    /// is not reflected until this node runs again.
@@ -52,7 +52,7 @@ public partial class Aspect : uScriptLogic
    /// the parent's space, not a world coordinate. The same value moves an object differently under
    /// a differently placed or scaled parent.
    /// </summary>
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_5 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_5 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_5 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_7 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_7 = new UnityEngine.GameObject[] {};
@@ -61,7 +61,7 @@ public partial class Aspect : uScriptLogic
    /// a scaled local space rather than pixels, because AsLocal is true.
    /// </summary>
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_7 = new Vector3( (float)0.12, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_7 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_7 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_7 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_8 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_8 = new UnityEngine.GameObject[] {};
@@ -69,13 +69,13 @@ public partial class Aspect : uScriptLogic
    /// The f suffix inside an explicit float cast is redundant but harmless. The value is single
    /// precision either way.
    /// </summary>
-   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_8 = new Vector3( (float)0.06f, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_8 = (bool) true;
+   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_8 = new Vector3( 0.06f, (float)0, (float)0 );
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_8 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_8 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_9 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_9 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_9 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_9 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_9 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_9 = true;
    /// <summary>
    /// This node narrows its targets to 90% width while keeping height and depth unchanged.
@@ -97,7 +97,7 @@ public partial class Aspect : uScriptLogic
    /// <summary>
    /// This node widens its targets by 15% on X only. 1.15 times a 200-unit-wide element gives 230.
    /// </summary>
-   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_16 = new UnityEngine.Vector3( (float)1.15f, (float)1, (float)1 );
+   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_16 = new UnityEngine.Vector3( 1.15f, (float)1, (float)1 );
    private System.Boolean logic_uScriptAct_SetGameObjectScale_Out_16 = true;
    private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_17 = new uScriptAct_SetGameObjectScale( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_17 = new UnityEngine.GameObject[] {};
@@ -110,17 +110,17 @@ public partial class Aspect : uScriptLogic
    /// offsets. They move their targets well away from their parent's origin.
    /// </summary>
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_19 = new Vector3( (float)3, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_19 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_19 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_19 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_20 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_20 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_20 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_20 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_20 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_20 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_23 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_23 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_23 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_23 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_23 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_23 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_24 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_24 = new UnityEngine.GameObject[] {};
@@ -128,17 +128,17 @@ public partial class Aspect : uScriptLogic
    /// A negative X places the targets to the left of the parent's origin in local space.
    /// </summary>
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_24 = new Vector3( (float)-3.69, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_24 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_24 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_24 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_30 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_30 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_30 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_30 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_30 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_30 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_31 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_31 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_31 = new UnityEngine.Vector3( (float)0.09, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_31 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_31 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_31 = true;
    private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33 = new uScriptCon_CompareFloat( );
    /// <summary>
@@ -146,23 +146,23 @@ public partial class Aspect : uScriptLogic
    /// about 1.33 falls below it and 3:2 at 1.5 falls above it.
    /// </summary>
    private System.Single logic_uScriptCon_CompareFloat_B_33 = (float) 1.4;
-   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_33 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_33 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_33 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_33 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_33 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_LessThan_33 = (bool) true;
+   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_33 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_33 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_33 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_33 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_33 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_LessThan_33 = true;
    private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34 = new uScriptCon_CompareFloat( );
    /// <summary>
    /// This is the 1.55 threshold. 16:10 at 1.6 falls above it, and 3:2 at 1.5 falls below it.
    /// </summary>
    private System.Single logic_uScriptCon_CompareFloat_B_34 = (float) 1.55;
-   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_34 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_34 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_34 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_34 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_34 = (bool) true;
-   private System.Boolean logic_uScriptCon_CompareFloat_LessThan_34 = (bool) true;
+   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_34 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_34 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_34 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_34 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_34 = true;
+   private System.Boolean logic_uScriptCon_CompareFloat_LessThan_34 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_35 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_35 = new UnityEngine.GameObject[] {};
    /// <summary>
@@ -170,7 +170,7 @@ public partial class Aspect : uScriptLogic
    /// at zero.
    /// </summary>
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_35 = new UnityEngine.Vector3( (float)0, (float)0.5, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_35 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_35 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_35 = true;
    private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_36 = new uScriptAct_SetGameObjectScale( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_36 = new UnityEngine.GameObject[] {};
@@ -183,7 +183,7 @@ public partial class Aspect : uScriptLogic
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_39 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_39 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_39 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_39 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_39 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_39 = true;
    private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_43 = new uScriptAct_SetGameObjectScale( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_43 = new UnityEngine.GameObject[] {};
@@ -196,42 +196,42 @@ public partial class Aspect : uScriptLogic
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_48 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_48 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_48 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_48 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_48 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_48 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_49 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_49 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_49 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_49 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_49 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_49 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_51 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_51 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_51 = new UnityEngine.Vector3( (float)0, (float)0.05, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_51 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_51 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_51 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_53 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_53 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_53 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_53 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_53 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_53 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_55 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_55 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_55 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_55 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_55 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_55 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_58 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_58 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_58 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_58 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_58 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_58 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_59 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_59 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_59 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_59 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_59 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_59 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_60 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_60 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_60 = new UnityEngine.Vector3( (float)0, (float)0.5, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_60 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_60 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_60 = true;
    private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_61 = new uScriptAct_SetGameObjectScale( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_61 = new UnityEngine.GameObject[] {};
@@ -243,7 +243,7 @@ public partial class Aspect : uScriptLogic
    /// This node shrinks its targets to 85% on both X and Y, keeping their proportions. Z stays at
    /// 1, so depth-based ordering is not changed.
    /// </summary>
-   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_62 = new UnityEngine.Vector3( (float)0.85f, (float)0.85, (float)1 );
+   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_62 = new UnityEngine.Vector3( 0.85f, (float)0.85, (float)1 );
    private System.Boolean logic_uScriptAct_SetGameObjectScale_Out_62 = true;
    private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_63 = new uScriptAct_SetGameObjectScale( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_63 = new UnityEngine.GameObject[] {};
@@ -268,7 +268,7 @@ public partial class Aspect : uScriptLogic
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_67 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_67 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_67 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_67 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_67 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_67 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_68 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_68 = new UnityEngine.GameObject[] {};
@@ -276,56 +276,56 @@ public partial class Aspect : uScriptLogic
    /// These small vertical nudges are 0.03 here, 0.05 at node 51 and 0.07 at node 73. They are fine
    /// adjustments, and the sizes are kept close so the band transitions stay subtle.
    /// </summary>
-   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_68 = new UnityEngine.Vector3( (float)0, (float)0.03f, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_68 = (bool) true;
+   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_68 = new UnityEngine.Vector3( (float)0, 0.03f, (float)0 );
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_68 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_68 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_70 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_70 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_70 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_70 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_70 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_70 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_72 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_72 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_72 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_72 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_72 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_72 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_73 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_73 = new UnityEngine.GameObject[] {};
-   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_73 = new UnityEngine.Vector3( (float)0, (float)0.07f, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_73 = (bool) true;
+   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_73 = new UnityEngine.Vector3( (float)0, 0.07f, (float)0 );
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_73 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_73 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_74 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_74 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_74 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_74 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_74 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_74 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_76 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_76 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_76 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_76 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_76 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_76 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_77 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_77 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_77 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_77 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_77 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_77 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_79 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_79 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_79 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_79 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_79 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_79 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_80 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_80 = new UnityEngine.GameObject[] {};
    /// <summary>
    /// A negative Y lowers the targets below the parent's origin.
    /// </summary>
-   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_80 = new UnityEngine.Vector3( (float)0, (float)-0.05f, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_80 = (bool) true;
+   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_80 = new UnityEngine.Vector3( (float)0, -0.05f, (float)0 );
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_80 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_80 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_81 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_81 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_81 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_81 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_81 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_81 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_82 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_82 = new UnityEngine.GameObject[] {};
@@ -334,17 +334,17 @@ public partial class Aspect : uScriptLogic
    /// the fine nudges, so it moves its targets rather than just adjusting them.
    /// </summary>
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_82 = new UnityEngine.Vector3( (float)0, (float)-1.2, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_82 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_82 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_82 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_85 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_85 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_85 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_85 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_85 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_85 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_86 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_86 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_86 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_86 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_86 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_86 = true;
    private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_90 = new uScriptAct_SetGameObjectScale( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_90 = new UnityEngine.GameObject[] {};
@@ -372,7 +372,7 @@ public partial class Aspect : uScriptLogic
    /// together if these targets are meant to stay aligned across bands.
    /// </summary>
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_96 = new UnityEngine.Vector3( (float)0.09, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_96 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_96 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_96 = true;
    private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_98 = new uScriptAct_SetGameObjectScale( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_98 = new UnityEngine.GameObject[] {};
@@ -380,26 +380,26 @@ public partial class Aspect : uScriptLogic
    /// The same 0.9 width squeeze appears on scale nodes 12, 98, 99, 104 and 105. Keep them equal
    /// when editing so the targets shrink alike.
    /// </summary>
-   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_98 = new UnityEngine.Vector3( (float)0.9f, (float)1, (float)1 );
+   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_98 = new UnityEngine.Vector3( 0.9f, (float)1, (float)1 );
    private System.Boolean logic_uScriptAct_SetGameObjectScale_Out_98 = true;
    private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_99 = new uScriptAct_SetGameObjectScale( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_99 = new UnityEngine.GameObject[] {};
-   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_99 = new UnityEngine.Vector3( (float)0.9f, (float)1, (float)1 );
+   private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_99 = new UnityEngine.Vector3( 0.9f, (float)1, (float)1 );
    private System.Boolean logic_uScriptAct_SetGameObjectScale_Out_99 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_100 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_100 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_100 = new UnityEngine.Vector3( (float)0.09, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_100 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_100 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_100 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_101 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_101 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_101 = new UnityEngine.Vector3( (float)0.09, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_101 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_101 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_101 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_102 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_102 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_102 = new UnityEngine.Vector3( (float)0.09, (float)0, (float)0 );
-   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_102 = (bool) true;
+   private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_102 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_102 = true;
    private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_104 = new uScriptAct_SetGameObjectScale( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_104 = new UnityEngine.GameObject[] {};

@@ -52,7 +52,7 @@ public partial class Aspect : uScriptLogic
             logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_4.In(out logic_uScriptAct_GetScreenSize_ScreenWidth_4, out logic_uScriptAct_GetScreenSize_ScreenHeight_4, out logic_uScriptAct_GetScreenSize_fScreenWidth_4, out logic_uScriptAct_GetScreenSize_fScreenHeight_4, out logic_uScriptAct_GetScreenSize_ScreenRect_4, out logic_uScriptAct_GetScreenSize_ScreenCenter_4);
             local_1_System_Single = logic_uScriptAct_GetScreenSize_fScreenWidth_4;
             local_3_System_Single = logic_uScriptAct_GetScreenSize_fScreenHeight_4;
-            bool test = (bool) logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_4.Out;
+            bool test = logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_4.Out;
             if (test == true)
             {
                Relay_In_0();
@@ -84,7 +84,7 @@ public partial class Aspect : uScriptLogic
             logic_uScriptAct_DivideFloat_B_0 = local_3_System_Single;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_0.In(logic_uScriptAct_DivideFloat_A_0, logic_uScriptAct_DivideFloat_B_0, out logic_uScriptAct_DivideFloat_FloatResult_0, out logic_uScriptAct_DivideFloat_IntResult_0);
             local_32_System_Single = logic_uScriptAct_DivideFloat_FloatResult_0;
-            bool test = (bool) logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_0.Out;
+            bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_0.Out;
             if (test == true)
             {
                Relay_In_34();
@@ -119,8 +119,8 @@ public partial class Aspect : uScriptLogic
          {
             logic_uScriptCon_CompareFloat_A_2 = local_32_System_Single;
             logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_2.In(logic_uScriptCon_CompareFloat_A_2, logic_uScriptCon_CompareFloat_B_2);
-            bool test1 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_2.GreaterThan;
-            bool test2 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_2.LessThan;
+            bool test1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_2.GreaterThan;
+            bool test2 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_2.LessThan;
             if (test1 == true){
                Relay_In_7();
             }
@@ -160,7 +160,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject;
                }
@@ -176,7 +176,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_7[index++] = local_10_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_7.In(logic_uScriptAct_SetGameObjectPosition_Target_7, logic_uScriptAct_SetGameObjectPosition_Position_7, logic_uScriptAct_SetGameObjectPosition_AsOffset_7, logic_uScriptAct_SetGameObjectPosition_AsLocal_7);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_7.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_7.Out;
                if (test == true)
                {
                   Relay_In_9();
@@ -204,7 +204,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_25_UnityEngine_GameObject_previous != local_25_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_25_UnityEngine_GameObject_previous = local_25_UnityEngine_GameObject;
                }
@@ -220,7 +220,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_9[index++] = local_26_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_9.In(logic_uScriptAct_SetGameObjectPosition_Target_9, logic_uScriptAct_SetGameObjectPosition_Position_9, logic_uScriptAct_SetGameObjectPosition_AsOffset_9, logic_uScriptAct_SetGameObjectPosition_AsLocal_9);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_9.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_9.Out;
                if (test == true)
                {
                   Relay_In_16();
@@ -248,7 +248,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_14_UnityEngine_GameObject_previous != local_14_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_14_UnityEngine_GameObject_previous = local_14_UnityEngine_GameObject;
                }
@@ -264,7 +264,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectScale_Target_16[index++] = local_15_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_16.In(logic_uScriptAct_SetGameObjectScale_Target_16, logic_uScriptAct_SetGameObjectScale_Scale_16);
-               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_16.Out;
+               bool test = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_16.Out;
                if (test == true)
                {
                   Relay_In_12();
@@ -292,7 +292,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_27_UnityEngine_GameObject_previous != local_27_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_27_UnityEngine_GameObject_previous = local_27_UnityEngine_GameObject;
                }
@@ -308,7 +308,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectScale_Target_12[index++] = local_28_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_12.In(logic_uScriptAct_SetGameObjectScale_Target_12, logic_uScriptAct_SetGameObjectScale_Scale_12);
-               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_12.Out;
+               bool test = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_12.Out;
                if (test == true)
                {
                   // Inferred: the band above 1.65 goes on into the uncalled tail 19 (see node 2).
@@ -340,7 +340,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject;
                }
@@ -356,7 +356,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_8[index++] = local_10_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_8.In(logic_uScriptAct_SetGameObjectPosition_Target_8, logic_uScriptAct_SetGameObjectPosition_Position_8, logic_uScriptAct_SetGameObjectPosition_AsOffset_8, logic_uScriptAct_SetGameObjectPosition_AsLocal_8);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_8.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_8.Out;
                if (test == true)
                {
                   Relay_In_5();
@@ -384,7 +384,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_25_UnityEngine_GameObject_previous != local_25_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_25_UnityEngine_GameObject_previous = local_25_UnityEngine_GameObject;
                }
@@ -400,7 +400,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_5[index++] = local_26_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_5.In(logic_uScriptAct_SetGameObjectPosition_Target_5, logic_uScriptAct_SetGameObjectPosition_Position_5, logic_uScriptAct_SetGameObjectPosition_AsOffset_5, logic_uScriptAct_SetGameObjectPosition_AsLocal_5);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_5.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_5.Out;
                if (test == true)
                {
                   Relay_In_13();
@@ -428,7 +428,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_14_UnityEngine_GameObject_previous != local_14_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_14_UnityEngine_GameObject_previous = local_14_UnityEngine_GameObject;
                }
@@ -458,7 +458,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectScale_Target_13[index++] = local_28_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_13.In(logic_uScriptAct_SetGameObjectScale_Target_13, logic_uScriptAct_SetGameObjectScale_Scale_13);
-               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_13.Out;
+               bool test = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_13.Out;
                if (test == true)
                {
                   // Inferred: the 1.55-1.65 band goes on into the uncalled tail 17 (see node 2).
@@ -494,7 +494,7 @@ public partial class Aspect : uScriptLogic
             {
                // index always starts at 0, so each call writes the targets from the front of the
                // same shared array.
-               int index = (int)(0);
+               int index = 0;
                // Whichever way the test comes out, the previous field ends up equal to the current
                // object. The condition only decides whether the assignment runs.
                if (local_18_UnityEngine_GameObject_previous != local_18_UnityEngine_GameObject || m_RegisteredForEvents == false) {
@@ -510,7 +510,7 @@ public partial class Aspect : uScriptLogic
                // Out decides whether the chain goes on. When Out is false, Relay_In_20 and
                // everything after it are skipped.
                logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_17.In(logic_uScriptAct_SetGameObjectScale_Target_17, logic_uScriptAct_SetGameObjectScale_Scale_17);
-               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_17.Out;
+               bool test = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_17.Out;
                if (test == true)
                {
                   // This call is nested, so each later step runs on top of this frame's stack.
@@ -548,7 +548,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_21_UnityEngine_GameObject_previous != local_21_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_21_UnityEngine_GameObject_previous = local_21_UnityEngine_GameObject;
                }
@@ -557,7 +557,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_19[index++] = local_21_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_19.In(logic_uScriptAct_SetGameObjectPosition_Target_19, logic_uScriptAct_SetGameObjectPosition_Position_19, logic_uScriptAct_SetGameObjectPosition_AsOffset_19, logic_uScriptAct_SetGameObjectPosition_AsLocal_19);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_19.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_19.Out;
                if (test == true)
                {
                   // This only fires when the position action reports Out as true.
@@ -590,7 +590,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_21_UnityEngine_GameObject_previous != local_21_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_21_UnityEngine_GameObject_previous = local_21_UnityEngine_GameObject;
                }
@@ -599,7 +599,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_20[index++] = local_21_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_20.In(logic_uScriptAct_SetGameObjectPosition_Target_20, logic_uScriptAct_SetGameObjectPosition_Position_20, logic_uScriptAct_SetGameObjectPosition_AsOffset_20, logic_uScriptAct_SetGameObjectPosition_AsLocal_20);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_20.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_20.Out;
                if (test == true)
                {
                   Relay_In_23();
@@ -631,7 +631,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_22_UnityEngine_GameObject_previous != local_22_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_22_UnityEngine_GameObject_previous = local_22_UnityEngine_GameObject;
                }
@@ -642,7 +642,7 @@ public partial class Aspect : uScriptLogic
                // If AsOffset is set, the position may be applied relative to where the object is
                // now. Running this node twice could then move the object twice as far.
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_23.In(logic_uScriptAct_SetGameObjectPosition_Target_23, logic_uScriptAct_SetGameObjectPosition_Position_23, logic_uScriptAct_SetGameObjectPosition_AsOffset_23, logic_uScriptAct_SetGameObjectPosition_AsLocal_23);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_23.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_23.Out;
                if (test == true)
                {
                   Relay_In_30();
@@ -670,7 +670,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_22_UnityEngine_GameObject_previous != local_22_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_22_UnityEngine_GameObject_previous = local_22_UnityEngine_GameObject;
                }
@@ -679,7 +679,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_24[index++] = local_22_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_24.In(logic_uScriptAct_SetGameObjectPosition_Target_24, logic_uScriptAct_SetGameObjectPosition_Position_24, logic_uScriptAct_SetGameObjectPosition_AsOffset_24, logic_uScriptAct_SetGameObjectPosition_AsLocal_24);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_24.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_24.Out;
                if (test == true)
                {
                   Relay_In_31();
@@ -710,7 +710,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_29_UnityEngine_GameObject_previous != local_29_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_29_UnityEngine_GameObject_previous = local_29_UnityEngine_GameObject;
                }
@@ -719,7 +719,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_30[index++] = local_29_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_30.In(logic_uScriptAct_SetGameObjectPosition_Target_30, logic_uScriptAct_SetGameObjectPosition_Position_30, logic_uScriptAct_SetGameObjectPosition_AsOffset_30, logic_uScriptAct_SetGameObjectPosition_AsLocal_30);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_30.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_30.Out;
                if (test == true)
                {
                   Relay_In_70();
@@ -747,7 +747,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_29_UnityEngine_GameObject_previous != local_29_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_29_UnityEngine_GameObject_previous = local_29_UnityEngine_GameObject;
                }
@@ -756,7 +756,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_31[index++] = local_29_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_31.In(logic_uScriptAct_SetGameObjectPosition_Target_31, logic_uScriptAct_SetGameObjectPosition_Position_31, logic_uScriptAct_SetGameObjectPosition_AsOffset_31, logic_uScriptAct_SetGameObjectPosition_AsLocal_31);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_31.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_31.Out;
                if (test == true)
                {
                   Relay_In_72();
@@ -791,8 +791,8 @@ public partial class Aspect : uScriptLogic
             // it is right now.
             logic_uScriptCon_CompareFloat_A_33 = local_32_System_Single;
             logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.In(logic_uScriptCon_CompareFloat_A_33, logic_uScriptCon_CompareFloat_B_33);
-            bool test1 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.GreaterThan;
-            bool test2 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.LessThan;
+            bool test1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.GreaterThan;
+            bool test2 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_33.LessThan;
             // The two outputs are tested separately, not as if/else. When A equals B, neither
             // output is true and the chain ends here with no layout change. For example, with B_33
             // at 1.3, a value of 1.4 goes to 49, 1.2 goes to 53, and exactly 1.3 goes nowhere.
@@ -832,8 +832,8 @@ public partial class Aspect : uScriptLogic
             // one measured value.
             logic_uScriptCon_CompareFloat_A_34 = local_32_System_Single;
             logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.In(logic_uScriptCon_CompareFloat_A_34, logic_uScriptCon_CompareFloat_B_34);
-            bool test1 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.GreaterThan;
-            bool test2 = (bool) logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.LessThan;
+            bool test1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.GreaterThan;
+            bool test2 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.LessThan;
             // As in node 33, a value equal to B_34 fires neither branch.
             if (test1 == true){
                Relay_In_2();
@@ -866,7 +866,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_50_UnityEngine_GameObject_previous != local_50_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_50_UnityEngine_GameObject_previous = local_50_UnityEngine_GameObject;
                }
@@ -875,7 +875,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_35[index++] = local_50_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_35.In(logic_uScriptAct_SetGameObjectPosition_Target_35, logic_uScriptAct_SetGameObjectPosition_Position_35, logic_uScriptAct_SetGameObjectPosition_AsOffset_35, logic_uScriptAct_SetGameObjectPosition_AsLocal_35);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_35.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_35.Out;
                if (test == true)
                {
                   Relay_In_51();
@@ -907,7 +907,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_52_UnityEngine_GameObject_previous != local_52_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_52_UnityEngine_GameObject_previous = local_52_UnityEngine_GameObject;
                }
@@ -916,7 +916,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectScale_Target_36[index++] = local_52_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_36.In(logic_uScriptAct_SetGameObjectScale_Target_36, logic_uScriptAct_SetGameObjectScale_Scale_36);
-               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_36.Out;
+               bool test = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_36.Out;
                if (test == true)
                {
                   Relay_In_63();
@@ -947,7 +947,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
                }
@@ -956,7 +956,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectScale_Target_37[index++] = local_47_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_37.In(logic_uScriptAct_SetGameObjectScale_Target_37, logic_uScriptAct_SetGameObjectScale_Scale_37);
-               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_37.Out;
+               bool test = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_37.Out;
                if (test == true)
                {
                   Relay_In_60();
@@ -987,7 +987,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_50_UnityEngine_GameObject_previous != local_50_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_50_UnityEngine_GameObject_previous = local_50_UnityEngine_GameObject;
                }
@@ -996,7 +996,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_39[index++] = local_50_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_39.In(logic_uScriptAct_SetGameObjectPosition_Target_39, logic_uScriptAct_SetGameObjectPosition_Position_39, logic_uScriptAct_SetGameObjectPosition_AsOffset_39, logic_uScriptAct_SetGameObjectPosition_AsLocal_39);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_39.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_39.Out;
                if (test == true)
                {
                   Relay_In_55();
@@ -1024,7 +1024,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_52_UnityEngine_GameObject_previous != local_52_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_52_UnityEngine_GameObject_previous = local_52_UnityEngine_GameObject;
                }
@@ -1033,7 +1033,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectScale_Target_43[index++] = local_52_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_43.In(logic_uScriptAct_SetGameObjectScale_Target_43, logic_uScriptAct_SetGameObjectScale_Scale_43);
-               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_43.Out;
+               bool test = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_43.Out;
                if (test == true)
                {
                   Relay_In_64();
@@ -1061,7 +1061,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
                }
@@ -1070,7 +1070,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectScale_Target_45[index++] = local_47_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_45.In(logic_uScriptAct_SetGameObjectScale_Target_45, logic_uScriptAct_SetGameObjectScale_Scale_45);
-               bool test = (bool) logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_45.Out;
+               bool test = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_45.Out;
                if (test == true)
                {
                   Relay_In_59();
@@ -1101,7 +1101,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                // The check on the previous value is repeated separately for each target.
                if (local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
@@ -1123,7 +1123,7 @@ public partial class Aspect : uScriptLogic
                // Both targets share one Out result, so the step after this goes on or stops for
                // the pair together.
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_48.In(logic_uScriptAct_SetGameObjectPosition_Target_48, logic_uScriptAct_SetGameObjectPosition_Position_48, logic_uScriptAct_SetGameObjectPosition_AsOffset_48, logic_uScriptAct_SetGameObjectPosition_AsLocal_48);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_48.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_48.Out;
                if (test == true)
                {
                   Relay_In_62();
@@ -1155,7 +1155,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_46_UnityEngine_GameObject_previous != local_46_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_46_UnityEngine_GameObject_previous = local_46_UnityEngine_GameObject;
                }
@@ -1164,7 +1164,7 @@ public partial class Aspect : uScriptLogic
                }
                logic_uScriptAct_SetGameObjectPosition_Target_49[index++] = local_46_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_49.In(logic_uScriptAct_SetGameObjectPosition_Target_49, logic_uScriptAct_SetGameObjectPosition_Position_49, logic_uScriptAct_SetGameObjectPosition_AsOffset_49, logic_uScriptAct_SetGameObjectPosition_AsLocal_49);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_49.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_49.Out;
                if (test == true)
                {
                   Relay_In_79();
@@ -1196,7 +1196,7 @@ public partial class Aspect : uScriptLogic
          
          {
             {
-               int index = (int)(0);
+               int index = 0;
                if (local_44_UnityEngine_GameObject_previous != local_44_UnityEngine_GameObject || m_RegisteredForEvents == false) {
                   local_44_UnityEngine_GameObject_previous = local_44_UnityEngine_GameObject;
                }
@@ -1214,7 +1214,7 @@ public partial class Aspect : uScriptLogic
                // left over from earlier use are still passed to In.
                logic_uScriptAct_SetGameObjectPosition_Target_51[index++] = local_87_UnityEngine_GameObject;
                logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_51.In(logic_uScriptAct_SetGameObjectPosition_Target_51, logic_uScriptAct_SetGameObjectPosition_Position_51, logic_uScriptAct_SetGameObjectPosition_AsOffset_51, logic_uScriptAct_SetGameObjectPosition_AsLocal_51);
-               bool test = (bool) logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_51.Out;
+               bool test = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_51.Out;
                if (test == true)
                {
                   Relay_In_68();

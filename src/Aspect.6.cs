@@ -28,20 +28,20 @@ public partial class Aspect : uScriptLogic
             // The previous-object field follows the current object whenever it changes or events
             // are not registered. No event is hooked or unhooked here, so this only keeps the
             // tracker current.
-            if ((UnityEngine.GameObject)local_97_UnityEngine_GameObject_previous != (UnityEngine.GameObject)local_97_UnityEngine_GameObject || !m_RegisteredForEvents)
+            if (local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject || !m_RegisteredForEvents)
             {
                local_97_UnityEngine_GameObject_previous = local_97_UnityEngine_GameObject;
             }
             // The target array only ever grows to fit the slot being written. If it is empty,
             // length 0 becomes 1, so writing slot 0 cannot go out of range. A longer array keeps
             // its extra entries, and they are also passed to the action.
-            if ( (int)logic_uScriptAct_SetGameObjectScale_Target_105.Length <= index )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_105.Length <= index )
             {
                System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_105, index + 1);
             }
             // Only slot 0 is filled per call, so the single tracked object is always the first
             // target.
-            logic_uScriptAct_SetGameObjectScale_Target_105[index++] = (UnityEngine.GameObject)local_97_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectScale_Target_105[index++] = local_97_UnityEngine_GameObject;
             // The scale comes from the node's own field and is not set anywhere in this method.
             // Any change to the applied size has to be made where that field gets its value.
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_105.In( logic_uScriptAct_SetGameObjectScale_Target_105, logic_uScriptAct_SetGameObjectScale_Scale_105 );
