@@ -76,7 +76,7 @@ public partial class GUI_Tab33 : uScriptLogic
          }
          // The target is whatever local_213 holds at this moment. A null object is stored as is
          // and handed on to the scale node.
-         logic_uScriptAct_SetGameObjectScale_Target_212[index++] = (UnityEngine.GameObject)local_213_UnityEngine_GameObject;
+         logic_uScriptAct_SetGameObjectScale_Target_212[index++] = local_213_UnityEngine_GameObject;
          // The Scale value is read from its field at call time, so anything that writes it must
          // run before this relay in the same pass.
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_212.In(logic_uScriptAct_SetGameObjectScale_Target_212, logic_uScriptAct_SetGameObjectScale_Scale_212);

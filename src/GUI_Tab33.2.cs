@@ -284,7 +284,7 @@ public partial class GUI_Tab33 : uScriptLogic
     /// <summary>
     /// AsLocal is true, so markers move relative to their parent.
     /// </summary>
-    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_109 = (bool)true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_109 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_109 = true;
     private uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_110 = new uScriptAct_SetComponentsVector3( );
     /// <summary>
@@ -314,7 +314,7 @@ public partial class GUI_Tab33 : uScriptLogic
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_123 = new uScriptAct_SetGameObjectPosition( );
     private GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_123 = new GameObject[] {};
     private Vector3 logic_uScriptAct_SetGameObjectPosition_Position_123 = new Vector3( );
-    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_123 = (bool)true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_123 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_123 = true;
     private uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_125 = new uScriptAct_SetComponentsVector3( );
     private float logic_uScriptAct_SetComponentsVector3_Z_125 = (float)1;
@@ -338,7 +338,7 @@ public partial class GUI_Tab33 : uScriptLogic
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_136 = new uScriptAct_SetGameObjectPosition( );
     private GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_136 = new GameObject[] {};
     private Vector3 logic_uScriptAct_SetGameObjectPosition_Position_136 = new Vector3( );
-    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_136 = (bool)true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_136 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_136 = true;
     private uScriptAct_SubtractFloat logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_137 = new uScriptAct_SubtractFloat( );
     /// <summary>
@@ -353,7 +353,7 @@ public partial class GUI_Tab33 : uScriptLogic
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_143 = new uScriptAct_SetGameObjectPosition( );
     private GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_143 = new GameObject[] {};
     private Vector3 logic_uScriptAct_SetGameObjectPosition_Position_143 = new Vector3( );
-    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_143 = (bool)true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_143 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_143 = true;
     private uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_145 = new uScriptAct_SetComponentsVector3( );
     private float logic_uScriptAct_SetComponentsVector3_Z_145 = (float)1;
@@ -367,7 +367,7 @@ public partial class GUI_Tab33 : uScriptLogic
     private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_151 = new uScriptAct_SetGameObjectPosition( );
     private GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_151 = new GameObject[] {};
     private Vector3 logic_uScriptAct_SetGameObjectPosition_Position_151 = new Vector3( );
-    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_151 = (bool)true;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_151 = true;
     private bool logic_uScriptAct_SetGameObjectPosition_Out_151 = true;
     private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_153 = new uScriptAct_GetPreferenceKeyFloat( );
     private String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_153 = "orbit_rtidal";
@@ -500,7 +500,7 @@ public partial class GUI_Tab33 : uScriptLogic
     /// Immediate is true, so the notification is created in the same event rather than on a later
     /// frame.
     /// </summary>
-    private bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_204 = (bool)true;
+    private bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_204 = true;
     private uScriptAct_SetPreferenceKeyFloat logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_206 = new uScriptAct_SetPreferenceKeyFloat( );
     private String logic_uScriptAct_SetPreferenceKeyFloat_KeyName_206 = "orbit_ptidal";
     private bool logic_uScriptAct_SetPreferenceKeyFloat_Out_206 = true;

@@ -21,7 +21,7 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Plus_previous)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Plus_previous.GetComponent<uScript_Mouse>();
+                  component = Plus_previous.GetComponent<uScript_Mouse>();
                   // A previous object can lose its uScript_Mouse after it was wired. In that case
                   // there is nothing to detach, and the old reference is simply replaced.
                   if (null != component)
@@ -41,12 +41,12 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Plus)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Plus.GetComponent<uScript_Mouse>();
+                  component = Plus.GetComponent<uScript_Mouse>();
                   // The button gets a uScript_Mouse added when the object has none. Without it the
                   // button would raise no mouse events and its slider step would never fire.
                   if (null == component)
                   {
-                     component = (uScript_Mouse)Plus.AddComponent<uScript_Mouse>();
+                     component = Plus.AddComponent<uScript_Mouse>();
                   }
                   // Guards against a null result from GetComponent or AddComponent, so the
                   // handlers are only attached to a real component.
@@ -67,7 +67,7 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Neg_previous)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Neg_previous.GetComponent<uScript_Mouse>();
+                  component = Neg_previous.GetComponent<uScript_Mouse>();
                   if (null != component)
                   {
                      component.OnEnter -= Instance_OnEnter_81;
@@ -82,10 +82,10 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Neg)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Neg.GetComponent<uScript_Mouse>();
+                  component = Neg.GetComponent<uScript_Mouse>();
                   if (null == component)
                   {
-                     component = (uScript_Mouse)Neg.AddComponent<uScript_Mouse>();
+                     component = Neg.AddComponent<uScript_Mouse>();
                   }
                   if (null != component)
                   {
@@ -104,7 +104,7 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Plus1_previous)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Plus1_previous.GetComponent<uScript_Mouse>();
+                  component = Plus1_previous.GetComponent<uScript_Mouse>();
                   if (null != component)
                   {
                      component.OnEnter -= Instance_OnEnter_86;
@@ -119,10 +119,10 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Plus1)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Plus1.GetComponent<uScript_Mouse>();
+                  component = Plus1.GetComponent<uScript_Mouse>();
                   if (null == component)
                   {
-                     component = (uScript_Mouse)Plus1.AddComponent<uScript_Mouse>();
+                     component = Plus1.AddComponent<uScript_Mouse>();
                   }
                   if (null != component)
                   {
@@ -141,7 +141,7 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Neg1_previous)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Neg1_previous.GetComponent<uScript_Mouse>();
+                  component = Neg1_previous.GetComponent<uScript_Mouse>();
                   if (null != component)
                   {
                      component.OnEnter -= Instance_OnEnter_84;
@@ -156,10 +156,10 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Neg1)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Neg1.GetComponent<uScript_Mouse>();
+                  component = Neg1.GetComponent<uScript_Mouse>();
                   if (null == component)
                   {
-                     component = (uScript_Mouse)Neg1.AddComponent<uScript_Mouse>();
+                     component = Neg1.AddComponent<uScript_Mouse>();
                   }
                   if (null != component)
                   {
@@ -178,7 +178,7 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Plus2_previous)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Plus2_previous.GetComponent<uScript_Mouse>();
+                  component = Plus2_previous.GetComponent<uScript_Mouse>();
                   if (null != component)
                   {
                      component.OnEnter -= Instance_OnEnter_91;
@@ -193,10 +193,10 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Plus2)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Plus2.GetComponent<uScript_Mouse>();
+                  component = Plus2.GetComponent<uScript_Mouse>();
                   if (null == component)
                   {
-                     component = (uScript_Mouse)Plus2.AddComponent<uScript_Mouse>();
+                     component = Plus2.AddComponent<uScript_Mouse>();
                   }
                   if (null != component)
                   {
@@ -215,7 +215,7 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Neg2_previous)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Neg2_previous.GetComponent<uScript_Mouse>();
+                  component = Neg2_previous.GetComponent<uScript_Mouse>();
                   if (null != component)
                   {
                      component.OnEnter -= Instance_OnEnter_89;
@@ -230,10 +230,10 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Neg2)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Neg2.GetComponent<uScript_Mouse>();
+                  component = Neg2.GetComponent<uScript_Mouse>();
                   if (null == component)
                   {
-                     component = (uScript_Mouse)Neg2.AddComponent<uScript_Mouse>();
+                     component = Neg2.AddComponent<uScript_Mouse>();
                   }
                   if (null != component)
                   {
@@ -253,7 +253,7 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Neg3_previous)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Neg3_previous.GetComponent<uScript_Mouse>();
+                  component = Neg3_previous.GetComponent<uScript_Mouse>();
                   if (null != component)
                   {
                      component.OnEnter -= Instance_OnEnter_95;
@@ -268,10 +268,10 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Neg3)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Neg3.GetComponent<uScript_Mouse>();
+                  component = Neg3.GetComponent<uScript_Mouse>();
                   if (null == component)
                   {
-                     component = (uScript_Mouse)Neg3.AddComponent<uScript_Mouse>();
+                     component = Neg3.AddComponent<uScript_Mouse>();
                   }
                   if (null != component)
                   {
@@ -290,7 +290,7 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Plus3_previous)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Plus3_previous.GetComponent<uScript_Mouse>();
+                  component = Plus3_previous.GetComponent<uScript_Mouse>();
                   if (null != component)
                   {
                      component.OnEnter -= Instance_OnEnter_93;
@@ -305,10 +305,10 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Plus3)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Plus3.GetComponent<uScript_Mouse>();
+                  component = Plus3.GetComponent<uScript_Mouse>();
                   if (null == component)
                   {
-                     component = (uScript_Mouse)Plus3.AddComponent<uScript_Mouse>();
+                     component = Plus3.AddComponent<uScript_Mouse>();
                   }
                   if (null != component)
                   {
@@ -327,7 +327,7 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Plus4_previous)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Plus4_previous.GetComponent<uScript_Mouse>();
+                  component = Plus4_previous.GetComponent<uScript_Mouse>();
                   if (null != component)
                   {
                      component.OnEnter -= Instance_OnEnter_99;
@@ -342,10 +342,10 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Plus4)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Plus4.GetComponent<uScript_Mouse>();
+                  component = Plus4.GetComponent<uScript_Mouse>();
                   if (null == component)
                   {
-                     component = (uScript_Mouse)Plus4.AddComponent<uScript_Mouse>();
+                     component = Plus4.AddComponent<uScript_Mouse>();
                   }
                   if (null != component)
                   {
@@ -364,7 +364,7 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Neg4_previous)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Neg4_previous.GetComponent<uScript_Mouse>();
+                  component = Neg4_previous.GetComponent<uScript_Mouse>();
                   if (null != component)
                   {
                      component.OnEnter -= Instance_OnEnter_98;
@@ -379,10 +379,10 @@ public partial class GUI_Tab33 : uScriptLogic
                if (null != Neg4)
                {
                   uScript_Mouse component;
-                  component = (uScript_Mouse)Neg4.GetComponent<uScript_Mouse>();
+                  component = Neg4.GetComponent<uScript_Mouse>();
                   if (null == component)
                   {
-                     component = (uScript_Mouse)Neg4.AddComponent<uScript_Mouse>();
+                     component = Neg4.AddComponent<uScript_Mouse>();
                   }
                   if (null != component)
                   {
@@ -441,10 +441,10 @@ public partial class GUI_Tab33 : uScriptLogic
             {
                // The master is taken from uScript_MasterComponent.LatestMaster. If none exists
                // yet, the cache stays null and the next call tries again.
-               event_UnityEngine_GameObject_Instance_100 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
+               event_UnityEngine_GameObject_Instance_100 = uScript_MasterComponent.LatestMaster;
                if (null != event_UnityEngine_GameObject_Instance_100)
                {
-                  uScript_Update component = (uScript_Update)event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Update>();
+                  uScript_Update component = event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Update>();
                   // A uScript_Update is added when the master lacks one, so the update events have
                   // a source.
                   if (null == component)
@@ -468,10 +468,10 @@ public partial class GUI_Tab33 : uScriptLogic
             // This is the same pattern for the _176 handlers, bound to the same master object.
             if (null == event_UnityEngine_GameObject_Instance_176 || false == m_RegisteredForEvents)
             {
-               event_UnityEngine_GameObject_Instance_176 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
+               event_UnityEngine_GameObject_Instance_176 = uScript_MasterComponent.LatestMaster;
                if (null != event_UnityEngine_GameObject_Instance_176)
                {
-                  uScript_Update component = (uScript_Update)event_UnityEngine_GameObject_Instance_176.GetComponent<uScript_Update>();
+                  uScript_Update component = event_UnityEngine_GameObject_Instance_176.GetComponent<uScript_Update>();
                   if (null == component)
                   {
                      component = event_UnityEngine_GameObject_Instance_176.AddComponent<uScript_Update>();
@@ -487,10 +487,10 @@ public partial class GUI_Tab33 : uScriptLogic
             // This is the same pattern for the _211 handlers, bound to the same master object.
             if (null == event_UnityEngine_GameObject_Instance_211 || false == m_RegisteredForEvents)
             {
-               event_UnityEngine_GameObject_Instance_211 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
+               event_UnityEngine_GameObject_Instance_211 = uScript_MasterComponent.LatestMaster;
                if (null != event_UnityEngine_GameObject_Instance_211)
                {
-                  uScript_Update component = (uScript_Update)event_UnityEngine_GameObject_Instance_211.GetComponent<uScript_Update>();
+                  uScript_Update component = event_UnityEngine_GameObject_Instance_211.GetComponent<uScript_Update>();
                   if (null == component)
                   {
                      component = event_UnityEngine_GameObject_Instance_211.AddComponent<uScript_Update>();

@@ -426,11 +426,11 @@ public partial class GUI_Tab33 : uScriptLogic
             logic_uScriptAct_AddFloat_v2_A_1 = local_5_System_Single;
             // The cast makes the offset a float whatever numeric type orbit_d has. A double loses
             // any digits beyond float precision here.
-            logic_uScriptAct_AddFloat_v2_B_1 = (float)orbit_d;
+            logic_uScriptAct_AddFloat_v2_B_1 = orbit_d;
             logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_1.In(logic_uScriptAct_AddFloat_v2_A_1, logic_uScriptAct_AddFloat_v2_B_1, out logic_uScriptAct_AddFloat_v2_FloatResult_1, out logic_uScriptAct_AddFloat_v2_IntResult_1);
             // For example, local_5 = 1.5 and orbit_d = 0.25 give local_4 = 1.75. The integer
             // result the node also returns is not used.
-            local_4_System_Single = (float)(logic_uScriptAct_AddFloat_v2_FloatResult_1);
+            local_4_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_1;
 
             
             bool test = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_1.Out;
@@ -462,7 +462,7 @@ public partial class GUI_Tab33 : uScriptLogic
         {
             // The value is read from local_4 at call time rather than passed in, so the order in
             // which Relay_In_1 and Relay_In_2 run decides what gets saved.
-            logic_uScriptAct_SetPreferenceKeyFloat_Value_2 = (float)(local_4_System_Single);
+            logic_uScriptAct_SetPreferenceKeyFloat_Value_2 = local_4_System_Single;
             logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_2.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_2, logic_uScriptAct_SetPreferenceKeyFloat_Value_2);
             }
         }
@@ -482,7 +482,7 @@ public partial class GUI_Tab33 : uScriptLogic
         {
             if (CheckDebugBreak("7a7af537-6edd-4469-b836-214971fb2f06", "Set_Preference_Key__Float_", Relay_In_7)) return;
         {
-            logic_uScriptAct_SetPreferenceKeyFloat_Value_7 = (float)(local_11_System_Single);
+            logic_uScriptAct_SetPreferenceKeyFloat_Value_7 = local_11_System_Single;
             logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_7.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_7, logic_uScriptAct_SetPreferenceKeyFloat_Value_7);
             }
         }
@@ -503,11 +503,11 @@ public partial class GUI_Tab33 : uScriptLogic
             if (CheckDebugBreak("2b974660-7fc4-48a4-b0ff-fee8c2778fc3", "Add_Float", Relay_In_9)) return;
         {
             logic_uScriptAct_AddFloat_v2_A_9 = local_6_System_Single;
-            logic_uScriptAct_AddFloat_v2_B_9 = (float)orbit_e;
+            logic_uScriptAct_AddFloat_v2_B_9 = orbit_e;
             logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_9.In(logic_uScriptAct_AddFloat_v2_A_9, logic_uScriptAct_AddFloat_v2_B_9, out logic_uScriptAct_AddFloat_v2_FloatResult_9, out logic_uScriptAct_AddFloat_v2_IntResult_9);
             // For example, local_6 = 2 and orbit_e = -0.5 give local_11 = 1.5. Relay_In_7 saves
             // that value.
-            local_11_System_Single = (float)(logic_uScriptAct_AddFloat_v2_FloatResult_9);
+            local_11_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_9;
 
             
             bool test = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_9.Out;
@@ -559,7 +559,7 @@ public partial class GUI_Tab33 : uScriptLogic
         {
             if (CheckDebugBreak("33ec8dc2-528d-485b-85d3-6bad08768fa5", "Set_Preference_Key__Float_", Relay_In_13)) return;
         {
-            logic_uScriptAct_SetPreferenceKeyFloat_Value_13 = (float)(local_17_System_Single);
+            logic_uScriptAct_SetPreferenceKeyFloat_Value_13 = local_17_System_Single;
             logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_13.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_13, logic_uScriptAct_SetPreferenceKeyFloat_Value_13);
             }
         }
@@ -580,9 +580,9 @@ public partial class GUI_Tab33 : uScriptLogic
             if (CheckDebugBreak("eecef377-7385-4d8d-8e7a-776a4518d613", "Add_Float", Relay_In_15)) return;
         {
             logic_uScriptAct_AddFloat_v2_A_15 = local_12_System_Single;
-            logic_uScriptAct_AddFloat_v2_B_15 = (float)orbit_t;
+            logic_uScriptAct_AddFloat_v2_B_15 = orbit_t;
             logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_15.In(logic_uScriptAct_AddFloat_v2_A_15, logic_uScriptAct_AddFloat_v2_B_15, out logic_uScriptAct_AddFloat_v2_FloatResult_15, out logic_uScriptAct_AddFloat_v2_IntResult_15);
-            local_17_System_Single = (float)(logic_uScriptAct_AddFloat_v2_FloatResult_15);
+            local_17_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_15;
 
             
             bool test = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_15.Out;
@@ -637,9 +637,9 @@ public partial class GUI_Tab33 : uScriptLogic
             if (CheckDebugBreak("e49752d0-1d9c-4219-ae55-1feee47f3b7b", "Add_Float", Relay_In_18)) return;
         {
             logic_uScriptAct_AddFloat_v2_A_18 = local_22_System_Single;
-            logic_uScriptAct_AddFloat_v2_B_18 = (float)orbit_e_neg;
+            logic_uScriptAct_AddFloat_v2_B_18 = orbit_e_neg;
             logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_18.In(logic_uScriptAct_AddFloat_v2_A_18, logic_uScriptAct_AddFloat_v2_B_18, out logic_uScriptAct_AddFloat_v2_FloatResult_18, out logic_uScriptAct_AddFloat_v2_IntResult_18);
-            local_23_System_Single = (float)(logic_uScriptAct_AddFloat_v2_FloatResult_18);
+            local_23_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_18;
 
             
             bool test = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_18.Out;
@@ -691,7 +691,7 @@ public partial class GUI_Tab33 : uScriptLogic
         {
             if (CheckDebugBreak("f0648883-b14b-4241-af38-54700f3bddea", "Set_Preference_Key__Float_", Relay_In_21)) return;
         {
-            logic_uScriptAct_SetPreferenceKeyFloat_Value_21 = (float)(local_23_System_Single);
+            logic_uScriptAct_SetPreferenceKeyFloat_Value_21 = local_23_System_Single;
             logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_21.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_21, logic_uScriptAct_SetPreferenceKeyFloat_Value_21);
             }
         }
@@ -712,9 +712,9 @@ public partial class GUI_Tab33 : uScriptLogic
             if (CheckDebugBreak("9feb2e0e-b76c-4982-99a1-4136556178b2", "Add_Float", Relay_In_24)) return;
         {
             logic_uScriptAct_AddFloat_v2_A_24 = local_28_System_Single;
-            logic_uScriptAct_AddFloat_v2_B_24 = (float)orbit_t_neg;
+            logic_uScriptAct_AddFloat_v2_B_24 = orbit_t_neg;
             logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_24.In(logic_uScriptAct_AddFloat_v2_A_24, logic_uScriptAct_AddFloat_v2_B_24, out logic_uScriptAct_AddFloat_v2_FloatResult_24, out logic_uScriptAct_AddFloat_v2_IntResult_24);
-            local_29_System_Single = (float)(logic_uScriptAct_AddFloat_v2_FloatResult_24);
+            local_29_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_24;
 
             
             bool test = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_24.Out;
@@ -766,7 +766,7 @@ public partial class GUI_Tab33 : uScriptLogic
         {
             if (CheckDebugBreak("7d91fe47-2b28-45ec-a4d1-83eaabf5b419", "Set_Preference_Key__Float_", Relay_In_27)) return;
         {
-            logic_uScriptAct_SetPreferenceKeyFloat_Value_27 = (float)(local_29_System_Single);
+            logic_uScriptAct_SetPreferenceKeyFloat_Value_27 = local_29_System_Single;
             logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_27.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_27, logic_uScriptAct_SetPreferenceKeyFloat_Value_27);
             }
         }
@@ -787,9 +787,9 @@ public partial class GUI_Tab33 : uScriptLogic
             if (CheckDebugBreak("a3a1d9a2-2b25-4e85-b4d3-f41a294100ac", "Add_Float", Relay_In_30)) return;
         {
             logic_uScriptAct_AddFloat_v2_A_30 = local_34_System_Single;
-            logic_uScriptAct_AddFloat_v2_B_30 = (float)orbit_d_neg;
+            logic_uScriptAct_AddFloat_v2_B_30 = orbit_d_neg;
             logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_30.In(logic_uScriptAct_AddFloat_v2_A_30, logic_uScriptAct_AddFloat_v2_B_30, out logic_uScriptAct_AddFloat_v2_FloatResult_30, out logic_uScriptAct_AddFloat_v2_IntResult_30);
-            local_35_System_Single = (float)(logic_uScriptAct_AddFloat_v2_FloatResult_30);
+            local_35_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_30;
 
             
             bool test = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_30.Out;
@@ -841,7 +841,7 @@ public partial class GUI_Tab33 : uScriptLogic
         {
             if (CheckDebugBreak("536813f7-597b-4091-ae6f-81c05c000be4", "Set_Preference_Key__Float_", Relay_In_33)) return;
         {
-            logic_uScriptAct_SetPreferenceKeyFloat_Value_33 = (float)(local_35_System_Single);
+            logic_uScriptAct_SetPreferenceKeyFloat_Value_33 = local_35_System_Single;
             logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_33.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_33, logic_uScriptAct_SetPreferenceKeyFloat_Value_33);
             }
         }
@@ -863,9 +863,9 @@ public partial class GUI_Tab33 : uScriptLogic
             if (CheckDebugBreak("bef2a7d7-75e1-4d19-ac4e-3f85fbe6c8ee", "Add_Float", Relay_In_36)) return;
         {
             logic_uScriptAct_AddFloat_v2_A_36 = local_47_System_Single;
-            logic_uScriptAct_AddFloat_v2_B_36 = (float)orbit_ptidal;
+            logic_uScriptAct_AddFloat_v2_B_36 = orbit_ptidal;
             logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_36.In(logic_uScriptAct_AddFloat_v2_A_36, logic_uScriptAct_AddFloat_v2_B_36, out logic_uScriptAct_AddFloat_v2_FloatResult_36, out logic_uScriptAct_AddFloat_v2_IntResult_36);
-            local_41_System_Single = (float)(logic_uScriptAct_AddFloat_v2_FloatResult_36);
+            local_41_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_36;
 
             
             bool test = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_36.Out;
@@ -892,7 +892,7 @@ public partial class GUI_Tab33 : uScriptLogic
         {
             if (CheckDebugBreak("f8efdc9d-3336-4a1e-b143-32ffae17b9f2", "Set_Preference_Key__Float_", Relay_In_37)) return;
         {
-            logic_uScriptAct_SetPreferenceKeyFloat_Value_37 = (float)(local_39_System_Single);
+            logic_uScriptAct_SetPreferenceKeyFloat_Value_37 = local_39_System_Single;
             logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_37.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_37, logic_uScriptAct_SetPreferenceKeyFloat_Value_37);
             }
         }

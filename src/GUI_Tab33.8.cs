@@ -407,7 +407,7 @@ public partial class GUI_Tab33 : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount )
         {
             if ( CheckDebugBreak("4df78fe2-8523-4cde-97af-4163286ddb68", "Subtract_Float", new ContinueExecution( Relay_In_103 ) ) == true ) return;
-            logic_uScriptAct_SubtractFloat_A_103 = (System.Single) local_102_System_Single;
+            logic_uScriptAct_SubtractFloat_A_103 = local_102_System_Single;
             // The integer result of the subtraction is written but not read here. Only the float
             // result goes on.
             logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_103.In(logic_uScriptAct_SubtractFloat_A_103, logic_uScriptAct_SubtractFloat_B_103, out logic_uScriptAct_SubtractFloat_FloatResult_103, out logic_uScriptAct_SubtractFloat_IntResult_103);
@@ -433,7 +433,7 @@ public partial class GUI_Tab33 : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount )
         {
             if ( CheckDebugBreak("420b3a57-9af0-42e6-9dd0-fb24371009cf", "Divide_Float", new ContinueExecution( Relay_In_104 ) ) == true ) return;
-            logic_uScriptAct_DivideFloat_A_104 = (System.Single) local_105_System_Single;
+            logic_uScriptAct_DivideFloat_A_104 = local_105_System_Single;
             // Only the float quotient is carried forward, and the integer output is left unused.
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_104.In(logic_uScriptAct_DivideFloat_A_104, logic_uScriptAct_DivideFloat_B_104, out logic_uScriptAct_DivideFloat_FloatResult_104, out logic_uScriptAct_DivideFloat_IntResult_104);
             local_106_System_Single = logic_uScriptAct_DivideFloat_FloatResult_104;
@@ -458,7 +458,7 @@ public partial class GUI_Tab33 : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount )
         {
             if ( CheckDebugBreak("f3f10b75-a404-4927-9801-60f356900a98", "Multiply_Float", new ContinueExecution( Relay_In_107 ) ) == true ) return;
-            logic_uScriptAct_MultiplyFloat_v2_A_107 = (System.Single) local_106_System_Single;
+            logic_uScriptAct_MultiplyFloat_v2_A_107 = local_106_System_Single;
             // Only the float product is carried forward.
             logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_107.In(logic_uScriptAct_MultiplyFloat_v2_A_107, logic_uScriptAct_MultiplyFloat_v2_B_107, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_107, out logic_uScriptAct_MultiplyFloat_v2_IntResult_107);
             local_108_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_107;
@@ -496,11 +496,11 @@ public partial class GUI_Tab33 : uScriptLogic
                 if ( logic_uScriptAct_SetGameObjectPosition_Target_109.Length <= i ) { Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_109, i + 1); }; 
                 // Only index 0 is written, so the thumb is the first target. Any later entries
                 // already in the array stay as they were.
-                logic_uScriptAct_SetGameObjectPosition_Target_109[i++] = (UnityEngine.GameObject) Sliderthumb;
+                logic_uScriptAct_SetGameObjectPosition_Target_109[i++] = Sliderthumb;
             }
             // local_112 is the vector built by Relay_In_110 just before it calls this method, so
             // the thumb always gets the value computed in the same pass.
-            logic_uScriptAct_SetGameObjectPosition_Position_109 = (UnityEngine.Vector3) local_112_UnityEngine_Vector3;
+            logic_uScriptAct_SetGameObjectPosition_Position_109 = local_112_UnityEngine_Vector3;
             // The AsOffset and AsLocal fields are passed as they are and are not set in this
             // method. Whatever they hold decides how the vector is applied to the thumb.
             logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_109.In(logic_uScriptAct_SetGameObjectPosition_Target_109, logic_uScriptAct_SetGameObjectPosition_Position_109, logic_uScriptAct_SetGameObjectPosition_AsOffset_109, logic_uScriptAct_SetGameObjectPosition_AsLocal_109);
@@ -525,7 +525,7 @@ public partial class GUI_Tab33 : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount )
         {
             if ( CheckDebugBreak("19b8bca0-cc4a-4ab6-a6a6-41cce6507292", "Set_Components__Vector3_", new ContinueExecution( Relay_In_110 ) ) == true ) return;
-            logic_uScriptAct_SetComponentsVector3_X_110 = (System.Single) local_108_System_Single;
+            logic_uScriptAct_SetComponentsVector3_X_110 = local_108_System_Single;
             logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_110.In(logic_uScriptAct_SetComponentsVector3_X_110, logic_uScriptAct_SetComponentsVector3_Y_110, logic_uScriptAct_SetComponentsVector3_Z_110, out logic_uScriptAct_SetComponentsVector3_OutputVector3_110);
             local_112_UnityEngine_Vector3 = logic_uScriptAct_SetComponentsVector3_OutputVector3_110;
             {
@@ -549,7 +549,7 @@ public partial class GUI_Tab33 : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount )
         {
             if ( CheckDebugBreak("13e2e4e8-85c5-44be-97ff-3ee6e91f2588", "Divide_Float", new ContinueExecution( Relay_In_113 ) ) == true ) return;
-            logic_uScriptAct_DivideFloat_A_113 = (System.Single) local_117_System_Single;
+            logic_uScriptAct_DivideFloat_A_113 = local_117_System_Single;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_113.In(logic_uScriptAct_DivideFloat_A_113, logic_uScriptAct_DivideFloat_B_113, out logic_uScriptAct_DivideFloat_FloatResult_113, out logic_uScriptAct_DivideFloat_IntResult_113);
             local_120_System_Single = logic_uScriptAct_DivideFloat_FloatResult_113;
             {
@@ -596,7 +596,7 @@ public partial class GUI_Tab33 : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount )
         {
             if ( CheckDebugBreak("048dad52-d305-46c6-b3e9-c0025c03b645", "Set_Components__Vector3_", new ContinueExecution( Relay_In_116 ) ) == true ) return;
-            logic_uScriptAct_SetComponentsVector3_X_116 = (System.Single) local_122_System_Single;
+            logic_uScriptAct_SetComponentsVector3_X_116 = local_122_System_Single;
             logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_116.In(logic_uScriptAct_SetComponentsVector3_X_116, logic_uScriptAct_SetComponentsVector3_Y_116, logic_uScriptAct_SetComponentsVector3_Z_116, out logic_uScriptAct_SetComponentsVector3_OutputVector3_116);
             local_124_UnityEngine_Vector3 = logic_uScriptAct_SetComponentsVector3_OutputVector3_116;
             {
@@ -620,7 +620,7 @@ public partial class GUI_Tab33 : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount )
         {
             if ( CheckDebugBreak("63d7f6f2-a42e-4142-8a2a-12268d1f4572", "Multiply_Float", new ContinueExecution( Relay_In_118 ) ) == true ) return;
-            logic_uScriptAct_MultiplyFloat_v2_A_118 = (System.Single) local_120_System_Single;
+            logic_uScriptAct_MultiplyFloat_v2_A_118 = local_120_System_Single;
             logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_118.In(logic_uScriptAct_MultiplyFloat_v2_A_118, logic_uScriptAct_MultiplyFloat_v2_B_118, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_118, out logic_uScriptAct_MultiplyFloat_v2_IntResult_118);
             local_122_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_118;
             {

@@ -55,7 +55,7 @@ public partial class GUI_Tab33 : uScriptLogic
     /// Divisor of 100 used with the preference reads below; the same value appears in several
     /// locals so each slider chain keeps its own copy.
     /// </summary>
-    private float local_102_System_Single = (float)100f;
+    private float local_102_System_Single = 100f;
 
     private float local_105_System_Single = (float)0;
 
@@ -66,9 +66,9 @@ public partial class GUI_Tab33 : uScriptLogic
     /// divide, multiply and subtract chains that turn a stored orbit value into a thumb offset;
     /// changing one without the others moves the thumb off its track.
     /// </summary>
-    private float local_108_System_Single = (float)1.017606E+11f;
+    private float local_108_System_Single = 1.017606E+11f;
 
-    private float local_11_System_Single = (float)100f;
+    private float local_11_System_Single = 100f;
 
     private float local_114_System_Single = (float)0;
 
@@ -78,7 +78,7 @@ public partial class GUI_Tab33 : uScriptLogic
     /// Appears twice, here and in local_23, so the plus and minus chains for one slider use the
     /// same scale; keep both equal.
     /// </summary>
-    private float local_12_System_Single = (float)3.178637E+09f;
+    private float local_12_System_Single = 3.178637E+09f;
 
     private float local_120_System_Single = (float)0;
 
@@ -93,7 +93,7 @@ public partial class GUI_Tab33 : uScriptLogic
     /// <summary>
     /// Shared with local_142, for the same reason: the matching chains must scale by one value.
     /// </summary>
-    private float local_135_System_Single = (float)1.0114432E+11f;
+    private float local_135_System_Single = 1.0114432E+11f;
 
     private float local_138_System_Single = (float)0;
 
@@ -101,7 +101,7 @@ public partial class GUI_Tab33 : uScriptLogic
 
     private float local_140_System_Single = (float)0;
 
-    private float local_142_System_Single = (float)1.0114432E+11f;
+    private float local_142_System_Single = 1.0114432E+11f;
 
     private float local_149_System_Single = (float)0;
 
@@ -123,7 +123,7 @@ public partial class GUI_Tab33 : uScriptLogic
 
     private float local_17_System_Single = (float)2;
 
-    private float local_171_System_Single = (float)100f;
+    private float local_171_System_Single = 100f;
 
     private float local_173_System_Single = (float)1;
 
@@ -172,37 +172,37 @@ public partial class GUI_Tab33 : uScriptLogic
 
     private float local_22_System_Single = (float)2;
 
-    private float local_23_System_Single = (float)3.178637E+09f;
+    private float local_23_System_Single = 3.178637E+09f;
 
     private float local_28_System_Single = (float)2;
 
-    private float local_29_System_Single = (float)100f;
+    private float local_29_System_Single = 100f;
 
-    private float local_34_System_Single = (float)3.537999E+09f;
+    private float local_34_System_Single = 3.537999E+09f;
 
-    private float local_35_System_Single = (float)100f;
+    private float local_35_System_Single = 100f;
 
     private float local_38_System_Single = (float)2;
 
-    private float local_39_System_Single = (float)3.537999E+09f;
+    private float local_39_System_Single = 3.537999E+09f;
 
-    private float local_4_System_Single = (float)100f;
+    private float local_4_System_Single = 100f;
 
-    private float local_41_System_Single = (float)100f;
+    private float local_41_System_Single = 100f;
 
     private float local_47_System_Single = (float)2;
 
-    private float local_5_System_Single = (float)6.372723E+09f;
+    private float local_5_System_Single = 6.372723E+09f;
 
-    private float local_50_System_Single = (float)3.537999E+09f;
+    private float local_50_System_Single = 3.537999E+09f;
 
-    private float local_51_System_Single = (float)100f;
+    private float local_51_System_Single = 100f;
 
-    private float local_53_System_Single = (float)100f;
+    private float local_53_System_Single = 100f;
 
-    private float local_59_System_Single = (float)3.537999E+09f;
+    private float local_59_System_Single = 3.537999E+09f;
 
-    private float local_6_System_Single = (float)100f;
+    private float local_6_System_Single = 100f;
 
 	/// <summary>
 	/// Minus button objects, each paired with a Plus button and a Sliderthumb of the same suffix;
@@ -406,7 +406,7 @@ public partial class GUI_Tab33 : uScriptLogic
     /// Offset mode off for this position set: the computed vector is where the thumb goes, so it is
     /// placed, not moved by it, on every update.
     /// </summary>
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_109 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_109 = false;
     private float logic_uScriptAct_SetComponentsVector3_X_110 = (float)0;
     private float logic_uScriptAct_SetComponentsVector3_Y_110 = (float)0;
     private UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_110 = new Vector3( (float)0, (float)0, (float)0 );
@@ -428,7 +428,7 @@ public partial class GUI_Tab33 : uScriptLogic
     private float logic_uScriptAct_SubtractFloat_A_119 = (float)0;
     private float logic_uScriptAct_SubtractFloat_FloatResult_119;
     private int logic_uScriptAct_SubtractFloat_IntResult_119;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_123 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_123 = false;
     private float logic_uScriptAct_SetComponentsVector3_X_125 = (float)0;
     private float logic_uScriptAct_SetComponentsVector3_Y_125 = (float)0;
     private UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_125 = new Vector3( (float)0, (float)0, (float)0 );
@@ -443,13 +443,13 @@ public partial class GUI_Tab33 : uScriptLogic
     private float logic_uScriptAct_SubtractFloat_A_134 = (float)0;
     private float logic_uScriptAct_SubtractFloat_FloatResult_134;
     private int logic_uScriptAct_SubtractFloat_IntResult_134;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_136 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_136 = false;
     private float logic_uScriptAct_SubtractFloat_A_137 = (float)0;
     private float logic_uScriptAct_SubtractFloat_FloatResult_137;
     private int logic_uScriptAct_SubtractFloat_IntResult_137;
     private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_141 = (float) 0;
     private float logic_uScriptAct_GetPreferenceKeyFloat_Value_141;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_143 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_143 = false;
     private float logic_uScriptAct_SetComponentsVector3_X_145 = (float)0;
     private float logic_uScriptAct_SetComponentsVector3_Y_145 = (float)0;
     private UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_145 = new Vector3( (float)0, (float)0, (float)0 );
@@ -459,7 +459,7 @@ public partial class GUI_Tab33 : uScriptLogic
     private float logic_uScriptAct_DivideFloat_A_147 = (float)0;
     private float logic_uScriptAct_DivideFloat_FloatResult_147;
     private int logic_uScriptAct_DivideFloat_IntResult_147;
-    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_151 = (bool) false;
+    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_151 = false;
     private float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_153 = (float) 0;
     private float logic_uScriptAct_GetPreferenceKeyFloat_Value_153;
     private float logic_uScriptAct_DivideFloat_A_155 = (float)0;
