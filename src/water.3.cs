@@ -709,7 +709,7 @@ public partial class water : uScriptLogic
             // the next read depends on Out.
             this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_2.In(this.logic_uScriptAct_GetPreferenceKeyFloat_KeyName_2, this.logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_2, out this.logic_uScriptAct_GetPreferenceKeyFloat_Value_2);
             this.local_Actual_Min_System_Single = this.logic_uScriptAct_GetPreferenceKeyFloat_Value_2;
-            if ((bool)this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_2.Out)
+            if (this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_2.Out)
             {
                 // Read order is Actual_Min (node 2), Actual_Max (node 4), ATM (node 3), then node
                 // 42. If any read stops the chain, the later values keep what an earlier run left.
@@ -735,7 +735,7 @@ public partial class water : uScriptLogic
             // ATM is also the left side of the Compare Float at node 9, so this read must run
             // before that compare for it to see the current value.
             this.ATM = this.logic_uScriptAct_GetPreferenceKeyFloat_Value_3;
-            if ((bool)this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_3.Out)
+            if (this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_3.Out)
             {
                 this.Relay_In_42();
             }
@@ -758,7 +758,7 @@ public partial class water : uScriptLogic
             this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_4.In(this.logic_uScriptAct_GetPreferenceKeyFloat_KeyName_4, this.logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_4, out this.logic_uScriptAct_GetPreferenceKeyFloat_Value_4);
             // The value is stored before the Out check, as at node 2.
             this.local_Actual_Max_System_Single = this.logic_uScriptAct_GetPreferenceKeyFloat_Value_4;
-            if ((bool)this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_4.Out)
+            if (this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_4.Out)
             {
                 this.Relay_In_3();
             }
@@ -781,7 +781,7 @@ public partial class water : uScriptLogic
             this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_5.In(this.logic_uScriptAct_GetPreferenceKeyFloat_KeyName_5, this.logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_5, out this.logic_uScriptAct_GetPreferenceKeyFloat_Value_5);
             // The H read comes before the O read. Node 82 runs only after both reads report Out.
             this.local_H_System_Single = this.logic_uScriptAct_GetPreferenceKeyFloat_Value_5;
-            if ((bool)this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_5.Out)
+            if (this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_5.Out)
             {
                 this.Relay_In_6();
             }
@@ -803,7 +803,7 @@ public partial class water : uScriptLogic
             
             this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_6.In(this.logic_uScriptAct_GetPreferenceKeyFloat_KeyName_6, this.logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_6, out this.logic_uScriptAct_GetPreferenceKeyFloat_Value_6);
             this.local_O_System_Single = this.logic_uScriptAct_GetPreferenceKeyFloat_Value_6;
-            if ((bool)this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_6.Out)
+            if (this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_6.Out)
             {
                 this.Relay_In_82();
             }
@@ -917,7 +917,7 @@ public partial class water : uScriptLogic
             // The picked colour is stored in local_19 before the Out check, so it changes even
             // when node 52 does not run.
             this.local_19_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_20;
-            if ((bool)this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Out)
+            if (this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Out)
             {
                 this.Relay_In_52();
             }
@@ -952,7 +952,7 @@ public partial class water : uScriptLogic
             this.logic_uScriptAct_AccessListColor_Index_20 = this.local_183_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Last(this.logic_uScriptAct_AccessListColor_List_20, this.logic_uScriptAct_AccessListColor_Index_20, out this.logic_uScriptAct_AccessListColor_Value_20);
             this.local_19_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_20;
-            if ((bool)this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Out)
+            if (this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Out)
             {
                 this.Relay_In_52();
             }
@@ -987,7 +987,7 @@ public partial class water : uScriptLogic
             this.logic_uScriptAct_AccessListColor_Index_20 = this.local_183_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Random(this.logic_uScriptAct_AccessListColor_List_20, this.logic_uScriptAct_AccessListColor_Index_20, out this.logic_uScriptAct_AccessListColor_Value_20);
             this.local_19_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_20;
-            if ((bool)this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Out)
+            if (this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Out)
             {
                 this.Relay_In_52();
             }
@@ -1022,7 +1022,7 @@ public partial class water : uScriptLogic
             this.logic_uScriptAct_AccessListColor_Index_20 = this.local_183_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.AtIndex(this.logic_uScriptAct_AccessListColor_List_20, this.logic_uScriptAct_AccessListColor_Index_20, out this.logic_uScriptAct_AccessListColor_Value_20);
             this.local_19_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_20;
-            if ((bool)this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Out)
+            if (this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Out)
             {
                 this.Relay_In_52();
             }
@@ -1060,7 +1060,7 @@ public partial class water : uScriptLogic
             // Earth_Color is set before the Out check, so it changes even when node 55 does not
             // run.
             this.local_Earth_Color_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_22;
-            if ((bool)this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Out)
+            if (this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Out)
             {
                 this.Relay_In_55();
             }
@@ -1095,7 +1095,7 @@ public partial class water : uScriptLogic
             this.logic_uScriptAct_AccessListColor_Index_22 = this.local_191_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Last(this.logic_uScriptAct_AccessListColor_List_22, this.logic_uScriptAct_AccessListColor_Index_22, out this.logic_uScriptAct_AccessListColor_Value_22);
             this.local_Earth_Color_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_22;
-            if ((bool)this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Out)
+            if (this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Out)
             {
                 this.Relay_In_55();
             }
@@ -1130,7 +1130,7 @@ public partial class water : uScriptLogic
             this.logic_uScriptAct_AccessListColor_Index_22 = this.local_191_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Random(this.logic_uScriptAct_AccessListColor_List_22, this.logic_uScriptAct_AccessListColor_Index_22, out this.logic_uScriptAct_AccessListColor_Value_22);
             this.local_Earth_Color_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_22;
-            if ((bool)this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Out)
+            if (this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Out)
             {
                 this.Relay_In_55();
             }
@@ -1165,7 +1165,7 @@ public partial class water : uScriptLogic
             this.logic_uScriptAct_AccessListColor_Index_22 = this.local_191_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.AtIndex(this.logic_uScriptAct_AccessListColor_List_22, this.logic_uScriptAct_AccessListColor_Index_22, out this.logic_uScriptAct_AccessListColor_Value_22);
             this.local_Earth_Color_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_22;
-            if ((bool)this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Out)
+            if (this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Out)
             {
                 this.Relay_In_55();
             }
@@ -1188,7 +1188,7 @@ public partial class water : uScriptLogic
             this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_26.In(this.logic_uScriptAct_GetPreferenceKeyFloat_KeyName_26, this.logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_26, out this.logic_uScriptAct_GetPreferenceKeyFloat_Value_26);
             // The float goes to local_25 before the Out check. Node 49 follows only on Out.
             this.local_25_System_Single = this.logic_uScriptAct_GetPreferenceKeyFloat_Value_26;
-            if ((bool)this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_26.Out)
+            if (this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_26.Out)
             {
                 this.Relay_In_49();
             }
@@ -1244,7 +1244,7 @@ public partial class water : uScriptLogic
             this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_30.In(this.logic_uScriptAct_Concatenate_A_30, this.logic_uScriptAct_Concatenate_B_30, this.logic_uScriptAct_Concatenate_Separator_30, out this.logic_uScriptAct_Concatenate_Result_30);
             // local_31 is the input that node 28 copies to the label.
             this.local_31_System_String = this.logic_uScriptAct_Concatenate_Result_30;
-            if ((bool)this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_30.Out)
+            if (this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_30.Out)
             {
                 this.Relay_In_28();
             }
@@ -1268,7 +1268,7 @@ public partial class water : uScriptLogic
             // 30), then set the label (node 28).
             this.logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_32.In(this.logic_uScriptAct_GetPreferenceKeyString_KeyName_32, this.logic_uScriptAct_GetPreferenceKeyString_DefaultValue_32, out this.logic_uScriptAct_GetPreferenceKeyString_Value_32);
             this.local_33_System_String = this.logic_uScriptAct_GetPreferenceKeyString_Value_32;
-            if ((bool)this.logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_32.Out)
+            if (this.logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_32.Out)
             {
                 this.Relay_In_30();
             }
@@ -1291,7 +1291,7 @@ public partial class water : uScriptLogic
             // The string goes to local_39 before the Out check. Node 41 follows only on Out.
             this.logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_36.In(this.logic_uScriptAct_GetPreferenceKeyString_KeyName_36, this.logic_uScriptAct_GetPreferenceKeyString_DefaultValue_36, out this.logic_uScriptAct_GetPreferenceKeyString_Value_36);
             this.local_39_System_String = this.logic_uScriptAct_GetPreferenceKeyString_Value_36;
-            if ((bool)this.logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_36.Out)
+            if (this.logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_36.Out)
             {
                 this.Relay_In_41();
             }

@@ -152,12 +152,12 @@ public partial class water : uScriptLogic
             {
                 local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
             }
-            logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_46 = (UnityEngine.GameObject)local_47_UnityEngine_GameObject;
+            logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_46 = local_47_UnityEngine_GameObject;
             // Prefab name, resource path, position, rotation and spawned name come from fields
             // that are not set here. Only the parent is refreshed on each call.
             logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_46.In(logic_uScriptAct_SpawnChildPrefabAtLocation_PrefabName_46, logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_46, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_46, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_46, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_46, logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_46, out logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_46, out logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_46);
             // The spawned object is kept in local_29 for later nodes.
-            local_29_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_46;
+            local_29_UnityEngine_GameObject = logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_46;
             if (local_29_UnityEngine_GameObject_previous != local_29_UnityEngine_GameObject || !m_RegisteredForEvents)
             {
                 local_29_UnityEngine_GameObject_previous = local_29_UnityEngine_GameObject;
@@ -202,11 +202,11 @@ public partial class water : uScriptLogic
             {
                 local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
             }
-            logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_48 = (UnityEngine.GameObject)local_47_UnityEngine_GameObject;
+            logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_48 = local_47_UnityEngine_GameObject;
             logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_48.In(logic_uScriptAct_SpawnChildPrefabAtLocation_PrefabName_48, logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_48, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_48, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_48, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_48, logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_48, out logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_48, out logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_48);
             // Both spawn nodes use local_47 as the parent, but each keeps its own spawned object.
             // This one goes to local_35.
-            local_35_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_48;
+            local_35_UnityEngine_GameObject = logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_48;
             if (local_35_UnityEngine_GameObject_previous != local_35_UnityEngine_GameObject || !m_RegisteredForEvents)
             {
                 local_35_UnityEngine_GameObject_previous = local_35_UnityEngine_GameObject;
@@ -261,12 +261,12 @@ public partial class water : uScriptLogic
                 {
                     Array.Resize(ref logic_uScriptAct_MaterialSetColor_Target_52, index + 1);
                 }
-                logic_uScriptAct_MaterialSetColor_Target_52[index++] = (UnityEngine.GameObject)local_53_UnityEngine_GameObject;
+                logic_uScriptAct_MaterialSetColor_Target_52[index++] = local_53_UnityEngine_GameObject;
             }
             // Colour and channel name are re-read from locals on every call. Changes to local_19
             // or local_51 take effect the next time this node runs.
-            logic_uScriptAct_MaterialSetColor_MatColor_52 = (UnityEngine.Color)local_19_UnityEngine_Color;
-            logic_uScriptAct_MaterialSetColor_MatChannel_52 = (System.String)local_51_System_String;
+            logic_uScriptAct_MaterialSetColor_MatColor_52 = local_19_UnityEngine_Color;
+            logic_uScriptAct_MaterialSetColor_MatChannel_52 = local_51_System_String;
             logic_uScriptAct_MaterialSetColor_uScriptAct_MaterialSetColor_52.In(logic_uScriptAct_MaterialSetColor_Target_52, logic_uScriptAct_MaterialSetColor_MatColor_52, logic_uScriptAct_MaterialSetColor_MatChannel_52);
 
 
@@ -304,12 +304,12 @@ public partial class water : uScriptLogic
                 {
                     Array.Resize(ref logic_uScriptAct_MaterialSetColor_Target_55, index + 1);
                 }
-                logic_uScriptAct_MaterialSetColor_Target_55[index++] = (UnityEngine.GameObject)local_54_UnityEngine_GameObject;
+                logic_uScriptAct_MaterialSetColor_Target_55[index++] = local_54_UnityEngine_GameObject;
             }
             // The Earth colour is applied to local_54 on channel local_56. On Out the chain
             // continues to Relay_In_189.
-            logic_uScriptAct_MaterialSetColor_MatColor_55 = (UnityEngine.Color)local_Earth_Color_UnityEngine_Color;
-            logic_uScriptAct_MaterialSetColor_MatChannel_55 = (System.String)local_56_System_String;
+            logic_uScriptAct_MaterialSetColor_MatColor_55 = local_Earth_Color_UnityEngine_Color;
+            logic_uScriptAct_MaterialSetColor_MatChannel_55 = local_56_System_String;
             logic_uScriptAct_MaterialSetColor_uScriptAct_MaterialSetColor_55.In(logic_uScriptAct_MaterialSetColor_Target_55, logic_uScriptAct_MaterialSetColor_MatColor_55, logic_uScriptAct_MaterialSetColor_MatChannel_55);
 
 
@@ -509,8 +509,8 @@ public partial class water : uScriptLogic
 
             // This reads the material that node 65 stored in local_66. If the node runs before
             // node 65 has, it uses whatever local_66 held before.
-            logic_uScriptAct_MaterialSetFloat_material_64 = (UnityEngine.Material)local_66_UnityEngine_Material;
-            logic_uScriptAct_MaterialSetFloat_name_64 = (System.String)local_67_System_String;
+            logic_uScriptAct_MaterialSetFloat_material_64 = local_66_UnityEngine_Material;
+            logic_uScriptAct_MaterialSetFloat_name_64 = local_67_System_String;
             // The shader property named by local_67 receives the level as it stands now, before
             // node 71 saves the same value.
             logic_uScriptAct_MaterialSetFloat_value_64 = Current_Water_Level;
@@ -545,11 +545,11 @@ public partial class water : uScriptLogic
             {
                 local_68_UnityEngine_GameObject_previous = local_68_UnityEngine_GameObject;
             }
-            logic_uScriptAct_GetGameObjectMaterial_Target_65 = (UnityEngine.GameObject)local_68_UnityEngine_GameObject;
+            logic_uScriptAct_GetGameObjectMaterial_Target_65 = local_68_UnityEngine_GameObject;
             logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_65.In(logic_uScriptAct_GetGameObjectMaterial_Target_65, logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_65, out logic_uScriptAct_GetGameObjectMaterial_targetMaterial_65, out logic_uScriptAct_GetGameObjectMaterial_materialColor_65, out logic_uScriptAct_GetGameObjectMaterial_materialName_65);
             // The material is cached in local_66 before the Out check, so node 64, which runs
             // next, reads the material fetched in this call.
-            local_66_UnityEngine_Material = (UnityEngine.Material)logic_uScriptAct_GetGameObjectMaterial_targetMaterial_65;
+            local_66_UnityEngine_Material = logic_uScriptAct_GetGameObjectMaterial_targetMaterial_65;
 
 
             {

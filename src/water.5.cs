@@ -27,7 +27,7 @@ public partial class water : uScriptLogic
             this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.In(this.logic_uScriptAct_SetFloat_Value_79, out this.logic_uScriptAct_SetFloat_Target_79);
             // Current_Water_Level takes the value only after the SetFloat node has run, so it ends
             // up equal to Target_Number as it was at the moment of the call.
-            this.Current_Water_Level = (float) this.logic_uScriptAct_SetFloat_Target_79;
+            this.Current_Water_Level = this.logic_uScriptAct_SetFloat_Target_79;
             {
                bool test = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.Out;
                if (test == true)
@@ -62,8 +62,8 @@ public partial class water : uScriptLogic
             // Actual_Average must already have been computed by Relay_In_86 on this pass.
             // Otherwise the comparison uses the value left over from the previous pass.
             this.logic_uScriptCon_BetweenFloats_Target_81 = this.Actual_Average;
-            this.logic_uScriptCon_BetweenFloats_Min_81 = (float) this.local_Ideal_Min_System_Single;
-            this.logic_uScriptCon_BetweenFloats_Max_81 = (float) this.local_Ideal_Max_System_Single;
+            this.logic_uScriptCon_BetweenFloats_Min_81 = this.local_Ideal_Min_System_Single;
+            this.logic_uScriptCon_BetweenFloats_Max_81 = this.local_Ideal_Max_System_Single;
             this.logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_81.In(this.logic_uScriptCon_BetweenFloats_Target_81, this.logic_uScriptCon_BetweenFloats_Min_81, this.logic_uScriptCon_BetweenFloats_Max_81);
             {
                bool test = this.logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_81.True;
@@ -109,10 +109,10 @@ public partial class water : uScriptLogic
             }
             // The values are narrowed to float here. Fractional precision beyond single precision
             // is lost before the sum.
-            this.logic_uScriptAct_AddFloat_v2_A_82 = (float) this.local_Actual_Min_System_Single;
-            this.logic_uScriptAct_AddFloat_v2_B_82 = (float) this.local_Actual_Max_System_Single;
+            this.logic_uScriptAct_AddFloat_v2_A_82 = this.local_Actual_Min_System_Single;
+            this.logic_uScriptAct_AddFloat_v2_B_82 = this.local_Actual_Max_System_Single;
             this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_82.In(this.logic_uScriptAct_AddFloat_v2_A_82, this.logic_uScriptAct_AddFloat_v2_B_82, out this.logic_uScriptAct_AddFloat_v2_FloatResult_82, out this.logic_uScriptAct_AddFloat_v2_IntResult_82);
-            this.local_85_System_Single = (float) this.logic_uScriptAct_AddFloat_v2_FloatResult_82;
+            this.local_85_System_Single = this.logic_uScriptAct_AddFloat_v2_FloatResult_82;
             {
                bool test = this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_82.Out;
                if (test == true)
@@ -144,11 +144,11 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptAct_DivideFloat_A_86 = (float) this.local_85_System_Single;
+            this.logic_uScriptAct_DivideFloat_A_86 = this.local_85_System_Single;
             this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_86.In(this.logic_uScriptAct_DivideFloat_A_86, this.logic_uScriptAct_DivideFloat_B_86, out this.logic_uScriptAct_DivideFloat_FloatResult_86, out this.logic_uScriptAct_DivideFloat_IntResult_86);
             // Actual_Average is written before the Out test, so it updates even if the chain stops
             // at this node.
-            this.Actual_Average = (float) this.logic_uScriptAct_DivideFloat_FloatResult_86;
+            this.Actual_Average = this.logic_uScriptAct_DivideFloat_FloatResult_86;
             {
                bool test = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_86.Out;
                if (test == true)
@@ -180,10 +180,10 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptAct_AddFloat_v2_A_93 = (float) this.local_Ideal_Min_System_Single;
-            this.logic_uScriptAct_AddFloat_v2_B_93 = (float) this.local_Ideal_Max_System_Single;
+            this.logic_uScriptAct_AddFloat_v2_A_93 = this.local_Ideal_Min_System_Single;
+            this.logic_uScriptAct_AddFloat_v2_B_93 = this.local_Ideal_Max_System_Single;
             this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_93.In(this.logic_uScriptAct_AddFloat_v2_A_93, this.logic_uScriptAct_AddFloat_v2_B_93, out this.logic_uScriptAct_AddFloat_v2_FloatResult_93, out this.logic_uScriptAct_AddFloat_v2_IntResult_93);
-            this.local_94_System_Single = (float) this.logic_uScriptAct_AddFloat_v2_FloatResult_93;
+            this.local_94_System_Single = this.logic_uScriptAct_AddFloat_v2_FloatResult_93;
             {
                bool test = this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_93.Out;
                if (test == true)
@@ -215,9 +215,9 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptAct_DivideFloat_A_95 = (float) this.local_94_System_Single;
+            this.logic_uScriptAct_DivideFloat_A_95 = this.local_94_System_Single;
             this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_95.In(this.logic_uScriptAct_DivideFloat_A_95, this.logic_uScriptAct_DivideFloat_B_95, out this.logic_uScriptAct_DivideFloat_FloatResult_95, out this.logic_uScriptAct_DivideFloat_IntResult_95);
-            this.Ideal_Average = (float) this.logic_uScriptAct_DivideFloat_FloatResult_95;
+            this.Ideal_Average = this.logic_uScriptAct_DivideFloat_FloatResult_95;
             {
                bool test = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_95.Out;
                if (test == true)
@@ -249,10 +249,10 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptAct_DivideFloat_A_98 = (float) this.local_Numerator_System_Single;
-            this.logic_uScriptAct_DivideFloat_B_98 = (float) this.local_Denom_System_Single;
+            this.logic_uScriptAct_DivideFloat_A_98 = this.local_Numerator_System_Single;
+            this.logic_uScriptAct_DivideFloat_B_98 = this.local_Denom_System_Single;
             this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_98.In(this.logic_uScriptAct_DivideFloat_A_98, this.logic_uScriptAct_DivideFloat_B_98, out this.logic_uScriptAct_DivideFloat_FloatResult_98, out this.logic_uScriptAct_DivideFloat_IntResult_98);
-            this.temp_scaling_bn = (float) this.logic_uScriptAct_DivideFloat_FloatResult_98;
+            this.temp_scaling_bn = this.logic_uScriptAct_DivideFloat_FloatResult_98;
             {
                bool test = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_98.Out;
                if (test == true)
@@ -288,9 +288,9 @@ public partial class water : uScriptLogic
             }
             // Only A is refreshed from local_Denom_System_Single. The multiplier B_100 is a fixed
             // node input.
-            this.logic_uScriptAct_MultiplyFloat_v2_A_100 = (float) this.local_Denom_System_Single;
+            this.logic_uScriptAct_MultiplyFloat_v2_A_100 = this.local_Denom_System_Single;
             this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_100.In(this.logic_uScriptAct_MultiplyFloat_v2_A_100, this.logic_uScriptAct_MultiplyFloat_v2_B_100, out this.logic_uScriptAct_MultiplyFloat_v2_FloatResult_100, out this.logic_uScriptAct_MultiplyFloat_v2_IntResult_100);
-            this.local_101_System_Single = (float) this.logic_uScriptAct_MultiplyFloat_v2_FloatResult_100;
+            this.local_101_System_Single = this.logic_uScriptAct_MultiplyFloat_v2_FloatResult_100;
             {
                bool test = this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_100.Out;
                if (test == true)
@@ -322,10 +322,10 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptAct_SubtractFloat_A_102 = (float) this.local_Numerator_System_Single;
-            this.logic_uScriptAct_SubtractFloat_B_102 = (float) this.local_101_System_Single;
+            this.logic_uScriptAct_SubtractFloat_A_102 = this.local_Numerator_System_Single;
+            this.logic_uScriptAct_SubtractFloat_B_102 = this.local_101_System_Single;
             this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_102.In(this.logic_uScriptAct_SubtractFloat_A_102, this.logic_uScriptAct_SubtractFloat_B_102, out this.logic_uScriptAct_SubtractFloat_FloatResult_102, out this.logic_uScriptAct_SubtractFloat_IntResult_102);
-            this.local_103_System_Single = (float) this.logic_uScriptAct_SubtractFloat_FloatResult_102;
+            this.local_103_System_Single = this.logic_uScriptAct_SubtractFloat_FloatResult_102;
             {
                bool test = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_102.Out;
                if (test == true)
@@ -357,10 +357,10 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptAct_DivideFloat_A_104 = (float) this.local_103_System_Single;
-            this.logic_uScriptAct_DivideFloat_B_104 = (float) this.local_Denom_System_Single;
+            this.logic_uScriptAct_DivideFloat_A_104 = this.local_103_System_Single;
+            this.logic_uScriptAct_DivideFloat_B_104 = this.local_Denom_System_Single;
             this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_104.In(this.logic_uScriptAct_DivideFloat_A_104, this.logic_uScriptAct_DivideFloat_B_104, out this.logic_uScriptAct_DivideFloat_FloatResult_104, out this.logic_uScriptAct_DivideFloat_IntResult_104);
-            this.local_106_System_Single = (float) this.logic_uScriptAct_DivideFloat_FloatResult_104;
+            this.local_106_System_Single = this.logic_uScriptAct_DivideFloat_FloatResult_104;
             {
                bool test = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_104.Out;
                if (test == true)
@@ -392,9 +392,9 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptAct_AddFloat_v2_A_105 = (float) this.local_106_System_Single;
+            this.logic_uScriptAct_AddFloat_v2_A_105 = this.local_106_System_Single;
             this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_105.In(this.logic_uScriptAct_AddFloat_v2_A_105, this.logic_uScriptAct_AddFloat_v2_B_105, out this.logic_uScriptAct_AddFloat_v2_FloatResult_105, out this.logic_uScriptAct_AddFloat_v2_IntResult_105);
-            this.temp_scaling_bn = (float) this.logic_uScriptAct_AddFloat_v2_FloatResult_105;
+            this.temp_scaling_bn = this.logic_uScriptAct_AddFloat_v2_FloatResult_105;
             {
                bool test = this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_105.Out;
                if (test == true)
@@ -426,11 +426,11 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptAct_MultiplyFloat_v2_A_108 = (float) this.local_109_System_Single;
-            this.logic_uScriptAct_MultiplyFloat_v2_B_108 = (float) this.temp_scaling;
+            this.logic_uScriptAct_MultiplyFloat_v2_A_108 = this.local_109_System_Single;
+            this.logic_uScriptAct_MultiplyFloat_v2_B_108 = this.temp_scaling;
             this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_108.In(this.logic_uScriptAct_MultiplyFloat_v2_A_108, this.logic_uScriptAct_MultiplyFloat_v2_B_108, out this.logic_uScriptAct_MultiplyFloat_v2_FloatResult_108, out this.logic_uScriptAct_MultiplyFloat_v2_IntResult_108);
             // Target_Number is not clamped. A negative temp_scaling gives a negative target.
-            this.Target_Number = (float) this.logic_uScriptAct_MultiplyFloat_v2_FloatResult_108;
+            this.Target_Number = this.logic_uScriptAct_MultiplyFloat_v2_FloatResult_108;
          }
          else
          {
@@ -453,9 +453,9 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptCon_BetweenFloats_Target_110 = (float) this.Current_Water_Level;
-            this.logic_uScriptCon_BetweenFloats_Min_110 = (float) this.local_113_System_Single;
-            this.logic_uScriptCon_BetweenFloats_Max_110 = (float) this.local_78_System_Single;
+            this.logic_uScriptCon_BetweenFloats_Target_110 = this.Current_Water_Level;
+            this.logic_uScriptCon_BetweenFloats_Min_110 = this.local_113_System_Single;
+            this.logic_uScriptCon_BetweenFloats_Max_110 = this.local_78_System_Single;
             this.logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_110.In(this.logic_uScriptCon_BetweenFloats_Target_110, this.logic_uScriptCon_BetweenFloats_Min_110, this.logic_uScriptCon_BetweenFloats_Max_110);
             {
                bool test = this.logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_110.True;
@@ -498,12 +498,12 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptAct_AddFloat_v2_A_111 = (float) this.Target_Number;
+            this.logic_uScriptAct_AddFloat_v2_A_111 = this.Target_Number;
             // Range is added here and subtracted in Relay_In_114. A negative Range therefore makes
             // the upper bound smaller than the lower one.
-            this.logic_uScriptAct_AddFloat_v2_B_111 = (float) this.Range;
+            this.logic_uScriptAct_AddFloat_v2_B_111 = this.Range;
             this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_111.In(this.logic_uScriptAct_AddFloat_v2_A_111, this.logic_uScriptAct_AddFloat_v2_B_111, out this.logic_uScriptAct_AddFloat_v2_FloatResult_111, out this.logic_uScriptAct_AddFloat_v2_IntResult_111);
-            this.local_78_System_Single = (float) this.logic_uScriptAct_AddFloat_v2_FloatResult_111;
+            this.local_78_System_Single = this.logic_uScriptAct_AddFloat_v2_FloatResult_111;
             {
                bool test = this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_111.Out;
                if (test == true)
@@ -535,10 +535,10 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptAct_SubtractFloat_A_114 = (float) this.Target_Number;
-            this.logic_uScriptAct_SubtractFloat_B_114 = (float) this.Range;
+            this.logic_uScriptAct_SubtractFloat_A_114 = this.Target_Number;
+            this.logic_uScriptAct_SubtractFloat_B_114 = this.Range;
             this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_114.In(this.logic_uScriptAct_SubtractFloat_A_114, this.logic_uScriptAct_SubtractFloat_B_114, out this.logic_uScriptAct_SubtractFloat_FloatResult_114, out this.logic_uScriptAct_SubtractFloat_IntResult_114);
-            this.local_113_System_Single = (float) this.logic_uScriptAct_SubtractFloat_FloatResult_114;
+            this.local_113_System_Single = this.logic_uScriptAct_SubtractFloat_FloatResult_114;
             {
                bool test = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_114.Out;
                if (test == true)
@@ -570,9 +570,9 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptAct_SubtractFloat_B_115 = (float) this.temp_scaling_bn;
+            this.logic_uScriptAct_SubtractFloat_B_115 = this.temp_scaling_bn;
             this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_115.In(this.logic_uScriptAct_SubtractFloat_A_115, this.logic_uScriptAct_SubtractFloat_B_115, out this.logic_uScriptAct_SubtractFloat_FloatResult_115, out this.logic_uScriptAct_SubtractFloat_IntResult_115);
-            this.temp_scaling = (float) this.logic_uScriptAct_SubtractFloat_FloatResult_115;
+            this.temp_scaling = this.logic_uScriptAct_SubtractFloat_FloatResult_115;
             {
                bool test = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_115.Out;
                if (test == true)
@@ -604,7 +604,7 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            this.logic_uScriptCon_CompareFloat_A_116 = (float) this.temp_scaling;
+            this.logic_uScriptCon_CompareFloat_A_116 = this.temp_scaling;
             this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_116.In(this.logic_uScriptCon_CompareFloat_A_116, this.logic_uScriptCon_CompareFloat_B_116);
             {
                // GreaterThanOrEqualTo and LessThan are read separately. A value equal to B_116
@@ -648,7 +648,7 @@ public partial class water : uScriptLogic
                return;
             }
             this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.In(this.logic_uScriptAct_SetFloat_Value_117, out this.logic_uScriptAct_SetFloat_Target_117);
-            this.temp_scaling = (float) this.logic_uScriptAct_SetFloat_Target_117;
+            this.temp_scaling = this.logic_uScriptAct_SetFloat_Target_117;
             {
                bool test = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.Out;
                if (test == true)
@@ -694,8 +694,8 @@ public partial class water : uScriptLogic
                System.Array.Resize<GameObject>(ref this.logic_uScriptAct_AssignMaterial_Target_119, 0 + 1);
             }
             // Slot 0 is overwritten on every call, so the object assigned most recently wins.
-            this.logic_uScriptAct_AssignMaterial_Target_119[index++] = (GameObject) this.local_122_UnityEngine_GameObject;
-            this.logic_uScriptAct_AssignMaterial_materialName_119 = (Material) this.local_121_UnityEngine_Material;
+            this.logic_uScriptAct_AssignMaterial_Target_119[index++] = this.local_122_UnityEngine_GameObject;
+            this.logic_uScriptAct_AssignMaterial_materialName_119 = this.local_121_UnityEngine_Material;
             this.logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_119.In(this.logic_uScriptAct_AssignMaterial_Target_119, this.logic_uScriptAct_AssignMaterial_materialName_119, this.logic_uScriptAct_AssignMaterial_MatChannel_119);
             {
                bool test = this.logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_119.Out;
@@ -744,9 +744,9 @@ public partial class water : uScriptLogic
             listIndex += affectedListArray.Length;
             // local_176_System_Int32 is passed as the index to every selector, including First,
             // Last and Random.
-            this.logic_uScriptAct_AccessListMaterial_Index_123 = (int) this.local_176_System_Int32;
+            this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
             this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.First(this.logic_uScriptAct_AccessListMaterial_List_123, this.logic_uScriptAct_AccessListMaterial_Index_123, out this.logic_uScriptAct_AccessListMaterial_Value_123);
-            this.local_121_UnityEngine_Material = (Material) this.logic_uScriptAct_AccessListMaterial_Value_123;
+            this.local_121_UnityEngine_Material = this.logic_uScriptAct_AccessListMaterial_Value_123;
             {
                bool test = this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.Out;
                if (test == true)
@@ -786,9 +786,9 @@ public partial class water : uScriptLogic
             }
             System.Array.Copy(affectedListArray, 0, this.logic_uScriptAct_AccessListMaterial_List_123, listIndex, affectedListArray.Length);
             listIndex += affectedListArray.Length;
-            this.logic_uScriptAct_AccessListMaterial_Index_123 = (int) this.local_176_System_Int32;
+            this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
             this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.Last(this.logic_uScriptAct_AccessListMaterial_List_123, this.logic_uScriptAct_AccessListMaterial_Index_123, out this.logic_uScriptAct_AccessListMaterial_Value_123);
-            this.local_121_UnityEngine_Material = (Material) this.logic_uScriptAct_AccessListMaterial_Value_123;
+            this.local_121_UnityEngine_Material = this.logic_uScriptAct_AccessListMaterial_Value_123;
             {
                bool test = this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.Out;
                if (test == true)
@@ -828,9 +828,9 @@ public partial class water : uScriptLogic
             }
             System.Array.Copy(affectedListArray, 0, this.logic_uScriptAct_AccessListMaterial_List_123, listIndex, affectedListArray.Length);
             listIndex += affectedListArray.Length;
-            this.logic_uScriptAct_AccessListMaterial_Index_123 = (int) this.local_176_System_Int32;
+            this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
             this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.Random(this.logic_uScriptAct_AccessListMaterial_List_123, this.logic_uScriptAct_AccessListMaterial_Index_123, out this.logic_uScriptAct_AccessListMaterial_Value_123);
-            this.local_121_UnityEngine_Material = (Material) this.logic_uScriptAct_AccessListMaterial_Value_123;
+            this.local_121_UnityEngine_Material = this.logic_uScriptAct_AccessListMaterial_Value_123;
             {
                bool test = this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.Out;
                if (test == true)
@@ -871,9 +871,9 @@ public partial class water : uScriptLogic
             }
             System.Array.Copy(affectedListArray, 0, this.logic_uScriptAct_AccessListMaterial_List_123, listIndex, affectedListArray.Length);
             listIndex += affectedListArray.Length;
-            this.logic_uScriptAct_AccessListMaterial_Index_123 = (int) this.local_176_System_Int32;
+            this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
             this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.AtIndex(this.logic_uScriptAct_AccessListMaterial_List_123, this.logic_uScriptAct_AccessListMaterial_Index_123, out this.logic_uScriptAct_AccessListMaterial_Value_123);
-            this.local_121_UnityEngine_Material = (Material) this.logic_uScriptAct_AccessListMaterial_Value_123;
+            this.local_121_UnityEngine_Material = this.logic_uScriptAct_AccessListMaterial_Value_123;
             {
                bool test = this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.Out;
                if (test == true)

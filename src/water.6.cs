@@ -23,7 +23,7 @@ public partial class water : uScriptLogic
 				return; // suspended execution...
 			
 			// set the instance variable value
-			method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_f_125 = ((System.Single)(local_127_System_Single));
+			method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_f_125 = (local_127_System_Single);
 			
 			// copy the output value
 			      method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_125 = UnityEngine.Mathf.Abs(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_f_125);
@@ -94,11 +94,11 @@ public partial class water : uScriptLogic
 				return; // suspended execution...
 			
 			// copy input values
-			logic_uScriptAct_SubtractFloat_A_128 = ((System.Single)(local_Ideal_Min_System_Single));
+			logic_uScriptAct_SubtractFloat_A_128 = (local_Ideal_Min_System_Single);
 			// Min minus Max is negative whenever Ideal_Min is below Ideal_Max, e.g. 5 - 15 = -10.
 			// Relay_Abs_129 turns that into a local_Denom of 10, so the range width comes out the
 			// same whichever bound is larger. Equal bounds give a local_Denom of 0.
-			logic_uScriptAct_SubtractFloat_B_128 = ((System.Single)(local_Ideal_Max_System_Single));
+			logic_uScriptAct_SubtractFloat_B_128 = (local_Ideal_Max_System_Single);
 			logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_128.In(logic_uScriptAct_SubtractFloat_A_128, logic_uScriptAct_SubtractFloat_B_128, out logic_uScriptAct_SubtractFloat_FloatResult_128, out logic_uScriptAct_SubtractFloat_IntResult_128);
 			
 			// copy output values  to local node varsa nd hooked up variables
@@ -136,7 +136,7 @@ public partial class water : uScriptLogic
 				return; // suspended execution...
 			
 			// set the instance variable value
-			method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_f_129 = ((System.Single)(local_130_System_Single));
+			method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_f_129 = (local_130_System_Single);
 			
 			// copy the output value
 			      method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_129 = UnityEngine.Mathf.Abs(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_f_129);
@@ -419,7 +419,7 @@ public partial class water : uScriptLogic
 				return; // suspended execution...
 			
 			// copy input values
-			logic_uScriptCon_CompareBool_Bool_140 = ((System.Boolean)(local_Notification_switch_System_Boolean));
+			logic_uScriptCon_CompareBool_Bool_140 = (local_Notification_switch_System_Boolean);
 			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_140.In(logic_uScriptCon_CompareBool_Bool_140);
 			
 			// Only a true switch continues, and it goes to Relay_False_141. So this check turns
@@ -520,7 +520,7 @@ public partial class water : uScriptLogic
 				return; // suspended execution...
 			
 			// copy input values
-			logic_uScriptCon_CompareBool_Bool_142 = ((System.Boolean)(local_Notification_switch_System_Boolean));
+			logic_uScriptCon_CompareBool_Bool_142 = (local_Notification_switch_System_Boolean);
 			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_142.In(logic_uScriptCon_CompareBool_Bool_142);
 			
 			// This mirrors Relay_In_140. Only a false switch continues, to Relay_True_138, so the
@@ -606,7 +606,7 @@ public partial class water : uScriptLogic
 				return; // suspended execution...
 			
 			// copy input values
-			logic_uScriptCon_CompareInt_A_146 = ((System.Int32)(local_147_System_Int32));
+			logic_uScriptCon_CompareInt_A_146 = (local_147_System_Int32);
 			// A is the int just loaded in Relay_In_148, and B_146 is set outside this relay. If
 			// they are equal, the flow goes straight to Relay_In_17. Any other value logs the
 			// low-temperature warning in Relay_In_134 first, which also ends at Relay_In_17.
@@ -679,7 +679,7 @@ public partial class water : uScriptLogic
 				return; // suspended execution...
 			
 			// copy input values
-			logic_uScriptCon_CompareInt_A_149 = ((System.Int32)(local_150_System_Int32));
+			logic_uScriptCon_CompareInt_A_149 = (local_150_System_Int32);
 			// If A equals B_149, the flow goes straight to Relay_In_17. Otherwise Relay_In_135
 			// logs the high-temperature warning and then reaches Relay_In_17.
 			logic_uScriptCon_CompareInt_uScriptCon_CompareInt_149.In(logic_uScriptCon_CompareInt_A_149, logic_uScriptCon_CompareInt_B_149);
@@ -785,7 +785,7 @@ public partial class water : uScriptLogic
 				return; // suspended execution...
 			
 			// copy input values
-			logic_uScriptCon_CompareInt_A_153 = ((System.Int32)(local_154_System_Int32));
+			logic_uScriptCon_CompareInt_A_153 = (local_154_System_Int32);
 			// If A equals B_153, the flow goes to Relay_In_17. Any other value goes to
 			// Relay_In_124 instead of a warning relay shown here.
 			logic_uScriptCon_CompareInt_uScriptCon_CompareInt_153.In(logic_uScriptCon_CompareInt_A_153, logic_uScriptCon_CompareInt_B_153);
@@ -857,7 +857,7 @@ public partial class water : uScriptLogic
 				return; // suspended execution...
 			
 			// copy input values
-			logic_uScriptCon_CompareInt_A_156 = ((System.Int32)(local_157_System_Int32));
+			logic_uScriptCon_CompareInt_A_156 = (local_157_System_Int32);
 			// If A equals B_156, the flow goes straight to Relay_In_17. Otherwise Relay_In_131
 			// logs the hydrogen warning and writes its preference first.
 			logic_uScriptCon_CompareInt_uScriptCon_CompareInt_156.In(logic_uScriptCon_CompareInt_A_156, logic_uScriptCon_CompareInt_B_156);
@@ -895,7 +895,7 @@ public partial class water : uScriptLogic
 				return; // suspended execution...
 			
 			// copy input values
-			logic_uScriptCon_CompareInt_A_158 = ((System.Int32)(local_159_System_Int32));
+			logic_uScriptCon_CompareInt_A_158 = (local_159_System_Int32);
 			// If A equals B_158, the flow goes straight to Relay_In_17. Otherwise Relay_In_132
 			// logs the oxygen warning and writes its preference first.
 			logic_uScriptCon_CompareInt_uScriptCon_CompareInt_158.In(logic_uScriptCon_CompareInt_A_158, logic_uScriptCon_CompareInt_B_158);
@@ -1035,7 +1035,7 @@ public partial class water : uScriptLogic
 				return; // suspended execution...
 			
 			// copy input values
-			logic_uScriptCon_CompareInt_A_165 = ((System.Int32)(local_162_System_Int32));
+			logic_uScriptCon_CompareInt_A_165 = (local_162_System_Int32);
 			// Unlike the other int checks, neither branch here leads to Relay_In_17 directly.
 			// Equal goes to Relay_In_164 to set Target_Number, and not equal goes to Relay_In_70.
 			logic_uScriptCon_CompareInt_uScriptCon_CompareInt_165.In(logic_uScriptCon_CompareInt_A_165, logic_uScriptCon_CompareInt_B_165);

@@ -107,7 +107,7 @@ public partial class water : uScriptLogic {
    /// <summary>
    /// The timed gate starts closed, so whatever it guards does not pass until the gate first opens.
    /// </summary>
-   bool logic_uScriptCon_TimedGate_StartOpen_0 = (bool)false;
+   bool logic_uScriptCon_TimedGate_StartOpen_0 = false;
    /// <summary>
    /// Float preference reads fall back to 0.0 when the key is absent, so a fresh save reads every
    /// one of these values as zero.
@@ -133,22 +133,22 @@ public partial class water : uScriptLogic {
    /// <summary>
    /// Both colour list reads take index 3, so the lists they read must hold at least four entries.
    /// </summary>
-   System.Int32 logic_uScriptAct_AccessListColor_Index_20 = (int)3;
+   System.Int32 logic_uScriptAct_AccessListColor_Index_20 = 3;
    UnityEngine.Color logic_uScriptAct_AccessListColor_Value_20;
-   System.Int32 logic_uScriptAct_AccessListColor_Index_22 = (int)3;
+   System.Int32 logic_uScriptAct_AccessListColor_Index_22 = 3;
    UnityEngine.Color logic_uScriptAct_AccessListColor_Value_22;
    System.Single logic_uScriptAct_GetPreferenceKeyFloat_Value_26;
-   bool logic_uScriptAct_SetString_ToUpperCase_28 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_28 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_28 = (bool)false;
-   System.String logic_uScriptAct_SetString_Target_28 = (string)"";
+   bool logic_uScriptAct_SetString_ToUpperCase_28 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_28 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_28 = false;
+   System.String logic_uScriptAct_SetString_Target_28 = "";
    System.String logic_uScriptAct_Concatenate_Result_30;
    System.String logic_uScriptAct_GetPreferenceKeyString_Value_32;
    System.String logic_uScriptAct_GetPreferenceKeyString_Value_36;
-   bool logic_uScriptAct_SetString_ToUpperCase_40 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_40 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_40 = (bool)false;
-   System.String logic_uScriptAct_SetString_Target_40 = (string)"";
+   bool logic_uScriptAct_SetString_ToUpperCase_40 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_40 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_40 = false;
+   System.String logic_uScriptAct_SetString_Target_40 = "";
    System.String logic_uScriptAct_Concatenate_Result_41;
    System.Single logic_uScriptAct_MultiplyFloat_v2_A_42;
    /// <summary>
@@ -208,7 +208,7 @@ public partial class water : uScriptLogic {
    /// Reads material slot 1, so the target renderer must have at least two materials; the reads at
    /// 302 and 316 use slot 0.
    /// </summary>
-   System.Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_65 = (int)1;
+   System.Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_65 = 1;
    UnityEngine.Material logic_uScriptAct_GetGameObjectMaterial_targetMaterial_65 = default(UnityEngine.Material);
    UnityEngine.Color logic_uScriptAct_GetGameObjectMaterial_materialColor_65;
    System.String logic_uScriptAct_GetGameObjectMaterial_materialName_65;
@@ -322,7 +322,7 @@ public partial class water : uScriptLogic {
    /// Assigns into material channel 1, the same slot read at 157, so the renderer must have a
    /// second material slot.
    /// </summary>
-   System.Int32 logic_uScriptAct_AssignMaterial_MatChannel_119 = (int)1;
+   System.Int32 logic_uScriptAct_AssignMaterial_MatChannel_119 = 1;
    System.Int32 logic_uScriptAct_AccessListMaterial_Index_123;
    UnityEngine.Material logic_uScriptAct_AccessListMaterial_Value_123 = default(UnityEngine.Material);
    System.Single logic_uScriptAct_SubtractFloat_A_126;
@@ -343,40 +343,40 @@ public partial class water : uScriptLogic {
    /// The bool set nodes at 247, 249 and 251 write fixed true or false values into a flag, giving a
    /// one-shot switch together with the compares at 248 and 250.
    /// </summary>
-   System.Boolean logic_uScriptAct_SetBool_Target_138 = (bool)true;
-   System.Boolean logic_uScriptCon_CompareBool_Bool_140 = (bool)false;
-   System.Boolean logic_uScriptAct_SetBool_Target_141 = (bool)false;
-   System.Boolean logic_uScriptCon_CompareBool_Bool_142 = (bool)false;
-   System.Boolean logic_uScriptAct_SetBool_Target_145 = (bool)false;
+   System.Boolean logic_uScriptAct_SetBool_Target_138 = true;
+   System.Boolean logic_uScriptCon_CompareBool_Bool_140 = false;
+   System.Boolean logic_uScriptAct_SetBool_Target_141 = false;
+   System.Boolean logic_uScriptCon_CompareBool_Bool_142 = false;
+   System.Boolean logic_uScriptAct_SetBool_Target_145 = false;
    System.Int32 logic_uScriptCon_CompareInt_A_146;
-   System.Int32 logic_uScriptCon_CompareInt_B_146 = (int)0;
+   System.Int32 logic_uScriptCon_CompareInt_B_146 = 0;
    /// <summary>
    /// Integer preference reads default to 0 for a missing key; comparisons with 0 and 1 below tell
    /// a fresh save from a flagged one.
    /// </summary>
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_148 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_148 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_148;
    System.Int32 logic_uScriptCon_CompareInt_A_149;
-   System.Int32 logic_uScriptCon_CompareInt_B_149 = (int)1;
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_151 = (int)0;
+   System.Int32 logic_uScriptCon_CompareInt_B_149 = 1;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_151 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_151;
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_152 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_152 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_152;
    System.Int32 logic_uScriptCon_CompareInt_A_153;
-   System.Int32 logic_uScriptCon_CompareInt_B_153 = (int)1;
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_155 = (int)0;
+   System.Int32 logic_uScriptCon_CompareInt_B_153 = 1;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_155 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_155;
    System.Int32 logic_uScriptCon_CompareInt_A_156;
-   System.Int32 logic_uScriptCon_CompareInt_B_156 = (int)0;
+   System.Int32 logic_uScriptCon_CompareInt_B_156 = 0;
    System.Int32 logic_uScriptCon_CompareInt_A_158;
-   System.Int32 logic_uScriptCon_CompareInt_B_158 = (int)0;
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_160 = (int)0;
+   System.Int32 logic_uScriptCon_CompareInt_B_158 = 0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_160 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_160;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_163;
    System.Single logic_uScriptAct_SetFloat_Value_164 = (float)0;
    System.Single logic_uScriptAct_SetFloat_Target_164;
    System.Int32 logic_uScriptCon_CompareInt_A_165;
-   System.Int32 logic_uScriptCon_CompareInt_B_165 = (int)0;
+   System.Int32 logic_uScriptCon_CompareInt_B_165 = 0;
    System.Single logic_uScriptCon_CompareFloat_A_166;
    System.Single logic_uScriptCon_CompareFloat_B_166 = (float)0;
    System.Single logic_uScriptAct_DivideFloat_A_169;
@@ -395,22 +395,22 @@ public partial class water : uScriptLogic {
    /// Writes 0 back to an integer preference key, clearing the flag so the branch it guards does
    /// not repeat.
    /// </summary>
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_177 = (int)0;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_177 = 0;
    System.Int32 logic_uScriptCon_CompareInt_A_178;
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_180 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_180 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_180;
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_181 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_181 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_181;
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_182 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_182 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_182;
    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_184;
    System.Int32 logic_uScriptCon_CompareInt_A_185;
    System.Int32 logic_uScriptCon_CompareInt_A_188;
    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_189;
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_190 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_190 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_190;
    UnityEngine.GameObject logic_uScriptAct_GetGameObjectMaterial_Target_193;
-   System.Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_193 = (int)0;
+   System.Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_193 = 0;
    UnityEngine.Material logic_uScriptAct_GetGameObjectMaterial_targetMaterial_193 = default(UnityEngine.Material);
    UnityEngine.Color logic_uScriptAct_GetGameObjectMaterial_materialColor_193;
    System.String logic_uScriptAct_GetGameObjectMaterial_materialName_193;
@@ -424,7 +424,7 @@ public partial class water : uScriptLogic {
    System.Single logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_203 = (float)0.0;
    System.Single logic_uScriptAct_GetPreferenceKeyFloat_Value_203;
    UnityEngine.GameObject logic_uScriptAct_GetGameObjectMaterial_Target_205;
-   System.Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_205 = (int)0;
+   System.Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_205 = 0;
    UnityEngine.Material logic_uScriptAct_GetGameObjectMaterial_targetMaterial_205 = default(UnityEngine.Material);
    UnityEngine.Color logic_uScriptAct_GetGameObjectMaterial_materialColor_205;
    System.String logic_uScriptAct_GetGameObjectMaterial_materialName_205;
@@ -441,14 +441,14 @@ public partial class water : uScriptLogic {
    /// <summary>
    /// Random ints start from 0; their upper bounds are set at run time.
    /// </summary>
-   System.Int32 logic_uScriptAct_SetRandomInt_Min_218 = (int)0;
+   System.Int32 logic_uScriptAct_SetRandomInt_Min_218 = 0;
    System.Int32 logic_uScriptAct_SetRandomInt_TargetInt_218;
-   System.Int32 logic_uScriptAct_SetRandomInt_Min_219 = (int)0;
+   System.Int32 logic_uScriptAct_SetRandomInt_Min_219 = 0;
    System.Int32 logic_uScriptAct_SetRandomInt_TargetInt_219;
-   System.Int32 logic_uScriptAct_SetRandomInt_Min_220 = (int)0;
+   System.Int32 logic_uScriptAct_SetRandomInt_Min_220 = 0;
    System.Int32 logic_uScriptAct_SetRandomInt_TargetInt_220;
    System.Int32 logic_uScriptCon_CompareInt_A_221;
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_223 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_223 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_223;
    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_224;
    System.Single logic_uScriptAct_DivideFloat_A_226;
