@@ -177,19 +177,19 @@ public partial class temperature : uScriptLogic
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_71 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_A_71;
 	private System.Single logic_uScriptCon_CompareFloat_B_71;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_71 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_71 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_71 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_71 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_71 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_71 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_71 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_71 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_71 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_71 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_71 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_71 = true;
 	private uScriptAct_AssignMaterialColor logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_73 = new uScriptAct_AssignMaterialColor( );
 	/// <summary>
 	/// The target array starts empty and MatIndex is 0, so the first material slot is addressed.
 	/// </summary>
 	private UnityEngine.GameObject[] logic_uScriptAct_AssignMaterialColor_Target_73 = new UnityEngine.GameObject[]{};
 	private System.String logic_uScriptAct_AssignMaterialColor_InputMaterial_73;
-	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_73 = (System.Int32)0;
+	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_73 = 0;
 	private System.String logic_uScriptAct_AssignMaterialColor_ShaderPropertyName_73;
 	private UnityEngine.Color logic_uScriptAct_AssignMaterialColor_MatColor_73 = UnityEngine.Color.black;
 	private bool logic_uScriptAct_AssignMaterialColor_Out_73 = true;
@@ -199,9 +199,9 @@ public partial class temperature : uScriptLogic
 	/// searches for the same name.
 	/// </summary>
 	private System.String logic_uScriptAct_GetGameObjectByName_Name_74 = "Ice";
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_Out_74 = (bool)true;
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectFound_74 = (bool)true;
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_74 = (bool)true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_Out_74 = true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectFound_74 = true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_74 = true;
 	private uScriptAct_SetComponentsColor logic_uScriptAct_SetComponentsColor_uScriptAct_SetComponentsColor_75 = new uScriptAct_SetComponentsColor( );
 	private System.Single logic_uScriptAct_SetComponentsColor_RedValue_75 = (float)255;
 	private System.Single logic_uScriptAct_SetComponentsColor_GreenValue_75 = (float)255;
@@ -210,7 +210,7 @@ public partial class temperature : uScriptLogic
 	private uScriptAct_AssignMaterialColor logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_77 = new uScriptAct_AssignMaterialColor( );
 	private UnityEngine.GameObject[] logic_uScriptAct_AssignMaterialColor_Target_77 = new UnityEngine.GameObject[]{};
 	private System.String logic_uScriptAct_AssignMaterialColor_InputMaterial_77;
-	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_77 = (System.Int32)0;
+	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_77 = 0;
 	private System.String logic_uScriptAct_AssignMaterialColor_ShaderPropertyName_77;
 	private UnityEngine.Color logic_uScriptAct_AssignMaterialColor_MatColor_77 = UnityEngine.Color.black;
 	private bool logic_uScriptAct_AssignMaterialColor_Out_77 = true;
@@ -219,9 +219,9 @@ public partial class temperature : uScriptLogic
 	/// Node 127 searches for the same name, "Fire"; renaming the scene object affects both lookups.
 	/// </summary>
 	private System.String logic_uScriptAct_GetGameObjectByName_Name_78 = "Fire";
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_Out_78 = (bool)true;
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectFound_78 = (bool)true;
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_78 = (bool)true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_Out_78 = true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectFound_78 = true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_78 = true;
 	private uScriptAct_SetComponentsColor logic_uScriptAct_SetComponentsColor_uScriptAct_SetComponentsColor_82 = new uScriptAct_SetComponentsColor( );
 	private System.Single logic_uScriptAct_SetComponentsColor_RedValue_82 = (float)0.45;
 	private System.Single logic_uScriptAct_SetComponentsColor_GreenValue_82 = (float)0.45;
@@ -242,12 +242,12 @@ public partial class temperature : uScriptLogic
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_87 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_A_87;
 	private System.Single logic_uScriptCon_CompareFloat_B_87;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_87 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_87 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_87 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_87 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_87 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_87 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_87 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_87 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_87 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_87 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_87 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_87 = true;
 	private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_88 = new uScriptAct_SetFloat( );
 	private System.Single logic_uScriptAct_SetFloat_Value_88;
 	private bool logic_uScriptAct_SetFloat_Out_88 = true;
@@ -272,8 +272,8 @@ public partial class temperature : uScriptLogic
 	/// </summary>
 	private System.Single logic_uScriptCon_BetweenFloats_MinimumFloat_94 = (float)0;
 	private System.Single logic_uScriptCon_BetweenFloats_MaximumFloat_94;
-	private System.Boolean logic_uScriptCon_BetweenFloats_True_94 = (bool)true;
-	private System.Boolean logic_uScriptCon_BetweenFloats_False_94 = (bool)true;
+	private System.Boolean logic_uScriptCon_BetweenFloats_True_94 = true;
+	private System.Boolean logic_uScriptCon_BetweenFloats_False_94 = true;
 	private uScriptAct_AddFloat_v2 logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_97 = new uScriptAct_AddFloat_v2( );
 	private System.Single logic_uScriptAct_AddFloat_v2_A_97;
 	private System.Single logic_uScriptAct_AddFloat_v2_B_97;
@@ -292,19 +292,19 @@ public partial class temperature : uScriptLogic
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_101 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_A_101;
 	private System.Single logic_uScriptCon_CompareFloat_B_101;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_101 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_101 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_101 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_101 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_101 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_101 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_101 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_101 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_101 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_101 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_101 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_101 = true;
 	private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_103 = new uScriptAct_SetFloat( );
 	private System.Single logic_uScriptAct_SetFloat_Value_103;
 	private bool logic_uScriptAct_SetFloat_Out_103 = true;
 	private uScriptAct_AssignMaterialColor logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_104 = new uScriptAct_AssignMaterialColor( );
 	private UnityEngine.GameObject[] logic_uScriptAct_AssignMaterialColor_Target_104 = new UnityEngine.GameObject[]{};
 	private System.String logic_uScriptAct_AssignMaterialColor_InputMaterial_104;
-	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_104 = (System.Int32)0;
+	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_104 = 0;
 	private System.String logic_uScriptAct_AssignMaterialColor_ShaderPropertyName_104;
 	private UnityEngine.Color logic_uScriptAct_AssignMaterialColor_MatColor_104 = UnityEngine.Color.black;
 	private bool logic_uScriptAct_AssignMaterialColor_Out_104 = true;
@@ -323,9 +323,9 @@ public partial class temperature : uScriptLogic
 	private bool logic_uScriptAct_SetFloat_Out_107 = true;
 	private uScriptAct_GetGameObjectByName logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_108 = new uScriptAct_GetGameObjectByName( );
 	private System.String logic_uScriptAct_GetGameObjectByName_Name_108 = "Ice";
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_Out_108 = (bool)true;
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectFound_108 = (bool)true;
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_108 = (bool)true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_Out_108 = true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectFound_108 = true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_108 = true;
 	private uScriptAct_SetPreferenceKeyFloat logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_109 = new uScriptAct_SetPreferenceKeyFloat( );
 	private System.String logic_uScriptAct_SetPreferenceKeyFloat_KeyName_109 = "Ice_texturefloat";
 	private System.Single logic_uScriptAct_SetPreferenceKeyFloat_Value_109;
@@ -333,8 +333,8 @@ public partial class temperature : uScriptLogic
 	private uScriptCon_BetweenFloats logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_111 = new uScriptCon_BetweenFloats( );
 	private System.Single logic_uScriptCon_BetweenFloats_MinimumFloat_111;
 	private System.Single logic_uScriptCon_BetweenFloats_MaximumFloat_111;
-	private System.Boolean logic_uScriptCon_BetweenFloats_True_111 = (bool)true;
-	private System.Boolean logic_uScriptCon_BetweenFloats_False_111 = (bool)true;
+	private System.Boolean logic_uScriptCon_BetweenFloats_True_111 = true;
+	private System.Boolean logic_uScriptCon_BetweenFloats_False_111 = true;
 	private uScriptAct_SetComponentsColor logic_uScriptAct_SetComponentsColor_uScriptAct_SetComponentsColor_112 = new uScriptAct_SetComponentsColor( );
 	private System.Single logic_uScriptAct_SetComponentsColor_RedValue_112 = (float)1;
 	private System.Single logic_uScriptAct_SetComponentsColor_GreenValue_112 = (float)1;
@@ -347,12 +347,12 @@ public partial class temperature : uScriptLogic
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_115 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_A_115;
 	private System.Single logic_uScriptCon_CompareFloat_B_115;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_115 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_115 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_115 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_115 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_115 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_115 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_115 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_115 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_115 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_115 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_115 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_115 = true;
 	private uScriptAct_SubtractFloat logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_118 = new uScriptAct_SubtractFloat( );
 	private System.Single logic_uScriptAct_SubtractFloat_A_118;
 	private System.Single logic_uScriptAct_SubtractFloat_B_118;
@@ -366,16 +366,16 @@ public partial class temperature : uScriptLogic
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_121 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_A_121;
 	private System.Single logic_uScriptCon_CompareFloat_B_121;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_121 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_121 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_121 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_121 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_121 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_121 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_121 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_121 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_121 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_121 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_121 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_121 = true;
 	private uScriptAct_AssignMaterialColor logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_123 = new uScriptAct_AssignMaterialColor( );
 	private UnityEngine.GameObject[] logic_uScriptAct_AssignMaterialColor_Target_123 = new UnityEngine.GameObject[]{};
 	private System.String logic_uScriptAct_AssignMaterialColor_InputMaterial_123;
-	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_123 = (System.Int32)0;
+	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_123 = 0;
 	private System.String logic_uScriptAct_AssignMaterialColor_ShaderPropertyName_123;
 	private UnityEngine.Color logic_uScriptAct_AssignMaterialColor_MatColor_123 = UnityEngine.Color.black;
 	private bool logic_uScriptAct_AssignMaterialColor_Out_123 = true;
@@ -385,9 +385,9 @@ public partial class temperature : uScriptLogic
 	private bool logic_uScriptAct_GetPreferenceKeyFloat_Out_125 = true;
 	private uScriptAct_GetGameObjectByName logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_127 = new uScriptAct_GetGameObjectByName( );
 	private System.String logic_uScriptAct_GetGameObjectByName_Name_127 = "Fire";
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_Out_127 = (bool)true;
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectFound_127 = (bool)true;
-	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_127 = (bool)true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_Out_127 = true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectFound_127 = true;
+	private System.Boolean logic_uScriptAct_GetGameObjectByName_GameObjectNotFound_127 = true;
 	private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_129 = new uScriptAct_GetPreferenceKeyFloat( );
 	private System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_129 = "Ice_texturefloat";
 	private System.Single logic_uScriptAct_GetPreferenceKeyFloat_Value_129;
@@ -395,14 +395,14 @@ public partial class temperature : uScriptLogic
 	private uScriptAct_AssignMaterialColor logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_133 = new uScriptAct_AssignMaterialColor( );
 	private UnityEngine.GameObject[] logic_uScriptAct_AssignMaterialColor_Target_133 = new UnityEngine.GameObject[]{};
 	private System.String logic_uScriptAct_AssignMaterialColor_InputMaterial_133;
-	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_133 = (System.Int32)0;
+	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_133 = 0;
 	private System.String logic_uScriptAct_AssignMaterialColor_ShaderPropertyName_133;
 	private UnityEngine.Color logic_uScriptAct_AssignMaterialColor_MatColor_133 = UnityEngine.Color.black;
 	private bool logic_uScriptAct_AssignMaterialColor_Out_133 = true;
 	private uScriptAct_AssignMaterialColor logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_134 = new uScriptAct_AssignMaterialColor( );
 	private UnityEngine.GameObject[] logic_uScriptAct_AssignMaterialColor_Target_134 = new UnityEngine.GameObject[]{};
 	private System.String logic_uScriptAct_AssignMaterialColor_InputMaterial_134;
-	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_134 = (System.Int32)0;
+	private System.Int32 logic_uScriptAct_AssignMaterialColor_MatIndex_134 = 0;
 	private System.String logic_uScriptAct_AssignMaterialColor_ShaderPropertyName_134;
 	private UnityEngine.Color logic_uScriptAct_AssignMaterialColor_MatColor_134 = UnityEngine.Color.black;
 	private bool logic_uScriptAct_AssignMaterialColor_Out_134 = true;
@@ -437,12 +437,12 @@ public partial class temperature : uScriptLogic
 	private bool logic_uScriptAct_SetComponentsColor_Out_144 = true;
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_145 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_B_145;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_145 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_145 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_145 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_145 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_145 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_145 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_145 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_145 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_145 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_145 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_145 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_145 = true;
 	private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_147 = new uScriptAct_GetPreferenceKeyFloat( );
 	private System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_147 = "Ice_texturefloat";
 	private System.Single logic_uScriptAct_GetPreferenceKeyFloat_Value_147;
@@ -459,20 +459,20 @@ public partial class temperature : uScriptLogic
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_153 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_A_153;
 	private System.Single logic_uScriptCon_CompareFloat_B_153;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_153 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_153 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_153 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_153 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_153 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_153 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_153 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_153 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_153 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_153 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_153 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_153 = true;
 	private uScriptCon_TimedGate logic_uScriptCon_TimedGate_uScriptCon_TimedGate_158 = new uScriptCon_TimedGate( );
 	/// <summary>
 	/// StartOpen is true, so the first signal passes the gate; later ones are held for Duration,
 	/// which here is 0.1.
 	/// </summary>
 	private System.Single logic_uScriptCon_TimedGate_Duration_158 = (float)0.1;
-	private System.Boolean logic_uScriptCon_TimedGate_StartOpen_158 = (bool)true;
-	private System.Boolean logic_uScriptCon_TimedGate_TooSoon_158 = (bool)true;
+	private System.Boolean logic_uScriptCon_TimedGate_StartOpen_158 = true;
+	private System.Boolean logic_uScriptCon_TimedGate_TooSoon_158 = true;
 	private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_159 = new uScriptAct_GetPreferenceKeyFloat( );
 	private System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_159 = "time_scale";
 	/// <summary>
@@ -582,8 +582,8 @@ public partial class temperature : uScriptLogic
 	private uScriptCon_BetweenFloats logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_207 = new uScriptCon_BetweenFloats( );
 	private System.Single logic_uScriptCon_BetweenFloats_MinimumFloat_207;
 	private System.Single logic_uScriptCon_BetweenFloats_MaximumFloat_207;
-	private System.Boolean logic_uScriptCon_BetweenFloats_True_207 = (bool)true;
-	private System.Boolean logic_uScriptCon_BetweenFloats_False_207 = (bool)true;
+	private System.Boolean logic_uScriptCon_BetweenFloats_True_207 = true;
+	private System.Boolean logic_uScriptCon_BetweenFloats_False_207 = true;
 	private uScriptAct_SubtractFloat logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_211 = new uScriptAct_SubtractFloat( );
 	private System.Single logic_uScriptAct_SubtractFloat_A_211;
 	private System.Single logic_uScriptAct_SubtractFloat_B_211;
@@ -622,12 +622,12 @@ public partial class temperature : uScriptLogic
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_224 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_A_224;
 	private System.Single logic_uScriptCon_CompareFloat_B_224 = (float)425;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_224 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_224 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_224 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_224 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_224 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_224 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_224 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_224 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_224 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_224 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_224 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_224 = true;
 	private uScriptAct_AddFloat_v2 logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_225 = new uScriptAct_AddFloat_v2( );
 	/// <summary>
 	/// -2.5 is fixed as the A input here, and node 227 also sets -2.5. These are two separate
@@ -671,12 +671,12 @@ public partial class temperature : uScriptLogic
 	private bool logic_uScriptAct_MultiplyFloat_v2_Out_235 = true;
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_237 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_B_237;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_237 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_237 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_237 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_237 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_237 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_237 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_237 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_237 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_237 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_237 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_237 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_237 = true;
 	private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_238 = new uScriptAct_SetFloat( );
 	private System.Single logic_uScriptAct_SetFloat_Value_238;
 	private bool logic_uScriptAct_SetFloat_Out_238 = true;
@@ -690,29 +690,29 @@ public partial class temperature : uScriptLogic
 	private bool logic_uScriptAct_SubtractFloat_Out_240 = true;
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_242 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_B_242;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_242 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_242 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_242 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_242 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_242 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_242 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_242 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_242 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_242 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_242 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_242 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_242 = true;
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_243 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_A_243;
 	/// <summary>
 	/// Nodes 243 and 257 both compare against 1.
 	/// </summary>
 	private System.Single logic_uScriptCon_CompareFloat_B_243 = (float)1;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_243 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_243 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_243 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_243 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_243 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_243 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_243 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_243 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_243 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_243 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_243 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_243 = true;
 	private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_245 = new uScriptCon_CompareBool( );
 	private System.Boolean logic_uScriptCon_CompareBool_A_245;
 	private System.Boolean logic_uScriptCon_CompareBool_B_245;
-	private System.Boolean logic_uScriptCon_CompareBool_True_245 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareBool_False_245 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareBool_True_245 = true;
+	private System.Boolean logic_uScriptCon_CompareBool_False_245 = true;
 	private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_248 = new uScriptAct_SetFloat( );
 	private System.Single logic_uScriptAct_SetFloat_Value_248;
 	private bool logic_uScriptAct_SetFloat_Out_248 = true;
@@ -722,17 +722,17 @@ public partial class temperature : uScriptLogic
 	private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_256 = new uScriptCon_CompareBool( );
 	private System.Boolean logic_uScriptCon_CompareBool_A_256;
 	private System.Boolean logic_uScriptCon_CompareBool_B_256;
-	private System.Boolean logic_uScriptCon_CompareBool_True_256 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareBool_False_256 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareBool_True_256 = true;
+	private System.Boolean logic_uScriptCon_CompareBool_False_256 = true;
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_257 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_A_257;
 	private System.Single logic_uScriptCon_CompareFloat_B_257 = (float)1;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_257 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_257 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_257 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_257 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_257 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_257 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_257 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_257 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_257 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_257 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_257 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_257 = true;
 	private uScriptAct_MultiplyFloat_v2 logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_258 = new uScriptAct_MultiplyFloat_v2( );
 	private System.Single logic_uScriptAct_MultiplyFloat_v2_A_258;
 	private System.Single logic_uScriptAct_MultiplyFloat_v2_Result_258;
@@ -743,8 +743,8 @@ public partial class temperature : uScriptLogic
 	/// less often.
 	/// </summary>
 	private System.Single logic_uScriptCon_TimedGate_Duration_259 = (float)2;
-	private System.Boolean logic_uScriptCon_TimedGate_StartOpen_259 = (bool)true;
-	private System.Boolean logic_uScriptCon_TimedGate_TooSoon_259 = (bool)true;
+	private System.Boolean logic_uScriptCon_TimedGate_StartOpen_259 = true;
+	private System.Boolean logic_uScriptCon_TimedGate_TooSoon_259 = true;
 	private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_261 = new uScriptCon_CompareFloat( );
 	private System.Single logic_uScriptCon_CompareFloat_A_261;
 	/// <summary>
@@ -752,12 +752,12 @@ public partial class temperature : uScriptLogic
 	/// the same value.
 	/// </summary>
 	private System.Single logic_uScriptCon_CompareFloat_B_261 = (float)650;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_261 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_261 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_261 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_261 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_261 = (bool)true;
-	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_261 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_261 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_261 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_261 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_261 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_261 = true;
+	private System.Boolean logic_uScriptCon_CompareFloat_LessThan_261 = true;
 	private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_262 = new uScriptAct_SetFloat( );
 	private System.Single logic_uScriptAct_SetFloat_Value_262 = (float)650;
 	private bool logic_uScriptAct_SetFloat_Out_262 = true;

@@ -202,7 +202,7 @@ public partial class temperature : uScriptLogic
     int logic_uScriptAct_AddFloat_v2_IntResult_66;
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_70;
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_70;
-    int logic_uScriptAct_AssignMaterialColor_MatChannel_73 = (int)0;
+    int logic_uScriptAct_AssignMaterialColor_MatChannel_73 = 0;
     UnityEngine.GameObject logic_uScriptAct_GetGameObjectByName_gameObject_74 = null;
     /// <summary>
     /// The SetComponentsColor nodes come in alpha 0 and alpha 1 forms (75, 112 and 144 use 0; 82,
@@ -215,7 +215,7 @@ public partial class temperature : uScriptLogic
     /// opaque white with all four channels at 1.
     /// </summary>
     UnityEngine.Color logic_uScriptAct_SetComponentsColor_TargetColor_75 = new UnityEngine.Color( UnityEngine.Color.white.r, UnityEngine.Color.white.g, UnityEngine.Color.white.b, UnityEngine.Color.white.a );
-    int logic_uScriptAct_AssignMaterialColor_MatChannel_77 = (int)0;
+    int logic_uScriptAct_AssignMaterialColor_MatChannel_77 = 0;
     UnityEngine.GameObject logic_uScriptAct_GetGameObjectByName_gameObject_78 = null;
     float logic_uScriptAct_SetComponentsColor_AlphaValue_82 = (float)1;
     bool logic_uScriptAct_SetComponentsColor_Use8bitRange_82 = false;
@@ -238,7 +238,7 @@ public partial class temperature : uScriptLogic
     float logic_uScriptAct_SubtractFloat_FloatResult_99;
     int logic_uScriptAct_SubtractFloat_IntResult_99;
     float logic_uScriptAct_SetFloat_Target_103 = (float)0;
-    int logic_uScriptAct_AssignMaterialColor_MatChannel_104 = (int)0;
+    int logic_uScriptAct_AssignMaterialColor_MatChannel_104 = 0;
     float logic_uScriptAct_AddFloat_v2_FloatResult_105;
     int logic_uScriptAct_AddFloat_v2_IntResult_105;
     float logic_uScriptAct_SubtractFloat_FloatResult_106;
@@ -259,12 +259,12 @@ public partial class temperature : uScriptLogic
     float logic_uScriptAct_SetComponentsColor_AlphaValue_120 = (float)1;
     bool logic_uScriptAct_SetComponentsColor_Use8bitRange_120 = false;
     UnityEngine.Color logic_uScriptAct_SetComponentsColor_TargetColor_120 = new UnityEngine.Color( UnityEngine.Color.white.r, UnityEngine.Color.white.g, UnityEngine.Color.white.b, UnityEngine.Color.white.a );
-    int logic_uScriptAct_AssignMaterialColor_MatChannel_123 = (int)0;
+    int logic_uScriptAct_AssignMaterialColor_MatChannel_123 = 0;
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_125 = (float)0;
     UnityEngine.GameObject logic_uScriptAct_GetGameObjectByName_gameObject_127 = null;
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_129 = (float)0;
-    int logic_uScriptAct_AssignMaterialColor_MatChannel_133 = (int)0;
-    int logic_uScriptAct_AssignMaterialColor_MatChannel_134 = (int)0;
+    int logic_uScriptAct_AssignMaterialColor_MatChannel_133 = 0;
+    int logic_uScriptAct_AssignMaterialColor_MatChannel_134 = 0;
     float logic_uScriptAct_SubtractFloat_FloatResult_135;
     int logic_uScriptAct_SubtractFloat_IntResult_135;
     float logic_uScriptAct_SetFloat_Target_136 = default(float);

@@ -337,7 +337,7 @@ public partial class temperature : uScriptLogic
 		{
 			if(CheckDebugBreak("f5bee3ca-99f5-43f5-bc2b-2c07d5220bff", "Assign_Material_Color", Relay_In_73)){return;}
 			{
-				int index = (int)0;
+				int index = 0;
 				// Keeps the _previous copy in step with the current object. Once registered for
 				// events, the write is skipped only when the two already match.
 				if (local_72_UnityEngine_GameObject_previous != local_72_UnityEngine_GameObject || m_RegisteredForEvents == false){local_72_UnityEngine_GameObject_previous = local_72_UnityEngine_GameObject;}
@@ -438,7 +438,7 @@ public partial class temperature : uScriptLogic
 		{
 			if(CheckDebugBreak("19e28c29-7d81-47be-82da-9b3b0ea1994f", "Assign_Material_Color", Relay_In_77)){return;}
 			{
-				int index = (int)0;
+				int index = 0;
 				// Same rule as in node 73, applied to local_79: the _previous copy always ends up
 				// equal to the current object.
 				if (local_79_UnityEngine_GameObject_previous != local_79_UnityEngine_GameObject || m_RegisteredForEvents == false){local_79_UnityEngine_GameObject_previous = local_79_UnityEngine_GameObject;}
