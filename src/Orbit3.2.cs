@@ -140,8 +140,8 @@ using UnityEngine;
             /// <summary>
             /// Both outputs start as true, before the comparison assigns them.
             /// </summary>
-            bool logic_uScriptCon_CompareBool_True_90 = (bool)true;
-            bool logic_uScriptCon_CompareBool_False_90 = (bool)true;
+            bool logic_uScriptCon_CompareBool_True_90 = true;
+            bool logic_uScriptCon_CompareBool_False_90 = true;
             uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_93 = new uScriptAct_SetRandomFloat( );
             /// <summary>
             /// Random range 0.0001 to 0.001. This matches the order of the default orbit_increment
@@ -168,7 +168,7 @@ using UnityEngine;
             /// <summary>
             /// Uniform scaling is on, and every axis has the same 0.05 to 0.2 range.
             /// </summary>
-            bool logic_uScriptAct_SetRandomScale_Uniform_96 = (bool)true;
+            bool logic_uScriptAct_SetRandomScale_Uniform_96 = true;
             bool logic_uScriptAct_SetRandomScale_Out_96 = true;
             uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_97 = new uScriptAct_SetGameObjectPosition( );
             UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_97 = new UnityEngine.GameObject[]{};
@@ -182,8 +182,8 @@ using UnityEngine;
             /// Integer bounds are 1 and 2. The outcome depends on how the node treats an inclusive
             /// or exclusive maximum.
             /// </summary>
-            int logic_uScriptAct_SetRandomInt_Min_98 = (int)1;
-            int logic_uScriptAct_SetRandomInt_Max_98 = (int)2;
+            int logic_uScriptAct_SetRandomInt_Min_98 = 1;
+            int logic_uScriptAct_SetRandomInt_Max_98 = 2;
             bool logic_uScriptAct_SetRandomInt_Out_98 = true;
             uScriptCon_ManualSwitch logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_99 = new uScriptCon_ManualSwitch( );
             uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_101 = new uScriptAct_SetRandomFloat( );
@@ -195,8 +195,8 @@ using UnityEngine;
             float logic_uScriptAct_SetRandomFloat_Max_101 = (float)-0.5;
             bool logic_uScriptAct_SetRandomFloat_Out_101 = true;
             uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_102 = new uScriptAct_SetRandomInt( );
-            int logic_uScriptAct_SetRandomInt_Min_102 = (int)1;
-            int logic_uScriptAct_SetRandomInt_Max_102 = (int)2;
+            int logic_uScriptAct_SetRandomInt_Min_102 = 1;
+            int logic_uScriptAct_SetRandomInt_Max_102 = 2;
             bool logic_uScriptAct_SetRandomInt_Out_102 = true;
             uScriptCon_ManualSwitch logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_103 = new uScriptCon_ManualSwitch( );
             uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_105 = new uScriptAct_SetRandomFloat( );
@@ -218,7 +218,7 @@ using UnityEngine;
             /// <summary>
             /// Immediate is set, so the spawn is requested without waiting for another input.
             /// </summary>
-            bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_106 = (bool)true;
+            bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_106 = true;
             uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_107 = new uScriptAct_ToggleComponent( );
             UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_107 = new UnityEngine.GameObject[]{};
             /// <summary>
@@ -230,8 +230,8 @@ using UnityEngine;
             /// <summary>
             /// The Delay node waits 10 seconds before it reports AfterDelay.
             /// </summary>
-            float logic_uScriptAct_Delay_Duration_108 = (float)10f;
-            bool logic_uScriptAct_Delay_Immediate_108 = (bool)true;
+            float logic_uScriptAct_Delay_Duration_108 = 10f;
+            bool logic_uScriptAct_Delay_Immediate_108 = true;
             bool logic_uScriptAct_Delay_AfterDelay_108 = true;
             bool logic_uScriptAct_Delay_Stopped_108 = true;
             uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_109 = new uScriptAct_Destroy( );
@@ -298,7 +298,7 @@ using UnityEngine;
             /// soon.
             /// </summary>
             float logic_uScriptCon_TimedGate_Duration_138 = (float)0.001;
-            bool logic_uScriptCon_TimedGate_StartOpen_138 = (bool)true;
+            bool logic_uScriptCon_TimedGate_StartOpen_138 = true;
             bool logic_uScriptCon_TimedGate_TooSoon_138 = true;
             /// <summary>
             /// This holds the relative velocity from the latest collision event on Orbit_Object.

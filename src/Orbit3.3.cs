@@ -18,20 +18,20 @@ public partial class Orbit3 : uScriptLogic
          // Otherwise the old object would keep driving this graph.
          if ( null != Orbit_Object_previous )
          {
-            uScript_Global eventSourceuScript_Global0 = (uScript_Global)Orbit_Object_previous.GetComponent<uScript_Global>();
+            uScript_Global eventSourceuScript_Global0 = Orbit_Object_previous.GetComponent<uScript_Global>();
             if ( null != eventSourceuScript_Global0 )
             {
                eventSourceuScript_Global0.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_74 );
                eventSourceuScript_Global0.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_74 );
             }
-            uScript_Collision eventSourceuScript_Collision0 = (uScript_Collision)Orbit_Object_previous.GetComponent<uScript_Collision>();
+            uScript_Collision eventSourceuScript_Collision0 = Orbit_Object_previous.GetComponent<uScript_Collision>();
             if ( null != eventSourceuScript_Collision0 )
             {
                eventSourceuScript_Collision0.OnEnterCollision -= new uScript_Collision.uScriptEventHandler( Instance_OnEnterCollision_113 );
                eventSourceuScript_Collision0.OnExitCollision -= new uScript_Collision.uScriptEventHandler( Instance_OnExitCollision_113 );
                eventSourceuScript_Collision0.WhileInsideCollision -= new uScript_Collision.uScriptEventHandler( Instance_WhileInsideCollision_113 );
             }
-            uScript_Update eventSourceuScript_Update0 = (uScript_Update)Orbit_Object_previous.GetComponent<uScript_Update>();
+            uScript_Update eventSourceuScript_Update0 = Orbit_Object_previous.GetComponent<uScript_Update>();
             if ( null != eventSourceuScript_Update0 )
             {
                eventSourceuScript_Update0.OnUpdate -= new uScript_Update.uScriptEventHandler( Instance_OnUpdate_13 );
@@ -44,22 +44,22 @@ public partial class Orbit3 : uScriptLogic
          Orbit_Object_previous = Orbit_Object;
          if ( null != Orbit_Object )
          {
-            uScript_Global eventSourceuScript_Global1 = (uScript_Global)Orbit_Object.GetComponent<uScript_Global>();
+            uScript_Global eventSourceuScript_Global1 = Orbit_Object.GetComponent<uScript_Global>();
             // A missing event source component is added so that start, collision and update events
             // always have an emitter. The null check after it only guards the subscription.
             if ( null == eventSourceuScript_Global1 )
             {
-               eventSourceuScript_Global1 = (uScript_Global)Orbit_Object.AddComponent<uScript_Global>();
+               eventSourceuScript_Global1 = Orbit_Object.AddComponent<uScript_Global>();
             }
             if ( null != eventSourceuScript_Global1 )
             {
                eventSourceuScript_Global1.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_74 );
                eventSourceuScript_Global1.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_74 );
             }
-            uScript_Collision eventSourceuScript_Collision1 = (uScript_Collision)Orbit_Object.GetComponent<uScript_Collision>();
+            uScript_Collision eventSourceuScript_Collision1 = Orbit_Object.GetComponent<uScript_Collision>();
             if ( null == eventSourceuScript_Collision1 )
             {
-               eventSourceuScript_Collision1 = (uScript_Collision)Orbit_Object.AddComponent<uScript_Collision>();
+               eventSourceuScript_Collision1 = Orbit_Object.AddComponent<uScript_Collision>();
             }
             if ( null != eventSourceuScript_Collision1 )
             {
@@ -67,10 +67,10 @@ public partial class Orbit3 : uScriptLogic
                eventSourceuScript_Collision1.OnExitCollision += new uScript_Collision.uScriptEventHandler( Instance_OnExitCollision_113 );
                eventSourceuScript_Collision1.WhileInsideCollision += new uScript_Collision.uScriptEventHandler( Instance_WhileInsideCollision_113 );
             }
-            uScript_Update eventSourceuScript_Update1 = (uScript_Update)Orbit_Object.GetComponent<uScript_Update>();
+            uScript_Update eventSourceuScript_Update1 = Orbit_Object.GetComponent<uScript_Update>();
             if ( null == eventSourceuScript_Update1 )
             {
-               eventSourceuScript_Update1 = (uScript_Update)Orbit_Object.AddComponent<uScript_Update>();
+               eventSourceuScript_Update1 = Orbit_Object.AddComponent<uScript_Update>();
             }
             if ( null != eventSourceuScript_Update1 )
             {
@@ -106,20 +106,20 @@ public partial class Orbit3 : uScriptLogic
    {
       if ( null != Orbit_Object )
       {
-         uScript_Global eventSourceuScript_Global0 = (uScript_Global)Orbit_Object.GetComponent<uScript_Global>();
+         uScript_Global eventSourceuScript_Global0 = Orbit_Object.GetComponent<uScript_Global>();
          if ( null != eventSourceuScript_Global0 )
          {
             eventSourceuScript_Global0.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_74 );
             eventSourceuScript_Global0.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_74 );
          }
-         uScript_Collision eventSourceuScript_Collision0 = (uScript_Collision)Orbit_Object.GetComponent<uScript_Collision>();
+         uScript_Collision eventSourceuScript_Collision0 = Orbit_Object.GetComponent<uScript_Collision>();
          if ( null != eventSourceuScript_Collision0 )
          {
             eventSourceuScript_Collision0.OnEnterCollision -= new uScript_Collision.uScriptEventHandler( Instance_OnEnterCollision_113 );
             eventSourceuScript_Collision0.OnExitCollision -= new uScript_Collision.uScriptEventHandler( Instance_OnExitCollision_113 );
             eventSourceuScript_Collision0.WhileInsideCollision -= new uScript_Collision.uScriptEventHandler( Instance_WhileInsideCollision_113 );
          }
-         uScript_Update eventSourceuScript_Update0 = (uScript_Update)Orbit_Object.GetComponent<uScript_Update>();
+         uScript_Update eventSourceuScript_Update0 = Orbit_Object.GetComponent<uScript_Update>();
          if ( null != eventSourceuScript_Update0 )
          {
             eventSourceuScript_Update0.OnUpdate -= new uScript_Update.uScriptEventHandler( Instance_OnUpdate_13 );

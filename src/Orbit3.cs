@@ -28,8 +28,8 @@ public partial class Orbit3 : uScriptLogic
       /// </summary>
       private         GameObject                   crash_object_previous = default(GameObject);
       private         System.Single                local_0_System_Single = (float)0.0;
-      private         System.Int32                 local_100_System_Int32 = (int)0;
-      private         System.Int32                 local_104_System_Int32 = (int)0;
+      private         System.Int32                 local_100_System_Int32 = 0;
+      private         System.Int32                 local_104_System_Int32 = 0;
       private         GameObject                   local_110_UnityEngine_GameObject = default(GameObject);
       private         GameObject                   local_110_UnityEngine_GameObject_previous = default(GameObject);
       private         System.Single                local_117_System_Single = (float)0.0;
@@ -90,7 +90,7 @@ public partial class Orbit3 : uScriptLogic
       /// When true, the distance is meant to be picked at random rather than taken from the fixed
       /// starting values.
       /// </summary>
-      public          System.Boolean               random = (bool)true;
+      public          System.Boolean               random = true;
       public          System.Single                Speed_Scaling = (float)0.5;
       public          System.Single                starting_distance = (float)3355.0;
       public          System.Single                starting_distance2 = (float)2690.0;
@@ -169,8 +169,8 @@ public partial class Orbit3 : uScriptLogic
       /// Not an offset: the computed orbit vector replaces the world position each frame (AsLocal
       /// false means world space), so the moon is placed on its ellipse rather than pushed along.
       /// </summary>
-      private         System.Boolean               logic_uScriptAct_SetGameObjectPosition_AsOffset_45 = (bool)false;
-      private         System.Boolean               logic_uScriptAct_SetGameObjectPosition_AsLocal_45 = (bool)false;
+      private         System.Boolean               logic_uScriptAct_SetGameObjectPosition_AsOffset_45 = false;
+      private         System.Boolean               logic_uScriptAct_SetGameObjectPosition_AsLocal_45 = false;
       private         System.Single                logic_uScriptAct_AddFloat_v2_A_47 = (float)0.0;
       private         System.Single                logic_uScriptAct_AddFloat_v2_B_47 = (float)128450.0;
       private         System.Single                logic_uScriptAct_AddFloat_v2_FloatResult_47;
@@ -259,34 +259,34 @@ public partial class Orbit3 : uScriptLogic
       /// Boolean compared by a condition node. It starts false, so the false branch runs until it
       /// is set.
       /// </summary>
-      private         System.Boolean               logic_uScriptCon_CompareBool_Bool_90 = (bool)false;
+      private         System.Boolean               logic_uScriptCon_CompareBool_Bool_90 = false;
       private         System.Single                logic_uScriptAct_SetRandomFloat_TargetFloat_93;
       private         System.Single                logic_uScriptAct_SetRandomFloat_TargetFloat_94;
       /// <summary>
       /// X and Z keep their scale and only Y is randomized, so the object stretches along Y alone.
       /// </summary>
-      private         System.Boolean               logic_uScriptAct_SetRandomScale_PreserveX_Axis_96 = (bool)true;
-      private         System.Boolean               logic_uScriptAct_SetRandomScale_PreserveY_Axis_96 = (bool)false;
-      private         System.Boolean               logic_uScriptAct_SetRandomScale_PreserveZ_Axis_96 = (bool)true;
+      private         System.Boolean               logic_uScriptAct_SetRandomScale_PreserveX_Axis_96 = true;
+      private         System.Boolean               logic_uScriptAct_SetRandomScale_PreserveY_Axis_96 = false;
+      private         System.Boolean               logic_uScriptAct_SetRandomScale_PreserveZ_Axis_96 = true;
       /// <summary>
       /// Also applied as a world-space offset from the current position, not as an absolute
       /// placement.
       /// </summary>
-      private         System.Boolean               logic_uScriptAct_SetGameObjectPosition_AsOffset_97 = (bool)true;
-      private         System.Boolean               logic_uScriptAct_SetGameObjectPosition_AsLocal_97 = (bool)false;
+      private         System.Boolean               logic_uScriptAct_SetGameObjectPosition_AsOffset_97 = true;
+      private         System.Boolean               logic_uScriptAct_SetGameObjectPosition_AsLocal_97 = false;
       private         System.Int32                 logic_uScriptAct_SetRandomInt_TargetInt_98;
       /// <summary>
       /// Manual switch output index, starting at 0. Paired with the random int from line 187, it
       /// selects which output to fire.
       /// </summary>
-      private         System.Int32                 logic_uScriptCon_ManualSwitch_CurrentOutput_99 = (int)0;
+      private         System.Int32                 logic_uScriptCon_ManualSwitch_CurrentOutput_99 = 0;
       private         System.Single                logic_uScriptAct_SetRandomFloat_TargetFloat_101;
       private         System.Int32                 logic_uScriptAct_SetRandomInt_TargetInt_102;
       /// <summary>
       /// Second manual switch, also starting at output 0. It is paired with the random int on line
       /// 190.
       /// </summary>
-      private         System.Int32                 logic_uScriptCon_ManualSwitch_CurrentOutput_103 = (int)0;
+      private         System.Int32                 logic_uScriptCon_ManualSwitch_CurrentOutput_103 = 0;
       private         System.Single                logic_uScriptAct_SetRandomFloat_TargetFloat_105;
       /// <summary>
       /// The parent stays null unless assigned. In that case the spawned prefab is not made a child
@@ -299,21 +299,21 @@ public partial class Orbit3 : uScriptLogic
       /// Both flags are off, so the delay uses its time value instead of one frame or an external
       /// driver.
       /// </summary>
-      private         System.Boolean               logic_uScriptAct_Delay_SingleFrame_108 = (bool)false;
-      private         System.Boolean               logic_uScriptAct_Delay_DrivenDelay_108 = (bool)false;
+      private         System.Boolean               logic_uScriptAct_Delay_SingleFrame_108 = false;
+      private         System.Boolean               logic_uScriptAct_Delay_DrivenDelay_108 = false;
       private         System.Single                logic_uScriptAct_Destroy_DelayTime_109 = (float)0.0;
       /// <summary>
       /// With zero delay, the object is still destroyed one tick later, not immediately. Code in
       /// the same tick can still reach it.
       /// </summary>
-      private         System.Boolean               logic_uScriptAct_Destroy_WaitOneTick_109 = (bool)true;
+      private         System.Boolean               logic_uScriptAct_Destroy_WaitOneTick_109 = true;
       private         System.Single                logic_uScriptAct_Destroy_DelayTime_111 = (float)0.0;
-      private         System.Boolean               logic_uScriptAct_Destroy_WaitOneTick_111 = (bool)true;
+      private         System.Boolean               logic_uScriptAct_Destroy_WaitOneTick_111 = true;
       private         GameObject                   logic_uScriptAct_GetPositionAndRotation_Target_114 = default(GameObject);
       /// <summary>
       /// False reads world position and rotation, not local.
       /// </summary>
-      private         System.Boolean               logic_uScriptAct_GetPositionAndRotation_GetLocal_114 = (bool)false;
+      private         System.Boolean               logic_uScriptAct_GetPositionAndRotation_GetLocal_114 = false;
       private         UnityEngine.Vector3          logic_uScriptAct_GetPositionAndRotation_Position_114;
       private         UnityEngine.Quaternion       logic_uScriptAct_GetPositionAndRotation_Rotation_114;
       private         UnityEngine.Vector3          logic_uScriptAct_GetPositionAndRotation_EulerAngles_114;
