@@ -8,47 +8,47 @@ public partial class planet_stats : uScriptLogic
     /// derived from any key read in this file.
     /// </summary>
     private float local_132_System_Single = (float)400;
-    private string local_14_System_String = (string)"";
-    private string local_15_System_String = (string)"";
-    private string local_157_System_String = (string)"";
-    private string local_176_System_String = (string)"";
-    private string local_177_System_String = (string)"216.00";
+    private string local_14_System_String = "";
+    private string local_15_System_String = "";
+    private string local_157_System_String = "";
+    private string local_176_System_String = "";
+    private string local_177_System_String = "216.00";
     /// <summary>
     /// Several string locals start at "216.00" rather than empty. A label built from one of them
     /// before it is overwritten shows that text instead of a blank.
     /// </summary>
-    private string local_178_System_String = (string)"216.00";
-    private string local_197_System_String = (string)"";
-    private string local_199_System_String = (string)"216.00";
-    private string local_20_System_String = (string)"";
-    private string local_201_System_String = (string)"216.00";
-    private string local_22_System_String = (string)"";
-    private string local_23_System_String = (string)"";
-    private string local_30_System_String = (string)"";
-    private string local_32_System_String = (string)"";
-    private string local_34_System_String = (string)"";
-    private string local_36_System_String = (string)"";
-    private string local_41_System_String = (string)"";
-    private string local_42_System_String = (string)"";
-    private string local_43_System_String = (string)"";
-    private string local_46_System_String = (string)"";
-    private string local_49_System_String = (string)"";
-    private string local_5_System_String = (string)"";
-    private string local_51_System_String = (string)"";
-    private string local_56_System_String = (string)"";
-    private string local_59_System_String = (string)"";
-    private string local_61_System_String = (string)"";
-    private string local_62_System_String = (string)"";
-    private string local_64_System_String = (string)"";
-    private string local_69_System_String = (string)"";
-    private string local_7_System_String = (string)"";
-    private string local_73_System_String = (string)"";
-    private string local_74_System_String = (string)"";
-    private string local_76_System_String = (string)"";
-    private string local_8_System_String = (string)"";
-    private string local_82_System_String = (string)"";
-    private string local_84_System_String = (string)"";
-    private string local_87_System_String = (string)"216.00";
+    private string local_178_System_String = "216.00";
+    private string local_197_System_String = "";
+    private string local_199_System_String = "216.00";
+    private string local_20_System_String = "";
+    private string local_201_System_String = "216.00";
+    private string local_22_System_String = "";
+    private string local_23_System_String = "";
+    private string local_30_System_String = "";
+    private string local_32_System_String = "";
+    private string local_34_System_String = "";
+    private string local_36_System_String = "";
+    private string local_41_System_String = "";
+    private string local_42_System_String = "";
+    private string local_43_System_String = "";
+    private string local_46_System_String = "";
+    private string local_49_System_String = "";
+    private string local_5_System_String = "";
+    private string local_51_System_String = "";
+    private string local_56_System_String = "";
+    private string local_59_System_String = "";
+    private string local_61_System_String = "";
+    private string local_62_System_String = "";
+    private string local_64_System_String = "";
+    private string local_69_System_String = "";
+    private string local_7_System_String = "";
+    private string local_73_System_String = "";
+    private string local_74_System_String = "";
+    private string local_76_System_String = "";
+    private string local_8_System_String = "";
+    private string local_82_System_String = "";
+    private string local_84_System_String = "";
+    private string local_87_System_String = "216.00";
     /// <summary>
     /// Each SetPreferenceKeyString node writes one finished display line to a "label_N" preference
     /// key. Any reader of these keys must use exactly "label_1" to "label_9", so renaming a key
@@ -59,7 +59,7 @@ public partial class planet_stats : uScriptLogic
     /// Whatever string this node is given becomes the text stored under "label_1".
     /// </summary>
     private System.String logic_uScriptAct_SetPreferenceKeyString_KeyName_1 = "label_1";
-    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_1 = (string)"";
+    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_1 = "";
     private bool logic_uScriptAct_SetPreferenceKeyString_Out_1 = true;
     /// <summary>
     /// Each GetPreferenceKeyFloat node reads one planet property by key name. The key text must
@@ -111,7 +111,7 @@ public partial class planet_stats : uScriptLogic
     private bool logic_uScriptAct_FloatToString_Out_11 = true;
     private uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_12 = new uScriptAct_SetPreferenceKeyString( );
     private System.String logic_uScriptAct_SetPreferenceKeyString_KeyName_12 = "label_2";
-    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_12 = (string)"";
+    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_12 = "";
     private bool logic_uScriptAct_SetPreferenceKeyString_Out_12 = true;
     private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_13 = new uScriptAct_GetPreferenceKeyFloat( );
     /// <summary>
@@ -129,7 +129,7 @@ public partial class planet_stats : uScriptLogic
     private bool logic_uScriptAct_GetPreferenceKeyFloat_Out_16 = true;
     private uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_17 = new uScriptAct_SetPreferenceKeyString( );
     private System.String logic_uScriptAct_SetPreferenceKeyString_KeyName_17 = "label_3";
-    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_17 = (string)"";
+    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_17 = "";
     private bool logic_uScriptAct_SetPreferenceKeyString_Out_17 = true;
     private uScriptAct_FloatToString logic_uScriptAct_FloatToString_uScriptAct_FloatToString_18 = new uScriptAct_FloatToString( );
     private uScriptAct_FloatToString.FormatType logic_uScriptAct_FloatToString_StandardFormat_18 = uScriptAct_FloatToString.FormatType.FixedPoint;
@@ -151,7 +151,7 @@ public partial class planet_stats : uScriptLogic
     private bool logic_uScriptAct_FloatToString_Out_25 = true;
     private uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_26 = new uScriptAct_SetPreferenceKeyString( );
     private System.String logic_uScriptAct_SetPreferenceKeyString_KeyName_26 = "label_4";
-    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_26 = (string)"";
+    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_26 = "";
     private bool logic_uScriptAct_SetPreferenceKeyString_Out_26 = true;
     private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_27 = new uScriptAct_GetPreferenceKeyFloat( );
     /// <summary>
@@ -219,7 +219,7 @@ public partial class planet_stats : uScriptLogic
     private bool logic_uScriptAct_FloatToString_Out_39 = true;
     private uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_40 = new uScriptAct_SetPreferenceKeyString( );
     private System.String logic_uScriptAct_SetPreferenceKeyString_KeyName_40 = "label_5";
-    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_40 = (string)"";
+    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_40 = "";
     private bool logic_uScriptAct_SetPreferenceKeyString_Out_40 = true;
     private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_44 = new uScriptAct_Concatenate( );
     private System.Object[] logic_uScriptAct_Concatenate_A_44 = new System.Object[] { };
@@ -232,7 +232,7 @@ public partial class planet_stats : uScriptLogic
     private bool logic_uScriptAct_Concatenate_Out_44 = true;
     private uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_45 = new uScriptAct_SetPreferenceKeyString( );
     private System.String logic_uScriptAct_SetPreferenceKeyString_KeyName_45 = "label_6";
-    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_45 = (string)"";
+    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_45 = "";
     private bool logic_uScriptAct_SetPreferenceKeyString_Out_45 = true;
     private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_47 = new uScriptAct_GetPreferenceKeyFloat( );
     /// <summary>
@@ -270,7 +270,7 @@ public partial class planet_stats : uScriptLogic
     private bool logic_uScriptAct_FloatToString_Out_54 = true;
     private uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_55 = new uScriptAct_SetPreferenceKeyString( );
     private System.String logic_uScriptAct_SetPreferenceKeyString_KeyName_55 = "label_7";
-    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_55 = (string)"";
+    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_55 = "";
     private bool logic_uScriptAct_SetPreferenceKeyString_Out_55 = true;
     private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_57 = new uScriptAct_Concatenate( );
     private System.Object[] logic_uScriptAct_Concatenate_A_57 = new System.Object[] { };
@@ -300,7 +300,7 @@ public partial class planet_stats : uScriptLogic
     private bool logic_uScriptAct_GetPreferenceKeyFloat_Out_63 = true;
     private uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_65 = new uScriptAct_SetPreferenceKeyString( );
     private System.String logic_uScriptAct_SetPreferenceKeyString_KeyName_65 = "label_8";
-    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_65 = (string)"";
+    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_65 = "";
     private bool logic_uScriptAct_SetPreferenceKeyString_Out_65 = true;
     private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_66 = new uScriptAct_Concatenate( );
     private System.Object[] logic_uScriptAct_Concatenate_A_66 = new System.Object[] { };
@@ -347,7 +347,7 @@ public partial class planet_stats : uScriptLogic
     private bool logic_uScriptAct_Concatenate_Out_77 = true;
     private uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_78 = new uScriptAct_SetPreferenceKeyString( );
     private System.String logic_uScriptAct_SetPreferenceKeyString_KeyName_78 = "label_9";
-    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_78 = (string)"";
+    private System.String logic_uScriptAct_SetPreferenceKeyString_Value_78 = "";
     private bool logic_uScriptAct_SetPreferenceKeyString_Out_78 = true;
     /// <summary>
     /// This node has no StandardFormat field, so it uses the node's own default format rather than
@@ -516,8 +516,8 @@ public partial class planet_stats : uScriptLogic
     /// StartOpen set to true lets the very first signal through without waiting.
     /// </summary>
     private System.Single logic_uScriptCon_TimedGate_Duration_160 = (float)2;
-    private bool logic_uScriptCon_TimedGate_StartOpen_160 = (bool)true;
-    private bool logic_uScriptCon_TimedGate_TooSoon_160 = (bool)true;
+    private bool logic_uScriptCon_TimedGate_StartOpen_160 = true;
+    private bool logic_uScriptCon_TimedGate_TooSoon_160 = true;
     private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_161 = new uScriptAct_DivideFloat( );
     private bool logic_uScriptAct_DivideFloat_Out_161 = true;
     private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_162 = new uScriptAct_DivideFloat( );

@@ -31,10 +31,10 @@ public partial class planet_stats : uScriptLogic
             }
             // StandardFormat, CustomFormat and CustomCulture are not set here. The text placed in
             // local_76 depends on whatever they hold when this node runs.
-            logic_uScriptAct_FloatToString_Target_71 = (System.Single) local_159_System_Single;
+            logic_uScriptAct_FloatToString_Target_71 = local_159_System_Single;
             logic_uScriptAct_FloatToString_uScriptAct_FloatToString_71.In(logic_uScriptAct_FloatToString_Target_71, logic_uScriptAct_FloatToString_StandardFormat_71, logic_uScriptAct_FloatToString_CustomFormat_71, logic_uScriptAct_FloatToString_CustomCulture_71, out logic_uScriptAct_FloatToString_Result_71);
             // Relay_In_75 reads local_76 as B[0], so this field must be written before that call.
-            local_76_System_String = (System.String) logic_uScriptAct_FloatToString_Result_71;
+            local_76_System_String = logic_uScriptAct_FloatToString_Result_71;
             if (logic_uScriptAct_FloatToString_uScriptAct_FloatToString_71.Out == true) 
             {
                Relay_In_75();
@@ -79,7 +79,7 @@ public partial class planet_stats : uScriptLogic
             // A_75 is not written here; its current contents go into In next to the new B[0]. The
             // result lands in local_74, which Relay_In_77 reads next.
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_75.In(logic_uScriptAct_Concatenate_A_75, logic_uScriptAct_Concatenate_B_75, logic_uScriptAct_Concatenate_Separator_75, out logic_uScriptAct_Concatenate_Result_75);
-            local_74_System_String = (System.String) logic_uScriptAct_Concatenate_Result_75;
+            local_74_System_String = logic_uScriptAct_Concatenate_Result_75;
             if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_75.Out == true) 
             {
                Relay_In_77();
@@ -123,7 +123,7 @@ public partial class planet_stats : uScriptLogic
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_77.In(logic_uScriptAct_Concatenate_A_77, logic_uScriptAct_Concatenate_B_77, logic_uScriptAct_Concatenate_Separator_77, out logic_uScriptAct_Concatenate_Result_77);
             // The label text is assigned and Set_Refresh is called before the Out check. text_149
             // therefore changes even when the chain stops after this node.
-            property_text_Detox_ScriptEditor_Parameter_text_149 = (System.String) logic_uScriptAct_Concatenate_Result_77;
+            property_text_Detox_ScriptEditor_Parameter_text_149 = logic_uScriptAct_Concatenate_Result_77;
             property_text_Detox_ScriptEditor_Parameter_text_149_Set_Refresh();
             if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_77.Out == true) 
             {
@@ -150,7 +150,7 @@ public partial class planet_stats : uScriptLogic
                   return;
                }
             }
-            logic_uScriptAct_SetPreferenceKeyString_Value_78 = (System.String) local_73_System_String;
+            logic_uScriptAct_SetPreferenceKeyString_Value_78 = local_73_System_String;
             // This node calls nothing further and ends its branch. local_73 is not written here,
             // so it must already hold the text to store under KeyName_78 when this relay runs.
             logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_78.In(logic_uScriptAct_SetPreferenceKeyString_KeyName_78, logic_uScriptAct_SetPreferenceKeyString_Value_78);
@@ -175,11 +175,11 @@ public partial class planet_stats : uScriptLogic
                   return;
                }
             }
-            logic_uScriptAct_FloatToString_Target_80 = (System.Single) local_79_System_Single;
+            logic_uScriptAct_FloatToString_Target_80 = local_79_System_Single;
             // local_79 was filled by Relay_In_81. The text goes to local_84, which Relay_In_83
             // uses as A[0], so this conversion must run before that node.
             logic_uScriptAct_FloatToString_uScriptAct_FloatToString_80.In(logic_uScriptAct_FloatToString_Target_80, logic_uScriptAct_FloatToString_StandardFormat_80, logic_uScriptAct_FloatToString_CustomFormat_80, logic_uScriptAct_FloatToString_CustomCulture_80, out logic_uScriptAct_FloatToString_Result_80);
-            local_84_System_String = (System.String) logic_uScriptAct_FloatToString_Result_80;
+            local_84_System_String = logic_uScriptAct_FloatToString_Result_80;
             if (logic_uScriptAct_FloatToString_uScriptAct_FloatToString_80.Out == true) 
             {
                Relay_In_85();
@@ -207,7 +207,7 @@ public partial class planet_stats : uScriptLogic
             }
             logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_81.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_81, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_81, out logic_uScriptAct_GetPreferenceKeyFloat_Value_81);
             // local_79 is the input that Relay_In_80 turns into text. Relay_In_154 runs next.
-            local_79_System_Single = (System.Single) logic_uScriptAct_GetPreferenceKeyFloat_Value_81;
+            local_79_System_Single = logic_uScriptAct_GetPreferenceKeyFloat_Value_81;
             if (logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_81.Out == true) 
             {
                Relay_In_154();
@@ -262,7 +262,7 @@ public partial class planet_stats : uScriptLogic
             // Separator_83 is not set here. The joined text in local_82 is handed on to
             // Relay_In_156.
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_83.In(logic_uScriptAct_Concatenate_A_83, logic_uScriptAct_Concatenate_B_83, logic_uScriptAct_Concatenate_Separator_83, out logic_uScriptAct_Concatenate_Result_83);
-            local_82_System_String = (System.String) logic_uScriptAct_Concatenate_Result_83;
+            local_82_System_String = logic_uScriptAct_Concatenate_Result_83;
             if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_83.Out == true) 
             {
                Relay_In_156();
@@ -290,7 +290,7 @@ public partial class planet_stats : uScriptLogic
             }
             logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_85.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_85, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_85, out logic_uScriptAct_GetPreferenceKeyFloat_Value_85);
             // local_86 is converted to text later by Relay_In_88. Relay_In_155 runs in between.
-            local_86_System_Single = (System.Single) logic_uScriptAct_GetPreferenceKeyFloat_Value_85;
+            local_86_System_Single = logic_uScriptAct_GetPreferenceKeyFloat_Value_85;
             if (logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_85.Out == true) 
             {
                Relay_In_155();
@@ -316,11 +316,11 @@ public partial class planet_stats : uScriptLogic
                   return;
                }
             }
-            logic_uScriptAct_FloatToString_Target_88 = (System.Single) local_86_System_Single;
+            logic_uScriptAct_FloatToString_Target_88 = local_86_System_Single;
             // As in Relay_In_71, the format and culture inputs are not set here. The resulting
             // local_87 becomes B[0] of Relay_In_83.
             logic_uScriptAct_FloatToString_uScriptAct_FloatToString_88.In(logic_uScriptAct_FloatToString_Target_88, logic_uScriptAct_FloatToString_StandardFormat_88, logic_uScriptAct_FloatToString_CustomFormat_88, logic_uScriptAct_FloatToString_CustomCulture_88, out logic_uScriptAct_FloatToString_Result_88);
-            local_87_System_String = (System.String) logic_uScriptAct_FloatToString_Result_88;
+            local_87_System_String = logic_uScriptAct_FloatToString_Result_88;
             if (logic_uScriptAct_FloatToString_uScriptAct_FloatToString_88.Out == true) 
             {
                Relay_In_83();
@@ -362,7 +362,7 @@ public partial class planet_stats : uScriptLogic
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_89.In(logic_uScriptAct_Concatenate_A_89, logic_uScriptAct_Concatenate_B_89, logic_uScriptAct_Concatenate_Separator_89, out logic_uScriptAct_Concatenate_Result_89);
             // As in Relay_In_77, text_152 is assigned and refreshed before the Out check, so the
             // label changes even if Relay_In_169 is not called.
-            property_text_Detox_ScriptEditor_Parameter_text_152 = (System.String) logic_uScriptAct_Concatenate_Result_89;
+            property_text_Detox_ScriptEditor_Parameter_text_152 = logic_uScriptAct_Concatenate_Result_89;
             property_text_Detox_ScriptEditor_Parameter_text_152_Set_Refresh();
             if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_89.Out == true) 
             {
@@ -392,7 +392,7 @@ public partial class planet_stats : uScriptLogic
             logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_90.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_90, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_90, out logic_uScriptAct_GetPreferenceKeyFloat_Value_90);
             // Start of the chain 90 → 104 → 105 → 101 → 103 → 93. The stored value is rounded,
             // divided, added to a second stored value and then scaled.
-            local_100_System_Single = (System.Single) logic_uScriptAct_GetPreferenceKeyFloat_Value_90;
+            local_100_System_Single = logic_uScriptAct_GetPreferenceKeyFloat_Value_90;
             if (logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_90.Out == true) 
             {
                Relay_In_104();
@@ -419,7 +419,7 @@ public partial class planet_stats : uScriptLogic
                }
             }
             // Only A is set here; B_93 is the threshold that decides the branch below.
-            logic_uScriptCon_CompareFloat_A_93 = (System.Single) local_92_System_Single;
+            logic_uScriptCon_CompareFloat_A_93 = local_92_System_Single;
             logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_93.In(logic_uScriptCon_CompareFloat_A_93, logic_uScriptCon_CompareFloat_B_93);
             bool greaterThanOrEqualTo = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_93.GreaterThanOrEqualTo;
             bool lessThan = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_93.LessThan;
@@ -458,9 +458,9 @@ public partial class planet_stats : uScriptLogic
             }
             // Same input and output as Relay_In_96. Only the B factor differs, and this is the
             // branch taken when local_92 is below B_93.
-            logic_uScriptAct_MultiplyFloat_v2_A_94 = (System.Single) local_92_System_Single;
+            logic_uScriptAct_MultiplyFloat_v2_A_94 = local_92_System_Single;
             logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_94.In(logic_uScriptAct_MultiplyFloat_v2_A_94, logic_uScriptAct_MultiplyFloat_v2_B_94, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_94, out logic_uScriptAct_MultiplyFloat_v2_IntResult_94);
-            local_95_System_Single = (System.Single) logic_uScriptAct_MultiplyFloat_v2_FloatResult_94;
+            local_95_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_94;
             if (logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_94.Out == true) 
             {
                Relay_In_122();
@@ -488,9 +488,9 @@ public partial class planet_stats : uScriptLogic
             }
             // Branch taken when local_92 is greater than or equal to B_93. It writes the same
             // local_95 and continues at the same Relay_In_122 as Relay_In_94.
-            logic_uScriptAct_MultiplyFloat_v2_A_96 = (System.Single) local_92_System_Single;
+            logic_uScriptAct_MultiplyFloat_v2_A_96 = local_92_System_Single;
             logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_96.In(logic_uScriptAct_MultiplyFloat_v2_A_96, logic_uScriptAct_MultiplyFloat_v2_B_96, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_96, out logic_uScriptAct_MultiplyFloat_v2_IntResult_96);
-            local_95_System_Single = (System.Single) logic_uScriptAct_MultiplyFloat_v2_FloatResult_96;
+            local_95_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_96;
             if (logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_96.Out == true) 
             {
                Relay_In_122();
@@ -516,12 +516,12 @@ public partial class planet_stats : uScriptLogic
                   return;
                }
             }
-            logic_uScriptAct_MultiplyFloat_v2_A_97 = (System.Single) local_125_System_Single;
+            logic_uScriptAct_MultiplyFloat_v2_A_97 = local_125_System_Single;
             // rotation_conversion is read each time this node runs, so a change to that field
             // takes effect on the next pass. Only FloatResult is kept; IntResult is discarded.
-            logic_uScriptAct_MultiplyFloat_v2_B_97 = (System.Single) rotation_conversion;
+            logic_uScriptAct_MultiplyFloat_v2_B_97 = rotation_conversion;
             logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_97.In(logic_uScriptAct_MultiplyFloat_v2_A_97, logic_uScriptAct_MultiplyFloat_v2_B_97, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_97, out logic_uScriptAct_MultiplyFloat_v2_IntResult_97);
-            local_72_System_Single = (System.Single) logic_uScriptAct_MultiplyFloat_v2_FloatResult_97;
+            local_72_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_97;
             if (logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_97.Out == true) 
             {
                Relay_In_126();
@@ -549,9 +549,9 @@ public partial class planet_stats : uScriptLogic
             }
             // B_99 is not set here; local_70 is divided by whatever it holds. Only FloatResult
             // goes on, into local_98, before Relay_In_68.
-            logic_uScriptAct_DivideFloat_A_99 = (System.Single) local_70_System_Single;
+            logic_uScriptAct_DivideFloat_A_99 = local_70_System_Single;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_99.In(logic_uScriptAct_DivideFloat_A_99, logic_uScriptAct_DivideFloat_B_99, out logic_uScriptAct_DivideFloat_FloatResult_99, out logic_uScriptAct_DivideFloat_IntResult_99);
-            local_98_System_Single = (System.Single) logic_uScriptAct_DivideFloat_FloatResult_99;
+            local_98_System_Single = logic_uScriptAct_DivideFloat_FloatResult_99;
             if (logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_99.Out == true) 
             {
                Relay_In_68();
@@ -578,7 +578,7 @@ public partial class planet_stats : uScriptLogic
                }
             }
             logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_101.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_101, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_101, out logic_uScriptAct_GetPreferenceKeyFloat_Value_101);
-            local_102_System_Single = (System.Single) logic_uScriptAct_GetPreferenceKeyFloat_Value_101;
+            local_102_System_Single = logic_uScriptAct_GetPreferenceKeyFloat_Value_101;
             if (logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_101.Out == true) 
             {
                Relay_In_103();
@@ -608,10 +608,10 @@ public partial class planet_stats : uScriptLogic
             // Relay_In_105 writes local_107 before Relay_In_101 reads the second key into
             // local_102. Example: the first stored value rounds to 4 and B_105 is 2, so local_107
             // is 2; a second stored value of 0.5 then gives local_92 = 2.5.
-            logic_uScriptAct_AddFloat_v2_A_103 = (System.Single) local_107_System_Single;
-            logic_uScriptAct_AddFloat_v2_B_103 = (System.Single) local_102_System_Single;
+            logic_uScriptAct_AddFloat_v2_A_103 = local_107_System_Single;
+            logic_uScriptAct_AddFloat_v2_B_103 = local_102_System_Single;
             logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_103.In(logic_uScriptAct_AddFloat_v2_A_103, logic_uScriptAct_AddFloat_v2_B_103, out logic_uScriptAct_AddFloat_v2_FloatResult_103, out logic_uScriptAct_AddFloat_v2_IntResult_103);
-            local_92_System_Single = (System.Single) logic_uScriptAct_AddFloat_v2_FloatResult_103;
+            local_92_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_103;
             if (logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_103.Out == true) 
             {
                Relay_In_93();
@@ -637,11 +637,11 @@ public partial class planet_stats : uScriptLogic
                   return;
                }
             }
-            logic_uScriptAct_RoundFloat_Target_104 = (System.Single) local_100_System_Single;
+            logic_uScriptAct_RoundFloat_Target_104 = local_100_System_Single;
             // Only FloatResult is kept. The rounded value goes on into local_106, which
             // Relay_In_105 divides.
             logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_104.In(logic_uScriptAct_RoundFloat_Target_104, out logic_uScriptAct_RoundFloat_FloatResult_104, out logic_uScriptAct_RoundFloat_IntResult_104);
-            local_106_System_Single = (System.Single) logic_uScriptAct_RoundFloat_FloatResult_104;
+            local_106_System_Single = logic_uScriptAct_RoundFloat_FloatResult_104;
             if (logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_104.Out == true) 
             {
                Relay_In_105();
@@ -667,11 +667,11 @@ public partial class planet_stats : uScriptLogic
                   return;
                }
             }
-            logic_uScriptAct_DivideFloat_A_105 = (System.Single) local_106_System_Single;
+            logic_uScriptAct_DivideFloat_A_105 = local_106_System_Single;
             // local_107 must be set before Relay_In_101 and Relay_In_103 run, because the add node
             // reads it.
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_105.In(logic_uScriptAct_DivideFloat_A_105, logic_uScriptAct_DivideFloat_B_105, out logic_uScriptAct_DivideFloat_FloatResult_105, out logic_uScriptAct_DivideFloat_IntResult_105);
-            local_107_System_Single = (System.Single) logic_uScriptAct_DivideFloat_FloatResult_105;
+            local_107_System_Single = logic_uScriptAct_DivideFloat_FloatResult_105;
             if (logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_105.Out == true) 
             {
                Relay_In_101();
@@ -697,12 +697,12 @@ public partial class planet_stats : uScriptLogic
                   return;
                }
             }
-            logic_uScriptAct_MultiplyFloat_v2_A_112 = (System.Single) local_111_System_Single;
+            logic_uScriptAct_MultiplyFloat_v2_A_112 = local_111_System_Single;
             // mag_scaling is read on every run, so a change to it applies from the next pass. The
             // product goes into local_109 for Relay_In_39.
-            logic_uScriptAct_MultiplyFloat_v2_B_112 = (System.Single) mag_scaling;
+            logic_uScriptAct_MultiplyFloat_v2_B_112 = mag_scaling;
             logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_112.In(logic_uScriptAct_MultiplyFloat_v2_A_112, logic_uScriptAct_MultiplyFloat_v2_B_112, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_112, out logic_uScriptAct_MultiplyFloat_v2_IntResult_112);
-            local_109_System_Single = (System.Single) logic_uScriptAct_MultiplyFloat_v2_FloatResult_112;
+            local_109_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_112;
             if (logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_112.Out == true) 
             {
                Relay_In_39();
@@ -728,7 +728,7 @@ public partial class planet_stats : uScriptLogic
                   return;
                }
             }
-            logic_uScriptCon_CompareFloat_A_116 = (System.Single) local_118_System_Single;
+            logic_uScriptCon_CompareFloat_A_116 = local_118_System_Single;
             logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_116.In(logic_uScriptCon_CompareFloat_A_116, logic_uScriptCon_CompareFloat_B_116);
             // Each outcome flag is copied once after In; the three ifs below act on these copies.
             bool greaterThan = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_116.GreaterThan;
@@ -772,9 +772,9 @@ public partial class planet_stats : uScriptLogic
             }
             // Greater-than branch: local_118 times B_117. The result overwrites local_115, which
             // Relay_In_120 uses as the divisor.
-            logic_uScriptAct_MultiplyFloat_v2_A_117 = (System.Single) local_118_System_Single;
+            logic_uScriptAct_MultiplyFloat_v2_A_117 = local_118_System_Single;
             logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_117.In(logic_uScriptAct_MultiplyFloat_v2_A_117, logic_uScriptAct_MultiplyFloat_v2_B_117, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_117, out logic_uScriptAct_MultiplyFloat_v2_IntResult_117);
-            local_115_System_Single = (System.Single) logic_uScriptAct_MultiplyFloat_v2_FloatResult_117;
+            local_115_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_117;
             if (logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_117.Out == true) 
             {
                Relay_In_120();
@@ -802,9 +802,9 @@ public partial class planet_stats : uScriptLogic
             }
             // Less-than branch: local_118 times B_119. It writes the same local_115 as
             // Relay_In_117 and continues at the same Relay_In_120.
-            logic_uScriptAct_MultiplyFloat_v2_A_119 = (System.Single) local_118_System_Single;
+            logic_uScriptAct_MultiplyFloat_v2_A_119 = local_118_System_Single;
             logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_119.In(logic_uScriptAct_MultiplyFloat_v2_A_119, logic_uScriptAct_MultiplyFloat_v2_B_119, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_119, out logic_uScriptAct_MultiplyFloat_v2_IntResult_119);
-            local_115_System_Single = (System.Single) logic_uScriptAct_MultiplyFloat_v2_FloatResult_119;
+            local_115_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_119;
             if (logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_119.Out == true) 
             {
                Relay_In_120();
@@ -832,12 +832,12 @@ public partial class planet_stats : uScriptLogic
             }
             // period_scaling is the dividend and the scaled value is the divisor. Reading A as
             // divided by B, a period_scaling of 100 and a local_115 of 4 give local_113 = 25.
-            logic_uScriptAct_DivideFloat_A_120 = (System.Single) period_scaling;
+            logic_uScriptAct_DivideFloat_A_120 = period_scaling;
             // B_120 takes the local_115 written by whichever of Relay_In_117 or Relay_In_119
             // called this node.
-            logic_uScriptAct_DivideFloat_B_120 = (System.Single) local_115_System_Single;
+            logic_uScriptAct_DivideFloat_B_120 = local_115_System_Single;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_120.In(logic_uScriptAct_DivideFloat_A_120, logic_uScriptAct_DivideFloat_B_120, out logic_uScriptAct_DivideFloat_FloatResult_120, out logic_uScriptAct_DivideFloat_IntResult_120);
-            local_113_System_Single = (System.Single) logic_uScriptAct_DivideFloat_FloatResult_120;
+            local_113_System_Single = logic_uScriptAct_DivideFloat_FloatResult_120;
             if (logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_120.Out == true) 
             {
                Relay_In_54();
