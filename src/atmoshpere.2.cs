@@ -423,7 +423,7 @@ public partial class atmoshpere : uScriptLogic
     /// and the next must wait.
     /// </summary>
     private System.Single logic_uScriptCon_TimedGate_Duration_75 = (float) 0.1;
-    private System.Boolean logic_uScriptCon_TimedGate_StartOpen_75 = (bool) true;
+    private System.Boolean logic_uScriptCon_TimedGate_StartOpen_75 = true;
     private System.Boolean logic_uScriptCon_TimedGate_TooSoon_75 = true;
     private uScriptAct_SubtractFloat logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_76 = new uScriptAct_SubtractFloat( );
     private System.Boolean logic_uScriptAct_SubtractFloat_Out_76 = true;
@@ -583,7 +583,7 @@ public partial class atmoshpere : uScriptLogic
     /// <summary>
     /// Immediate spawn, so the effect exists as soon as the node returns.
     /// </summary>
-    private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_144 = (bool) true;
+    private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_144 = true;
     private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_147 = new uScriptAct_SetString( );
     private System.String property_text_Detox_ScriptEditor_Parameter_text_155 = "";
     private System.String logic_uScriptAct_SetString_Value_147 = "";
@@ -622,7 +622,7 @@ public partial class atmoshpere : uScriptLogic
     private UnityEngine.Vector3 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_157 = new UnityEngine.Vector3(0f,-100f,0f);
     private UnityEngine.Quaternion logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_157 = new UnityEngine.Quaternion(0f,0f,0f,0f);
     private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_157 = "";
-    private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_157 = (bool) true;
+    private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_157 = true;
     private uScriptAct_GetPreferenceKeyString logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_159 = new uScriptAct_GetPreferenceKeyString( );
     private System.String logic_uScriptAct_GetPreferenceKeyString_KeyName_159 = "name";
     /// <summary>
@@ -639,19 +639,19 @@ public partial class atmoshpere : uScriptLogic
     private System.Boolean logic_uScriptCon_CompareBool_False_160 = true;
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_161 = new uScriptAct_SetBool( );
     private System.Boolean logic_uScriptAct_SetBool_Out_161 = true;
-    private System.Boolean logic_uScriptAct_SetBool_SetTrue_161 = (bool) true;
-    private System.Boolean logic_uScriptAct_SetBool_SetFalse_161 = (bool) true;
+    private System.Boolean logic_uScriptAct_SetBool_SetTrue_161 = true;
+    private System.Boolean logic_uScriptAct_SetBool_SetFalse_161 = true;
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_162 = new uScriptAct_SetBool( );
     private System.Boolean logic_uScriptAct_SetBool_Out_162 = true;
-    private System.Boolean logic_uScriptAct_SetBool_SetTrue_162 = (bool) true;
-    private System.Boolean logic_uScriptAct_SetBool_SetFalse_162 = (bool) true;
+    private System.Boolean logic_uScriptAct_SetBool_SetTrue_162 = true;
+    private System.Boolean logic_uScriptAct_SetBool_SetFalse_162 = true;
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_164 = new uScriptCon_CompareBool( );
     private System.Boolean logic_uScriptCon_CompareBool_True_164 = true;
     private System.Boolean logic_uScriptCon_CompareBool_False_164 = true;
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_165 = new uScriptAct_SetBool( );
     private System.Boolean logic_uScriptAct_SetBool_Out_165 = true;
-    private System.Boolean logic_uScriptAct_SetBool_SetTrue_165 = (bool) true;
-    private System.Boolean logic_uScriptAct_SetBool_SetFalse_165 = (bool) true;
+    private System.Boolean logic_uScriptAct_SetBool_SetTrue_165 = true;
+    private System.Boolean logic_uScriptAct_SetBool_SetFalse_165 = true;
     private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_167 = new uScriptCon_CompareFloat( );
     private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_167 = true;
     private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_167 = true;
@@ -847,8 +847,8 @@ public partial class atmoshpere : uScriptLogic
     private System.Boolean logic_uScriptCon_CompareBool_False_219 = true;
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_220 = new uScriptAct_SetBool( );
     private System.Boolean logic_uScriptAct_SetBool_Out_220 = true;
-    private System.Boolean logic_uScriptAct_SetBool_SetTrue_220 = (bool) true;
-    private System.Boolean logic_uScriptAct_SetBool_SetFalse_220 = (bool) true;
+    private System.Boolean logic_uScriptAct_SetBool_SetTrue_220 = true;
+    private System.Boolean logic_uScriptAct_SetBool_SetFalse_220 = true;
     private uScriptAct_SetComponentsColor logic_uScriptAct_SetComponentsColor_uScriptAct_SetComponentsColor_221 = new uScriptAct_SetComponentsColor( );
     private System.Boolean logic_uScriptAct_SetComponentsColor_Out_221 = true;
     private uScriptAct_AssignMaterialColor logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_223 = new uScriptAct_AssignMaterialColor( );
@@ -873,7 +873,7 @@ public partial class atmoshpere : uScriptLogic
     /// steps behind it run.
     /// </summary>
     private System.Single logic_uScriptCon_TimedGate_Duration_230 = (float) 2;
-    private System.Boolean logic_uScriptCon_TimedGate_StartOpen_230 = (bool) true;
+    private System.Boolean logic_uScriptCon_TimedGate_StartOpen_230 = true;
     private System.Boolean logic_uScriptCon_TimedGate_TooSoon_230 = true;
     private uScriptAct_MultiplyFloat_v2 logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_231 = new uScriptAct_MultiplyFloat_v2( );
     private System.Boolean logic_uScriptAct_MultiplyFloat_v2_Out_231 = true;
