@@ -48,35 +48,35 @@ private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_
 /// <summary>
 /// Compared with 6, this tab's index, to decide whether the tab is the current one.
 /// </summary>
-private System.Int32 logic_uScriptCon_CompareInt_B_0 = (int) 6;
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_0 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_0 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_EqualTo_0 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_0 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_0 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThan_0 = (bool) true;
+private System.Int32 logic_uScriptCon_CompareInt_B_0 = 6;
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_0 = true;
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_0 = true;
+private System.Boolean logic_uScriptCon_CompareInt_EqualTo_0 = true;
+private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_0 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_0 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThan_0 = true;
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_2 = new uScriptCon_CompareInt();
-private System.Int32 logic_uScriptCon_CompareInt_B_2 = (int) 1;
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_2 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_2 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_EqualTo_2 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_2 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_2 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThan_2 = (bool) true;
+private System.Int32 logic_uScriptCon_CompareInt_B_2 = 1;
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_2 = true;
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_2 = true;
+private System.Boolean logic_uScriptCon_CompareInt_EqualTo_2 = true;
+private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_2 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_2 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThan_2 = true;
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_3 = new uScriptCon_CompareInt();
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_3 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_3 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_EqualTo_3 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_3 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_3 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThan_3 = (bool) true;
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_3 = true;
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_3 = true;
+private System.Boolean logic_uScriptCon_CompareInt_EqualTo_3 = true;
+private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_3 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_3 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThan_3 = true;
 private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_6 = new uScriptAct_SetPreferenceKeyInt( );
 /// <summary>
 /// "tab6update" is set to 1 here and reset to 0 elsewhere; the reads of the same key compare
 /// against these two values.
 /// </summary>
 private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_6 = "tab6update";
-private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_6 = (int) 1;
+private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_6 = 1;
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_6 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_8 = new uScriptAct_DivideFloat( );
 private System.Single logic_uScriptAct_DivideFloat_Result_8;
@@ -102,19 +102,19 @@ private System.Boolean logic_uScriptAct_SetVector3_Out_19 = true;
 private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_21 = new uScriptAct_SetFloat( );
 private System.Boolean logic_uScriptAct_SetFloat_Out_21 = true;
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_25 = new uScriptCon_CompareInt();
-private System.Int32 logic_uScriptCon_CompareInt_B_25 = (int) 1;
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_25 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_25 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_EqualTo_25 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_25 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_25 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThan_25 = (bool) true;
+private System.Int32 logic_uScriptCon_CompareInt_B_25 = 1;
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_25 = true;
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_25 = true;
+private System.Boolean logic_uScriptCon_CompareInt_EqualTo_25 = true;
+private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_25 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_25 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThan_25 = true;
 private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_26 = new uScriptAct_SetPreferenceKeyInt( );
 /// <summary>
 /// Writes 0 into "tab1_teleport", a key that belongs to another tab.
 /// </summary>
 private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_26 = "tab1_teleport";
-private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_26 = (int) 0;
+private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_26 = 0;
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_26 = true;
 private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_28 = new uScriptAct_GetPreferenceKeyInt( );
 /// <summary>
@@ -124,7 +124,7 @@ private System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_28 = "tab6_sw
 private System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_28 = true;
 private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_29 = new uScriptAct_SetPreferenceKeyInt( );
 private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_29 = "tab6update";
-private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_29 = (int) 1;
+private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_29 = 1;
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_29 = true;
 private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_31 = new uScriptAct_SetComponentsRect( );
 private System.Boolean logic_uScriptAct_SetComponentsRect_Out_31 = true;
@@ -153,7 +153,7 @@ private System.Single logic_uScriptAct_MoveToLocation_speed_37 = (float) 0;
 /// <summary>
 /// The move uses scaled game time, so it slows or stops along with the simulation time scale.
 /// </summary>
-private System.Boolean logic_uScriptAct_MoveToLocation_realTime_37 = (bool) false;
+private System.Boolean logic_uScriptAct_MoveToLocation_realTime_37 = false;
 private UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_37 = new Vector3( );
 private System.Boolean logic_uScriptAct_MoveToLocation_Out_37 = true;
 private System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_37 = true;
@@ -169,7 +169,7 @@ private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_44 = "tab6upd
 /// <summary>
 /// Clears "tab6update" back to 0, the opposite of the writes of 1.
 /// </summary>
-private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_44 = (int) 0;
+private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_44 = 0;
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_44 = true;
 private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_45 = new uScriptAct_SetFloat( );
 private System.Boolean logic_uScriptAct_SetFloat_Out_45 = true;
@@ -189,23 +189,23 @@ private UnityEngine.Rect logic_uScriptAct_GUITexture_Position_55 = new Rect( 0f,
 /// <summary>
 /// Alpha blending lets transparent parts of the texture show what is behind them.
 /// </summary>
-private System.Boolean logic_uScriptAct_GUITexture_alphaBlend_55 = (bool) true;
+private System.Boolean logic_uScriptAct_GUITexture_alphaBlend_55 = true;
 /// <summary>
 /// Aspect 1 keeps the texture's width and height in a 1:1 ratio when it is drawn.
 /// </summary>
 private System.Single logic_uScriptAct_GUITexture_aspect_55 = (float) 1;
 private System.Boolean logic_uScriptAct_GUITexture_Out_55 = true;
 private uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_56 = new uScriptAct_InterpolateFloatLinearSmooth( );
-private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_Target_56 = (float) new float();
+private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_Target_56 = new float();
 /// <summary>
 /// The interpolation moves the value to its target over 1 second.
 /// </summary>
 private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_56 = (float) 1;
-private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_56 = (bool) true;
+private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_56 = true;
 /// <summary>
 /// A loop count of -1 leaves the interpolation running without a fixed number of repeats.
 /// </summary>
-private System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_56 = (System.Int32) (-1);
+private System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_56 = (-1);
 private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Started_56 = true;
 private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Stopped_56 = true;
 private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolating_56 = true;
@@ -215,7 +215,7 @@ private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_59 = new uScrip
 /// With Immediate set, the delay starts as soon as it is entered rather than waiting for the next
 /// frame.
 /// </summary>
-private System.Boolean logic_uScriptAct_Delay_Immediate_59 = (bool) true;
+private System.Boolean logic_uScriptAct_Delay_Immediate_59 = true;
 private System.Boolean logic_uScriptAct_Delay_AfterDelay_59 = true;
 private System.Boolean logic_uScriptAct_Delay_Stopped_59 = true;
 private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_60 = new uScriptAct_DivideFloat( );
@@ -231,13 +231,13 @@ private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScr
 private System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_63 = "tab6update";
 private System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_63 = true;
 private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_64 = new uScriptCon_CompareInt();
-private System.Int32 logic_uScriptCon_CompareInt_B_64 = (int) new int();
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_64 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_64 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_EqualTo_64 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_64 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_64 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThan_64 = (bool) true;
+private System.Int32 logic_uScriptCon_CompareInt_B_64 = new int();
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_64 = true;
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_64 = true;
+private System.Boolean logic_uScriptCon_CompareInt_EqualTo_64 = true;
+private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_64 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_64 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThan_64 = true;
 private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_66 = new uScriptAct_SetPreferenceKeyInt( );
 private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_66 = "tab_index";
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_66 = true;
@@ -245,21 +245,21 @@ private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_
 /// <summary>
 /// Also compared with 6, the index this tab writes into "tab_index".
 /// </summary>
-private System.Int32 logic_uScriptCon_CompareInt_B_67 = (int) 6;
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_67 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_67 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_EqualTo_67 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_67 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_67 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareInt_LessThan_67 = (bool) true;
+private System.Int32 logic_uScriptCon_CompareInt_B_67 = 6;
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThan_67 = true;
+private System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_67 = true;
+private System.Boolean logic_uScriptCon_CompareInt_EqualTo_67 = true;
+private System.Boolean logic_uScriptCon_CompareInt_NotEqualTo_67 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_67 = true;
+private System.Boolean logic_uScriptCon_CompareInt_LessThan_67 = true;
 private uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_71 = new uScriptAct_InterpolateFloatLinearSmooth( );
 private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_Target_71 = (float) 0;
 private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_71;
-private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_71 = (bool) true;
+private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_71 = true;
 /// <summary>
 /// A loop count of -1 here as well.
 /// </summary>
-private System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_71 = (System.Int32) (-1);
+private System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_71 = (-1);
 private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Started_71 = true;
 private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Stopped_71 = true;
 private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolating_71 = true;
@@ -285,7 +285,7 @@ private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_82 = "tab_ind
 /// 6 is this tab's own index; the comparisons against 6 elsewhere test whether this tab is the
 /// active one.
 /// </summary>
-private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_82 = (int) 6;
+private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_82 = 6;
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_82 = true;
 private uScriptAct_SetPreferenceKeyRect logic_uScriptAct_SetPreferenceKeyRect_uScriptAct_SetPreferenceKeyRect_83 = new uScriptAct_SetPreferenceKeyRect( );
 /// <summary>
@@ -299,7 +299,7 @@ private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_86 = new uScrip
 /// Waits 1 second before its output fires.
 /// </summary>
 private System.Single logic_uScriptAct_Delay_Duration_86 = (float) 1;
-private System.Boolean logic_uScriptAct_Delay_Immediate_86 = (bool) true;
+private System.Boolean logic_uScriptAct_Delay_Immediate_86 = true;
 private System.Boolean logic_uScriptAct_Delay_AfterDelay_86 = true;
 private System.Boolean logic_uScriptAct_Delay_Stopped_86 = true;
 private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_92 = new uScriptAct_SetComponentsRect( );
@@ -521,7 +521,7 @@ private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScr
 /// Writes 1 into "sun_explodeswitch".
 /// </summary>
 private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_212 = "sun_explodeswitch";
-private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_212 = (int) 1;
+private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_212 = 1;
 private System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_212 = true;
 private uScriptCon_TimedGate logic_uScriptCon_TimedGate_uScriptCon_TimedGate_213 = new uScriptCon_TimedGate();
 /// <summary>
@@ -532,7 +532,7 @@ private System.Single logic_uScriptCon_TimedGate_Duration_213 = (float) 1;
 /// <summary>
 /// Starting open lets the very first trigger through without waiting out the duration.
 /// </summary>
-private System.Boolean logic_uScriptCon_TimedGate_StartOpen_213 = (bool) true;
+private System.Boolean logic_uScriptCon_TimedGate_StartOpen_213 = true;
 private System.Boolean logic_uScriptCon_TimedGate_TooSoon_213 = true;
 private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_214 = new uScriptCon_CompareFloat();
 /// <summary>
@@ -540,12 +540,12 @@ private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_Compare
 /// compared value falls.
 /// </summary>
 private System.Single logic_uScriptCon_CompareFloat_B_214 = (float) 500;
-private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_214 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_214 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_214 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_214 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_214 = (bool) true;
-private System.Boolean logic_uScriptCon_CompareFloat_LessThan_214 = (bool) true;
+private System.Boolean logic_uScriptCon_CompareFloat_GreaterThan_214 = true;
+private System.Boolean logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_214 = true;
+private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_214 = true;
+private System.Boolean logic_uScriptCon_CompareFloat_NotEqualTo_214 = true;
+private System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_214 = true;
+private System.Boolean logic_uScriptCon_CompareFloat_LessThan_214 = true;
 private uScriptAct_SetPreferenceKeyFloat logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_215 = new uScriptAct_SetPreferenceKeyFloat( );
 private System.String logic_uScriptAct_SetPreferenceKeyFloat_KeyName_215 = "time_scale";
 /// <summary>

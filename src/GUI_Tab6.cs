@@ -207,17 +207,17 @@ public partial class GUI_Tab6 : uScriptLogic
     /// initializers are the values the graph was authored with. Changing an initializer changes
     /// behaviour without touching any logic code.
     /// </summary>
-    private int logic_uScriptCon_CompareInt_A_0 = (int)0;
+    private int logic_uScriptCon_CompareInt_A_0 = 0;
 
-    private int logic_uScriptCon_CompareInt_A_2 = (int)0;
+    private int logic_uScriptCon_CompareInt_A_2 = 0;
 
     /// <summary>
     /// Both operands of compare node 3 start at 1, so before anything assigns them they compare as
     /// equal.
     /// </summary>
-    private int logic_uScriptCon_CompareInt_A_3 = (int)1;
+    private int logic_uScriptCon_CompareInt_A_3 = 1;
 
-    private int logic_uScriptCon_CompareInt_B_3 = (int)1;
+    private int logic_uScriptCon_CompareInt_B_3 = 1;
 
     /// <summary>
     /// Every DivideFloat operand starts at 0. The results stay unset until the node runs, so assign
@@ -231,7 +231,7 @@ public partial class GUI_Tab6 : uScriptLogic
 
     private int logic_uScriptAct_DivideFloat_IntResult_8;
 
-    private int logic_uScriptAct_GUIButton_identifier_10 = (int)0;
+    private int logic_uScriptAct_GUIButton_identifier_10 = 0;
 
     private Texture2D logic_uScriptAct_GUIButton_Texture_10;
 
@@ -243,7 +243,7 @@ public partial class GUI_Tab6 : uScriptLogic
 
     private int logic_uScriptAct_DivideFloat_IntResult_13;
 
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_16 = (int)0;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_16 = 0;
 
     /// <summary>
     /// The vector target of node 19 starts at the origin, (0, 0, 0).
@@ -254,13 +254,13 @@ public partial class GUI_Tab6 : uScriptLogic
 
     private float logic_uScriptAct_SetFloat_Target_21 = (float)0;
 
-    private int logic_uScriptCon_CompareInt_A_25 = (int)0;
+    private int logic_uScriptCon_CompareInt_A_25 = 0;
 
     /// <summary>
     /// A default of 0 is what the read returns when the key has never been stored. A first run
     /// therefore behaves like the 0 state of the flag.
     /// </summary>
-    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_28 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_28 = 0;
 
     private int logic_uScriptAct_GetPreferenceKeyInt_Value_28;
 
@@ -274,7 +274,7 @@ public partial class GUI_Tab6 : uScriptLogic
 
     private UnityEngine.Rect logic_uScriptAct_SetComponentsRect_OutputRect_31;
 
-    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_32 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_32 = 0;
 
     private int logic_uScriptAct_GetPreferenceKeyInt_Value_32;
 
@@ -286,13 +286,13 @@ public partial class GUI_Tab6 : uScriptLogic
 
     private int logic_uScriptAct_DivideFloat_IntResult_33;
 
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_34 = (int)0;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_34 = 0;
 
     /// <summary>
     /// With asOffset false, the camera moves to the target as an absolute position (the camera
     /// positions are absolute). The full move takes totalTime, 1 second here.
     /// </summary>
-    private bool logic_uScriptAct_MoveToLocation_asOffset_37 = (bool)false;
+    private bool logic_uScriptAct_MoveToLocation_asOffset_37 = false;
 
     private float logic_uScriptAct_MoveToLocation_totalTime_37 = (float)1;
 
@@ -330,7 +330,7 @@ public partial class GUI_Tab6 : uScriptLogic
 
     private int logic_uScriptAct_DivideFloat_IntResult_52;
 
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_53 = (int)0;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_53 = 0;
 
     private UnityEngine.Texture2D logic_uScriptAct_GUITexture_Texture_55;
 
@@ -362,16 +362,16 @@ public partial class GUI_Tab6 : uScriptLogic
     /// <summary>
     /// Driven is false, so the interpolation runs on its own and is not stepped by another node.
     /// </summary>
-    private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_56 = (bool)false;
+    private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_56 = false;
 
     /// <summary>
     /// A Delay duration of 0 with SingleFrame false makes the wait as short as the node allows.
     /// </summary>
     private float logic_uScriptAct_Delay_Duration_59 = (float)0;
 
-    private bool logic_uScriptAct_Delay_SingleFrame_59 = (bool)false;
+    private bool logic_uScriptAct_Delay_SingleFrame_59 = false;
 
-    private bool logic_uScriptAct_Delay_DrivenDelay_59 = (bool)false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_59 = false;
 
     private float logic_uScriptAct_DivideFloat_A_60 = (float)0;
 
@@ -405,15 +405,15 @@ public partial class GUI_Tab6 : uScriptLogic
 
     private int logic_uScriptAct_DivideFloat_IntResult_62;
 
-    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_63 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_63 = 0;
 
     private int logic_uScriptAct_GetPreferenceKeyInt_Value_63;
 
-    private int logic_uScriptCon_CompareInt_A_64 = (int)0;
+    private int logic_uScriptCon_CompareInt_A_64 = 0;
 
-    private int logic_uScriptAct_SetPreferenceKeyInt_Value_66 = (int)0;
+    private int logic_uScriptAct_SetPreferenceKeyInt_Value_66 = 0;
 
-    private int logic_uScriptCon_CompareInt_A_67 = (int)0;
+    private int logic_uScriptCon_CompareInt_A_67 = 0;
 
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_71 = (float)255;
 
@@ -425,7 +425,7 @@ public partial class GUI_Tab6 : uScriptLogic
 
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_71;
 
-    private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_71 = (bool)false;
+    private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_71 = false;
 
     private float logic_uScriptAct_DivideFloat_A_72 = (float)0;
 
@@ -447,13 +447,13 @@ public partial class GUI_Tab6 : uScriptLogic
 
     private int logic_uScriptAct_DivideFloat_IntResult_77;
 
-    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_78 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_78 = 0;
 
     private int logic_uScriptAct_GetPreferenceKeyInt_Value_78;
 
-    private bool logic_uScriptAct_Delay_SingleFrame_86 = (bool)false;
+    private bool logic_uScriptAct_Delay_SingleFrame_86 = false;
 
-    private bool logic_uScriptAct_Delay_DrivenDelay_86 = (bool)false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_86 = false;
 
     private float logic_uScriptAct_SetComponentsRect_Left_92 = (float)0;
 
@@ -603,11 +603,11 @@ public partial class GUI_Tab6 : uScriptLogic
     /// <summary>
     /// Index 0 reads the first list entry. An empty list has no entry at that index.
     /// </summary>
-    private int logic_uScriptAct_AccessListString_Index_144 = (int)0;
+    private int logic_uScriptAct_AccessListString_Index_144 = 0;
 
     private string logic_uScriptAct_AccessListString_Value_144 = "";
 
-    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_145 = (int)0;
+    private int logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_145 = 0;
 
     private int logic_uScriptAct_GetPreferenceKeyInt_Value_145;
 
@@ -720,7 +720,7 @@ public partial class GUI_Tab6 : uScriptLogic
 
     private UnityEngine.Rect logic_uScriptAct_SetComponentsRect_OutputRect_191;
 
-    private int logic_uScriptAct_GUIButton_identifier_192 = (int)0;
+    private int logic_uScriptAct_GUIButton_identifier_192 = 0;
 
     private Texture2D logic_uScriptAct_GUIButton_Texture_192;
 
@@ -792,7 +792,7 @@ public partial class GUI_Tab6 : uScriptLogic
     /// </summary>
     private float logic_uScriptAct_Destroy_DelayTime_223 = (float)0;
 
-    private bool logic_uScriptAct_Destroy_WaitOneTick_223 = (bool)false;
+    private bool logic_uScriptAct_Destroy_WaitOneTick_223 = false;
 
     /// <summary>
     /// The spawn point is unset by default. The spawned object and its instance id are outputs,
