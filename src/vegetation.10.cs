@@ -48,12 +48,12 @@ public partial class vegetation : uScriptLogic
           }
           // The addend locals are copied into the node inputs on every call, so the sum always
           // uses the current values rather than those from the previous call.
-          this.logic_uScriptAct_AddFloat_v2_A_218 = (System.Single) local_294_System_Single;
-          this.logic_uScriptAct_AddFloat_v2_B_218 = (System.Single) local_214_System_Single;
+          this.logic_uScriptAct_AddFloat_v2_A_218 = local_294_System_Single;
+          this.logic_uScriptAct_AddFloat_v2_B_218 = local_214_System_Single;
           this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_218.In( this.logic_uScriptAct_AddFloat_v2_A_218, this.logic_uScriptAct_AddFloat_v2_B_218, out this.logic_uScriptAct_AddFloat_v2_FloatResult_218, out this.logic_uScriptAct_AddFloat_v2_IntResult_218 );
           // For example, local_294 = 1.5 and local_214 = 2 give local_295 = 3.5 before Relay_In_42
           // runs.
-          this.local_295_System_Single = (System.Single) this.logic_uScriptAct_AddFloat_v2_FloatResult_218;
+          this.local_295_System_Single = this.logic_uScriptAct_AddFloat_v2_FloatResult_218;
           bool test_0 = this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_218.Out;
           if ( test_0 == true )
           {
@@ -76,7 +76,7 @@ public partial class vegetation : uScriptLogic
           }
           // local_221 comes from the preference read in Relay_In_220, so this comparison is only
           // meaningful when it is reached through that relay.
-          this.logic_uScriptCon_CompareInt_A_219 = (System.Int32) local_221_System_Int32;
+          this.logic_uScriptCon_CompareInt_A_219 = local_221_System_Int32;
           this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_219.In( this.logic_uScriptCon_CompareInt_A_219, this.logic_uScriptCon_CompareInt_B_219 );
           bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_219.EqualTo;
           bool test_1 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_219.NotEqualTo;
@@ -108,7 +108,7 @@ public partial class vegetation : uScriptLogic
           this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_220.In( this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_220, this.logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_220, out this.logic_uScriptAct_GetPreferenceKeyInt_Value_220 );
           // The key's default value is returned when the preference is absent, so the comparison
           // in Relay_In_219 always has an integer to test.
-          this.local_221_System_Int32 = (System.Int32) this.logic_uScriptAct_GetPreferenceKeyInt_Value_220;
+          this.local_221_System_Int32 = this.logic_uScriptAct_GetPreferenceKeyInt_Value_220;
           bool test_0 = this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_220.Out;
           if ( test_0 == true )
           {
@@ -132,7 +132,7 @@ public partial class vegetation : uScriptLogic
           this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_223.In( this.logic_uScriptAct_SetFloat_Value_223, out this.logic_uScriptAct_SetFloat_Target_223 );
           // Target_Number is set before Target_Number_2, and Relay_In_272 runs only after both are
           // assigned.
-          this.Target_Number = (System.Single) this.logic_uScriptAct_SetFloat_Target_223;
+          this.Target_Number = this.logic_uScriptAct_SetFloat_Target_223;
           bool test_0 = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_223.Out;
           if ( test_0 == true )
           {
@@ -154,7 +154,7 @@ public partial class vegetation : uScriptLogic
               return;
           }
           this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_224.In( this.logic_uScriptAct_SetFloat_Value_224, out this.logic_uScriptAct_SetFloat_Target_224 );
-          this.Target_Number_2 = (System.Single) this.logic_uScriptAct_SetFloat_Target_224;
+          this.Target_Number_2 = this.logic_uScriptAct_SetFloat_Target_224;
           bool test_0 = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_224.Out;
           if ( test_0 == true )
           {
@@ -246,11 +246,11 @@ public partial class vegetation : uScriptLogic
           }
           // local_37 is divided by the atmosphere span computed in Relay_Abs_244. Reach this only
           // after range has been assigned there.
-          this.logic_uScriptAct_DivideFloat_A_227 = (System.Single) local_37_System_Single;
-          this.logic_uScriptAct_DivideFloat_B_227 = (System.Single) range;
+          this.logic_uScriptAct_DivideFloat_A_227 = local_37_System_Single;
+          this.logic_uScriptAct_DivideFloat_B_227 = range;
           this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_227.In( this.logic_uScriptAct_DivideFloat_A_227, this.logic_uScriptAct_DivideFloat_B_227, out this.logic_uScriptAct_DivideFloat_FloatResult_227, out this.logic_uScriptAct_DivideFloat_IntResult_227 );
           // For example, local_37 = 20 and range = 80 give local_230 = 0.25.
-          this.local_230_System_Single = (System.Single) this.logic_uScriptAct_DivideFloat_FloatResult_227;
+          this.local_230_System_Single = this.logic_uScriptAct_DivideFloat_FloatResult_227;
           bool test_0 = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_227.Out;
           if ( test_0 == true )
           {
@@ -273,7 +273,7 @@ public partial class vegetation : uScriptLogic
           }
           // Atm_Range_Scaling is compared against the node's B input. The strictly greater and
           // less-or-equal branches are separate tests on the same result.
-          this.logic_uScriptCon_CompareFloat_A_228 = (System.Single) local_Atm_Range_Scaling_System_Single;
+          this.logic_uScriptCon_CompareFloat_A_228 = local_Atm_Range_Scaling_System_Single;
           this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_228.In( this.logic_uScriptCon_CompareFloat_A_228, this.logic_uScriptCon_CompareFloat_B_228 );
           bool test_0 = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_228.GreaterThan;
           bool test_1 = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_228.LessThanOrEqualTo;
@@ -307,11 +307,11 @@ public partial class vegetation : uScriptLogic
           }
           // Only B is refreshed here. A keeps whatever value the node field already holds, so the
           // result is A minus the fraction from Relay_In_227.
-          this.logic_uScriptAct_SubtractFloat_B_229 = (System.Single) local_230_System_Single;
+          this.logic_uScriptAct_SubtractFloat_B_229 = local_230_System_Single;
           this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_229.In( this.logic_uScriptAct_SubtractFloat_A_229, this.logic_uScriptAct_SubtractFloat_B_229, out this.logic_uScriptAct_SubtractFloat_FloatResult_229, out this.logic_uScriptAct_SubtractFloat_IntResult_229 );
           // For example, with A = 1 and local_230 = 0.25, Atm_Range_Scaling becomes 0.75, which
           // Relay_In_228 then tests.
-          this.local_Atm_Range_Scaling_System_Single = (System.Single) this.logic_uScriptAct_SubtractFloat_FloatResult_229;
+          this.local_Atm_Range_Scaling_System_Single = this.logic_uScriptAct_SubtractFloat_FloatResult_229;
           bool test_0 = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_229.Out;
           if ( test_0 == true )
           {
@@ -333,7 +333,7 @@ public partial class vegetation : uScriptLogic
               return;
           }
           this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_231.In( this.logic_uScriptAct_SetFloat_Value_231, out this.logic_uScriptAct_SetFloat_Target_231 );
-          this.Target_Number = (System.Single) this.logic_uScriptAct_SetFloat_Target_231;
+          this.Target_Number = this.logic_uScriptAct_SetFloat_Target_231;
           bool test_0 = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_231.Out;
           if ( test_0 == true )
           {
@@ -356,12 +356,12 @@ public partial class vegetation : uScriptLogic
           }
           // The product is written to number_before_water_scaling, and Relay_In_290 runs only
           // after it is set.
-          this.logic_uScriptAct_MultiplyFloat_v2_A_232 = (System.Single) temp_scaling;
+          this.logic_uScriptAct_MultiplyFloat_v2_A_232 = temp_scaling;
           // Atm_Range_Scaling must already be computed by Relay_In_229. For example, temp_scaling
           // = 2 and a scaling of 0.75 give 1.5.
-          this.logic_uScriptAct_MultiplyFloat_v2_B_232 = (System.Single) local_Atm_Range_Scaling_System_Single;
+          this.logic_uScriptAct_MultiplyFloat_v2_B_232 = local_Atm_Range_Scaling_System_Single;
           this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_232.In( this.logic_uScriptAct_MultiplyFloat_v2_A_232, this.logic_uScriptAct_MultiplyFloat_v2_B_232, out this.logic_uScriptAct_MultiplyFloat_v2_FloatResult_232, out this.logic_uScriptAct_MultiplyFloat_v2_IntResult_232 );
-          this.number_before_water_scaling = (System.Single) this.logic_uScriptAct_MultiplyFloat_v2_FloatResult_232;
+          this.number_before_water_scaling = this.logic_uScriptAct_MultiplyFloat_v2_FloatResult_232;
           bool test_0 = this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_232.Out;
           if ( test_0 == true )
           {
@@ -383,7 +383,7 @@ public partial class vegetation : uScriptLogic
               return;
           }
           this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_234.In( this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_234, this.logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_234, out this.logic_uScriptAct_GetPreferenceKeyInt_Value_234 );
-          this.local_236_System_Int32 = (System.Int32) this.logic_uScriptAct_GetPreferenceKeyInt_Value_234;
+          this.local_236_System_Int32 = this.logic_uScriptAct_GetPreferenceKeyInt_Value_234;
           bool test_0 = this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_234.Out;
           if ( test_0 == true )
           {
@@ -404,7 +404,7 @@ public partial class vegetation : uScriptLogic
           {
               return;
           }
-          this.logic_uScriptCon_CompareInt_A_235 = (System.Int32) local_236_System_Int32;
+          this.logic_uScriptCon_CompareInt_A_235 = local_236_System_Int32;
           this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_235.In( this.logic_uScriptCon_CompareInt_A_235, this.logic_uScriptCon_CompareInt_B_235 );
           // Only NotEqualTo is wired. When the stored value equals B, this chain ends here and
           // nothing further runs.
@@ -453,8 +453,8 @@ public partial class vegetation : uScriptLogic
           {
               return;
           }
-          this.logic_uScriptCon_CompareFloat_A_238 = (System.Single) Veg_Level;
-          this.logic_uScriptCon_CompareFloat_B_238 = (System.Single) threshold_output;
+          this.logic_uScriptCon_CompareFloat_A_238 = Veg_Level;
+          this.logic_uScriptCon_CompareFloat_B_238 = threshold_output;
           this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_238.In( this.logic_uScriptCon_CompareFloat_A_238, this.logic_uScriptCon_CompareFloat_B_238 );
           // Veg_Level strictly above threshold_output goes to Relay_In_120. Equal or below goes to
           // Relay_In_119.
@@ -485,10 +485,10 @@ public partial class vegetation : uScriptLogic
           }
           // The ratio of Veg_Level to threshold_output is stored as a preference by Relay_In_241.
           // For example, 30 / 60 stores 0.5.
-          this.logic_uScriptAct_DivideFloat_A_239 = (System.Single) Veg_Level;
-          this.logic_uScriptAct_DivideFloat_B_239 = (System.Single) threshold_output;
+          this.logic_uScriptAct_DivideFloat_A_239 = Veg_Level;
+          this.logic_uScriptAct_DivideFloat_B_239 = threshold_output;
           this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_239.In( this.logic_uScriptAct_DivideFloat_A_239, this.logic_uScriptAct_DivideFloat_B_239, out this.logic_uScriptAct_DivideFloat_FloatResult_239, out this.logic_uScriptAct_DivideFloat_IntResult_239 );
-          this.local_240_System_Single = (System.Single) this.logic_uScriptAct_DivideFloat_FloatResult_239;
+          this.local_240_System_Single = this.logic_uScriptAct_DivideFloat_FloatResult_239;
           bool test_0 = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_239.Out;
           if ( test_0 == true )
           {
@@ -511,7 +511,7 @@ public partial class vegetation : uScriptLogic
           }
           // The ratio from Relay_In_239 is copied into the node input here, so the saved float is
           // always the latest quotient.
-          this.logic_uScriptAct_SetPreferenceKeyFloat_Value_241 = (System.Single) local_240_System_Single;
+          this.logic_uScriptAct_SetPreferenceKeyFloat_Value_241 = local_240_System_Single;
           this.logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_241.In( this.logic_uScriptAct_SetPreferenceKeyFloat_KeyName_241, this.logic_uScriptAct_SetPreferenceKeyFloat_Value_241 );
           bool test_0 = this.logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_241.Out;
           if ( test_0 == true )
@@ -553,11 +553,11 @@ public partial class vegetation : uScriptLogic
           }
           // The order is atm_min − atm_max. The sign of the result depends on which is larger, and
           // Relay_Abs_244 removes it.
-          this.logic_uScriptAct_SubtractFloat_A_243 = (System.Single) atm_min;
-          this.logic_uScriptAct_SubtractFloat_B_243 = (System.Single) atm_max;
+          this.logic_uScriptAct_SubtractFloat_A_243 = atm_min;
+          this.logic_uScriptAct_SubtractFloat_B_243 = atm_max;
           this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_243.In( this.logic_uScriptAct_SubtractFloat_A_243, this.logic_uScriptAct_SubtractFloat_B_243, out this.logic_uScriptAct_SubtractFloat_FloatResult_243, out this.logic_uScriptAct_SubtractFloat_IntResult_243 );
           // For example, atm_min = 10 and atm_max = 90 give −80, which becomes range = 80.
-          this.local_245_System_Single = (System.Single) this.logic_uScriptAct_SubtractFloat_FloatResult_243;
+          this.local_245_System_Single = this.logic_uScriptAct_SubtractFloat_FloatResult_243;
           bool test_0 = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_243.Out;
           if ( test_0 == true )
           {
@@ -578,11 +578,11 @@ public partial class vegetation : uScriptLogic
           {
               return;
           }
-          this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_f_244 = (System.Single) local_245_System_Single;
+          this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_f_244 = local_245_System_Single;
           // Taking the absolute value keeps range non-negative whichever bound is larger, so the
           // division in Relay_In_227 gets the span, not a signed difference.
-          this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_244 = (System.Single) UnityEngine.Mathf.Abs( this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_f_244);
-          this.range = (System.Single) this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_244;
+          this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_244 = UnityEngine.Mathf.Abs( this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_f_244);
+          this.range = this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_244;
           // Relay_In_227 is called without checking an Out flag, because a direct Mathf call has
           // no output pin.
           Relay_In_227();
@@ -604,7 +604,7 @@ public partial class vegetation : uScriptLogic
           this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_247.In( this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_247, this.logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_247, out this.logic_uScriptAct_GetPreferenceKeyInt_Value_247 );
           // On a continued game, local_249 is loaded from the stored preference. Relay_In_253
           // fills it with a random value on a new game. Both paths meet at Relay_AtIndex_78.
-          this.local_249_System_Int32 = (System.Int32) this.logic_uScriptAct_GetPreferenceKeyInt_Value_247;
+          this.local_249_System_Int32 = this.logic_uScriptAct_GetPreferenceKeyInt_Value_247;
           bool test_0 = this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_247.Out;
           if ( test_0 == true )
           {
@@ -627,7 +627,7 @@ public partial class vegetation : uScriptLogic
           }
           // Whatever local_249 holds at this point is saved, either the random pick or the loaded
           // value.
-          this.logic_uScriptAct_SetPreferenceKeyInt_Value_250 = (System.Int32) local_249_System_Int32;
+          this.logic_uScriptAct_SetPreferenceKeyInt_Value_250 = local_249_System_Int32;
           // This write has no outgoing link, so the chain ends after the preference is set.
           this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_250.In( this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_250, this.logic_uScriptAct_SetPreferenceKeyInt_Value_250 );
        }
@@ -646,7 +646,7 @@ public partial class vegetation : uScriptLogic
               return;
           }
           // local_newgame is read from the preference in Relay_In_252 just before this comparison.
-          this.logic_uScriptCon_CompareInt_A_251 = (System.Int32) local_newgame_System_Int32;
+          this.logic_uScriptCon_CompareInt_A_251 = local_newgame_System_Int32;
           this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_251.In( this.logic_uScriptCon_CompareInt_A_251, this.logic_uScriptCon_CompareInt_B_251 );
           bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_251.EqualTo;
           bool test_1 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_251.NotEqualTo;
@@ -678,7 +678,7 @@ public partial class vegetation : uScriptLogic
           this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_252.In( this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_252, this.logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_252, out this.logic_uScriptAct_GetPreferenceKeyInt_Value_252 );
           // The key's default value is used when the preference is absent, so a missing key
           // follows whichever branch in Relay_In_251 matches that default.
-          this.local_newgame_System_Int32 = (System.Int32) this.logic_uScriptAct_GetPreferenceKeyInt_Value_252;
+          this.local_newgame_System_Int32 = this.logic_uScriptAct_GetPreferenceKeyInt_Value_252;
           bool test_0 = this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_252.Out;
           if ( test_0 == true )
           {
@@ -702,7 +702,7 @@ public partial class vegetation : uScriptLogic
           // The random value is drawn between the node's Min and Max inputs and replaces local_249
           // before Relay_AtIndex_78 reads it.
           this.logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_253.In( this.logic_uScriptAct_SetRandomInt_Min_253, this.logic_uScriptAct_SetRandomInt_Max_253, out this.logic_uScriptAct_SetRandomInt_TargetInt_253 );
-          this.local_249_System_Int32 = (System.Int32) this.logic_uScriptAct_SetRandomInt_TargetInt_253;
+          this.local_249_System_Int32 = this.logic_uScriptAct_SetRandomInt_TargetInt_253;
           bool test_0 = this.logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_253.Out;
           if ( test_0 == true )
           {
@@ -726,7 +726,7 @@ public partial class vegetation : uScriptLogic
           this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_255.In( this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_255, this.logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_255, out this.logic_uScriptAct_GetPreferenceKeyInt_Value_255 );
           // local_254 is set before Relay_In_256 runs, so that relay sees the freshly read
           // preference.
-          this.local_254_System_Int32 = (System.Int32) this.logic_uScriptAct_GetPreferenceKeyInt_Value_255;
+          this.local_254_System_Int32 = this.logic_uScriptAct_GetPreferenceKeyInt_Value_255;
           bool test_0 = this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_255.Out;
           if ( test_0 == true )
           {

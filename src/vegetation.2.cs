@@ -540,7 +540,7 @@ public partial class vegetation : uScriptLogic
    private UnityEngine.Vector3 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_95 = new Vector3( (float) 0, (float) -100, (float) 0 );
    private UnityEngine.Quaternion logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_95 = new Quaternion( (float) 0, (float) 0, (float) 0, (float) 0 );
    private string logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_95 = "";
-   private bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_95 = (bool) true;
+   private bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_95 = true;
    
    // Node: Compare Float
    private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_96 = new uScriptCon_CompareFloat( );
@@ -572,7 +572,7 @@ public partial class vegetation : uScriptLogic
    private UnityEngine.Vector3 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_102 = new Vector3( (float) 0, (float) -100, (float) 0 );
    private UnityEngine.Quaternion logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_102 = new Quaternion( (float) 0, (float) 0, (float) 0, (float) 0 );
    private string logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_102 = "";
-   private bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_102 = (bool) true;
+   private bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_102 = true;
    
    // Node: Set String
    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_103 = new uScriptAct_SetString( );
@@ -688,7 +688,7 @@ public partial class vegetation : uScriptLogic
    private UnityEngine.Vector3 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_132 = new Vector3( (float) 0, (float) -100, (float) 0 );
    private UnityEngine.Quaternion logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_132 = new Quaternion( (float) 0, (float) 0, (float) 0, (float) 0 );
    private string logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_132 = "";
-   private bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_132 = (bool) true;
+   private bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_132 = true;
    
    // Node: Set Bool
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_133 = new uScriptAct_SetBool( );
@@ -708,7 +708,7 @@ public partial class vegetation : uScriptLogic
    private UnityEngine.Vector3 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_138 = new Vector3( (float) 0, (float) -100, (float) 0 );
    private UnityEngine.Quaternion logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_138 = new Quaternion( (float) 0, (float) 0, (float) 0, (float) 0 );
    private string logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_138 = "";
-   private bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_138 = (bool) true;
+   private bool logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_138 = true;
    
    // Node: Concatenate
    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_139 = new uScriptAct_Concatenate( );

@@ -114,9 +114,9 @@ public partial class vegetation : uScriptLogic
             {
                 local_766_UnityEngine_GameObject_previous = local_766_UnityEngine_GameObject;
             }
-            logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_95 = (UnityEngine.GameObject)local_766_UnityEngine_GameObject;
+            logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_95 = local_766_UnityEngine_GameObject;
             logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_95.In(logic_uScriptAct_SpawnChildPrefabAtLocation_PrefabName_95, logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_95, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_95, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_95, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_95, logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_95, out logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_95, out logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_95);
-            local_94_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_95;
+            local_94_UnityEngine_GameObject = logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_95;
             if (local_94_UnityEngine_GameObject_previous != local_94_UnityEngine_GameObject || m_RegisteredForEvents == false)
             {
                 local_94_UnityEngine_GameObject_previous = local_94_UnityEngine_GameObject;
@@ -171,7 +171,7 @@ public partial class vegetation : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount)
         {
             if ( CheckDebugBreak("892a307a-33a6-4d9d-b879-6e3a7fb99a1d", "Compare_Bool", new ContinueExecution(Relay_In_100))) return;
-            logic_uScriptCon_CompareBool_Bool_100 = (bool)local_Notification_switch2_System_Boolean;
+            logic_uScriptCon_CompareBool_Bool_100 = local_Notification_switch2_System_Boolean;
             logic_uScriptCon_CompareBool_uScriptCon_CompareBool_100.In(logic_uScriptCon_CompareBool_Bool_100);
             {
                 bool testTrue = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_100.True;
@@ -208,9 +208,9 @@ public partial class vegetation : uScriptLogic
             {
                 local_766_UnityEngine_GameObject_previous = local_766_UnityEngine_GameObject;
             }
-            logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_102 = (UnityEngine.GameObject)local_766_UnityEngine_GameObject;
+            logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_102 = local_766_UnityEngine_GameObject;
             logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_102.In(logic_uScriptAct_SpawnChildPrefabAtLocation_PrefabName_102, logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_102, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_102, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_102, logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_102, logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_102, out logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_102, out logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_102);
-            local_116_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_102;
+            local_116_UnityEngine_GameObject = logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_102;
             if (local_116_UnityEngine_GameObject_previous != local_116_UnityEngine_GameObject || m_RegisteredForEvents == false)
             {
                 local_116_UnityEngine_GameObject_previous = local_116_UnityEngine_GameObject;
@@ -227,9 +227,9 @@ public partial class vegetation : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount)
         {
             if ( CheckDebugBreak("8adc855a-a263-4476-9341-bc248e99b3fb", "Set_String", new ContinueExecution(Relay_In_103))) return;
-            logic_uScriptAct_SetString_Value_103 = (System.String)local_101_System_String;
+            logic_uScriptAct_SetString_Value_103 = local_101_System_String;
             logic_uScriptAct_SetString_uScriptAct_SetString_103.In(logic_uScriptAct_SetString_Value_103, logic_uScriptAct_SetString_ToUpperCase_103, logic_uScriptAct_SetString_ToLowerCase_103, logic_uScriptAct_SetString_TrimWhitespace_103, out logic_uScriptAct_SetString_Target_103);
-            property_text_Detox_ScriptEditor_Parameter_text_104 = (System.String)logic_uScriptAct_SetString_Target_103;
+            property_text_Detox_ScriptEditor_Parameter_text_104 = logic_uScriptAct_SetString_Target_103;
             property_text_Detox_ScriptEditor_Parameter_text_104_Set_Refresh();
             {
                 bool test = logic_uScriptAct_SetString_uScriptAct_SetString_103.Out;
@@ -248,7 +248,7 @@ public partial class vegetation : uScriptLogic
         {
             if ( CheckDebugBreak("7c34d877-457e-41f4-b227-37dea9e2a385", "Set_Bool", new ContinueExecution(Relay_True_105))) return;
             logic_uScriptAct_SetBool_uScriptAct_SetBool_105.True(out logic_uScriptAct_SetBool_Target_105);
-            local_Notification_switch2_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_105;
+            local_Notification_switch2_System_Boolean = logic_uScriptAct_SetBool_Target_105;
             {
                 bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_105.Out;
                 if ( test ) Relay_In_102();
@@ -266,7 +266,7 @@ public partial class vegetation : uScriptLogic
         {
             if ( CheckDebugBreak("7c34d877-457e-41f4-b227-37dea9e2a385", "Set_Bool", new ContinueExecution(Relay_False_105))) return;
             logic_uScriptAct_SetBool_uScriptAct_SetBool_105.False(out logic_uScriptAct_SetBool_Target_105);
-            local_Notification_switch2_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_105;
+            local_Notification_switch2_System_Boolean = logic_uScriptAct_SetBool_Target_105;
             {
                 bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_105.Out;
                 if ( test ) Relay_In_102();
@@ -284,7 +284,7 @@ public partial class vegetation : uScriptLogic
         {
             if ( CheckDebugBreak("7c10d9ab-37f8-4158-9b75-ee2f601f9ea8", "Set_Bool", new ContinueExecution(Relay_True_108))) return;
             logic_uScriptAct_SetBool_uScriptAct_SetBool_108.True(out logic_uScriptAct_SetBool_Target_108);
-            local_Notification_switch2_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_108;
+            local_Notification_switch2_System_Boolean = logic_uScriptAct_SetBool_Target_108;
             {
                 bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_108.Out;
                 if ( test ) Relay_In_95();
@@ -302,7 +302,7 @@ public partial class vegetation : uScriptLogic
         {
             if ( CheckDebugBreak("7c10d9ab-37f8-4158-9b75-ee2f601f9ea8", "Set_Bool", new ContinueExecution(Relay_False_108))) return;
             logic_uScriptAct_SetBool_uScriptAct_SetBool_108.False(out logic_uScriptAct_SetBool_Target_108);
-            local_Notification_switch2_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_108;
+            local_Notification_switch2_System_Boolean = logic_uScriptAct_SetBool_Target_108;
             {
                 bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_108.Out;
                 if ( test ) Relay_In_95();
@@ -319,9 +319,9 @@ public partial class vegetation : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount)
         {
             if ( CheckDebugBreak("0db99a00-bc6e-4a9b-82e2-943f6de73dfc", "Set_String", new ContinueExecution(Relay_In_111))) return;
-            logic_uScriptAct_SetString_Value_111 = (System.String)local_107_System_String;
+            logic_uScriptAct_SetString_Value_111 = local_107_System_String;
             logic_uScriptAct_SetString_uScriptAct_SetString_111.In(logic_uScriptAct_SetString_Value_111, logic_uScriptAct_SetString_ToUpperCase_111, logic_uScriptAct_SetString_ToLowerCase_111, logic_uScriptAct_SetString_TrimWhitespace_111, out logic_uScriptAct_SetString_Target_111);
-            property_text_Detox_ScriptEditor_Parameter_text_109 = (System.String)logic_uScriptAct_SetString_Target_111;
+            property_text_Detox_ScriptEditor_Parameter_text_109 = logic_uScriptAct_SetString_Target_111;
             property_text_Detox_ScriptEditor_Parameter_text_109_Set_Refresh();
         }
         else
@@ -359,7 +359,7 @@ public partial class vegetation : uScriptLogic
                 logic_uScriptAct_Concatenate_A_113[index++] = (object)local_110_System_String;
             }
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_113.In(logic_uScriptAct_Concatenate_A_113, logic_uScriptAct_Concatenate_B_113, logic_uScriptAct_Concatenate_Separator_113, out logic_uScriptAct_Concatenate_Result_113);
-            local_107_System_String = (System.String)logic_uScriptAct_Concatenate_Result_113;
+            local_107_System_String = logic_uScriptAct_Concatenate_Result_113;
             {
                 bool test = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_113.Out;
                 if ( test ) Relay_In_111();
@@ -382,7 +382,7 @@ public partial class vegetation : uScriptLogic
                 logic_uScriptAct_Concatenate_A_114[index++] = (object)local_99_System_String;
             }
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_114.In(logic_uScriptAct_Concatenate_A_114, logic_uScriptAct_Concatenate_B_114, logic_uScriptAct_Concatenate_Separator_114, out logic_uScriptAct_Concatenate_Result_114);
-            local_101_System_String = (System.String)logic_uScriptAct_Concatenate_Result_114;
+            local_101_System_String = logic_uScriptAct_Concatenate_Result_114;
             {
                 bool test = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_114.Out;
                 if ( test ) Relay_In_103();
@@ -399,7 +399,7 @@ public partial class vegetation : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount)
         {
             if ( CheckDebugBreak("edd8f703-4a45-494d-934b-cd4df682d2f9", "Compare_Bool", new ContinueExecution(Relay_In_115))) return;
-            logic_uScriptCon_CompareBool_Bool_115 = (bool)local_Notification_switch2_System_Boolean;
+            logic_uScriptCon_CompareBool_Bool_115 = local_Notification_switch2_System_Boolean;
             logic_uScriptCon_CompareBool_uScriptCon_CompareBool_115.In(logic_uScriptCon_CompareBool_Bool_115);
             {
                 bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_115.False;
@@ -485,9 +485,9 @@ public partial class vegetation : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount)
         {
             if ( CheckDebugBreak("f9d46edd-d41f-4910-a8ce-a61d8c9a6865", "Set_String", new ContinueExecution(Relay_In_121))) return;
-            logic_uScriptAct_SetString_Value_121 = (System.String)local_122_System_String;
+            logic_uScriptAct_SetString_Value_121 = local_122_System_String;
             logic_uScriptAct_SetString_uScriptAct_SetString_121.In(logic_uScriptAct_SetString_Value_121, logic_uScriptAct_SetString_ToUpperCase_121, logic_uScriptAct_SetString_ToLowerCase_121, logic_uScriptAct_SetString_TrimWhitespace_121, out logic_uScriptAct_SetString_Target_121);
-            property_text_Detox_ScriptEditor_Parameter_text_142 = (System.String)logic_uScriptAct_SetString_Target_121;
+            property_text_Detox_ScriptEditor_Parameter_text_142 = logic_uScriptAct_SetString_Target_121;
             property_text_Detox_ScriptEditor_Parameter_text_142_Set_Refresh();
             {
                 bool test = logic_uScriptAct_SetString_uScriptAct_SetString_121.Out;
@@ -506,7 +506,7 @@ public partial class vegetation : uScriptLogic
         {
             if ( CheckDebugBreak("09536c6f-dc66-42f0-86a7-99d13b3350aa", "Set_Bool", new ContinueExecution(Relay_True_124))) return;
             logic_uScriptAct_SetBool_uScriptAct_SetBool_124.True(out logic_uScriptAct_SetBool_Target_124);
-            local_Notification_switch_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_124;
+            local_Notification_switch_System_Boolean = logic_uScriptAct_SetBool_Target_124;
             {
                 bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_124.Out;
                 if ( test ) Relay_In_132();

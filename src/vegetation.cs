@@ -45,15 +45,15 @@ public partial class vegetation : uScriptLogic
     private Single local_151_System_Single = (float)0;
     private Single local_17_System_Single = (float)0;
     private Single local_176_System_Single = (float)0;
-    private System.Int32 local_187_System_Int32 = (int)0;
-    private System.Int32 local_191_System_Int32 = (int)0;
-    private System.Int32 local_199_System_Int32 = (int)0;
+    private System.Int32 local_187_System_Int32 = 0;
+    private System.Int32 local_191_System_Int32 = 0;
+    private System.Int32 local_199_System_Int32 = 0;
     private Single local_20_System_Single = (float)0;
-    private System.Int32 local_208_System_Int32 = (int)0;
-    private System.Int32 local_259_System_Int32 = (int)0;
+    private System.Int32 local_208_System_Int32 = 0;
+    private System.Int32 local_259_System_Int32 = 0;
     private Single local_260_System_Single = (float)0;
     private Single local_264_System_Single = (float)0;
-    private System.Int32 local_284_System_Int32 = (int)0;
+    private System.Int32 local_284_System_Int32 = 0;
     private Single local_287_System_Single = (float)0;
     private GameObject local_299_UnityEngine_GameObject = default(GameObject);
     private GameObject local_299_UnityEngine_GameObject_previous = null;
@@ -61,7 +61,7 @@ public partial class vegetation : uScriptLogic
     private GameObject local_300_UnityEngine_GameObject_previous = null;
     private GameObject local_301_UnityEngine_GameObject = default(GameObject);
     private GameObject local_301_UnityEngine_GameObject_previous = null;
-    private bool local_304_System_Boolean = (bool)false;
+    private bool local_304_System_Boolean = false;
     private Material local_56_UnityEngine_Material = default(Material);
     private Single local_63_System_Single = (float)0;
     private Single local_68_System_Single = (float)0;
@@ -69,7 +69,7 @@ public partial class vegetation : uScriptLogic
     private GameObject local_763_UnityEngine_GameObject_previous = null;
     private GameObject local_766_UnityEngine_GameObject = default(GameObject);
     private GameObject local_766_UnityEngine_GameObject_previous = null;
-    private System.Int32 local_93_System_Int32 = (int)0;
+    private System.Int32 local_93_System_Int32 = 0;
     private GameObject local_94_UnityEngine_GameObject = default(GameObject);
     private GameObject local_94_UnityEngine_GameObject_previous = null;
     /// <summary>
@@ -79,7 +79,7 @@ public partial class vegetation : uScriptLogic
     private Single local_Actual_Max_System_Single = (float)0;
     private Single local_Actual_Min_System_Single = (float)0;
     private Single local_Atm_Range_Scaling_System_Single = (float)0;
-    private System.Boolean local_Notification_switch2_System_Boolean = (bool)false;
+    private System.Boolean local_Notification_switch2_System_Boolean = false;
     public float Pop_Level;
     public float Target_Number_2;
     /// <summary>
@@ -88,7 +88,7 @@ public partial class vegetation : uScriptLogic
     /// </summary>
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_1 = (float)0.1;
     float logic_uScriptAct_GetPreferenceKeyFloat_Value_1 = default(float);
-    bool logic_uScriptCon_TimedGate_StartOpen_5 = (bool)false;
+    bool logic_uScriptCon_TimedGate_StartOpen_5 = false;
     float logic_uScriptCon_CompareFloat_A_8 = (float)0;
     /// <summary>
     /// CompareFloat B values are the fixed thresholds the node's A input is tested against. This
@@ -137,7 +137,7 @@ public partial class vegetation : uScriptLogic
     /// <summary>
     /// Material index 0 selects the first material slot on the target renderer.
     /// </summary>
-    System.Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_27 = (int)0;
+    System.Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_27 = 0;
     Material logic_uScriptAct_GetGameObjectMaterial_targetMaterial_27 = default(Material);
     Color logic_uScriptAct_GetGameObjectMaterial_materialColor_27 = default(Color);
     System.String logic_uScriptAct_GetGameObjectMaterial_materialName_27 = default(System.String);
@@ -179,7 +179,7 @@ public partial class vegetation : uScriptLogic
     float logic_uScriptAct_SetFloat_Value_46 = (float)0;
     float logic_uScriptAct_SetFloat_Target_46 = (float)0;
     GameObject logic_uScriptAct_GetGameObjectMaterial_Target_47 = default(GameObject);
-    System.Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_47 = (int)0;
+    System.Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_47 = 0;
     Material logic_uScriptAct_GetGameObjectMaterial_targetMaterial_47 = default(Material);
     Color logic_uScriptAct_GetGameObjectMaterial_materialColor_47 = default(Color);
     System.String logic_uScriptAct_GetGameObjectMaterial_materialName_47 = default(System.String);
@@ -234,8 +234,8 @@ public partial class vegetation : uScriptLogic
     /// AccessListColor index 2 is zero-based, so it addresses the third list entry. Yellow is only
     /// the value held before the node runs.
     /// </summary>
-    int logic_uScriptAct_AccessListColor_Index_78 = (int)2;
-    Color logic_uScriptAct_AccessListColor_Value_78 = (Color)Color.yellow;
+    int logic_uScriptAct_AccessListColor_Index_78 = 2;
+    Color logic_uScriptAct_AccessListColor_Value_78 = Color.yellow;
     /// <summary>
     /// The 0.44 subtrahend is shared by nodes 83, 149, 153 and 292, and it is also the A of
     /// MultiplyFloat 263.
@@ -254,58 +254,58 @@ public partial class vegetation : uScriptLogic
     /// <summary>
     /// Both sides start at 1, so this compare reports equal until A is fed a different value.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_A_92 = (int)1;
-    System.Int32 logic_uScriptCon_CompareInt_B_92 = (int)1;
+    System.Int32 logic_uScriptCon_CompareInt_A_92 = 1;
+    System.Int32 logic_uScriptCon_CompareInt_B_92 = 1;
     GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_95 = default(GameObject);
     GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_95 = default(GameObject);
     System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_95 = default(System.Int32);
     float logic_uScriptCon_CompareFloat_A_96 = (float)0;
     float logic_uScriptCon_CompareFloat_B_96 = (float)0.1;
     System.String logic_uScriptAct_GetPreferenceKeyString_Value_98 = default(System.String);
-    System.Boolean logic_uScriptCon_CompareBool_Bool_100 = (bool)false;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_100 = false;
     GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_102 = default(GameObject);
     GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_102 = default(GameObject);
     System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_102 = default(System.Int32);
-    bool logic_uScriptAct_SetString_ToUpperCase_103 = (bool)false;
-    bool logic_uScriptAct_SetString_ToLowerCase_103 = (bool)false;
-    bool logic_uScriptAct_SetString_TrimWhitespace_103 = (bool)false;
+    bool logic_uScriptAct_SetString_ToUpperCase_103 = false;
+    bool logic_uScriptAct_SetString_ToLowerCase_103 = false;
+    bool logic_uScriptAct_SetString_TrimWhitespace_103 = false;
     /// <summary>
     /// The empty string is only the starting value. Concatenate results below also start empty.
     /// </summary>
-    System.String logic_uScriptAct_SetString_Target_103 = (string)"";
-    bool logic_uScriptAct_SetBool_Target_105 = (bool)false;
-    bool logic_uScriptAct_SetBool_Target_108 = (bool)false;
-    bool logic_uScriptAct_SetString_ToUpperCase_111 = (bool)false;
-    bool logic_uScriptAct_SetString_ToLowerCase_111 = (bool)false;
-    bool logic_uScriptAct_SetString_TrimWhitespace_111 = (bool)false;
-    System.String logic_uScriptAct_SetString_Target_111 = (string)"";
+    System.String logic_uScriptAct_SetString_Target_103 = "";
+    bool logic_uScriptAct_SetBool_Target_105 = false;
+    bool logic_uScriptAct_SetBool_Target_108 = false;
+    bool logic_uScriptAct_SetString_ToUpperCase_111 = false;
+    bool logic_uScriptAct_SetString_ToLowerCase_111 = false;
+    bool logic_uScriptAct_SetString_TrimWhitespace_111 = false;
+    System.String logic_uScriptAct_SetString_Target_111 = "";
     System.String logic_uScriptAct_GetPreferenceKeyString_Value_112 = default(System.String);
-    System.String logic_uScriptAct_Concatenate_Result_113 = (string)"";
-    System.String logic_uScriptAct_Concatenate_Result_114 = (string)"";
-    System.Boolean logic_uScriptCon_CompareBool_Bool_115 = (bool)false;
+    System.String logic_uScriptAct_Concatenate_Result_113 = "";
+    System.String logic_uScriptAct_Concatenate_Result_114 = "";
+    System.Boolean logic_uScriptCon_CompareBool_Bool_115 = false;
     System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_117 = default(System.Int32);
     System.String logic_uScriptAct_GetPreferenceKeyString_Value_118 = default(System.String);
     System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_119 = default(System.Int32);
-    bool logic_uScriptAct_SetString_ToUpperCase_121 = (bool)false;
-    bool logic_uScriptAct_SetString_ToLowerCase_121 = (bool)false;
-    bool logic_uScriptAct_SetString_TrimWhitespace_121 = (bool)false;
-    System.String logic_uScriptAct_SetString_Target_121 = (string)"";
-    bool logic_uScriptAct_SetBool_Target_124 = (bool)false;
-    System.Boolean logic_uScriptCon_CompareBool_Bool_125 = (bool)false;
-    System.String logic_uScriptAct_Concatenate_Result_129 = (string)"";
-    bool logic_uScriptAct_SetString_ToUpperCase_131 = (bool)false;
-    bool logic_uScriptAct_SetString_ToLowerCase_131 = (bool)false;
-    bool logic_uScriptAct_SetString_TrimWhitespace_131 = (bool)false;
-    System.String logic_uScriptAct_SetString_Target_131 = (string)"";
+    bool logic_uScriptAct_SetString_ToUpperCase_121 = false;
+    bool logic_uScriptAct_SetString_ToLowerCase_121 = false;
+    bool logic_uScriptAct_SetString_TrimWhitespace_121 = false;
+    System.String logic_uScriptAct_SetString_Target_121 = "";
+    bool logic_uScriptAct_SetBool_Target_124 = false;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_125 = false;
+    System.String logic_uScriptAct_Concatenate_Result_129 = "";
+    bool logic_uScriptAct_SetString_ToUpperCase_131 = false;
+    bool logic_uScriptAct_SetString_ToLowerCase_131 = false;
+    bool logic_uScriptAct_SetString_TrimWhitespace_131 = false;
+    System.String logic_uScriptAct_SetString_Target_131 = "";
     GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_132 = default(GameObject);
     GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_132 = default(GameObject);
     System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_132 = default(System.Int32);
-    bool logic_uScriptAct_SetBool_Target_133 = (bool)false;
-    System.Boolean logic_uScriptCon_CompareBool_Bool_137 = (bool)false;
+    bool logic_uScriptAct_SetBool_Target_133 = false;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_137 = false;
     GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_138 = default(GameObject);
     GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_138 = default(GameObject);
     System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_138 = default(System.Int32);
-    System.String logic_uScriptAct_Concatenate_Result_139 = (string)"";
+    System.String logic_uScriptAct_Concatenate_Result_139 = "";
     float logic_uScriptCon_CompareFloat_A_140 = (float)0;
     float logic_uScriptCon_CompareFloat_B_140 = (float)0.1;
     System.String logic_uScriptAct_GetPreferenceKeyString_Value_141 = default(System.String);
@@ -379,19 +379,19 @@ public partial class vegetation : uScriptLogic
     /// The preference int default of 0 is below every CompareInt B used here (1 through 5), so a
     /// missing key compares as lower.
     /// </summary>
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_184 = (int)0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_184 = 0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_184 = default(System.Int32);
     System.Int32 logic_uScriptCon_CompareInt_A_186 = default(System.Int32);
-    System.Int32 logic_uScriptCon_CompareInt_B_186 = (int)1;
+    System.Int32 logic_uScriptCon_CompareInt_B_186 = 1;
     float logic_uScriptCon_CompareFloat_A_188 = (float)0;
     /// <summary>
     /// Float threshold 7.0 is the largest compare constant in the graph.
     /// </summary>
     float logic_uScriptCon_CompareFloat_B_188 = (float)7.0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_189 = (int)1;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_189 = 1;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_189 = default(System.Int32);
-    System.Int32 logic_uScriptCon_CompareInt_A_190 = (int)1;
-    System.Int32 logic_uScriptCon_CompareInt_B_190 = (int)2;
+    System.Int32 logic_uScriptCon_CompareInt_A_190 = 1;
+    System.Int32 logic_uScriptCon_CompareInt_B_190 = 2;
     float logic_uScriptAct_MultiplyFloat_v2_A_192 = (float)2;
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_192 = default(float);
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_192 = default(int);
@@ -399,10 +399,10 @@ public partial class vegetation : uScriptLogic
     float logic_uScriptAct_SetFloat_Target_195 = (float)1.24;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_197 = default(System.Int32);
     System.Int32 logic_uScriptCon_CompareInt_A_198 = default(System.Int32);
-    System.Int32 logic_uScriptCon_CompareInt_B_198 = (int)2;
+    System.Int32 logic_uScriptCon_CompareInt_B_198 = 2;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_200 = default(System.Int32);
     System.Int32 logic_uScriptCon_CompareInt_A_201 = default(System.Int32);
-    System.Int32 logic_uScriptCon_CompareInt_B_201 = (int)2;
+    System.Int32 logic_uScriptCon_CompareInt_B_201 = 2;
     float logic_uScriptCon_CompareFloat_A_202 = (float)0;
     float logic_uScriptAct_AddFloat_v2_A_204 = (float)0.3;
     float logic_uScriptAct_AddFloat_v2_FloatResult_204 = default(float);
@@ -415,8 +415,8 @@ public partial class vegetation : uScriptLogic
     float logic_uScriptAct_SetFloat_Value_210 = (float)0;
     float logic_uScriptAct_SetFloat_Target_210 = (float)2.044;
     System.Int32 logic_uScriptCon_CompareInt_A_212 = default(System.Int32);
-    System.Int32 logic_uScriptCon_CompareInt_B_212 = (int)3;
-    bool logic_uScriptAct_SetBool_Target_215 = (bool)false;
+    System.Int32 logic_uScriptCon_CompareInt_B_212 = 3;
+    bool logic_uScriptAct_SetBool_Target_215 = false;
     /// <summary>
     /// With the initial values, 1.3 plus 1.44 gives 2.74.
     /// </summary>
@@ -425,14 +425,14 @@ public partial class vegetation : uScriptLogic
     float logic_uScriptAct_AddFloat_v2_FloatResult_218 = default(float);
     int logic_uScriptAct_AddFloat_v2_IntResult_218 = default(int);
     System.Int32 logic_uScriptCon_CompareInt_A_219 = default(System.Int32);
-    System.Int32 logic_uScriptCon_CompareInt_B_219 = (int)3;
+    System.Int32 logic_uScriptCon_CompareInt_B_219 = 3;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_220 = default(System.Int32);
     float logic_uScriptAct_SetFloat_Value_223 = (float)0;
     float logic_uScriptAct_SetFloat_Target_223 = (float)1.844;
     float logic_uScriptAct_SetFloat_Value_224 = (float)0.944;
     float logic_uScriptAct_SetFloat_Target_224 = (float)0;
-    bool logic_uScriptAct_Delay_SingleFrame_226 = (bool)false;
-    bool logic_uScriptAct_Delay_DrivenDelay_226 = (bool)false;
+    bool logic_uScriptAct_Delay_SingleFrame_226 = false;
+    bool logic_uScriptAct_Delay_DrivenDelay_226 = false;
     /// <summary>
     /// With the initial values, 1.3 divided by 3.0 gives about 0.433.
     /// </summary>
@@ -453,10 +453,10 @@ public partial class vegetation : uScriptLogic
     float logic_uScriptAct_MultiplyFloat_v2_B_232 = (float)1.3;
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_232 = default(float);
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_232 = default(int);
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_234 = (int)0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_234 = 0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_234 = default(System.Int32);
     System.Int32 logic_uScriptCon_CompareInt_A_235 = default(System.Int32);
-    System.Int32 logic_uScriptCon_CompareInt_B_235 = (int)1;
+    System.Int32 logic_uScriptCon_CompareInt_B_235 = 1;
     float logic_uScriptCon_CompareFloat_A_238 = (float)0;
     float logic_uScriptCon_CompareFloat_B_238 = (float)1.84;
     /// <summary>
@@ -475,25 +475,25 @@ public partial class vegetation : uScriptLogic
     float logic_uScriptAct_SubtractFloat_B_243 = (float)0.744;
     float logic_uScriptAct_SubtractFloat_FloatResult_243 = default(float);
     int logic_uScriptAct_SubtractFloat_IntResult_243 = default(int);
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_247 = (int)0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_247 = 0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_247 = default(System.Int32);
     System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_250 = default(System.Int32);
     System.Int32 logic_uScriptCon_CompareInt_A_251 = default(System.Int32);
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_252 = (int)0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_252 = 0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_252 = default(System.Int32);
     /// <summary>
     /// Min 1 and TargetInt 3 are only starting values. The output range depends on the SetRandomInt
     /// node's own rules.
     /// </summary>
-    System.Int32 logic_uScriptAct_SetRandomInt_Min_253 = (int)1;
-    System.Int32 logic_uScriptAct_SetRandomInt_TargetInt_253 = (int)3;
+    System.Int32 logic_uScriptAct_SetRandomInt_Min_253 = 1;
+    System.Int32 logic_uScriptAct_SetRandomInt_TargetInt_253 = 3;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_255 = default(System.Int32);
     System.Int32 logic_uScriptCon_CompareInt_A_256 = default(System.Int32);
-    System.Int32 logic_uScriptCon_CompareInt_B_256 = (int)5;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_257 = (int)0;
+    System.Int32 logic_uScriptCon_CompareInt_B_256 = 5;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_257 = 0;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_257 = default(System.Int32);
     System.Int32 logic_uScriptCon_CompareInt_A_258 = default(System.Int32);
-    System.Int32 logic_uScriptCon_CompareInt_B_258 = (int)4;
+    System.Int32 logic_uScriptCon_CompareInt_B_258 = 4;
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_261 = (float)0.9;
     float logic_uScriptAct_GetPreferenceKeyFloat_Value_261 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_A_263 = (float)0.44;
@@ -508,8 +508,8 @@ public partial class vegetation : uScriptLogic
     float logic_uScriptCon_CompareFloat_B_268 = (float)1.44;
     float logic_uScriptAct_SetFloat_Value_269 = (float)0;
     float logic_uScriptAct_SetFloat_Target_269 = (float)1.035;
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_271 = (int)0;
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_272 = (int)0;
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_271 = 0;
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_272 = 0;
     float logic_uScriptAct_MultiplyFloat_v2_A_273 = (float)1;
     float logic_uScriptAct_MultiplyFloat_v2_FloatResult_273 = default(float);
     int logic_uScriptAct_MultiplyFloat_v2_IntResult_273 = default(int);
@@ -524,7 +524,7 @@ public partial class vegetation : uScriptLogic
     float logic_uScriptCon_CompareFloat_B_279 = (float)0.9;
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_281 = default(System.Int32);
     System.Int32 logic_uScriptCon_CompareInt_A_285 = default(System.Int32);
-    System.Int32 logic_uScriptCon_CompareInt_B_285 = (int)5;
+    System.Int32 logic_uScriptCon_CompareInt_B_285 = 5;
     float logic_uScriptAct_DivideFloat_A_286 = (float)0;
     /// <summary>
     /// Divisor 5 matches the B of CompareInt 256 and 285.
@@ -533,7 +533,7 @@ public partial class vegetation : uScriptLogic
     float logic_uScriptAct_DivideFloat_FloatResult_286 = default(float);
     int logic_uScriptAct_DivideFloat_IntResult_286 = default(int);
     float logic_uScriptAct_SetPreferenceKeyFloat_Value_288 = (float)0;
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_289 = (int)0;
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_289 = 0;
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_290 = (float)0.244;
     float logic_uScriptAct_GetPreferenceKeyFloat_Value_290 = default(float);
     float logic_uScriptAct_MultiplyFloat_v2_A_291 = (float)1;
@@ -551,8 +551,8 @@ public partial class vegetation : uScriptLogic
     /// </summary>
     float logic_uScriptAct_SetFloat_Value_298 = (float)0.03;
     float logic_uScriptAct_SetFloat_Target_298 = (float)0;
-    bool logic_uScriptAct_SetBool_Target_302 = (bool)false;
-    System.Boolean logic_uScriptCon_CompareBool_Bool_303 = (bool)false;
+    bool logic_uScriptAct_SetBool_Target_302 = false;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_303 = false;
     /// <summary>
     /// Event instance fields are left unassigned here. They hold null until the graph wires its
     /// event sources.
