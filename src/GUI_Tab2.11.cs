@@ -211,10 +211,10 @@ public partial class GUI_Tab2 : uScriptLogic {
             // every call. The list named after local_277 actually carries local_271, and the one
             // named after local_274 carries local_261.
             List<float> local_277_System_Single_do = new List<float>();
-            local_277_System_Single_do.Add((float)local_271_System_Single);
+            local_277_System_Single_do.Add(local_271_System_Single);
             logic_uScriptAct_MultiplyFloat_A_273 = local_277_System_Single_do.ToArray();
             List<float> local_274_System_Single_do = new List<float>();
-            local_274_System_Single_do.Add((float)local_261_System_Single);
+            local_274_System_Single_do.Add(local_261_System_Single);
             logic_uScriptAct_MultiplyFloat_B_273 = local_274_System_Single_do.ToArray();
             logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_273.In(logic_uScriptAct_MultiplyFloat_A_273, logic_uScriptAct_MultiplyFloat_B_273, out logic_uScriptAct_MultiplyFloat_FloatResult_273, out logic_uScriptAct_MultiplyFloat_IntResult_273);
             // Relay_In_272 reads local_277 as the width. That step is reached only through
@@ -387,10 +387,10 @@ public partial class GUI_Tab2 : uScriptLogic {
             // The list named after local_297 holds local_291, and the one named after local_294
             // holds local_281.
             List<float> local_297_System_Single_do = new List<float>();
-            local_297_System_Single_do.Add((float)local_291_System_Single);
+            local_297_System_Single_do.Add(local_291_System_Single);
             logic_uScriptAct_MultiplyFloat_A_293 = local_297_System_Single_do.ToArray();
             List<float> local_294_System_Single_do = new List<float>();
-            local_294_System_Single_do.Add((float)local_281_System_Single);
+            local_294_System_Single_do.Add(local_281_System_Single);
             logic_uScriptAct_MultiplyFloat_B_293 = local_294_System_Single_do.ToArray();
             logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_293.In(logic_uScriptAct_MultiplyFloat_A_293, logic_uScriptAct_MultiplyFloat_B_293, out logic_uScriptAct_MultiplyFloat_FloatResult_293, out logic_uScriptAct_MultiplyFloat_IntResult_293);
             local_297_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_293;
@@ -584,10 +584,10 @@ public partial class GUI_Tab2 : uScriptLogic {
             // Unlike the other multiply steps, the list named after local_342 does carry
             // local_342. The product goes to local_356, not back into local_342.
             List<float> local_342_System_Single_do = new List<float>();
-            local_342_System_Single_do.Add((float)local_342_System_Single);
+            local_342_System_Single_do.Add(local_342_System_Single);
             logic_uScriptAct_MultiplyFloat_A_321 = local_342_System_Single_do.ToArray();
             List<float> local_323_System_Single_do = new List<float>();
-            local_323_System_Single_do.Add((float)local_357_System_Single);
+            local_323_System_Single_do.Add(local_357_System_Single);
             logic_uScriptAct_MultiplyFloat_B_321 = local_323_System_Single_do.ToArray();
             logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_321.In(logic_uScriptAct_MultiplyFloat_A_321, logic_uScriptAct_MultiplyFloat_B_321, out logic_uScriptAct_MultiplyFloat_FloatResult_321, out logic_uScriptAct_MultiplyFloat_IntResult_321);
             local_356_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_321;

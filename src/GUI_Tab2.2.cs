@@ -69,8 +69,8 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// <summary>
 	/// Smoothing is on, so the camera slide eases rather than moving at a constant rate.
 	/// </summary>
-	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_19 = (bool)true;
-	private System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_19 = (int)-1;
+	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_19 = true;
+	private System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_19 = -1;
 	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Started_19 = true;
 	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Stopped_19 = true;
 	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolating_19 = true;
@@ -81,7 +81,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// the other comparisons against 2; otherwise the tab will not recognise itself as the open
 	/// one.
 	/// </summary>
-	private System.Int32 logic_uScriptCon_CompareInt_B_20 = (int)2;
+	private System.Int32 logic_uScriptCon_CompareInt_B_20 = 2;
 	private bool logic_uScriptCon_CompareInt_GreaterThan_20 = true;
 	private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_20 = true;
 	private bool logic_uScriptCon_CompareInt_EqualTo_20 = true;
@@ -98,7 +98,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// Writing 2 marks this tab as the selected one. Another tab writing its own number here is
 	/// what makes this graph's checks against 2 fail.
 	/// </summary>
-	private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_21 = (int)2;
+	private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_21 = 2;
 	private bool logic_uScriptAct_SetPreferenceKeyInt_Out_21 = true;
 	private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_22 = new uScriptAct_SetFloat( );
 	private bool logic_uScriptAct_SetFloat_Out_22 = true;
@@ -143,8 +143,8 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// The second interpolation runs for a time value of 1.
 	/// </summary>
 	private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_48 = (float)1;
-	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_48 = (bool)true;
-	private System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_48 = (int)-1;
+	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_48 = true;
+	private System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_48 = -1;
 	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Started_48 = true;
 	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Stopped_48 = true;
 	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolating_48 = true;
@@ -157,7 +157,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// The stored "tab2_switch" is compared against 1. Only a stored value of exactly 1 takes the
 	/// equal branch; a missing key falls to whatever default the getter returns.
 	/// </summary>
-	private System.Int32 logic_uScriptCon_CompareInt_B_51 = (int)1;
+	private System.Int32 logic_uScriptCon_CompareInt_B_51 = 1;
 	private bool logic_uScriptCon_CompareInt_GreaterThan_51 = true;
 	private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_51 = true;
 	private bool logic_uScriptCon_CompareInt_EqualTo_51 = true;
@@ -197,7 +197,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// The value 1 written to "tab2update" is the same value the CompareInt node 77 on this key tests
 	/// against. Changing one without the other leaves the update branch unreachable.
 	/// </summary>
-	private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_71 = (int)1;
+	private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_71 = 1;
 	private bool logic_uScriptAct_SetPreferenceKeyInt_Out_71 = true;
 	private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_72 = new uScriptAct_SetPreferenceKeyInt( );
 	private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_72 = "tab2update";
@@ -205,7 +205,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// This is a second writer of 1 to "tab2update". Both writers must agree with the comparisons
 	/// that use B = 1.
 	/// </summary>
-	private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_72 = (int)1;
+	private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_72 = 1;
 	private bool logic_uScriptAct_SetPreferenceKeyInt_Out_72 = true;
 	private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_73 = new uScriptAct_Delay( );
 	/// <summary>
@@ -213,7 +213,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// on before "tab2update" is rewritten.
 	/// </summary>
 	private System.Single logic_uScriptAct_Delay_Duration_73 = (float)0.5;
-	private bool logic_uScriptAct_Delay_Immediate_73 = (bool)true;
+	private bool logic_uScriptAct_Delay_Immediate_73 = true;
 	private bool logic_uScriptAct_Delay_AfterDelay_73 = true;
 	private bool logic_uScriptAct_Delay_Stopped_73 = true;
 	private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_74 = new uScriptAct_SetPreferenceKeyInt( );
@@ -230,7 +230,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// <summary>
 	/// Same threshold as the "tab2update" writers above. Keep it at 1 while they write 1.
 	/// </summary>
-	private System.Int32 logic_uScriptCon_CompareInt_B_77 = (int)1;
+	private System.Int32 logic_uScriptCon_CompareInt_B_77 = 1;
 	private bool logic_uScriptCon_CompareInt_GreaterThan_77 = true;
 	private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_77 = true;
 	private bool logic_uScriptCon_CompareInt_EqualTo_77 = true;
@@ -255,7 +255,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// <summary>
 	/// Compared against 2, this tab's number. See the matching writer of "tab_index".
 	/// </summary>
-	private System.Int32 logic_uScriptCon_CompareInt_B_81 = (int)2;
+	private System.Int32 logic_uScriptCon_CompareInt_B_81 = 2;
 	private bool logic_uScriptCon_CompareInt_GreaterThan_81 = true;
 	private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_81 = true;
 	private bool logic_uScriptCon_CompareInt_EqualTo_81 = true;
@@ -276,7 +276,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// <summary>
 	/// This delay has no preset duration, so its length comes from whatever is wired in.
 	/// </summary>
-	private bool logic_uScriptAct_Delay_Immediate_85 = (bool)true;
+	private bool logic_uScriptAct_Delay_Immediate_85 = true;
 	private bool logic_uScriptAct_Delay_AfterDelay_85 = true;
 	private bool logic_uScriptAct_Delay_Stopped_85 = true;
 	private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_86 = new uScriptAct_SetPreferenceKeyInt( );
@@ -340,7 +340,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// <summary>
 	/// Again compared against 2, this tab's number.
 	/// </summary>
-	private System.Int32 logic_uScriptCon_CompareInt_B_133 = (int)2;
+	private System.Int32 logic_uScriptCon_CompareInt_B_133 = 2;
 	private bool logic_uScriptCon_CompareInt_GreaterThan_133 = true;
 	private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_133 = true;
 	private bool logic_uScriptCon_CompareInt_EqualTo_133 = true;
@@ -401,7 +401,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	private bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_192 = true;
 	private bool logic_uScriptCon_CompareInt_LessThan_192 = true;
 	private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_194 = new uScriptCon_CompareInt( );
-	private System.Int32 logic_uScriptCon_CompareInt_B_194 = (int)2;
+	private System.Int32 logic_uScriptCon_CompareInt_B_194 = 2;
 	private bool logic_uScriptCon_CompareInt_GreaterThan_194 = true;
 	private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_194 = true;
 	private bool logic_uScriptCon_CompareInt_EqualTo_194 = true;
@@ -432,7 +432,7 @@ public partial class GUI_Tab2 : uScriptLogic
 	/// <summary>
 	/// Writing 1 under "statsview" is one of the two states. The other writer has no preset value.
 	/// </summary>
-	private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_201 = (int)1;
+	private System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_201 = 1;
 	private bool logic_uScriptAct_SetPreferenceKeyInt_Out_201 = true;
 	private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_202 = new uScriptAct_SetPreferenceKeyInt( );
 	private System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_202 = "statsview";

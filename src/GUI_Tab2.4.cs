@@ -316,7 +316,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 // The handlers are removed from the old object before the reference moves on.
                 // Without this, a replaced object would keep calling Instance_*_186 and events
                 // would reach the graph from two sources.
-                uScript_Mouse evtSource = (uScript_Mouse)local_187_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                uScript_Mouse evtSource = local_187_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                 if (null != evtSource)
                 {
                     // Removing with a new delegate works because delegates to the same instance
@@ -340,12 +340,12 @@ public partial class GUI_Tab2 : uScriptLogic
             {
                 // The six mouse events are wired on the uScript_Mouse component of the switch
                 // object.
-                uScript_Mouse evtSource = (uScript_Mouse)local_187_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                uScript_Mouse evtSource = local_187_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                 // If the object has no uScript_Mouse component, one is added so the events exist
                 // to subscribe to. It stays on the object afterwards.
                 if (null == evtSource)
                 {
-                    evtSource = (uScript_Mouse)local_187_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                    evtSource = local_187_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                 }
                 // This check also covers AddComponent failing to return a component, in which case
                 // nothing is subscribed.
@@ -381,7 +381,7 @@ public partial class GUI_Tab2 : uScriptLogic
             {
                 // The old object's handlers are detached first, so a replaced Statswitch2 stops
                 // driving the graph.
-                uScript_Mouse evtSource = (uScript_Mouse)local_189_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                uScript_Mouse evtSource = local_189_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
                 if (null != evtSource)
                 {
                     // The remove list must mirror the add list below exactly. An event added
@@ -401,12 +401,12 @@ public partial class GUI_Tab2 : uScriptLogic
             //register for events
             if (null != local_189_UnityEngine_GameObject)
             {
-                uScript_Mouse evtSource = (uScript_Mouse)local_189_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                uScript_Mouse evtSource = local_189_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                 // A uScript_Mouse component is created on demand, so the button does not need it
                 // set up in the scene beforehand.
                 if (null == evtSource)
                 {
-                    evtSource = (uScript_Mouse)local_189_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                    evtSource = local_189_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                 }
                 if (null != evtSource)
                 {

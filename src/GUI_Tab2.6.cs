@@ -45,8 +45,8 @@ public partial class GUI_Tab2 : uScriptLogic
             logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_1.In(out logic_uScriptAct_GetScreenSize_ScreenWidth_1, out logic_uScriptAct_GetScreenSize_ScreenHeight_1, out logic_uScriptAct_GetScreenSize_fScreenWidth_1, out logic_uScriptAct_GetScreenSize_fScreenHeight_1, out logic_uScriptAct_GetScreenSize_ScreenRect_1, out logic_uScriptAct_GetScreenSize_ScreenCenter_1);
 
             // The float sizes feed every division of the layout, so fractions are kept.
-            local_width_System_Single = (System.Single)logic_uScriptAct_GetScreenSize_fScreenWidth_1;
-            local_height_System_Single = (System.Single)logic_uScriptAct_GetScreenSize_fScreenHeight_1;
+            local_width_System_Single = logic_uScriptAct_GetScreenSize_fScreenWidth_1;
+            local_height_System_Single = logic_uScriptAct_GetScreenSize_fScreenHeight_1;
 
             bool test = logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_1.Out;
             if(test == true)
@@ -71,8 +71,8 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("f4acf386-f38b-4c5d-b207-fabbd5fd39ad", "Divide Float", new ContinueExecution(Relay_In_4))) { return; }
 
             // B_4 has no default divisor of its own: it is the sliding tab_gui_x.
-            logic_uScriptAct_DivideFloat_A_4 = (System.Single)local_width_System_Single;
-            logic_uScriptAct_DivideFloat_B_4 = (System.Single)local_tab_gui_x_System_Single;
+            logic_uScriptAct_DivideFloat_A_4 = local_width_System_Single;
+            logic_uScriptAct_DivideFloat_B_4 = local_tab_gui_x_System_Single;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_4.In(
                 logic_uScriptAct_DivideFloat_A_4,
                 logic_uScriptAct_DivideFloat_B_4,
@@ -80,7 +80,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_DivideFloat_IntResult_4
             );
 
-            local_5_System_Single = (System.Single)logic_uScriptAct_DivideFloat_FloatResult_4;
+            local_5_System_Single = logic_uScriptAct_DivideFloat_FloatResult_4;
 
             bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_4.Out;
             if(test == true)
@@ -105,8 +105,8 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("46c38af6-b239-4a87-b5e9-c5a1f3618847", "Divide Float", new ContinueExecution(Relay_In_7))) { return; }
 
             // Top edge, e.g. 768 / 2 = 384.
-            logic_uScriptAct_DivideFloat_A_7 = (System.Single)local_height_System_Single;
-            logic_uScriptAct_DivideFloat_B_7 = (System.Single)tab_gui_y;
+            logic_uScriptAct_DivideFloat_A_7 = local_height_System_Single;
+            logic_uScriptAct_DivideFloat_B_7 = tab_gui_y;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_7.In(
                 logic_uScriptAct_DivideFloat_A_7,
                 logic_uScriptAct_DivideFloat_B_7,
@@ -114,7 +114,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_DivideFloat_IntResult_7
             );
 
-            local_6_System_Single = (System.Single)logic_uScriptAct_DivideFloat_FloatResult_7;
+            local_6_System_Single = logic_uScriptAct_DivideFloat_FloatResult_7;
 
             bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_7.Out;
             if(test == true)
@@ -138,8 +138,8 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("c023d430-1302-40bb-9b2b-aa0e2cd17692", "Divide Float", new ContinueExecution(Relay_In_10))) { return; }
 
             // Tab width, e.g. 1024 / 8 = 128.
-            logic_uScriptAct_DivideFloat_A_10 = (System.Single)local_width_System_Single;
-            logic_uScriptAct_DivideFloat_B_10 = (System.Single)tab_gui_w;
+            logic_uScriptAct_DivideFloat_A_10 = local_width_System_Single;
+            logic_uScriptAct_DivideFloat_B_10 = tab_gui_w;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_10.In(
                 logic_uScriptAct_DivideFloat_A_10,
                 logic_uScriptAct_DivideFloat_B_10,
@@ -147,7 +147,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_DivideFloat_IntResult_10
             );
 
-            local_9_System_Single = (System.Single)logic_uScriptAct_DivideFloat_FloatResult_10;
+            local_9_System_Single = logic_uScriptAct_DivideFloat_FloatResult_10;
 
             bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_10.Out;
             if(test == true)
@@ -171,8 +171,8 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("11017f05-37b1-454c-949b-6f8c642a56aa", "Divide Float", new ContinueExecution(Relay_In_11))) { return; }
 
             // Tab height, e.g. 768 / 8 = 96.
-            logic_uScriptAct_DivideFloat_A_11 = (System.Single)local_height_System_Single;
-            logic_uScriptAct_DivideFloat_B_11 = (System.Single)tab_gui_h;
+            logic_uScriptAct_DivideFloat_A_11 = local_height_System_Single;
+            logic_uScriptAct_DivideFloat_B_11 = tab_gui_h;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_11.In(
                 logic_uScriptAct_DivideFloat_A_11,
                 logic_uScriptAct_DivideFloat_B_11,
@@ -180,7 +180,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_DivideFloat_IntResult_11
             );
 
-            local_13_System_Single = (System.Single)logic_uScriptAct_DivideFloat_FloatResult_11;
+            local_13_System_Single = logic_uScriptAct_DivideFloat_FloatResult_11;
 
             bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_11.Out;
             if(test == true)
@@ -203,10 +203,10 @@ public partial class GUI_Tab2 : uScriptLogic
         {
             if (CheckDebugBreak("adb31f3d-e8e7-48f4-abd2-9f277b2da0df", "Set Components (Rect)", new ContinueExecution(Relay_In_15))) { return; }
 
-            logic_uScriptAct_SetComponentsRect_Left_15 = (System.Single)local_5_System_Single;
-            logic_uScriptAct_SetComponentsRect_Top_15 = (System.Single)local_6_System_Single;
-            logic_uScriptAct_SetComponentsRect_Width_15 = (System.Single)local_9_System_Single;
-            logic_uScriptAct_SetComponentsRect_Height_15 = (System.Single)local_13_System_Single;
+            logic_uScriptAct_SetComponentsRect_Left_15 = local_5_System_Single;
+            logic_uScriptAct_SetComponentsRect_Top_15 = local_6_System_Single;
+            logic_uScriptAct_SetComponentsRect_Width_15 = local_9_System_Single;
+            logic_uScriptAct_SetComponentsRect_Height_15 = local_13_System_Single;
             logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_15.In(
                 logic_uScriptAct_SetComponentsRect_Left_15,
                 logic_uScriptAct_SetComponentsRect_Top_15,
@@ -216,7 +216,7 @@ public partial class GUI_Tab2 : uScriptLogic
             );
 
             // local_16 is the rect the Planet Tab button is drawn in (18) and that 43 saves as Tab2_rect.
-            local_16_UnityEngine_Rect = (UnityEngine.Rect)logic_uScriptAct_SetComponentsRect_OutputRect_15;
+            local_16_UnityEngine_Rect = logic_uScriptAct_SetComponentsRect_OutputRect_15;
 
             bool test = logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_15.Out;
             if(test == true)
@@ -251,7 +251,7 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("66d0aca2-dff6-480b-b795-b33892a3af1a", "GUI Button", new ContinueExecution(Relay_In_18))) { return; }
 
             // The button sits where the layout pass last put the tab.
-            logic_uScriptAct_GUIButton_Position_18 = (UnityEngine.Rect)local_16_UnityEngine_Rect;
+            logic_uScriptAct_GUIButton_Position_18 = local_16_UnityEngine_Rect;
             logic_uScriptAct_GUIButton_uScriptAct_GUIButton_18.In(
                 logic_uScriptAct_GUIButton_Text_18,
                 logic_uScriptAct_GUIButton_identifier_18,
@@ -340,9 +340,9 @@ public partial class GUI_Tab2 : uScriptLogic
         {
             if (CheckDebugBreak("61559143-8077-4532-9635-b0c7a00ad5bd", "Interpolate Float Linear (Smooth)", new ContinueExecution(Relay_Begin_19))) { return; }
 
-            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19 = (System.Single)local_tab_gui_x_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19 = (System.Single)local_27_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_time_19 = (System.Single)transition_time;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19 = local_tab_gui_x_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19 = local_27_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_time_19 = transition_time;
             logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_19.Begin(
                 logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19,
                 logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19,
@@ -354,7 +354,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19);
 
             logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_19 = true;
-            local_tab_gui_x_System_Single = (System.Single)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19;
+            local_tab_gui_x_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19;
 
             bool test = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_19.Started;
             if(test == true)
@@ -377,9 +377,9 @@ public partial class GUI_Tab2 : uScriptLogic
         {
             if (CheckDebugBreak("61559143-8077-4532-9635-b0c7a00ad5bd", "Interpolate Float Linear (Smooth)", new ContinueExecution(Relay_Stop_19))) { return; }
 
-            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19 = (System.Single)local_tab_gui_x_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19 = (System.Single)local_27_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_time_19 = (System.Single)transition_time;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19 = local_tab_gui_x_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19 = local_27_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_time_19 = transition_time;
             logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_19.Stop(
                 logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19,
                 logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19,
@@ -391,7 +391,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19);
 
             logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_19 = true;
-            local_tab_gui_x_System_Single = (System.Single)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19;
+            local_tab_gui_x_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19;
 
             bool test = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_19.Started;
             if(test == true)
@@ -411,9 +411,9 @@ public partial class GUI_Tab2 : uScriptLogic
         {
             if (CheckDebugBreak("61559143-8077-4532-9635-b0c7a00ad5bd", "Interpolate Float Linear (Smooth)", new ContinueExecution(Relay_Resume_19))) { return; }
 
-            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19 = (System.Single)local_tab_gui_x_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19 = (System.Single)local_27_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_time_19 = (System.Single)transition_time;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19 = local_tab_gui_x_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19 = local_27_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_time_19 = transition_time;
             logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_19.Resume(
                 logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19,
                 logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19,
@@ -425,7 +425,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19);
 
             logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_19 = true;
-            local_tab_gui_x_System_Single = (System.Single)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19;
+            local_tab_gui_x_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19;
 
             bool test = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_19.Started;
             if(test == true)
@@ -446,14 +446,14 @@ public partial class GUI_Tab2 : uScriptLogic
     {
         if (relayCallCount++ < MaxRelayCallCount)
         {
-            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19 = (System.Single)local_tab_gui_x_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19 = (System.Single)local_27_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_time_19 = (System.Single)transition_time;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_19 = local_tab_gui_x_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_19 = local_27_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_time_19 = transition_time;
             logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_19 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_19.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19);
 
             if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_19 == true)
             {
-                local_tab_gui_x_System_Single = (System.Single)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19;
+                local_tab_gui_x_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19;
                 if (logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_19.Started == true)
                 {
                     Relay_In_40();
@@ -478,7 +478,7 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("6235d608-be81-44df-ac8d-21b2861c7562", "Compare Int", new ContinueExecution(Relay_In_20))) { return; }
 
             // A is the tab_index that the OnGUI pass read (78) when it drew the button.
-            logic_uScriptCon_CompareInt_A_20 = (System.Int32)local_79_System_Int32;
+            logic_uScriptCon_CompareInt_A_20 = local_79_System_Int32;
             logic_uScriptCon_CompareInt_uScriptCon_CompareInt_20.In(
                 logic_uScriptCon_CompareInt_A_20,
                 logic_uScriptCon_CompareInt_B_20
@@ -543,10 +543,10 @@ public partial class GUI_Tab2 : uScriptLogic
 
             // Value_22's 0.15 is only its default: tab_x_2, read nowhere else, is the open position,
             // as at GUI_Tab3's node 20.
-            logic_uScriptAct_SetFloat_Value_22 = (System.Single)tab_x_2;
+            logic_uScriptAct_SetFloat_Value_22 = tab_x_2;
             logic_uScriptAct_SetFloat_uScriptAct_SetFloat_22.In(logic_uScriptAct_SetFloat_Value_22, out logic_uScriptAct_SetFloat_Target_22);
 
-            local_27_System_Single = (System.Single)logic_uScriptAct_SetFloat_Target_22;
+            local_27_System_Single = logic_uScriptAct_SetFloat_Target_22;
 
             bool test = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_22.Out;
             if(test == true)
@@ -570,10 +570,10 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("c0dbbda0-6237-43e2-8e54-e5dc0fe12f7a", "Set Float", new ContinueExecution(Relay_In_23))) { return; }
 
             // The closed position, as at GUI_Tab3's node 10.
-            logic_uScriptAct_SetFloat_Value_23 = (System.Single)tab_x_1;
+            logic_uScriptAct_SetFloat_Value_23 = tab_x_1;
             logic_uScriptAct_SetFloat_uScriptAct_SetFloat_23.In(logic_uScriptAct_SetFloat_Value_23, out logic_uScriptAct_SetFloat_Target_23);
 
-            local_27_System_Single = (System.Single)logic_uScriptAct_SetFloat_Target_23;
+            local_27_System_Single = logic_uScriptAct_SetFloat_Target_23;
 
             bool test = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_23.Out;
             if(test == true)
@@ -615,10 +615,10 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("9eedc3bb-deeb-4eb9-b3f9-e36822765a8d", "Set Float", new ContinueExecution(Relay_In_30))) { return; }
 
             // The tab starts closed.
-            logic_uScriptAct_SetFloat_Value_30 = (System.Single)tab_x_1;
+            logic_uScriptAct_SetFloat_Value_30 = tab_x_1;
             logic_uScriptAct_SetFloat_uScriptAct_SetFloat_30.In(logic_uScriptAct_SetFloat_Value_30, out logic_uScriptAct_SetFloat_Target_30);
 
-            local_tab_gui_x_System_Single = (System.Single)logic_uScriptAct_SetFloat_Target_30;
+            local_tab_gui_x_System_Single = logic_uScriptAct_SetFloat_Target_30;
 
             bool test = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_30.Out;
             if(test == true)
@@ -670,7 +670,7 @@ public partial class GUI_Tab2 : uScriptLogic
             logic_uScriptAct_SetVector3_Value_36 = camera_intial_position;
             logic_uScriptAct_SetVector3_uScriptAct_SetVector3_36.In(logic_uScriptAct_SetVector3_Value_36, out logic_uScriptAct_SetVector3_TargetVector3_36);
 
-            local_35_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_SetVector3_TargetVector3_36;
+            local_35_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_36;
 
             bool test = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_36.Out;
             if(test == true)
@@ -705,7 +705,7 @@ public partial class GUI_Tab2 : uScriptLogic
          
          // local_35 is the only location source for both move relays, so this write has to happen
          // before either of them runs.
-         local_35_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_SetVector3_TargetVector3_38;
+         local_35_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_38;
          
          bool test = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_38.Out;
          // The next node fires only when Out is true; a false Out ends the chain here.
@@ -764,9 +764,9 @@ public partial class GUI_Tab2 : uScriptLogic
             // The move node takes an array; here it always holds exactly one target, local_42.
             TmpLst_40.Add(local_42_UnityEngine_GameObject);
             logic_uScriptAct_MoveToLocation_targetArray_40 = TmpLst_40.ToArray();
-            logic_uScriptAct_MoveToLocation_location_40 = (UnityEngine.Vector3)local_35_UnityEngine_Vector3;
+            logic_uScriptAct_MoveToLocation_location_40 = local_35_UnityEngine_Vector3;
 
-            logic_uScriptAct_MoveToLocation_totalTime_40 = (System.Single)transition_time;
+            logic_uScriptAct_MoveToLocation_totalTime_40 = transition_time;
             logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_40.In(logic_uScriptAct_MoveToLocation_targetArray_40,
                 logic_uScriptAct_MoveToLocation_location_40,
                 logic_uScriptAct_MoveToLocation_asOffset_40,
@@ -799,9 +799,9 @@ public partial class GUI_Tab2 : uScriptLogic
 
             TmpLst_40.Add(local_42_UnityEngine_GameObject);
             logic_uScriptAct_MoveToLocation_targetArray_40 = TmpLst_40.ToArray();
-            logic_uScriptAct_MoveToLocation_location_40 = (UnityEngine.Vector3)local_35_UnityEngine_Vector3;
+            logic_uScriptAct_MoveToLocation_location_40 = local_35_UnityEngine_Vector3;
 
-            logic_uScriptAct_MoveToLocation_totalTime_40 = (System.Single)transition_time;
+            logic_uScriptAct_MoveToLocation_totalTime_40 = transition_time;
             logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_40.Cancel(logic_uScriptAct_MoveToLocation_targetArray_40,
                 logic_uScriptAct_MoveToLocation_location_40,
                 logic_uScriptAct_MoveToLocation_asOffset_40,
@@ -822,7 +822,7 @@ public partial class GUI_Tab2 : uScriptLogic
         {
             if (CheckDebugBreak("17b98b10-8d54-468c-8b14-2ce1051a8df9", "Set Preference Key (Rect)", new ContinueExecution(Relay_In_43))) { return; }
 
-            logic_uScriptAct_SetPreferenceKeyRect_Value_43 = (UnityEngine.Rect)local_16_UnityEngine_Rect;
+            logic_uScriptAct_SetPreferenceKeyRect_Value_43 = local_16_UnityEngine_Rect;
             logic_uScriptAct_SetPreferenceKeyRect_uScriptAct_SetPreferenceKeyRect_43.In(
                 logic_uScriptAct_SetPreferenceKeyRect_KeyName_43,
                 logic_uScriptAct_SetPreferenceKeyRect_Value_43);
@@ -899,8 +899,8 @@ public partial class GUI_Tab2 : uScriptLogic
         {
             if (CheckDebugBreak("7d31d6c9-80dc-4ce9-ab57-c503582666a3", "Interpolate Float Linear (Smooth)", new ContinueExecution(Relay_Begin_48))) { return; }
 
-            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48 = (System.Single)local_tab_gui_x_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48 = (System.Single)tab_x_1;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48 = local_tab_gui_x_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48 = tab_x_1;
             logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_48.Begin(
                 logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48,
                 logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48,
@@ -913,7 +913,7 @@ public partial class GUI_Tab2 : uScriptLogic
 
             // Set to true so Relay_Driven_48 keeps pulling values until Driven returns false.
             logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_48 = true;
-            local_tab_gui_x_System_Single = (System.Single)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48;
+            local_tab_gui_x_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48;
 
         }
         else
@@ -931,8 +931,8 @@ public partial class GUI_Tab2 : uScriptLogic
         {
             if (CheckDebugBreak("7d31d6c9-80dc-4ce9-ab57-c503582666a3", "Interpolate Float Linear (Smooth)", new ContinueExecution(Relay_Stop_48))) { return; }
 
-            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48 = (System.Single)local_tab_gui_x_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48 = (System.Single)tab_x_1;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48 = local_tab_gui_x_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48 = tab_x_1;
             logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_48.Stop(
                 logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48,
                 logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48,
@@ -944,7 +944,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48);
 
             logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_48 = true;
-            local_tab_gui_x_System_Single = (System.Single)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48;
+            local_tab_gui_x_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48;
         }
         else
         {
@@ -958,8 +958,8 @@ public partial class GUI_Tab2 : uScriptLogic
         {
             if (CheckDebugBreak("7d31d6c9-80dc-4ce9-ab57-c503582666a3", "Interpolate Float Linear (Smooth)", new ContinueExecution(Relay_Resume_48))) { return; }
 
-            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48 = (System.Single)local_tab_gui_x_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48 = (System.Single)tab_x_1;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48 = local_tab_gui_x_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48 = tab_x_1;
             logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_48.Resume(
                 logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48,
                 logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48,
@@ -971,7 +971,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48);
 
             logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_48 = true;
-            local_tab_gui_x_System_Single = (System.Single)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48;
+            local_tab_gui_x_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48;
         }
         else
         {
@@ -987,13 +987,13 @@ public partial class GUI_Tab2 : uScriptLogic
     {
         if (relayCallCount++ < MaxRelayCallCount)
         {
-            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48 = (System.Single)local_tab_gui_x_System_Single;
-            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48 = (System.Single)tab_x_1;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48 = local_tab_gui_x_System_Single;
+            logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48 = tab_x_1;
             logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_48 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_48.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48);
 
             if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_48 == true)
             {
-                local_tab_gui_x_System_Single = (System.Single)logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48;
+                local_tab_gui_x_System_Single = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48;
             }
 
         }
@@ -1015,7 +1015,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_GetPreferenceKeyInt_Value_50
             );
 
-            local_46_System_Int32 = (System.Int32)logic_uScriptAct_GetPreferenceKeyInt_Value_50;
+            local_46_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_50;
 
             bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_50.Out;
             if(test == true)
@@ -1036,7 +1036,7 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("d52644b9-33a8-4f23-a705-f9f61d3a4fd9", "Compare Int", new ContinueExecution(Relay_In_51))) { return; }
 
             // B_51 is not set here, so it keeps whatever value it already holds.
-            logic_uScriptCon_CompareInt_A_51 = (System.Int32)local_46_System_Int32;
+            logic_uScriptCon_CompareInt_A_51 = local_46_System_Int32;
             logic_uScriptCon_CompareInt_uScriptCon_CompareInt_51.In(
                 logic_uScriptCon_CompareInt_A_51,
                 logic_uScriptCon_CompareInt_B_51
@@ -1112,8 +1112,8 @@ public partial class GUI_Tab2 : uScriptLogic
 
             // Left edge is width / tab_back_x, and Relay_In_70 then adds local_5. For example,
             // width 1280, tab_back_x 4 and local_5 10 give 320 + 10 = 330.
-            logic_uScriptAct_DivideFloat_A_55 = (System.Single)local_width_System_Single;
-            logic_uScriptAct_DivideFloat_B_55 = (System.Single)tab_back_x;
+            logic_uScriptAct_DivideFloat_A_55 = local_width_System_Single;
+            logic_uScriptAct_DivideFloat_B_55 = tab_back_x;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_55.In(
                 logic_uScriptAct_DivideFloat_A_55,
                 logic_uScriptAct_DivideFloat_B_55,
@@ -1121,7 +1121,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_DivideFloat_IntResult_55
             );
 
-            local_68_System_Single = (System.Single)logic_uScriptAct_DivideFloat_FloatResult_55;
+            local_68_System_Single = logic_uScriptAct_DivideFloat_FloatResult_55;
 
             bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_55.Out;
             if(test == true)
@@ -1147,10 +1147,10 @@ public partial class GUI_Tab2 : uScriptLogic
 
             // Example with width 1280, height 720, divisors x 4, y 8, w 2, h 3 and local_5 10:
             // left 330, top 90, width 640, height 240.
-            logic_uScriptAct_SetComponentsRect_Left_57 = (System.Single)local_61_System_Single;
-            logic_uScriptAct_SetComponentsRect_Top_57 = (System.Single)local_62_System_Single;
-            logic_uScriptAct_SetComponentsRect_Width_57 = (System.Single)local_64_System_Single;
-            logic_uScriptAct_SetComponentsRect_Height_57 = (System.Single)local_59_System_Single;
+            logic_uScriptAct_SetComponentsRect_Left_57 = local_61_System_Single;
+            logic_uScriptAct_SetComponentsRect_Top_57 = local_62_System_Single;
+            logic_uScriptAct_SetComponentsRect_Width_57 = local_64_System_Single;
+            logic_uScriptAct_SetComponentsRect_Height_57 = local_59_System_Single;
             logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_57.In(
                 logic_uScriptAct_SetComponentsRect_Left_57,
                 logic_uScriptAct_SetComponentsRect_Top_57,
@@ -1161,8 +1161,8 @@ public partial class GUI_Tab2 : uScriptLogic
 
             // Both pixelInset properties get the same rect. Each is assigned before its refresh
             // call so the refresh pushes the new value.
-            property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_132 = (UnityEngine.Rect)logic_uScriptAct_SetComponentsRect_OutputRect_57;
-            property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_457 = (UnityEngine.Rect)logic_uScriptAct_SetComponentsRect_OutputRect_57;
+            property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_132 = logic_uScriptAct_SetComponentsRect_OutputRect_57;
+            property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_457 = logic_uScriptAct_SetComponentsRect_OutputRect_57;
             property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_132_Set_Refresh();
             property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_457_Set_Refresh();
 
@@ -1185,8 +1185,8 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("cfb0c83a-d6f0-4279-b851-9359f5740b24", "Divide Float", new ContinueExecution(Relay_In_58))) { return; }
 
             // Top edge is height / tab_back_y, e.g. 720 / 8 = 90.
-            logic_uScriptAct_DivideFloat_A_58 = (System.Single)local_height_System_Single;
-            logic_uScriptAct_DivideFloat_B_58 = (System.Single)tab_back_y;
+            logic_uScriptAct_DivideFloat_A_58 = local_height_System_Single;
+            logic_uScriptAct_DivideFloat_B_58 = tab_back_y;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_58.In(
                 logic_uScriptAct_DivideFloat_A_58,
                 logic_uScriptAct_DivideFloat_B_58,
@@ -1194,7 +1194,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_DivideFloat_IntResult_58
             );
 
-            local_62_System_Single = (System.Single)logic_uScriptAct_DivideFloat_FloatResult_58;
+            local_62_System_Single = logic_uScriptAct_DivideFloat_FloatResult_58;
 
             bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_58.Out;
             if(test == true)
@@ -1215,8 +1215,8 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("d110939e-622a-48e3-b60c-4c91839085bf", "Divide Float", new ContinueExecution(Relay_In_60))) { return; }
 
             // Rect width is width / tab_back_w, e.g. 1280 / 2 = 640.
-            logic_uScriptAct_DivideFloat_A_60 = (System.Single)local_width_System_Single;
-            logic_uScriptAct_DivideFloat_B_60 = (System.Single)tab_back_w;
+            logic_uScriptAct_DivideFloat_A_60 = local_width_System_Single;
+            logic_uScriptAct_DivideFloat_B_60 = tab_back_w;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_60.In(
                 logic_uScriptAct_DivideFloat_A_60,
                 logic_uScriptAct_DivideFloat_B_60,
@@ -1224,7 +1224,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_DivideFloat_IntResult_60
             );
 
-            local_64_System_Single = (System.Single)logic_uScriptAct_DivideFloat_FloatResult_60;
+            local_64_System_Single = logic_uScriptAct_DivideFloat_FloatResult_60;
 
             bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_60.Out;
             if(test == true)
@@ -1245,8 +1245,8 @@ public partial class GUI_Tab2 : uScriptLogic
             if (CheckDebugBreak("03307b2f-5963-4a0d-80db-fbedbda21ebd", "Divide Float", new ContinueExecution(Relay_In_63))) { return; }
 
             // Rect height is height / tab_back_h, e.g. 720 / 3 = 240.
-            logic_uScriptAct_DivideFloat_A_63 = (System.Single)local_height_System_Single;
-            logic_uScriptAct_DivideFloat_B_63 = (System.Single)tab_back_h;
+            logic_uScriptAct_DivideFloat_A_63 = local_height_System_Single;
+            logic_uScriptAct_DivideFloat_B_63 = tab_back_h;
             logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_63.In(
                 logic_uScriptAct_DivideFloat_A_63,
                 logic_uScriptAct_DivideFloat_B_63,
@@ -1254,7 +1254,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_DivideFloat_IntResult_63
             );
 
-            local_59_System_Single = (System.Single)logic_uScriptAct_DivideFloat_FloatResult_63;
+            local_59_System_Single = logic_uScriptAct_DivideFloat_FloatResult_63;
 
             bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_63.Out;
             if(test == true)
@@ -1289,7 +1289,7 @@ public partial class GUI_Tab2 : uScriptLogic
                 out logic_uScriptAct_AddFloat_IntResult_70
             );
 
-            local_61_System_Single = (System.Single)logic_uScriptAct_AddFloat_FloatResult_70;
+            local_61_System_Single = logic_uScriptAct_AddFloat_FloatResult_70;
 
             bool test = logic_uScriptAct_AddFloat_uScriptAct_AddFloat_70.Out;
             if(test == true)

@@ -95,8 +95,8 @@ public partial class GUI_Tab2 : uScriptLogic
     /// Integer slots receive preference reads and comparison operands; they start at 0, which
     /// matches the 0 defaults used for preference reads.
     /// </summary>
-    private System.Int32 local_137_System_Int32 = (int)0;
-    private System.Int32 local_138_System_Int32 = (int)0;
+    private System.Int32 local_137_System_Int32 = 0;
+    private System.Int32 local_138_System_Int32 = 0;
     private UnityEngine.GameObject local_141_UnityEngine_GameObject = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_141_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_142_UnityEngine_GameObject = default(UnityEngine.GameObject);
@@ -156,12 +156,12 @@ public partial class GUI_Tab2 : uScriptLogic
     private UnityEngine.GameObject local_187_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_189_UnityEngine_GameObject = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_189_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-    private System.Int32 local_190_System_Int32 = (int)0;
-    private System.Int32 local_193_System_Int32 = (int)0;
-    private System.Int32 local_198_System_Int32 = (int)0;
+    private System.Int32 local_190_System_Int32 = 0;
+    private System.Int32 local_193_System_Int32 = 0;
+    private System.Int32 local_198_System_Int32 = 0;
     private UnityEngine.GameObject local_205_UnityEngine_GameObject = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_205_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-    private System.Int32 local_208_System_Int32 = (int)0;
+    private System.Int32 local_208_System_Int32 = 0;
     private float local_214_System_Single = (float)0;
     private float local_218_System_Single = (float)0;
     private float local_219_System_Single = (float)0;
@@ -258,7 +258,7 @@ public partial class GUI_Tab2 : uScriptLogic
     private UnityEngine.GameObject local_454_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_456_UnityEngine_GameObject = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_456_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-    private System.Int32 local_46_System_Int32 = (int)0;
+    private System.Int32 local_46_System_Int32 = 0;
     private float local_5_System_Single = (float)0;
     private float local_59_System_Single = (float)0;
     private float local_6_System_Single = (float)0;
@@ -266,9 +266,9 @@ public partial class GUI_Tab2 : uScriptLogic
     private float local_62_System_Single = (float)0;
     private float local_64_System_Single = (float)0;
     private float local_68_System_Single = (float)0;
-    private System.Int32 local_75_System_Int32 = (int)0;
-    private System.Int32 local_79_System_Int32 = (int)0;
-    private System.Int32 local_82_System_Int32 = (int)0;
+    private System.Int32 local_75_System_Int32 = 0;
+    private System.Int32 local_79_System_Int32 = 0;
+    private System.Int32 local_82_System_Int32 = 0;
     private float local_9_System_Single = (float)0;
     private float local_93_System_Single = (float)0;
     private float local_97_System_Single = (float)0;
@@ -340,10 +340,10 @@ public partial class GUI_Tab2 : uScriptLogic
     /// divisions, so halving a width does not truncate. For example, 1025 / 2 gives 512.5 rather
     /// than 512.
     /// </summary>
-    private System.Int32 logic_uScriptAct_GetScreenSize_ScreenWidth_1 = (int)0;
+    private System.Int32 logic_uScriptAct_GetScreenSize_ScreenWidth_1 = 0;
     #pragma warning restore 414
     #pragma warning disable 414
-    private System.Int32 logic_uScriptAct_GetScreenSize_ScreenHeight_1 = (int)0;
+    private System.Int32 logic_uScriptAct_GetScreenSize_ScreenHeight_1 = 0;
     #pragma warning restore 414
     #pragma warning disable 414
     private System.Single logic_uScriptAct_GetScreenSize_fScreenWidth_1 = (float)0;
@@ -365,7 +365,7 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_4 = (float)0;
     float logic_uScriptAct_DivideFloat_FloatResult_4 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_4 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_4 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_7 = (float)0;
     /// <summary>
@@ -375,19 +375,19 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_7 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_7 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_7 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_7 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_10 = (float)0;
     float logic_uScriptAct_DivideFloat_B_10 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_10 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_10 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_10 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_11 = (float)0;
     float logic_uScriptAct_DivideFloat_B_11 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_11 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_11 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_11 = 0;
     #pragma warning restore 414
     /// <summary>
     /// Rect components are written here before they are assembled into OutputRect, so all four must
@@ -399,7 +399,7 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_SetComponentsRect_Height_15 = (float)0;
     UnityEngine.Rect logic_uScriptAct_SetComponentsRect_OutputRect_15 = new Rect( );
     #pragma warning disable 414
-    System.Int32 logic_uScriptAct_GUIButton_identifier_18 = (int)0;
+    System.Int32 logic_uScriptAct_GUIButton_identifier_18 = 0;
     #pragma warning restore 414
     #pragma warning disable 414
     UnityEngine.Texture2D logic_uScriptAct_GUIButton_Texture_18 = default(UnityEngine.Texture2D);
@@ -417,11 +417,11 @@ public partial class GUI_Tab2 : uScriptLogic
     uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_19 = uScript_Lerper.LoopType.none;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_19 = (float)0;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_19 = (float)100;
-    bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_19 = (bool)false;
+    bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_19 = false;
     /// <summary>
     /// Comparison operand 1 is the value the stored tab state is tested against.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_A_20 = (int)1;
+    System.Int32 logic_uScriptCon_CompareInt_A_20 = 1;
     /// <summary>
     /// 0.15 is a fixed value copied into a target float by this set step.
     /// </summary>
@@ -439,7 +439,7 @@ public partial class GUI_Tab2 : uScriptLogic
     /// asOffset false makes the move go to an absolute location, not one relative to the current
     /// position.
     /// </summary>
-    bool logic_uScriptAct_MoveToLocation_asOffset_40 = (bool)false;
+    bool logic_uScriptAct_MoveToLocation_asOffset_40 = false;
     #pragma warning restore 414
     #pragma warning disable 414
     /// <summary>
@@ -452,33 +452,33 @@ public partial class GUI_Tab2 : uScriptLogic
     /// Preference writes use 0 and 1 as the two tab states; any other stored value matches neither
     /// branch that compares against 1.
     /// </summary>
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_44 = (int)0;
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_44 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_48 = (float)0;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_48 = (float)0;
     uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_48 = uScript_Lerper.LoopType.none;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_48 = (float)0;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_48 = (float)100;
-    bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_48 = (bool)false;
+    bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_48 = false;
     /// <summary>
     /// A default of 0 means a missing preference key reads as state 0, so a first run behaves like
     /// the 0 state.
     /// </summary>
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_50 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_50 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_A_51 = (int)0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_50 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_50 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_A_51 = 0;
     /// <summary>
     /// Writes 1 to mark the other tab state.
     /// </summary>
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_52 = (int)1;
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_52 = 1;
     #pragma warning disable 414
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_53 = (int)0;
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_53 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_55 = (float)0;
     float logic_uScriptAct_DivideFloat_B_55 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_55 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_55 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_55 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_SetComponentsRect_Left_57 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_57 = (float)0;
@@ -489,56 +489,56 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_58 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_58 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_58 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_58 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_60 = (float)0;
     float logic_uScriptAct_DivideFloat_B_60 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_60 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_60 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_60 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_63 = (float)0;
     float logic_uScriptAct_DivideFloat_B_63 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_63 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_63 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_63 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_AddFloat_FloatResult_70 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_AddFloat_IntResult_70 = (int)0;
+    int logic_uScriptAct_AddFloat_IntResult_70 = 0;
     #pragma warning restore 414
     #pragma warning disable 414
     /// <summary>
     /// SingleFrame false makes the delay wait by time rather than for a single frame.
     /// </summary>
-    bool logic_uScriptAct_Delay_SingleFrame_73 = (bool)false;
+    bool logic_uScriptAct_Delay_SingleFrame_73 = false;
     #pragma warning restore 414
     #pragma warning disable 414
-    bool logic_uScriptAct_Delay_DrivenDelay_73 = (bool)false;
+    bool logic_uScriptAct_Delay_DrivenDelay_73 = false;
     #pragma warning restore 414
     /// <summary>
     /// After each slide (its move and a 0.5 s wait) 74 writes 0, clearing the flag that 71 and 72
     /// set to 1: the click gate (83) and the stats (136, 192) wait for it, as GUI_Tab3 and GUI_Tab6
     /// reset theirs. It wrote 1 again, so nothing ever cleared the flag.
     /// </summary>
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_74 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_76 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_76 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_A_77 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_78 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_78 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_A_80 = (int)0;
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_74 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_76 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_76 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_A_77 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_78 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_78 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_A_80 = 0;
     /// <summary>
     /// The comparisons at 80 and 81 draw the button at tab_index 1 and 2. The click gate at 83 passes
     /// at tab2update 0, when no slide is under way, the value 74 leaves after each slide (it waited
     /// for 2, which nothing writes, so the tab never opened).
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_80 = (int)1;
-    System.Int32 logic_uScriptCon_CompareInt_A_81 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_A_83 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_B_83 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_84 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_84 = (int)0;
+    System.Int32 logic_uScriptCon_CompareInt_B_80 = 1;
+    System.Int32 logic_uScriptCon_CompareInt_A_81 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_A_83 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_B_83 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_84 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_84 = 0;
     #pragma warning disable 414
     /// <summary>
     /// The delay before the following step is 4 seconds.
@@ -546,15 +546,15 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_Delay_Duration_85 = (float)4;
     #pragma warning restore 414
     #pragma warning disable 414
-    bool logic_uScriptAct_Delay_SingleFrame_85 = (bool)false;
+    bool logic_uScriptAct_Delay_SingleFrame_85 = false;
     #pragma warning restore 414
     #pragma warning disable 414
-    bool logic_uScriptAct_Delay_DrivenDelay_85 = (bool)false;
+    bool logic_uScriptAct_Delay_DrivenDelay_85 = false;
     #pragma warning restore 414
     /// <summary>
     /// Writes 0 to restore the first state after the delay.
     /// </summary>
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_86 = (int)0;
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_86 = 0;
     float logic_uScriptAct_SetComponentsRect_Left_87 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_87 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Width_87 = (float)0;
@@ -564,29 +564,29 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_90 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_90 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_90 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_90 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_AddFloat_FloatResult_91 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_AddFloat_IntResult_91 = (int)0;
+    int logic_uScriptAct_AddFloat_IntResult_91 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_95 = (float)0;
     float logic_uScriptAct_DivideFloat_B_95 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_95 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_95 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_95 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_96 = (float)0;
     float logic_uScriptAct_DivideFloat_B_96 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_96 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_96 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_96 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_98 = (float)0;
     float logic_uScriptAct_DivideFloat_B_98 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_98 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_98 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_98 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_SetComponentsRect_Left_107 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_107 = (float)0;
@@ -595,31 +595,31 @@ public partial class GUI_Tab2 : uScriptLogic
     UnityEngine.Rect logic_uScriptAct_SetComponentsRect_OutputRect_107 = new Rect( );
     float logic_uScriptAct_AddFloat_FloatResult_109 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_AddFloat_IntResult_109 = (int)0;
+    int logic_uScriptAct_AddFloat_IntResult_109 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_111 = (float)0;
     float logic_uScriptAct_DivideFloat_B_111 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_111 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_111 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_111 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_112 = (float)0;
     float logic_uScriptAct_DivideFloat_B_112 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_112 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_112 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_112 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_115 = (float)0;
     float logic_uScriptAct_DivideFloat_B_115 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_115 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_115 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_115 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_121 = (float)0;
     float logic_uScriptAct_DivideFloat_B_121 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_121 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_121 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_121 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_SetComponentsRect_Left_125 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_125 = (float)0;
@@ -630,25 +630,25 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_127 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_127 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_127 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_127 = 0;
     #pragma warning restore 414
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_128 = (int)1;
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_128 = 1;
     /// <summary>
     /// A string preference read starts empty; nothing should depend on its value until the read has
     /// run.
     /// </summary>
     string logic_uScriptAct_GetPreferenceKeyString_Value_129 = "";
-    System.Int32 logic_uScriptCon_CompareInt_A_133 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_134 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_134 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_135 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_135 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_A_136 = (int)0;
+    System.Int32 logic_uScriptCon_CompareInt_A_133 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_134 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_134 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_135 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_135 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_A_136 = 0;
     /// <summary>
     /// The stats (136) and their switch's clicks (192) wait for tab2update 0, the settled tab: at 1
     /// they showed only while the tab slid and vanished as soon as it had opened.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_136 = (int)0;
+    System.Int32 logic_uScriptCon_CompareInt_B_136 = 0;
     float logic_uScriptAct_SetComponentsRect_Left_164 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_164 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Width_164 = (float)0;
@@ -658,63 +658,63 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_167 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_167 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_167 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_167 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_AddFloat_FloatResult_168 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_AddFloat_IntResult_168 = (int)0;
+    int logic_uScriptAct_AddFloat_IntResult_168 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_173 = (float)0;
     float logic_uScriptAct_DivideFloat_B_173 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_173 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_173 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_173 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_174 = (float)0;
     float logic_uScriptAct_DivideFloat_B_174 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_174 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_174 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_174 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_176 = (float)0;
     float logic_uScriptAct_DivideFloat_B_176 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_176 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_176 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_176 = 0;
     #pragma warning restore 414
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_191 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_191 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_A_192 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_B_192 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_A_194 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_195 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_195 = (int)0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_191 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_191 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_A_192 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_B_192 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_A_194 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_195 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_195 = 0;
     /// <summary>
     /// The texture set steps choose between statview1 and statview2 according to the stored int
     /// state; each target starts null until a set runs.
     /// </summary>
     UnityEngine.Texture2D logic_uScriptAct_SetTexture2D_Value_197 = default(UnityEngine.Texture2D);
     UnityEngine.Texture2D logic_uScriptAct_SetTexture2D_Target_197 = default(UnityEngine.Texture2D);
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_199 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_199 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_A_200 = (int)0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_199 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_199 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_A_200 = 0;
     /// <summary>
     /// The switch flips statsview: at 0 (bars) 201 writes 1 (texts), otherwise 202 writes 0. At 1 it
     /// wrote back the value it had read, so the view never changed.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_200 = (int)0;
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_202 = (int)0;
+    System.Int32 logic_uScriptCon_CompareInt_B_200 = 0;
+    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_202 = 0;
     UnityEngine.Texture2D logic_uScriptAct_SetTexture2D_Value_203 = default(UnityEngine.Texture2D);
     UnityEngine.Texture2D logic_uScriptAct_SetTexture2D_Target_203 = default(UnityEngine.Texture2D);
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_209 = (int)0;
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_209 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_A_210 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_B_210 = (int)1;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_209 = 0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_209 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_A_210 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_B_210 = 1;
     float logic_uScriptAct_DivideFloat_A_213 = (float)0;
     float logic_uScriptAct_DivideFloat_B_213 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_213 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_213 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_213 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_SetComponentsRect_Left_215 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_215 = (float)0;
@@ -725,23 +725,23 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_220 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_220 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_220 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_220 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_AddFloat_FloatResult_221 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_AddFloat_IntResult_221 = (int)0;
+    int logic_uScriptAct_AddFloat_IntResult_221 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_227 = (float)0;
     float logic_uScriptAct_DivideFloat_B_227 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_227 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_227 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_227 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_229 = (float)0;
     float logic_uScriptAct_DivideFloat_B_229 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_229 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_229 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_229 = 0;
     #pragma warning restore 414
     /// <summary>
     /// Multiply results scale a bar's length. For example, a preference value of 0.5 times a
@@ -749,7 +749,7 @@ public partial class GUI_Tab2 : uScriptLogic
     /// </summary>
     float logic_uScriptAct_MultiplyFloat_FloatResult_231 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_231 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_231 = 0;
     #pragma warning restore 414
     /// <summary>
     /// Float preference reads default to 0, so a missing key gives 0 and any bar scaled by it gets
@@ -761,31 +761,31 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_234 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_234 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_234 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_234 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_239 = (float)0;
     float logic_uScriptAct_DivideFloat_B_239 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_239 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_239 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_239 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_241 = (float)0;
     float logic_uScriptAct_DivideFloat_B_241 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_241 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_241 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_241 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_244 = (float)0;
     float logic_uScriptAct_GetPreferenceKeyFloat_Value_244 = (float)0;
     float logic_uScriptAct_MultiplyFloat_FloatResult_246 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_246 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_246 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_251 = (float)0;
     float logic_uScriptAct_DivideFloat_B_251 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_251 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_251 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_251 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_SetComponentsRect_Left_256 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_256 = (float)0;
@@ -796,13 +796,13 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_259 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_259 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_259 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_259 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_260 = (float)0;
     float logic_uScriptAct_DivideFloat_B_260 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_260 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_260 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_260 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_269 = (float)0;
     float logic_uScriptAct_GetPreferenceKeyFloat_Value_269 = (float)0;
@@ -813,25 +813,25 @@ public partial class GUI_Tab2 : uScriptLogic
     UnityEngine.Rect logic_uScriptAct_SetComponentsRect_OutputRect_272 = new Rect( );
     float logic_uScriptAct_MultiplyFloat_FloatResult_273 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_273 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_273 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_278 = (float)0;
     float logic_uScriptAct_DivideFloat_B_278 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_278 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_278 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_278 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_279 = (float)0;
     float logic_uScriptAct_DivideFloat_B_279 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_279 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_279 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_279 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_280 = (float)0;
     float logic_uScriptAct_DivideFloat_B_280 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_280 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_280 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_280 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_289 = (float)0;
     float logic_uScriptAct_GetPreferenceKeyFloat_Value_289 = (float)0;
@@ -842,49 +842,49 @@ public partial class GUI_Tab2 : uScriptLogic
     UnityEngine.Rect logic_uScriptAct_SetComponentsRect_OutputRect_292 = new Rect( );
     float logic_uScriptAct_MultiplyFloat_FloatResult_293 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_293 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_293 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_298 = (float)0;
     float logic_uScriptAct_DivideFloat_B_298 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_298 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_298 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_298 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_299 = (float)0;
     float logic_uScriptAct_DivideFloat_B_299 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_299 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_299 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_299 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_303 = (float)0;
     float logic_uScriptAct_DivideFloat_B_303 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_303 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_303 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_303 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_304 = (float)0;
     float logic_uScriptAct_DivideFloat_B_304 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_304 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_304 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_304 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_314 = (float)0;
     float logic_uScriptAct_DivideFloat_B_314 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_314 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_314 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_314 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_317 = (float)0;
     float logic_uScriptAct_GetPreferenceKeyFloat_Value_317 = (float)0;
     float logic_uScriptAct_MultiplyFloat_FloatResult_321 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_321 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_321 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_322 = (float)0;
     float logic_uScriptAct_DivideFloat_B_322 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_322 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_322 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_322 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_325 = (float)0;
     float logic_uScriptAct_GetPreferenceKeyFloat_Value_325 = (float)0;
@@ -895,13 +895,13 @@ public partial class GUI_Tab2 : uScriptLogic
     UnityEngine.Rect logic_uScriptAct_SetComponentsRect_OutputRect_328 = new Rect( );
     float logic_uScriptAct_MultiplyFloat_FloatResult_329 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_329 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_329 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_330 = (float)0;
     float logic_uScriptAct_DivideFloat_B_330 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_330 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_330 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_330 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_SetComponentsRect_Left_332 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_332 = (float)0;
@@ -910,19 +910,19 @@ public partial class GUI_Tab2 : uScriptLogic
     UnityEngine.Rect logic_uScriptAct_SetComponentsRect_OutputRect_332 = new Rect( );
     float logic_uScriptAct_MultiplyFloat_FloatResult_336 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_336 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_336 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_339 = (float)0;
     float logic_uScriptAct_DivideFloat_B_339 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_339 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_339 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_339 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_340 = (float)0;
     float logic_uScriptAct_DivideFloat_B_340 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_340 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_340 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_340 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_SetComponentsRect_Left_343 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_343 = (float)0;
@@ -935,11 +935,11 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_355 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_355 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_355 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_355 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_MultiplyFloat_FloatResult_367 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_367 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_367 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_SetComponentsRect_Left_372 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_372 = (float)0;
@@ -952,41 +952,41 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_376 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_376 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_376 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_376 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_MultiplyFloat_FloatResult_379 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_379 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_379 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_380 = (float)0;
     float logic_uScriptAct_DivideFloat_B_380 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_380 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_380 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_380 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_388 = (float)0;
     float logic_uScriptAct_DivideFloat_B_388 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_388 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_388 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_388 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_389 = (float)0;
     float logic_uScriptAct_DivideFloat_B_389 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_389 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_389 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_389 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_390 = (float)0;
     float logic_uScriptAct_DivideFloat_B_390 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_390 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_390 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_390 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_394 = (float)0;
     float logic_uScriptAct_DivideFloat_B_394 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_394 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_394 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_394 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_SetComponentsRect_Left_395 = (float)0;
     float logic_uScriptAct_SetComponentsRect_Top_395 = (float)0;
@@ -1002,25 +1002,25 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_DivideFloat_B_398 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_398 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_398 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_398 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_400 = (float)0;
     float logic_uScriptAct_GetPreferenceKeyFloat_Value_400 = (float)0;
     float logic_uScriptAct_MultiplyFloat_FloatResult_403 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_403 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_403 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_411 = (float)0;
     float logic_uScriptAct_DivideFloat_B_411 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_411 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_411 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_411 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_DivideFloat_A_412 = (float)0;
     float logic_uScriptAct_DivideFloat_B_412 = (float)2;
     float logic_uScriptAct_DivideFloat_FloatResult_412 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_DivideFloat_IntResult_412 = (int)0;
+    int logic_uScriptAct_DivideFloat_IntResult_412 = 0;
     #pragma warning restore 414
     /// <summary>
     /// Float comparisons at 416 through 444 compare a value with its maximum; both operands start
@@ -1030,7 +1030,7 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptCon_CompareFloat_B_416 = (float)0;
     float logic_uScriptAct_MultiplyFloat_FloatResult_417 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_417 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_417 = 0;
     #pragma warning restore 414
     float logic_uScriptCon_CompareFloat_A_418 = (float)0;
     /// <summary>
@@ -1069,17 +1069,17 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_SubtractFloat_B_437 = (float)0;
     float logic_uScriptAct_SubtractFloat_FloatResult_437 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_SubtractFloat_IntResult_437 = (int)0;
+    int logic_uScriptAct_SubtractFloat_IntResult_437 = 0;
     #pragma warning restore 414
     float logic_uScriptAct_MultiplyFloat_FloatResult_439 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_439 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_439 = 0;
     #pragma warning restore 414
     float logic_uScriptCon_CompareFloat_A_441 = (float)0;
     float logic_uScriptCon_CompareFloat_B_441 = (float)0;
     float logic_uScriptAct_MultiplyFloat_FloatResult_442 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_MultiplyFloat_IntResult_442 = (int)0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_442 = 0;
     #pragma warning restore 414
     float logic_uScriptCon_CompareFloat_A_444 = (float)0;
     float logic_uScriptCon_CompareFloat_B_444 = (float)0;
@@ -1089,7 +1089,7 @@ public partial class GUI_Tab2 : uScriptLogic
     float logic_uScriptAct_SubtractFloat_B_458 = (float)0.1;
     float logic_uScriptAct_SubtractFloat_FloatResult_458 = (float)0;
     #pragma warning disable 414
-    int logic_uScriptAct_SubtractFloat_IntResult_458 = (int)0;
+    int logic_uScriptAct_SubtractFloat_IntResult_458 = 0;
     #pragma warning restore 414
     /// <summary>
     /// Event instance fields record which GameObject raised each event, and they stay default until
@@ -1099,7 +1099,7 @@ public partial class GUI_Tab2 : uScriptLogic
     /// <summary>
     /// GUIChanged stays false until a GUI event reports a change.
     /// </summary>
-    bool event_UnityEngine_GameObject_GUIChanged_17 = (bool)false;
+    bool event_UnityEngine_GameObject_GUIChanged_17 = false;
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_17 = default(UnityEngine.GameObject);
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_28 = default(UnityEngine.GameObject);
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_45 = default(UnityEngine.GameObject);
