@@ -21,12 +21,12 @@ public partial class GUI_Tab2 : uScriptLogic
          // A is copied from local_198 on every call. B_200 is used as the field already holds it.
          this.logic_uScriptCon_CompareInt_A_200 = this.local_198_System_Int32;
          this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_200.In(this.logic_uScriptCon_CompareInt_A_200, this.logic_uScriptCon_CompareInt_B_200);
-         bool logic_uScriptCon_CompareInt_EqualTo_200 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_200.EqualTo;
-         bool logic_uScriptCon_CompareInt_NotEqualTo_200 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_200.NotEqualTo;
-         if (logic_uScriptCon_CompareInt_EqualTo_200 == true) {
+         bool test0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_200.EqualTo;
+         bool test1 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_200.NotEqualTo;
+         if (test0 == true) {
             this.Relay_In_201();
          }
-         if (logic_uScriptCon_CompareInt_NotEqualTo_200 == true) {
+         if (test1 == true) {
             this.Relay_In_202();
          }
       }
@@ -48,8 +48,8 @@ public partial class GUI_Tab2 : uScriptLogic
          // Writes Value_201 under KeyName_201. The graph moves on to 197 only when the node
          // reports Out.
          this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_201.In(this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_201, this.logic_uScriptAct_SetPreferenceKeyInt_Value_201);
-         bool logic_uScriptAct_SetPreferenceKeyInt_Out_201 = this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_201.Out;
-         if (logic_uScriptAct_SetPreferenceKeyInt_Out_201 == true) {
+         bool test = this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_201.Out;
+         if (test == true) {
             this.Relay_In_197();
          }
       }
@@ -69,8 +69,8 @@ public partial class GUI_Tab2 : uScriptLogic
             return ;
          }
          this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_202.In(this.logic_uScriptAct_SetPreferenceKeyInt_KeyName_202, this.logic_uScriptAct_SetPreferenceKeyInt_Value_202);
-         bool logic_uScriptAct_SetPreferenceKeyInt_Out_202 = this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_202.Out;
-         if (logic_uScriptAct_SetPreferenceKeyInt_Out_202 == true) {
+         bool test = this.logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_202.Out;
+         if (test == true) {
             this.Relay_In_203();
          }
       }
@@ -116,8 +116,8 @@ public partial class GUI_Tab2 : uScriptLogic
          // local_208 is a field, so the value read here stays until the next read overwrites it.
          this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_209.In(this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_209, this.logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_209, out this.logic_uScriptAct_GetPreferenceKeyInt_Value_209);
          this.local_208_System_Int32 = this.logic_uScriptAct_GetPreferenceKeyInt_Value_209;
-         bool logic_uScriptAct_GetPreferenceKeyInt_Out_209 = this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_209.Out;
-         if (logic_uScriptAct_GetPreferenceKeyInt_Out_209 == true) {
+         bool test = this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_209.Out;
+         if (test == true) {
             this.Relay_In_210();
          }
       }
@@ -138,15 +138,15 @@ public partial class GUI_Tab2 : uScriptLogic
          }
          this.logic_uScriptCon_CompareInt_A_210 = this.local_208_System_Int32;
          this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_210.In(this.logic_uScriptCon_CompareInt_A_210, this.logic_uScriptCon_CompareInt_B_210);
-         bool logic_uScriptCon_CompareInt_EqualTo_210 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_210.EqualTo;
-         bool logic_uScriptCon_CompareInt_NotEqualTo_210 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_210.NotEqualTo;
+         bool test0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_210.EqualTo;
+         bool test1 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_210.NotEqualTo;
          // Each branch sets both parts, one on and one off. This way a part left on by an earlier
          // pass is switched off rather than left showing.
-         if (logic_uScriptCon_CompareInt_EqualTo_210 == true) {
+         if (test0 == true) {
             this.Relay_TurnOn_140();
             this.Relay_TurnOff_455();
          }
-         if (logic_uScriptCon_CompareInt_NotEqualTo_210 == true) {
+         if (test1 == true) {
             this.Relay_TurnOff_140();
             this.Relay_TurnOn_455();
          }
@@ -319,8 +319,8 @@ public partial class GUI_Tab2 : uScriptLogic
          this.logic_uScriptAct_DivideFloat_B_213 = this.atm_bar_y;
          this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_213.In(this.logic_uScriptAct_DivideFloat_A_213, this.logic_uScriptAct_DivideFloat_B_213, out this.logic_uScriptAct_DivideFloat_FloatResult_213, out this.logic_uScriptAct_DivideFloat_IntResult_213);
          this.local_219_System_Single = this.logic_uScriptAct_DivideFloat_FloatResult_213;
-         bool logic_uScriptAct_DivideFloat_Out_213 = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_213.Out;
-         if (logic_uScriptAct_DivideFloat_Out_213 == true) {
+         bool test = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_213.Out;
+         if (test == true) {
             this.Relay_In_232();
          }
       }
@@ -347,8 +347,8 @@ public partial class GUI_Tab2 : uScriptLogic
          this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_226 = this.logic_uScriptAct_SetComponentsRect_OutputRect_215;
          // The field is assigned first and Set_Refresh follows, matching the texture write in 203.
          property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_226_Set_Refresh();
-         bool logic_uScriptAct_SetComponentsRect_Out_215 = this.logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_215.Out;
-         if (logic_uScriptAct_SetComponentsRect_Out_215 == true) {
+         bool test = this.logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_215.Out;
+         if (test == true) {
             this.Relay_In_244();
          }
       }
@@ -373,8 +373,8 @@ public partial class GUI_Tab2 : uScriptLogic
          this.logic_uScriptAct_DivideFloat_B_220 = this.atm_bar_x;
          this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_220.In(this.logic_uScriptAct_DivideFloat_A_220, this.logic_uScriptAct_DivideFloat_B_220, out this.logic_uScriptAct_DivideFloat_FloatResult_220, out this.logic_uScriptAct_DivideFloat_IntResult_220);
          this.local_218_System_Single = this.logic_uScriptAct_DivideFloat_FloatResult_220;
-         bool logic_uScriptAct_DivideFloat_Out_220 = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_220.Out;
-         if (logic_uScriptAct_DivideFloat_Out_220 == true) {
+         bool test = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_220.Out;
+         if (test == true) {
             this.Relay_In_221();
          }
       }
@@ -396,8 +396,8 @@ public partial class GUI_Tab2 : uScriptLogic
          this.logic_uScriptAct_AddFloat_A_221 = local_List_0_System_Single.ToArray();
          this.logic_uScriptAct_AddFloat_uScriptAct_AddFloat_221.In(this.logic_uScriptAct_AddFloat_A_221, this.logic_uScriptAct_AddFloat_B_221, out this.logic_uScriptAct_AddFloat_FloatResult_221, out this.logic_uScriptAct_AddFloat_IntResult_221);
          this.local_bar_x_System_Single = this.logic_uScriptAct_AddFloat_FloatResult_221;
-         bool logic_uScriptAct_AddFloat_Out_221 = this.logic_uScriptAct_AddFloat_uScriptAct_AddFloat_221.Out;
-         if (logic_uScriptAct_AddFloat_Out_221 == true) {
+         bool test = this.logic_uScriptAct_AddFloat_uScriptAct_AddFloat_221.Out;
+         if (test == true) {
             this.Relay_In_213();
          }
       }
@@ -420,8 +420,8 @@ public partial class GUI_Tab2 : uScriptLogic
          this.logic_uScriptAct_DivideFloat_B_227 = this.atm_bar_h;
          this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_227.In(this.logic_uScriptAct_DivideFloat_A_227, this.logic_uScriptAct_DivideFloat_B_227, out this.logic_uScriptAct_DivideFloat_FloatResult_227, out this.logic_uScriptAct_DivideFloat_IntResult_227);
          this.local_bar_height_System_Single = this.logic_uScriptAct_DivideFloat_FloatResult_227;
-         bool logic_uScriptAct_DivideFloat_Out_227 = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_227.Out;
-         if (logic_uScriptAct_DivideFloat_Out_227 == true) {
+         bool test = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_227.Out;
+         if (test == true) {
             this.Relay_In_215();
          }
       }
@@ -443,8 +443,8 @@ public partial class GUI_Tab2 : uScriptLogic
          this.logic_uScriptAct_DivideFloat_B_229 = this.atm_bar_w;
          this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_229.In(this.logic_uScriptAct_DivideFloat_A_229, this.logic_uScriptAct_DivideFloat_B_229, out this.logic_uScriptAct_DivideFloat_FloatResult_229, out this.logic_uScriptAct_DivideFloat_IntResult_229);
          this.local_214_System_Single = this.logic_uScriptAct_DivideFloat_FloatResult_229;
-         bool logic_uScriptAct_DivideFloat_Out_229 = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_229.Out;
-         if (logic_uScriptAct_DivideFloat_Out_229 == true) {
+         bool test = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_229.Out;
+         if (test == true) {
             this.Relay_In_231();
          }
       }
@@ -471,8 +471,8 @@ public partial class GUI_Tab2 : uScriptLogic
          this.logic_uScriptAct_MultiplyFloat_B_231 = local_List_1_System_Single.ToArray();
          this.logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_231.In(this.logic_uScriptAct_MultiplyFloat_A_231, this.logic_uScriptAct_MultiplyFloat_B_231, out this.logic_uScriptAct_MultiplyFloat_FloatResult_231, out this.logic_uScriptAct_MultiplyFloat_IntResult_231);
          this.local_237_System_Single = this.logic_uScriptAct_MultiplyFloat_FloatResult_231;
-         bool logic_uScriptAct_MultiplyFloat_Out_231 = this.logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_231.Out;
-         if (logic_uScriptAct_MultiplyFloat_Out_231 == true) {
+         bool test = this.logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_231.Out;
+         if (test == true) {
             this.Relay_In_227();
          }
       }
@@ -492,8 +492,8 @@ public partial class GUI_Tab2 : uScriptLogic
          }
          this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_232.In(this.logic_uScriptAct_GetPreferenceKeyFloat_KeyName_232, this.logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_232, out this.logic_uScriptAct_GetPreferenceKeyFloat_Value_232);
          this.local_233_System_Single = this.logic_uScriptAct_GetPreferenceKeyFloat_Value_232;
-         bool logic_uScriptAct_GetPreferenceKeyFloat_Out_232 = this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_232.Out;
-         if (logic_uScriptAct_GetPreferenceKeyFloat_Out_232 == true) {
+         bool test = this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_232.Out;
+         if (test == true) {
             this.Relay_In_234();
          }
       }
@@ -516,8 +516,8 @@ public partial class GUI_Tab2 : uScriptLogic
          this.logic_uScriptAct_DivideFloat_B_234 = this.atm_max;
          this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_234.In(this.logic_uScriptAct_DivideFloat_A_234, this.logic_uScriptAct_DivideFloat_B_234, out this.logic_uScriptAct_DivideFloat_FloatResult_234, out this.logic_uScriptAct_DivideFloat_IntResult_234);
          this.local_235_System_Single = this.logic_uScriptAct_DivideFloat_FloatResult_234;
-         bool logic_uScriptAct_DivideFloat_Out_234 = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_234.Out;
-         if (logic_uScriptAct_DivideFloat_Out_234 == true) {
+         bool test = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_234.Out;
+         if (test == true) {
             this.Relay_In_229();
          }
       }
@@ -540,8 +540,8 @@ public partial class GUI_Tab2 : uScriptLogic
          this.logic_uScriptAct_DivideFloat_B_239 = this.atm_bar_w;
          this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_239.In(this.logic_uScriptAct_DivideFloat_A_239, this.logic_uScriptAct_DivideFloat_B_239, out this.logic_uScriptAct_DivideFloat_FloatResult_239, out this.logic_uScriptAct_DivideFloat_IntResult_239);
          this.local_245_System_Single = this.logic_uScriptAct_DivideFloat_FloatResult_239;
-         bool logic_uScriptAct_DivideFloat_Out_239 = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_239.Out;
-         if (logic_uScriptAct_DivideFloat_Out_239 == true) {
+         bool test = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_239.Out;
+         if (test == true) {
             this.Relay_In_418();
          }
       }
@@ -564,8 +564,8 @@ public partial class GUI_Tab2 : uScriptLogic
          this.logic_uScriptAct_DivideFloat_B_241 = this.tilt_max;
          this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_241.In(this.logic_uScriptAct_DivideFloat_A_241, this.logic_uScriptAct_DivideFloat_B_241, out this.logic_uScriptAct_DivideFloat_FloatResult_241, out this.logic_uScriptAct_DivideFloat_IntResult_241);
          this.local_247_System_Single = this.logic_uScriptAct_DivideFloat_FloatResult_241;
-         bool logic_uScriptAct_DivideFloat_Out_241 = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_241.Out;
-         if (logic_uScriptAct_DivideFloat_Out_241 == true) {
+         bool test = this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_241.Out;
+         if (test == true) {
             this.Relay_In_239();
          }
       }
@@ -586,8 +586,8 @@ public partial class GUI_Tab2 : uScriptLogic
          }
          this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_244.In(this.logic_uScriptAct_GetPreferenceKeyFloat_KeyName_244, this.logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_244, out this.logic_uScriptAct_GetPreferenceKeyFloat_Value_244);
          this.local_243_System_Single = this.logic_uScriptAct_GetPreferenceKeyFloat_Value_244;
-         bool logic_uScriptAct_GetPreferenceKeyFloat_Out_244 = this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_244.Out;
-         if (logic_uScriptAct_GetPreferenceKeyFloat_Out_244 == true) {
+         bool test = this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_244.Out;
+         if (test == true) {
             this.Relay_In_416();
          }
       }
@@ -614,8 +614,8 @@ public partial class GUI_Tab2 : uScriptLogic
          this.logic_uScriptAct_MultiplyFloat_B_246 = local_List_1_System_Single.ToArray();
          this.logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_246.In(this.logic_uScriptAct_MultiplyFloat_A_246, this.logic_uScriptAct_MultiplyFloat_B_246, out this.logic_uScriptAct_MultiplyFloat_FloatResult_246, out this.logic_uScriptAct_MultiplyFloat_IntResult_246);
          this.local_257_System_Single = this.logic_uScriptAct_MultiplyFloat_FloatResult_246;
-         bool logic_uScriptAct_MultiplyFloat_Out_246 = this.logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_246.Out;
-         if (logic_uScriptAct_MultiplyFloat_Out_246 == true) {
+         bool test = this.logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_246.Out;
+         if (test == true) {
             this.Relay_In_251();
          }
       }

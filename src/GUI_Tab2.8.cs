@@ -52,14 +52,14 @@ public partial class GUI_Tab2 : uScriptLogic
          // against.
          logic_uScriptCon_CompareInt_A_133 = local_138_System_Int32;
          logic_uScriptCon_CompareInt_uScriptCon_CompareInt_133.In(logic_uScriptCon_CompareInt_A_133, logic_uScriptCon_CompareInt_B_133);
-         bool logic_uScriptCon_CompareInt_EqualTo_133 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_133.EqualTo;
-         bool logic_uScriptCon_CompareInt_NotEqualTo_133 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_133.NotEqualTo;
+         bool test0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_133.EqualTo;
+         bool test1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_133.NotEqualTo;
          // Both outcomes are copied into locals before either branch runs. They are tested by two
          // separate ifs, not an if/else, so each flag decides its own relay.
-         if (logic_uScriptCon_CompareInt_EqualTo_133 == true) {
+         if (test0 == true) {
             Relay_In_135();
          }
-         if (logic_uScriptCon_CompareInt_NotEqualTo_133 == true) {
+         if (test1 == true) {
             // When the first saved value does not match B_133, the second key is never read and
             // TurnOff_184 runs directly.
             Relay_TurnOff_184();
@@ -123,12 +123,12 @@ public partial class GUI_Tab2 : uScriptLogic
          // fixed side.
          logic_uScriptCon_CompareInt_A_136 = local_137_System_Int32;
          logic_uScriptCon_CompareInt_uScriptCon_CompareInt_136.In(logic_uScriptCon_CompareInt_A_136, logic_uScriptCon_CompareInt_B_136);
-         bool logic_uScriptCon_CompareInt_EqualTo_136 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_136.EqualTo;
-         bool logic_uScriptCon_CompareInt_NotEqualTo_136 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_136.NotEqualTo;
-         if (logic_uScriptCon_CompareInt_EqualTo_136 == true) {
+         bool test0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_136.EqualTo;
+         bool test1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_136.NotEqualTo;
+         if (test0 == true) {
             Relay_TurnOn_184();
          }
-         if (logic_uScriptCon_CompareInt_NotEqualTo_136 == true) {
+         if (test1 == true) {
             Relay_TurnOff_184();
          }
       } else {
