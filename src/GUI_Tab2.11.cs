@@ -208,14 +208,13 @@ public partial class GUI_Tab2 : uScriptLogic {
                 return;
             }
             // Multiply Float takes arrays, so each operand is wrapped in a new one-element list on
-            // every call. The list named after local_277 actually carries local_271, and the one
-            // named after local_274 carries local_261.
-            List<float> local_277_System_Single_do = new List<float>();
-            local_277_System_Single_do.Add(local_271_System_Single);
-            logic_uScriptAct_MultiplyFloat_A_273 = local_277_System_Single_do.ToArray();
-            List<float> local_274_System_Single_do = new List<float>();
-            local_274_System_Single_do.Add(local_261_System_Single);
-            logic_uScriptAct_MultiplyFloat_B_273 = local_274_System_Single_do.ToArray();
+            // every call. The first list carries local_271, and the second carries local_261.
+            List<float> f_list_1 = new List<float>();
+            f_list_1.Add(local_271_System_Single);
+            logic_uScriptAct_MultiplyFloat_A_273 = f_list_1.ToArray();
+            List<float> f_list_2 = new List<float>();
+            f_list_2.Add(local_261_System_Single);
+            logic_uScriptAct_MultiplyFloat_B_273 = f_list_2.ToArray();
             logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_273.In(logic_uScriptAct_MultiplyFloat_A_273, logic_uScriptAct_MultiplyFloat_B_273, out logic_uScriptAct_MultiplyFloat_FloatResult_273, out logic_uScriptAct_MultiplyFloat_IntResult_273);
             // Relay_In_272 reads local_277 as the width. That step is reached only through
             // Relay_In_278, so on this path the width is always written before it is used.
@@ -384,14 +383,13 @@ public partial class GUI_Tab2 : uScriptLogic {
             {
                 return;
             }
-            // The list named after local_297 holds local_291, and the one named after local_294
-            // holds local_281.
-            List<float> local_297_System_Single_do = new List<float>();
-            local_297_System_Single_do.Add(local_291_System_Single);
-            logic_uScriptAct_MultiplyFloat_A_293 = local_297_System_Single_do.ToArray();
-            List<float> local_294_System_Single_do = new List<float>();
-            local_294_System_Single_do.Add(local_281_System_Single);
-            logic_uScriptAct_MultiplyFloat_B_293 = local_294_System_Single_do.ToArray();
+            // The first list holds local_291, and the second holds local_281.
+            List<float> f_list_1 = new List<float>();
+            f_list_1.Add(local_291_System_Single);
+            logic_uScriptAct_MultiplyFloat_A_293 = f_list_1.ToArray();
+            List<float> f_list_2 = new List<float>();
+            f_list_2.Add(local_281_System_Single);
+            logic_uScriptAct_MultiplyFloat_B_293 = f_list_2.ToArray();
             logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_293.In(logic_uScriptAct_MultiplyFloat_A_293, logic_uScriptAct_MultiplyFloat_B_293, out logic_uScriptAct_MultiplyFloat_FloatResult_293, out logic_uScriptAct_MultiplyFloat_IntResult_293);
             local_297_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_293;
             bool test_293 = logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_293.Out;
@@ -581,14 +579,14 @@ public partial class GUI_Tab2 : uScriptLogic {
             {
                 return;
             }
-            // Unlike the other multiply steps, the list named after local_342 does carry
-            // local_342. The product goes to local_356, not back into local_342.
-            List<float> local_342_System_Single_do = new List<float>();
-            local_342_System_Single_do.Add(local_342_System_Single);
-            logic_uScriptAct_MultiplyFloat_A_321 = local_342_System_Single_do.ToArray();
-            List<float> local_323_System_Single_do = new List<float>();
-            local_323_System_Single_do.Add(local_357_System_Single);
-            logic_uScriptAct_MultiplyFloat_B_321 = local_323_System_Single_do.ToArray();
+            // The first list carries local_342. The product goes to local_356, not back into
+            // local_342.
+            List<float> f_list_1 = new List<float>();
+            f_list_1.Add(local_342_System_Single);
+            logic_uScriptAct_MultiplyFloat_A_321 = f_list_1.ToArray();
+            List<float> f_list_2 = new List<float>();
+            f_list_2.Add(local_357_System_Single);
+            logic_uScriptAct_MultiplyFloat_B_321 = f_list_2.ToArray();
             logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_321.In(logic_uScriptAct_MultiplyFloat_A_321, logic_uScriptAct_MultiplyFloat_B_321, out logic_uScriptAct_MultiplyFloat_FloatResult_321, out logic_uScriptAct_MultiplyFloat_IntResult_321);
             local_356_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_321;
             bool test_321 = logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_321.Out;

@@ -416,14 +416,14 @@ public partial class GUI_Tab2 : uScriptLogic
                                 }
                                 // AddFloat takes arrays, and each side here holds a single value,
                                 // so the sum is local_93 + local_5. For example, 240 + 10 = 250.
-                                List<float> add_184to185 = new List<float>();
-									add_184to185.Add(local_93_System_Single);
-									logic_uScriptAct_AddFloat_A_91 = add_184to185.ToArray();
-									List<float> add_184to186 = new List<float>();
+                                List<float> f_list_1 = new List<float>();
+									f_list_1.Add(local_93_System_Single);
+									logic_uScriptAct_AddFloat_A_91 = f_list_1.ToArray();
+									List<float> f_list_2 = new List<float>();
 									// local_5 is added the same way in Relay_In_109, so the name
 									// label and the initial label share this horizontal offset.
-									add_184to186.Add(local_5_System_Single);
-									logic_uScriptAct_AddFloat_B_91 = add_184to186.ToArray();
+									f_list_2.Add(local_5_System_Single);
+									logic_uScriptAct_AddFloat_B_91 = f_list_2.ToArray();
 									logic_uScriptAct_AddFloat_uScriptAct_AddFloat_91.In(logic_uScriptAct_AddFloat_A_91, logic_uScriptAct_AddFloat_B_91, out logic_uScriptAct_AddFloat_FloatResult_91, out logic_uScriptAct_AddFloat_IntResult_91);
 									local_97_System_Single = logic_uScriptAct_AddFloat_FloatResult_91;
 									bool logic_uScriptAct_AddFloat_uScriptAct_AddFloat_91_Out = logic_uScriptAct_AddFloat_uScriptAct_AddFloat_91.Out;
@@ -564,12 +564,12 @@ public partial class GUI_Tab2 : uScriptLogic
                                 {
                                     return;
                                 }
-                                List<float> add_182to183 = new List<float>();
-									add_182to183.Add(local_110_System_Single);
-									logic_uScriptAct_AddFloat_A_109 = add_182to183.ToArray();
-									List<float> add_182to184 = new List<float>();
-									add_182to184.Add(local_5_System_Single);
-									logic_uScriptAct_AddFloat_B_109 = add_182to184.ToArray();
+                                List<float> f_list_1 = new List<float>();
+									f_list_1.Add(local_110_System_Single);
+									logic_uScriptAct_AddFloat_A_109 = f_list_1.ToArray();
+									List<float> f_list_2 = new List<float>();
+									f_list_2.Add(local_5_System_Single);
+									logic_uScriptAct_AddFloat_B_109 = f_list_2.ToArray();
 									logic_uScriptAct_AddFloat_uScriptAct_AddFloat_109.In(logic_uScriptAct_AddFloat_A_109, logic_uScriptAct_AddFloat_B_109, out logic_uScriptAct_AddFloat_FloatResult_109, out logic_uScriptAct_AddFloat_IntResult_109);
 									local_118_System_Single = logic_uScriptAct_AddFloat_FloatResult_109;
 									bool logic_uScriptAct_AddFloat_uScriptAct_AddFloat_109_Out = logic_uScriptAct_AddFloat_uScriptAct_AddFloat_109.Out;
