@@ -212,20 +212,20 @@ public partial class GUI_Tab2 : uScriptLogic
          if (CheckDebugBreak("d336e9b9-b438-46b3-91d2-5164c12ffa29", "Toggle Component", new GUI_Tab2.ContinueExecution(this.Relay_TurnOn_211))) {
             return ;
          }
-         System.Collections.Generic.List<UnityEngine.GameObject> local_Targets_UnityEngine_GameObject = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         System.Collections.Generic.List<UnityEngine.GameObject> logic_uScriptAct_ToggleComponent_Target_211_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
          // The _previous copy is refreshed when the object has changed or when the graph is not
          // registered for events, so the first pass before registration always records it.
          if (this.local_183_UnityEngine_GameObject_previous != this.local_183_UnityEngine_GameObject || this.m_RegisteredForEvents == false) {
             this.local_183_UnityEngine_GameObject_previous = this.local_183_UnityEngine_GameObject;
          }
-         local_Targets_UnityEngine_GameObject.Add(local_183_UnityEngine_GameObject);
+         logic_uScriptAct_ToggleComponent_Target_211_list.Add(local_183_UnityEngine_GameObject);
          if (this.local_163_UnityEngine_GameObject_previous != this.local_163_UnityEngine_GameObject || this.m_RegisteredForEvents == false) {
             this.local_163_UnityEngine_GameObject_previous = this.local_163_UnityEngine_GameObject;
          }
-         local_Targets_UnityEngine_GameObject.Add(local_163_UnityEngine_GameObject);
+         logic_uScriptAct_ToggleComponent_Target_211_list.Add(local_163_UnityEngine_GameObject);
          // ToArray hands the node its own array, so later changes to the list cannot reach the
          // node.
-         this.logic_uScriptAct_ToggleComponent_Target_211 = local_Targets_UnityEngine_GameObject.ToArray();
+         this.logic_uScriptAct_ToggleComponent_Target_211 = logic_uScriptAct_ToggleComponent_Target_211_list.ToArray();
          this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_211.TurnOn(this.logic_uScriptAct_ToggleComponent_Target_211, this.logic_uScriptAct_ToggleComponent_ComponentName_211);
       }
       else {
@@ -243,16 +243,16 @@ public partial class GUI_Tab2 : uScriptLogic
          if (CheckDebugBreak("d336e9b9-b438-46b3-91d2-5164c12ffa29", "Toggle Component", new GUI_Tab2.ContinueExecution(this.Relay_TurnOff_211))) {
             return ;
          }
-         System.Collections.Generic.List<UnityEngine.GameObject> local_Targets_UnityEngine_GameObject = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         System.Collections.Generic.List<UnityEngine.GameObject> logic_uScriptAct_ToggleComponent_Target_211_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
          if (this.local_183_UnityEngine_GameObject_previous != this.local_183_UnityEngine_GameObject || this.m_RegisteredForEvents == false) {
             this.local_183_UnityEngine_GameObject_previous = this.local_183_UnityEngine_GameObject;
          }
-         local_Targets_UnityEngine_GameObject.Add(local_183_UnityEngine_GameObject);
+         logic_uScriptAct_ToggleComponent_Target_211_list.Add(local_183_UnityEngine_GameObject);
          if (this.local_163_UnityEngine_GameObject_previous != this.local_163_UnityEngine_GameObject || this.m_RegisteredForEvents == false) {
             this.local_163_UnityEngine_GameObject_previous = this.local_163_UnityEngine_GameObject;
          }
-         local_Targets_UnityEngine_GameObject.Add(local_163_UnityEngine_GameObject);
-         this.logic_uScriptAct_ToggleComponent_Target_211 = local_Targets_UnityEngine_GameObject.ToArray();
+         logic_uScriptAct_ToggleComponent_Target_211_list.Add(local_163_UnityEngine_GameObject);
+         this.logic_uScriptAct_ToggleComponent_Target_211 = logic_uScriptAct_ToggleComponent_Target_211_list.ToArray();
          this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_211.TurnOff(this.logic_uScriptAct_ToggleComponent_Target_211, this.logic_uScriptAct_ToggleComponent_ComponentName_211);
       }
       else {
@@ -269,16 +269,16 @@ public partial class GUI_Tab2 : uScriptLogic
          if (CheckDebugBreak("d336e9b9-b438-46b3-91d2-5164c12ffa29", "Toggle Component", new GUI_Tab2.ContinueExecution(this.Relay_Toggle_211))) {
             return ;
          }
-         System.Collections.Generic.List<UnityEngine.GameObject> local_Targets_UnityEngine_GameObject = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         System.Collections.Generic.List<UnityEngine.GameObject> logic_uScriptAct_ToggleComponent_Target_211_list = new System.Collections.Generic.List<UnityEngine.GameObject>();
          if (this.local_183_UnityEngine_GameObject_previous != this.local_183_UnityEngine_GameObject || this.m_RegisteredForEvents == false) {
             this.local_183_UnityEngine_GameObject_previous = this.local_183_UnityEngine_GameObject;
          }
-         local_Targets_UnityEngine_GameObject.Add(local_183_UnityEngine_GameObject);
+         logic_uScriptAct_ToggleComponent_Target_211_list.Add(local_183_UnityEngine_GameObject);
          if (this.local_163_UnityEngine_GameObject_previous != this.local_163_UnityEngine_GameObject || this.m_RegisteredForEvents == false) {
             this.local_163_UnityEngine_GameObject_previous = this.local_163_UnityEngine_GameObject;
          }
-         local_Targets_UnityEngine_GameObject.Add(local_163_UnityEngine_GameObject);
-         this.logic_uScriptAct_ToggleComponent_Target_211 = local_Targets_UnityEngine_GameObject.ToArray();
+         logic_uScriptAct_ToggleComponent_Target_211_list.Add(local_163_UnityEngine_GameObject);
+         this.logic_uScriptAct_ToggleComponent_Target_211 = logic_uScriptAct_ToggleComponent_Target_211_list.ToArray();
          this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_211.Toggle(this.logic_uScriptAct_ToggleComponent_Target_211, this.logic_uScriptAct_ToggleComponent_ComponentName_211);
       }
       else {
@@ -391,9 +391,9 @@ public partial class GUI_Tab2 : uScriptLogic
          }
          // Add Float takes arrays, so the single value is wrapped in a one-element list. bar_x is
          // local_218 + B_221, for example 64 + B_221.
-         System.Collections.Generic.List<float> local_List_0_System_Single = new System.Collections.Generic.List<float>();
-         local_List_0_System_Single.Add(this.local_218_System_Single);
-         this.logic_uScriptAct_AddFloat_A_221 = local_List_0_System_Single.ToArray();
+         System.Collections.Generic.List<float> f_list_1 = new System.Collections.Generic.List<float>();
+         f_list_1.Add(this.local_218_System_Single);
+         this.logic_uScriptAct_AddFloat_A_221 = f_list_1.ToArray();
          this.logic_uScriptAct_AddFloat_uScriptAct_AddFloat_221.In(this.logic_uScriptAct_AddFloat_A_221, this.logic_uScriptAct_AddFloat_B_221, out this.logic_uScriptAct_AddFloat_FloatResult_221, out this.logic_uScriptAct_AddFloat_IntResult_221);
          this.local_bar_x_System_Single = this.logic_uScriptAct_AddFloat_FloatResult_221;
          bool test = this.logic_uScriptAct_AddFloat_uScriptAct_AddFloat_221.Out;
@@ -463,12 +463,12 @@ public partial class GUI_Tab2 : uScriptLogic
          if (CheckDebugBreak("ee0c7f0f-98d5-4c77-8baa-556329a9f978", "Multiply Float", new GUI_Tab2.ContinueExecution(this.Relay_In_231))) {
             return ;
          }
-         System.Collections.Generic.List<float> local_List_0_System_Single = new System.Collections.Generic.List<float>();
-         local_List_0_System_Single.Add(this.local_235_System_Single);
-         this.logic_uScriptAct_MultiplyFloat_A_231 = local_List_0_System_Single.ToArray();
-         System.Collections.Generic.List<float> local_List_1_System_Single = new System.Collections.Generic.List<float>();
-         local_List_1_System_Single.Add(this.local_214_System_Single);
-         this.logic_uScriptAct_MultiplyFloat_B_231 = local_List_1_System_Single.ToArray();
+         System.Collections.Generic.List<float> f_list_1 = new System.Collections.Generic.List<float>();
+         f_list_1.Add(this.local_235_System_Single);
+         this.logic_uScriptAct_MultiplyFloat_A_231 = f_list_1.ToArray();
+         System.Collections.Generic.List<float> f_list_2 = new System.Collections.Generic.List<float>();
+         f_list_2.Add(this.local_214_System_Single);
+         this.logic_uScriptAct_MultiplyFloat_B_231 = f_list_2.ToArray();
          this.logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_231.In(this.logic_uScriptAct_MultiplyFloat_A_231, this.logic_uScriptAct_MultiplyFloat_B_231, out this.logic_uScriptAct_MultiplyFloat_FloatResult_231, out this.logic_uScriptAct_MultiplyFloat_IntResult_231);
          this.local_237_System_Single = this.logic_uScriptAct_MultiplyFloat_FloatResult_231;
          bool test = this.logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_231.Out;
@@ -606,12 +606,12 @@ public partial class GUI_Tab2 : uScriptLogic
          if (CheckDebugBreak("53b728b0-aa83-42b8-bdda-392a7a2b851d", "Multiply Float", new GUI_Tab2.ContinueExecution(this.Relay_In_246))) {
             return ;
          }
-         System.Collections.Generic.List<float> local_List_0_System_Single = new System.Collections.Generic.List<float>();
-         local_List_0_System_Single.Add(this.local_247_System_Single);
-         this.logic_uScriptAct_MultiplyFloat_A_246 = local_List_0_System_Single.ToArray();
-         System.Collections.Generic.List<float> local_List_1_System_Single = new System.Collections.Generic.List<float>();
-         local_List_1_System_Single.Add(this.local_245_System_Single);
-         this.logic_uScriptAct_MultiplyFloat_B_246 = local_List_1_System_Single.ToArray();
+         System.Collections.Generic.List<float> f_list_1 = new System.Collections.Generic.List<float>();
+         f_list_1.Add(this.local_247_System_Single);
+         this.logic_uScriptAct_MultiplyFloat_A_246 = f_list_1.ToArray();
+         System.Collections.Generic.List<float> f_list_2 = new System.Collections.Generic.List<float>();
+         f_list_2.Add(this.local_245_System_Single);
+         this.logic_uScriptAct_MultiplyFloat_B_246 = f_list_2.ToArray();
          this.logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_246.In(this.logic_uScriptAct_MultiplyFloat_A_246, this.logic_uScriptAct_MultiplyFloat_B_246, out this.logic_uScriptAct_MultiplyFloat_FloatResult_246, out this.logic_uScriptAct_MultiplyFloat_IntResult_246);
          this.local_257_System_Single = this.logic_uScriptAct_MultiplyFloat_FloatResult_246;
          bool test = this.logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_246.Out;
