@@ -15,11 +15,11 @@ public partial class GUI_Tab2 : uScriptLogic
       // GetComponent runs on every call instead of being cached, so a GUITexture added to or
       // removed from local_131 at runtime is seen on the next read or write. If several are
       // attached, only the first one found is used.
-      UnityEngine.GUITexture getComponent = local_131_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      UnityEngine.GUITexture component = local_131_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
       // The comparison uses UnityEngine.Object's equality, so a component that was destroyed but
       // is still referenced also counts as missing and falls through to the default.
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -33,9 +33,9 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_132_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_131_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_132;
+      UnityEngine.GUITexture component = local_131_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_132;
    }
 
 
@@ -46,9 +46,9 @@ public partial class GUI_Tab2 : uScriptLogic
    System.String property_text_Detox_ScriptEditor_Parameter_text_152_Get_Refresh
    ()
    {
-      UnityEngine.GUIText getComponent = local_151_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
-      if (null != getComponent)
-         return getComponent.text;
+      UnityEngine.GUIText component = local_151_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+      if (null != component)
+         return component.text;
       return string.Empty;
    }
 
@@ -60,9 +60,9 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_text_Detox_ScriptEditor_Parameter_text_152_Set_Refresh
    ()
    {
-      UnityEngine.GUIText getComponent = local_151_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
-      if (null != getComponent)
-         getComponent.text = this.property_text_Detox_ScriptEditor_Parameter_text_152;
+      UnityEngine.GUIText component = local_151_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+      if (null != component)
+         component.text = this.property_text_Detox_ScriptEditor_Parameter_text_152;
    }
 
 
@@ -73,9 +73,9 @@ public partial class GUI_Tab2 : uScriptLogic
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_172_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_182_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_182_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -87,9 +87,9 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_172_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_182_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_172;
+      UnityEngine.GUITexture component = local_182_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_172;
    }
 
 
@@ -100,9 +100,9 @@ public partial class GUI_Tab2 : uScriptLogic
    UnityEngine.Texture property_texture_Detox_ScriptEditor_Parameter_texture_196_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_205_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.texture;
+      UnityEngine.GUITexture component = local_205_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.texture;
       return (Texture) null;
    }
 
@@ -115,9 +115,9 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_texture_Detox_ScriptEditor_Parameter_texture_196_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_205_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.texture = this.property_texture_Detox_ScriptEditor_Parameter_texture_196;
+      UnityEngine.GUITexture component = local_205_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.texture = this.property_texture_Detox_ScriptEditor_Parameter_texture_196;
    }
 
 
@@ -128,9 +128,9 @@ public partial class GUI_Tab2 : uScriptLogic
    UnityEngine.Texture property_texture_Detox_ScriptEditor_Parameter_texture_204_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_205_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.texture;
+      UnityEngine.GUITexture component = local_205_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.texture;
       return (Texture) null;
    }
 
@@ -143,9 +143,9 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_texture_Detox_ScriptEditor_Parameter_texture_204_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_205_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.texture = this.property_texture_Detox_ScriptEditor_Parameter_texture_204;
+      UnityEngine.GUITexture component = local_205_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.texture = this.property_texture_Detox_ScriptEditor_Parameter_texture_204;
    }
 
 
@@ -157,9 +157,9 @@ public partial class GUI_Tab2 : uScriptLogic
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_226_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_238_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_238_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -168,18 +168,18 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_226_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_238_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_226;
+      UnityEngine.GUITexture component = local_238_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_226;
    }
 
 
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_254_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_253_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_253_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -188,18 +188,18 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_254_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_253_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_254;
+      UnityEngine.GUITexture component = local_253_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_254;
    }
 
 
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_270_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_267_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_267_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -208,18 +208,18 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_270_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_267_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_270;
+      UnityEngine.GUITexture component = local_267_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_270;
    }
 
 
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_290_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_287_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_287_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -228,18 +228,18 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_290_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_287_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_290;
+      UnityEngine.GUITexture component = local_287_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_290;
    }
 
 
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_318_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_315_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_315_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -248,18 +248,18 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_318_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_315_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_318;
+      UnityEngine.GUITexture component = local_315_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_318;
    }
 
 
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_326_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_320_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_320_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -268,18 +268,18 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_326_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_320_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_326;
+      UnityEngine.GUITexture component = local_320_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_326;
    }
 
 
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_349_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_345_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_345_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -288,18 +288,18 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_349_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_345_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_349;
+      UnityEngine.GUITexture component = local_345_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_349;
    }
 
 
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_363_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_382_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_382_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -308,18 +308,18 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_363_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_382_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_363;
+      UnityEngine.GUITexture component = local_382_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_363;
    }
 
 
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_383_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_373_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_373_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -328,18 +328,18 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_383_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_373_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_383;
+      UnityEngine.GUITexture component = local_373_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_383;
    }
 
 
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_406_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_409_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_409_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -348,18 +348,18 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_406_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_409_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_406;
+      UnityEngine.GUITexture component = local_409_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_406;
    }
 
 
    UnityEngine.Rect property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_457_Get_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_456_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         return getComponent.pixelInset;
+      UnityEngine.GUITexture component = local_456_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         return component.pixelInset;
       return new Rect();
    }
 
@@ -368,9 +368,9 @@ public partial class GUI_Tab2 : uScriptLogic
    void property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_457_Set_Refresh
    ()
    {
-      UnityEngine.GUITexture getComponent = local_456_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
-      if (null != getComponent)
-         getComponent.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_457;
+      UnityEngine.GUITexture component = local_456_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+      if (null != component)
+         component.pixelInset = this.property_pixelInset_Detox_ScriptEditor_Parameter_pixelInset_457;
    }
 
 
