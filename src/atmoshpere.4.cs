@@ -809,7 +809,7 @@ public partial class atmoshpere : uScriptLogic
                 return;
             }
 
-            int logicArrayindex_0 = 0;
+            int index = 0;
             // This check only records local_258 as the last object seen. The target array below is
             // filled from local_258 on every call, whether or not the check fires.
             if (local_258_UnityEngine_GameObject_previous != local_258_UnityEngine_GameObject || !m_RegisteredForEvents)
@@ -820,14 +820,14 @@ public partial class atmoshpere : uScriptLogic
                 local_258_UnityEngine_GameObject_previous = local_258_UnityEngine_GameObject;
             }
             // Resize Array If Necessary
-            if (logic_uScriptAct_AssignMaterial_Target_48.Length <= logicArrayindex_0)
+            if (logic_uScriptAct_AssignMaterial_Target_48.Length <= index)
             {
-                // The array only ever grows. With logicArrayindex_0 at 0, this guarantees one
+                // The array only ever grows. With index at 0, this guarantees one
                 // slot. Slot 0 is overwritten on each call, while any later slots keep what they
                 // held and are passed to the node as well.
-                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterial_Target_48, logicArrayindex_0 + 1);
+                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterial_Target_48, index + 1);
             }
-            logic_uScriptAct_AssignMaterial_Target_48[logicArrayindex_0++] = local_258_UnityEngine_GameObject;
+            logic_uScriptAct_AssignMaterial_Target_48[index++] = local_258_UnityEngine_GameObject;
             // local_51 is the cloud material picked by list node 49. The channel it is applied to
             // comes from MatChannel_48.
             logic_uScriptAct_AssignMaterial_materialName_48 = local_51_UnityEngine_Material;
@@ -1858,16 +1858,16 @@ public partial class atmoshpere : uScriptLogic
                 return;
             }
 
-            int logicArrayindex_0 = 0;
+            int index = 0;
             if (local_260_UnityEngine_GameObject_previous != local_260_UnityEngine_GameObject || !m_RegisteredForEvents)
             {
                 local_260_UnityEngine_GameObject_previous = local_260_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_AssignMaterialColor_Target_108.Length <= logicArrayindex_0)
+            if (logic_uScriptAct_AssignMaterialColor_Target_108.Length <= index)
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_108, logicArrayindex_0 + 1);
+                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_108, index + 1);
             }
-            logic_uScriptAct_AssignMaterialColor_Target_108[logicArrayindex_0++] = local_260_UnityEngine_GameObject;
+            logic_uScriptAct_AssignMaterialColor_Target_108[index++] = local_260_UnityEngine_GameObject;
             logic_uScriptAct_AssignMaterialColor_MatColor_108 = local_109_UnityEngine_Color;
             logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_108.In(logic_uScriptAct_AssignMaterialColor_Target_108, logic_uScriptAct_AssignMaterialColor_MatColor_108, logic_uScriptAct_AssignMaterialColor_MatChannel_108);
             bool test_0 = logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_108.Out;
@@ -1987,16 +1987,16 @@ public partial class atmoshpere : uScriptLogic
                 return;
             }
 
-            int logicArrayindex_0 = 0;
+            int index = 0;
             if (local_267_UnityEngine_GameObject_previous != local_267_UnityEngine_GameObject || !m_RegisteredForEvents)
             {
                 local_267_UnityEngine_GameObject_previous = local_267_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_AssignMaterialColor_Target_117.Length <= logicArrayindex_0)
+            if (logic_uScriptAct_AssignMaterialColor_Target_117.Length <= index)
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_117, logicArrayindex_0 + 1);
+                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_117, index + 1);
             }
-            logic_uScriptAct_AssignMaterialColor_Target_117[logicArrayindex_0++] = local_267_UnityEngine_GameObject;
+            logic_uScriptAct_AssignMaterialColor_Target_117[index++] = local_267_UnityEngine_GameObject;
             logic_uScriptAct_AssignMaterialColor_MatColor_117 = local_115_UnityEngine_Color;
             logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_117.In(logic_uScriptAct_AssignMaterialColor_Target_117, logic_uScriptAct_AssignMaterialColor_MatColor_117, logic_uScriptAct_AssignMaterialColor_MatChannel_117);
             bool test_0 = logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_117.Out;
@@ -2054,16 +2054,16 @@ public partial class atmoshpere : uScriptLogic
                 return;
             }
 
-            int logicArrayindex_0 = 0;
+            int index = 0;
             if (local_268_UnityEngine_GameObject_previous != local_268_UnityEngine_GameObject || !m_RegisteredForEvents)
             {
                 local_268_UnityEngine_GameObject_previous = local_268_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_AssignMaterialColor_Target_121.Length <= logicArrayindex_0)
+            if (logic_uScriptAct_AssignMaterialColor_Target_121.Length <= index)
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_121, logicArrayindex_0 + 1);
+                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_121, index + 1);
             }
-            logic_uScriptAct_AssignMaterialColor_Target_121[logicArrayindex_0++] = local_268_UnityEngine_GameObject;
+            logic_uScriptAct_AssignMaterialColor_Target_121[index++] = local_268_UnityEngine_GameObject;
             logic_uScriptAct_AssignMaterialColor_MatColor_121 = local_122_UnityEngine_Color;
             logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_121.In(logic_uScriptAct_AssignMaterialColor_Target_121, logic_uScriptAct_AssignMaterialColor_MatColor_121, logic_uScriptAct_AssignMaterialColor_MatChannel_121);
             return;
@@ -2147,16 +2147,16 @@ public partial class atmoshpere : uScriptLogic
                 return;
             }
 
-            int logicArrayindex_0 = 0;
+            int index = 0;
             if (local_261_UnityEngine_GameObject_previous != local_261_UnityEngine_GameObject || !m_RegisteredForEvents)
             {
                 local_261_UnityEngine_GameObject_previous = local_261_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_AssignMaterialColor_Target_125.Length <= logicArrayindex_0)
+            if (logic_uScriptAct_AssignMaterialColor_Target_125.Length <= index)
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_125, logicArrayindex_0 + 1);
+                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_125, index + 1);
             }
-            logic_uScriptAct_AssignMaterialColor_Target_125[logicArrayindex_0++] = local_261_UnityEngine_GameObject;
+            logic_uScriptAct_AssignMaterialColor_Target_125[index++] = local_261_UnityEngine_GameObject;
             logic_uScriptAct_AssignMaterialColor_MatColor_125 = local_126_UnityEngine_Color;
             logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_125.In(logic_uScriptAct_AssignMaterialColor_Target_125, logic_uScriptAct_AssignMaterialColor_MatColor_125, logic_uScriptAct_AssignMaterialColor_MatChannel_125);
             bool test_0 = logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_125.Out;
@@ -2272,16 +2272,16 @@ public partial class atmoshpere : uScriptLogic
                 return;
             }
 
-            int logicArrayindex_0 = 0;
+            int index = 0;
             if (local_270_UnityEngine_GameObject_previous != local_270_UnityEngine_GameObject || !m_RegisteredForEvents)
             {
                 local_270_UnityEngine_GameObject_previous = local_270_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_AssignMaterialColor_Target_133.Length <= logicArrayindex_0)
+            if (logic_uScriptAct_AssignMaterialColor_Target_133.Length <= index)
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_133, logicArrayindex_0 + 1);
+                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_133, index + 1);
             }
-            logic_uScriptAct_AssignMaterialColor_Target_133[logicArrayindex_0++] = local_270_UnityEngine_GameObject;
+            logic_uScriptAct_AssignMaterialColor_Target_133[index++] = local_270_UnityEngine_GameObject;
             logic_uScriptAct_AssignMaterialColor_MatColor_133 = local_134_UnityEngine_Color;
             logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_133.In(logic_uScriptAct_AssignMaterialColor_Target_133, logic_uScriptAct_AssignMaterialColor_MatColor_133, logic_uScriptAct_AssignMaterialColor_MatChannel_133);
             bool test_0 = logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_133.Out;
@@ -2665,12 +2665,12 @@ public partial class atmoshpere : uScriptLogic
                 return;
             }
 
-            int logicArrayindex_0 = 0;
-            if (logic_uScriptAct_Concatenate_A_151.Length <= logicArrayindex_0)
+            int index = 0;
+            if (logic_uScriptAct_Concatenate_A_151.Length <= index)
             {
-                System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_151, logicArrayindex_0 + 1);
+                System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_151, index + 1);
             }
-            logic_uScriptAct_Concatenate_A_151[logicArrayindex_0++] = local_149_System_String;
+            logic_uScriptAct_Concatenate_A_151[index++] = local_149_System_String;
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_151.In(logic_uScriptAct_Concatenate_A_151, logic_uScriptAct_Concatenate_B_151, logic_uScriptAct_Concatenate_Separator_151, out logic_uScriptAct_Concatenate_Result_151);
             local_150_System_String = logic_uScriptAct_Concatenate_Result_151;
             bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_151.Out;
@@ -2722,12 +2722,12 @@ public partial class atmoshpere : uScriptLogic
                 return;
             }
 
-            int logicArrayindex_0 = 0;
-            if (logic_uScriptAct_Concatenate_A_154.Length <= logicArrayindex_0)
+            int index = 0;
+            if (logic_uScriptAct_Concatenate_A_154.Length <= index)
             {
-                System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_154, logicArrayindex_0 + 1);
+                System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_154, index + 1);
             }
-            logic_uScriptAct_Concatenate_A_154[logicArrayindex_0++] = local_153_System_String;
+            logic_uScriptAct_Concatenate_A_154[index++] = local_153_System_String;
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_154.In(logic_uScriptAct_Concatenate_A_154, logic_uScriptAct_Concatenate_B_154, logic_uScriptAct_Concatenate_Separator_154, out logic_uScriptAct_Concatenate_Result_154);
             local_156_System_String = logic_uScriptAct_Concatenate_Result_154;
             bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_154.Out;

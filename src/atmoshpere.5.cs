@@ -268,7 +268,7 @@ local_222_UnityEngine_Color = logic_uScriptAct_SetComponentsColor_TargetColor_22
       }
 
 
-int gI_0 = 0;
+int index = 0;
 // This only remembers which GameObject was last passed in. It runs when that object changed, or
 // while the graph is not registered for events. Nothing else in this method reads the remembered
 // value.
@@ -279,8 +279,8 @@ if ((local_263_UnityEngine_GameObject_previous != local_263_UnityEngine_GameObje
 
 // The array is only grown when it has no slot at all. After the first call it keeps its length,
 // and slot 0 is overwritten with the current object on every pass.
-if (logic_uScriptAct_AssignMaterialColor_Target_223.Length <= gI_0) System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_223, gI_0 + 1);
-      logic_uScriptAct_AssignMaterialColor_Target_223[gI_0++] = local_263_UnityEngine_GameObject;
+if (logic_uScriptAct_AssignMaterialColor_Target_223.Length <= index) System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_223, index + 1);
+      logic_uScriptAct_AssignMaterialColor_Target_223[index++] = local_263_UnityEngine_GameObject;
 // The colour is copied from local_222 right before the call, so it is whatever Relay_In_221
 // produced most recently.
 logic_uScriptAct_AssignMaterialColor_MatColor_223 = local_222_UnityEngine_Color;
@@ -328,15 +328,15 @@ local_226_UnityEngine_Color = logic_uScriptAct_SetComponentsColor_TargetColor_22
       }
 
 
-int gI_0 = 0;
+int index = 0;
 // Same bookkeeping as in Relay_In_223, here for local_266.
 if ((local_266_UnityEngine_GameObject_previous != local_266_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
 {
    local_266_UnityEngine_GameObject_previous = local_266_UnityEngine_GameObject;
 }
 
-if (logic_uScriptAct_AssignMaterialColor_Target_225.Length <= gI_0) System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_225, gI_0 + 1);
-      logic_uScriptAct_AssignMaterialColor_Target_225[gI_0++] = local_266_UnityEngine_GameObject;
+if (logic_uScriptAct_AssignMaterialColor_Target_225.Length <= index) System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_225, index + 1);
+      logic_uScriptAct_AssignMaterialColor_Target_225[index++] = local_266_UnityEngine_GameObject;
 logic_uScriptAct_AssignMaterialColor_MatColor_225 = local_226_UnityEngine_Color;
       logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_225.In(logic_uScriptAct_AssignMaterialColor_Target_225, logic_uScriptAct_AssignMaterialColor_MatColor_225, logic_uScriptAct_AssignMaterialColor_MatChannel_225);
       bool test_0 = logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_225.Out;
@@ -386,15 +386,15 @@ local_229_UnityEngine_Color = logic_uScriptAct_SetComponentsColor_TargetColor_22
       }
 
 
-int gI_0 = 0;
+int index = 0;
 // Same bookkeeping as in Relay_In_223, here for local_269.
 if ((local_269_UnityEngine_GameObject_previous != local_269_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
 {
    local_269_UnityEngine_GameObject_previous = local_269_UnityEngine_GameObject;
 }
 
-if (logic_uScriptAct_AssignMaterialColor_Target_228.Length <= gI_0) System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_228, gI_0 + 1);
-      logic_uScriptAct_AssignMaterialColor_Target_228[gI_0++] = local_269_UnityEngine_GameObject;
+if (logic_uScriptAct_AssignMaterialColor_Target_228.Length <= index) System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AssignMaterialColor_Target_228, index + 1);
+      logic_uScriptAct_AssignMaterialColor_Target_228[index++] = local_269_UnityEngine_GameObject;
 logic_uScriptAct_AssignMaterialColor_MatColor_228 = local_229_UnityEngine_Color;
       logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_228.In(logic_uScriptAct_AssignMaterialColor_Target_228, logic_uScriptAct_AssignMaterialColor_MatColor_228, logic_uScriptAct_AssignMaterialColor_MatChannel_228);
       bool test_0 = logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_228.Out;

@@ -17,7 +17,7 @@ public partial class atmoshpere : uScriptLogic
 			{
 				return;
 			}
-			int num = 0;
+			int index = 0;
 			// This only records the most recent object in local_257 for later comparison. No event
 			// registration happens here, even when m_RegisteredForEvents is false.
 			if (this.local_257_UnityEngine_GameObject_previous != this.local_257_UnityEngine_GameObject || !this.m_RegisteredForEvents)
@@ -27,11 +27,11 @@ public partial class atmoshpere : uScriptLogic
 			// This check guarantees at least one slot, so the write at index 0 below cannot go out
 			// of range. The array is only ever grown, never shrunk. Any slots past index 0 keep
 			// whatever objects they already held and are still passed to In.
-			if (this.logic_uScriptAct_AssignMaterialColor_Target_248.Length <= num)
+			if (this.logic_uScriptAct_AssignMaterialColor_Target_248.Length <= index)
 			{
-				Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AssignMaterialColor_Target_248, num + 1);
+				Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AssignMaterialColor_Target_248, index + 1);
 			}
-			this.logic_uScriptAct_AssignMaterialColor_Target_248[num++] = this.local_257_UnityEngine_GameObject;
+			this.logic_uScriptAct_AssignMaterialColor_Target_248[index++] = this.local_257_UnityEngine_GameObject;
 			this.logic_uScriptAct_AssignMaterialColor_MatColor_248 = this.local_250_UnityEngine_Color;
 			// This is the end of the 249 chain. Nothing runs after the colour is assigned.
 			this.logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_248.In(this.logic_uScriptAct_AssignMaterialColor_Target_248, this.logic_uScriptAct_AssignMaterialColor_MatColor_248, this.logic_uScriptAct_AssignMaterialColor_MatChannel_248);
@@ -101,18 +101,18 @@ public partial class atmoshpere : uScriptLogic
 			{
 				return;
 			}
-			int num = 0;
+			int index = 0;
 			if (this.local_265_UnityEngine_GameObject_previous != this.local_265_UnityEngine_GameObject || !this.m_RegisteredForEvents)
 			{
 				this.local_265_UnityEngine_GameObject_previous = this.local_265_UnityEngine_GameObject;
 			}
 			// This is the same single-slot scheme as in Relay_In_248. Slot 0 is overwritten on
 			// every call with local_265.
-			if (this.logic_uScriptAct_AssignMaterialColor_Target_253.Length <= num)
+			if (this.logic_uScriptAct_AssignMaterialColor_Target_253.Length <= index)
 			{
-				Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AssignMaterialColor_Target_253, num + 1);
+				Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AssignMaterialColor_Target_253, index + 1);
 			}
-			this.logic_uScriptAct_AssignMaterialColor_Target_253[num++] = this.local_265_UnityEngine_GameObject;
+			this.logic_uScriptAct_AssignMaterialColor_Target_253[index++] = this.local_265_UnityEngine_GameObject;
 			this.logic_uScriptAct_AssignMaterialColor_MatColor_253 = this.local_251_UnityEngine_Color;
 			this.logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_253.In(this.logic_uScriptAct_AssignMaterialColor_Target_253, this.logic_uScriptAct_AssignMaterialColor_MatColor_253, this.logic_uScriptAct_AssignMaterialColor_MatChannel_253);
 			// Relay_In_255 is followed only when the assignment reports Out. Without Out, the 255,
@@ -137,17 +137,17 @@ public partial class atmoshpere : uScriptLogic
 			{
 				return;
 			}
-			int num = 0;
+			int index = 0;
 			if (this.local_264_UnityEngine_GameObject_previous != this.local_264_UnityEngine_GameObject || !this.m_RegisteredForEvents)
 			{
 				this.local_264_UnityEngine_GameObject_previous = this.local_264_UnityEngine_GameObject;
 			}
 			// This is the same single-slot scheme. Slot 0 always receives local_264.
-			if (this.logic_uScriptAct_AssignMaterialColor_Target_254.Length <= num)
+			if (this.logic_uScriptAct_AssignMaterialColor_Target_254.Length <= index)
 			{
-				Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AssignMaterialColor_Target_254, num + 1);
+				Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AssignMaterialColor_Target_254, index + 1);
 			}
-			this.logic_uScriptAct_AssignMaterialColor_Target_254[num++] = this.local_264_UnityEngine_GameObject;
+			this.logic_uScriptAct_AssignMaterialColor_Target_254[index++] = this.local_264_UnityEngine_GameObject;
 			// local_256 is only written by Relay_In_255. Relay_In_255 calls this node only after
 			// building the colour, so on that path the value is always fresh.
 			this.logic_uScriptAct_AssignMaterialColor_MatColor_254 = this.local_256_UnityEngine_Color;

@@ -416,7 +416,7 @@ public partial class atmoshpere : uScriptLogic
                 return ;
             }
 
-            System.Int32 FortressIterator = 0;
+            System.Int32 index = 0;
             if ( local_326_UnityEngine_GameObject_previous != local_326_UnityEngine_GameObject || m_RegisteredForEvents == false )
             {
                 local_326_UnityEngine_GameObject_previous = local_326_UnityEngine_GameObject;
@@ -424,12 +424,12 @@ public partial class atmoshpere : uScriptLogic
 
             // Grows the target array to at least one slot. Slot 0 is overwritten on each call and
             // the array never shrinks, so any extra slots already present are passed along too.
-            while ( logic_uScriptAct_AssignMaterialColor_Target_325.Length <= FortressIterator )
+            while ( logic_uScriptAct_AssignMaterialColor_Target_325.Length <= index )
             {
-                System.Array.Resize(ref logic_uScriptAct_AssignMaterialColor_Target_325, FortressIterator + 1 );
+                System.Array.Resize(ref logic_uScriptAct_AssignMaterialColor_Target_325, index + 1 );
             }
 
-            logic_uScriptAct_AssignMaterialColor_Target_325[ FortressIterator++ ] = local_326_UnityEngine_GameObject;
+            logic_uScriptAct_AssignMaterialColor_Target_325[ index++ ] = local_326_UnityEngine_GameObject;
             // The colour built in Relay_In_324 is applied to the first object before the second
             // colour is built in Relay_In_329.
             logic_uScriptAct_AssignMaterialColor_MatColor_325 = local_323_UnityEngine_Color;
@@ -455,18 +455,18 @@ public partial class atmoshpere : uScriptLogic
                 return ;
             }
 
-            System.Int32 FortressIterator = 0;
+            System.Int32 index = 0;
             if ( local_330_UnityEngine_GameObject_previous != local_330_UnityEngine_GameObject || m_RegisteredForEvents == false )
             {
                 local_330_UnityEngine_GameObject_previous = local_330_UnityEngine_GameObject;
             }
 
-            while ( logic_uScriptAct_AssignMaterialColor_Target_327.Length <= FortressIterator )
+            while ( logic_uScriptAct_AssignMaterialColor_Target_327.Length <= index )
             {
-                System.Array.Resize(ref logic_uScriptAct_AssignMaterialColor_Target_327, FortressIterator + 1 );
+                System.Array.Resize(ref logic_uScriptAct_AssignMaterialColor_Target_327, index + 1 );
             }
 
-            logic_uScriptAct_AssignMaterialColor_Target_327[ FortressIterator++ ] = local_330_UnityEngine_GameObject;
+            logic_uScriptAct_AssignMaterialColor_Target_327[ index++ ] = local_330_UnityEngine_GameObject;
             logic_uScriptAct_AssignMaterialColor_MatColor_327 = local_328_UnityEngine_Color;
             // This is the last node of the tint chain, and its Out is not followed.
             logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_327.In(logic_uScriptAct_AssignMaterialColor_Target_327, logic_uScriptAct_AssignMaterialColor_MatColor_327, logic_uScriptAct_AssignMaterialColor_MatChannel_327);
