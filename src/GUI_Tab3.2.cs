@@ -383,13 +383,13 @@ public partial class GUI_Tab3 : uScriptLogic
     {
         // local_74 stays null until node 75 finds the Orbit Camera, and UpdateEditorValues reads
         // this every frame, so the object is checked before GetComponent, which would throw.
-        UnityEngine.Camera gameObjectOwnerTemp = null == local_74_UnityEngine_GameObject ? null : local_74_UnityEngine_GameObject.GetComponent<UnityEngine.Camera>();
+        UnityEngine.Camera component = null == local_74_UnityEngine_GameObject ? null : local_74_UnityEngine_GameObject.GetComponent<UnityEngine.Camera>();
         // Both sides are cast to UnityEngine.Object so the comparison uses Unity's overloaded
         // equality. That overload also treats a destroyed component as null, so a Camera destroyed
         // during a tab switch falls through to the default instead of being read.
-        if ((UnityEngine.Object)null != (UnityEngine.Object)gameObjectOwnerTemp)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return gameObjectOwnerTemp.rect;
+            return component.rect;
         }
 
         return default(UnityEngine.Rect);
@@ -403,12 +403,12 @@ public partial class GUI_Tab3 : uScriptLogic
     /// </summary>
     void property_rect_Detox_ScriptEditor_Parameter_rect_71_Set_Refresh()
     {
-        UnityEngine.Camera gameObjectOwnerTemp = local_74_UnityEngine_GameObject.GetComponent<UnityEngine.Camera>();
-        if ((UnityEngine.Object)null != (UnityEngine.Object)gameObjectOwnerTemp)
+        UnityEngine.Camera component = local_74_UnityEngine_GameObject.GetComponent<UnityEngine.Camera>();
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
             // Camera.rect is in normalized viewport units (0 to 1), not pixels. A rect of (0, 0,
             // 0.5, 1) gives this camera the left half of the screen, whatever the screen size.
-            gameObjectOwnerTemp.rect = property_rect_Detox_ScriptEditor_Parameter_rect_71;
+            component.rect = property_rect_Detox_ScriptEditor_Parameter_rect_71;
         }
     }
 }

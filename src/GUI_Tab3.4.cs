@@ -476,13 +476,13 @@ public partial class GUI_Tab3 : uScriptLogic
          if (CheckDebugBreak("3a0ab0c5-24a9-4cad-8731-3761ad83a4e8", "Move To Location", Relay_In_14)) return;
          // A fresh one-element list is built on each call, so the move node always targets exactly
          // local_28 even when that object is null.
-         System.Collections.Generic.List<UnityEngine.GameObject> test_0 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         System.Collections.Generic.List<UnityEngine.GameObject> ListAddArg1_14 = new System.Collections.Generic.List<UnityEngine.GameObject>();
          if ((UnityEngine.Object)(local_28_UnityEngine_GameObject_previous) != (UnityEngine.Object)(local_28_UnityEngine_GameObject) || m_RegisteredForEvents == false)
          {
             local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
          }
-         test_0.Add(local_28_UnityEngine_GameObject);
-         logic_uScriptAct_MoveToLocation_targetArray_14 = test_0.ToArray();
+         ListAddArg1_14.Add(local_28_UnityEngine_GameObject);
+         logic_uScriptAct_MoveToLocation_targetArray_14 = ListAddArg1_14.ToArray();
          logic_uScriptAct_MoveToLocation_location_14 = local_53_UnityEngine_Vector3;
          // The move and node 19's interpolation both take transition_time, so the object and the
          // tab slide over the same span.
@@ -501,13 +501,13 @@ public partial class GUI_Tab3 : uScriptLogic
       {
          if (CheckDebugBreak("3a0ab0c5-24a9-4cad-8731-3761ad83a4e8", "Move To Location", Relay_Cancel_14)) return;
          // Cancel rebuilds the same target array so it names the object that In started moving.
-         System.Collections.Generic.List<UnityEngine.GameObject> test_0 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         System.Collections.Generic.List<UnityEngine.GameObject> ListAddArg1_14 = new System.Collections.Generic.List<UnityEngine.GameObject>();
          if ((UnityEngine.Object)(local_28_UnityEngine_GameObject_previous) != (UnityEngine.Object)(local_28_UnityEngine_GameObject) || m_RegisteredForEvents == false)
          {
             local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
          }
-         test_0.Add(local_28_UnityEngine_GameObject);
-         logic_uScriptAct_MoveToLocation_targetArray_14 = test_0.ToArray();
+         ListAddArg1_14.Add(local_28_UnityEngine_GameObject);
+         logic_uScriptAct_MoveToLocation_targetArray_14 = ListAddArg1_14.ToArray();
          logic_uScriptAct_MoveToLocation_location_14 = local_53_UnityEngine_Vector3;
          logic_uScriptAct_MoveToLocation_totalTime_14 = transition_time;
          this.logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_14.Cancel(logic_uScriptAct_MoveToLocation_targetArray_14, logic_uScriptAct_MoveToLocation_location_14, logic_uScriptAct_MoveToLocation_asOffset_14, logic_uScriptAct_MoveToLocation_totalTime_14);
