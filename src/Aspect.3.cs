@@ -512,21 +512,21 @@ public partial class Aspect : uScriptLogic
          {
             // Reuses an existing uScript_Update on the master object, so graphs that share one
             // master share a single event source instead of each adding a component.
-            uScript_Update temp = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>() as uScript_Update;
-            if (null == temp )
+            uScript_Update component = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>() as uScript_Update;
+            if (null == component )
             {
                // AddComponent is used only when GetComponent found none, which keeps at most one
                // uScript_Update added by this path.
-               temp = event_UnityEngine_GameObject_Instance_11.AddComponent<uScript_Update>() as uScript_Update;
+               component = event_UnityEngine_GameObject_Instance_11.AddComponent<uScript_Update>() as uScript_Update;
             }
-            if (null != temp )
+            if (null != component )
             {
                // All three handlers are attached together, and UnregisterEventListeners detaches
                // the same three. Any handler added here must also be removed there, or the master
                // object keeps a reference to this graph after it is torn down.
-               temp.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_11);
-               temp.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_11);
-               temp.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_11);
+               component.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_11);
+               component.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_11);
+               component.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_11);
             }
          }
       }
@@ -541,14 +541,14 @@ public partial class Aspect : uScriptLogic
    {
       if (null != event_UnityEngine_GameObject_Instance_11)
       {
-         uScript_Update temp = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>() as uScript_Update;
-         if (null != temp )
+         uScript_Update component = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>() as uScript_Update;
+         if (null != component )
          {
             // Removing with -= does nothing and does not throw when the handler is not attached,
             // so this method can run more than once.
-            temp.OnUpdate -= Instance_OnUpdate_11;
-            temp.OnLateUpdate -= Instance_OnLateUpdate_11;
-            temp.OnFixedUpdate -= Instance_OnFixedUpdate_11;
+            component.OnUpdate -= Instance_OnUpdate_11;
+            component.OnLateUpdate -= Instance_OnLateUpdate_11;
+            component.OnFixedUpdate -= Instance_OnFixedUpdate_11;
          }
       }
    }
