@@ -25,7 +25,7 @@ public partial class Aspect : uScriptLogic
       // this stays null and is searched again on every call.
       if (null == local_6_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_6_UnityEngine_GameObject = GameObject.Find( "RightSideTabs" ) as GameObject;
+         local_6_UnityEngine_GameObject = GameObject.Find( "RightSideTabs" );
       }
       // The _previous field records the last object seen, so a change of reference can be
       // detected. Each block below follows the same pattern for its own node variable.
@@ -35,7 +35,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_10_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_10_UnityEngine_GameObject = GameObject.Find( "RightSideTimeBar" ) as GameObject;
+         local_10_UnityEngine_GameObject = GameObject.Find( "RightSideTimeBar" );
       }
       if (local_10_UnityEngine_GameObject_previous != local_10_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -46,7 +46,7 @@ public partial class Aspect : uScriptLogic
       // means updating every Find that uses that name.
       if (null == local_14_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_14_UnityEngine_GameObject = GameObject.Find( "TabButtons" ) as GameObject;
+         local_14_UnityEngine_GameObject = GameObject.Find( "TabButtons" );
       }
       if (local_14_UnityEngine_GameObject_previous != local_14_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -54,7 +54,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_15_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_15_UnityEngine_GameObject = GameObject.Find( "GUI" ) as GameObject;
+         local_15_UnityEngine_GameObject = GameObject.Find( "GUI" );
       }
       if (local_15_UnityEngine_GameObject_previous != local_15_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -62,7 +62,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_18_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_18_UnityEngine_GameObject = GameObject.Find( "TimebarbuttonsRightSide" ) as GameObject;
+         local_18_UnityEngine_GameObject = GameObject.Find( "TimebarbuttonsRightSide" );
       }
       if (local_18_UnityEngine_GameObject_previous != local_18_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -70,7 +70,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_21_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_21_UnityEngine_GameObject = GameObject.Find( "GameCollidersRightSide" ) as GameObject;
+         local_21_UnityEngine_GameObject = GameObject.Find( "GameCollidersRightSide" );
       }
       if (local_21_UnityEngine_GameObject_previous != local_21_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -78,7 +78,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_22_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_22_UnityEngine_GameObject = GameObject.Find( "GameCollidersLeftSide" ) as GameObject;
+         local_22_UnityEngine_GameObject = GameObject.Find( "GameCollidersLeftSide" );
       }
       if (local_22_UnityEngine_GameObject_previous != local_22_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -86,7 +86,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_25_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_25_UnityEngine_GameObject = GameObject.Find( "PlanetNameAdjust" ) as GameObject;
+         local_25_UnityEngine_GameObject = GameObject.Find( "PlanetNameAdjust" );
       }
       if (local_25_UnityEngine_GameObject_previous != local_25_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -96,7 +96,7 @@ public partial class Aspect : uScriptLogic
       // Find does not trim or otherwise normalise the name.
       if (null == local_26_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_26_UnityEngine_GameObject = GameObject.Find( "Edit Adjust" ) as GameObject;
+         local_26_UnityEngine_GameObject = GameObject.Find( "Edit Adjust" );
       }
       if (local_26_UnityEngine_GameObject_previous != local_26_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -104,7 +104,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_27_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_27_UnityEngine_GameObject = GameObject.Find( "MenuScaling" ) as GameObject;
+         local_27_UnityEngine_GameObject = GameObject.Find( "MenuScaling" );
       }
       if (local_27_UnityEngine_GameObject_previous != local_27_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -112,7 +112,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_28_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_28_UnityEngine_GameObject = GameObject.Find( "HelpScaling" ) as GameObject;
+         local_28_UnityEngine_GameObject = GameObject.Find( "HelpScaling" );
       }
       if (local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -122,7 +122,7 @@ public partial class Aspect : uScriptLogic
       // active object with that name that Find returns.
       if (null == local_29_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_29_UnityEngine_GameObject = GameObject.Find( "HelpScaling" ) as GameObject;
+         local_29_UnityEngine_GameObject = GameObject.Find( "HelpScaling" );
       }
       if (local_29_UnityEngine_GameObject_previous != local_29_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -130,7 +130,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_38_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_38_UnityEngine_GameObject = GameObject.Find( "RightSideTimeBar" ) as GameObject;
+         local_38_UnityEngine_GameObject = GameObject.Find( "RightSideTimeBar" );
       }
       if (local_38_UnityEngine_GameObject_previous != local_38_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -138,7 +138,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_40_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_40_UnityEngine_GameObject = GameObject.Find( "HelpScaling" ) as GameObject;
+         local_40_UnityEngine_GameObject = GameObject.Find( "HelpScaling" );
       }
       if (local_40_UnityEngine_GameObject_previous != local_40_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -146,7 +146,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_41_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_41_UnityEngine_GameObject = GameObject.Find( "GUI" ) as GameObject;
+         local_41_UnityEngine_GameObject = GameObject.Find( "GUI" );
       }
       if (local_41_UnityEngine_GameObject_previous != local_41_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -154,7 +154,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_42_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_42_UnityEngine_GameObject = GameObject.Find( "TabButtons" ) as GameObject;
+         local_42_UnityEngine_GameObject = GameObject.Find( "TabButtons" );
       }
       if (local_42_UnityEngine_GameObject_previous != local_42_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -162,7 +162,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_44_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_44_UnityEngine_GameObject = GameObject.Find( "HelpScaling" ) as GameObject;
+         local_44_UnityEngine_GameObject = GameObject.Find( "HelpScaling" );
       }
       if (local_44_UnityEngine_GameObject_previous != local_44_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -170,7 +170,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_46_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_46_UnityEngine_GameObject = GameObject.Find( "RightSideTabs" ) as GameObject;
+         local_46_UnityEngine_GameObject = GameObject.Find( "RightSideTabs" );
       }
       if (local_46_UnityEngine_GameObject_previous != local_46_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -178,7 +178,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_47_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_47_UnityEngine_GameObject = GameObject.Find( "TimebarbuttonsRightSide" ) as GameObject;
+         local_47_UnityEngine_GameObject = GameObject.Find( "TimebarbuttonsRightSide" );
       }
       if (local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -186,7 +186,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_50_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_50_UnityEngine_GameObject = GameObject.Find( "GameCollidersLeftSide" ) as GameObject;
+         local_50_UnityEngine_GameObject = GameObject.Find( "GameCollidersLeftSide" );
       }
       if (local_50_UnityEngine_GameObject_previous != local_50_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -194,7 +194,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_52_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_52_UnityEngine_GameObject = GameObject.Find( "MenuScaling" ) as GameObject;
+         local_52_UnityEngine_GameObject = GameObject.Find( "MenuScaling" );
       }
       if (local_52_UnityEngine_GameObject_previous != local_52_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -202,7 +202,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_54_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_54_UnityEngine_GameObject = GameObject.Find( "PlanetNameAdjust" ) as GameObject;
+         local_54_UnityEngine_GameObject = GameObject.Find( "PlanetNameAdjust" );
       }
       if (local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -210,7 +210,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_56_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_56_UnityEngine_GameObject = GameObject.Find( "GameCollidersRightSide" ) as GameObject;
+         local_56_UnityEngine_GameObject = GameObject.Find( "GameCollidersRightSide" );
       }
       if (local_56_UnityEngine_GameObject_previous != local_56_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -218,7 +218,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_57_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_57_UnityEngine_GameObject = GameObject.Find( "Edit Adjust" ) as GameObject;
+         local_57_UnityEngine_GameObject = GameObject.Find( "Edit Adjust" );
       }
       if (local_57_UnityEngine_GameObject_previous != local_57_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -226,7 +226,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_69_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_69_UnityEngine_GameObject = GameObject.Find( "TabButtons" ) as GameObject;
+         local_69_UnityEngine_GameObject = GameObject.Find( "TabButtons" );
       }
       if (local_69_UnityEngine_GameObject_previous != local_69_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -234,7 +234,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_71_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_71_UnityEngine_GameObject = GameObject.Find( "TabButtons" ) as GameObject;
+         local_71_UnityEngine_GameObject = GameObject.Find( "TabButtons" );
       }
       if (local_71_UnityEngine_GameObject_previous != local_71_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -242,7 +242,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_75_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_75_UnityEngine_GameObject = GameObject.Find( "GUI" ) as GameObject;
+         local_75_UnityEngine_GameObject = GameObject.Find( "GUI" );
       }
       if (local_75_UnityEngine_GameObject_previous != local_75_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -250,7 +250,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_78_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_78_UnityEngine_GameObject = GameObject.Find( "GUI" ) as GameObject;
+         local_78_UnityEngine_GameObject = GameObject.Find( "GUI" );
       }
       if (local_78_UnityEngine_GameObject_previous != local_78_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -258,7 +258,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_83_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_83_UnityEngine_GameObject = GameObject.Find( "TimebarbuttonsRightSide" ) as GameObject;
+         local_83_UnityEngine_GameObject = GameObject.Find( "TimebarbuttonsRightSide" );
       }
       if (local_83_UnityEngine_GameObject_previous != local_83_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -266,7 +266,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_84_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_84_UnityEngine_GameObject = GameObject.Find( "TimebarbuttonsRightSide" ) as GameObject;
+         local_84_UnityEngine_GameObject = GameObject.Find( "TimebarbuttonsRightSide" );
       }
       if (local_84_UnityEngine_GameObject_previous != local_84_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -276,7 +276,7 @@ public partial class Aspect : uScriptLogic
       // these variables stay null.
       if (null == local_87_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_87_UnityEngine_GameObject = GameObject.Find( "SaveScaling" ) as GameObject;
+         local_87_UnityEngine_GameObject = GameObject.Find( "SaveScaling" );
       }
       if (local_87_UnityEngine_GameObject_previous != local_87_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -284,7 +284,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_88_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_88_UnityEngine_GameObject = GameObject.Find( "GameCollidersLeftSide" ) as GameObject;
+         local_88_UnityEngine_GameObject = GameObject.Find( "GameCollidersLeftSide" );
       }
       if (local_88_UnityEngine_GameObject_previous != local_88_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -292,7 +292,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_89_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_89_UnityEngine_GameObject = GameObject.Find( "GameCollidersRightSide" ) as GameObject;
+         local_89_UnityEngine_GameObject = GameObject.Find( "GameCollidersRightSide" );
       }
       if (local_89_UnityEngine_GameObject_previous != local_89_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -300,7 +300,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_93_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_93_UnityEngine_GameObject = GameObject.Find( "GameCollidersRightSide" ) as GameObject;
+         local_93_UnityEngine_GameObject = GameObject.Find( "GameCollidersRightSide" );
       }
       if (local_93_UnityEngine_GameObject_previous != local_93_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -308,7 +308,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_95_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_95_UnityEngine_GameObject = GameObject.Find( "GameCollidersLeftSide" ) as GameObject;
+         local_95_UnityEngine_GameObject = GameObject.Find( "GameCollidersLeftSide" );
       }
       if (local_95_UnityEngine_GameObject_previous != local_95_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -316,7 +316,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_97_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_97_UnityEngine_GameObject = GameObject.Find( "SaveScaling" ) as GameObject;
+         local_97_UnityEngine_GameObject = GameObject.Find( "SaveScaling" );
       }
       if (local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -324,7 +324,7 @@ public partial class Aspect : uScriptLogic
       }
       if (null == local_103_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
-         local_103_UnityEngine_GameObject = GameObject.Find( "SaveScaling" ) as GameObject;
+         local_103_UnityEngine_GameObject = GameObject.Find( "SaveScaling" );
       }
       if (local_103_UnityEngine_GameObject_previous != local_103_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -512,12 +512,12 @@ public partial class Aspect : uScriptLogic
          {
             // Reuses an existing uScript_Update on the master object, so graphs that share one
             // master share a single event source instead of each adding a component.
-            uScript_Update component = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>() as uScript_Update;
+            uScript_Update component = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>();
             if (null == component )
             {
                // AddComponent is used only when GetComponent found none, which keeps at most one
                // uScript_Update added by this path.
-               component = event_UnityEngine_GameObject_Instance_11.AddComponent<uScript_Update>() as uScript_Update;
+               component = event_UnityEngine_GameObject_Instance_11.AddComponent<uScript_Update>();
             }
             if (null != component )
             {
@@ -541,7 +541,7 @@ public partial class Aspect : uScriptLogic
    {
       if (null != event_UnityEngine_GameObject_Instance_11)
       {
-         uScript_Update component = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>() as uScript_Update;
+         uScript_Update component = event_UnityEngine_GameObject_Instance_11.GetComponent<uScript_Update>();
          if (null != component )
          {
             // Removing with -= does nothing and does not throw when the handler is not attached,
