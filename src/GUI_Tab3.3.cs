@@ -279,7 +279,7 @@ public partial class GUI_Tab3 : uScriptLogic
     /// </summary>
     private void SyncEventListeners() {
         if (null == event_UnityEngine_GameObject_Instance_12 || false == m_RegisteredForEvents) {
-            event_UnityEngine_GameObject_Instance_12 = uScript_MasterComponent.LatestMaster as GameObject;
+            event_UnityEngine_GameObject_Instance_12 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_12) {
                 // Events 12 and 38 get or add the same uScript_Update on the same master. Both
                 // sets of handlers therefore fire on every Update, LateUpdate and FixedUpdate
@@ -297,7 +297,7 @@ public partial class GUI_Tab3 : uScriptLogic
         }
     
         if (null == event_UnityEngine_GameObject_Instance_38 || false == m_RegisteredForEvents) {
-            event_UnityEngine_GameObject_Instance_38 = uScript_MasterComponent.LatestMaster as GameObject;
+            event_UnityEngine_GameObject_Instance_38 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_38) {
                 uScript_Update component = event_UnityEngine_GameObject_Instance_38.GetComponent<uScript_Update>();
                 if (null == component) {
@@ -312,7 +312,7 @@ public partial class GUI_Tab3 : uScriptLogic
         }
     
         if (null == event_UnityEngine_GameObject_Instance_58 || false == m_RegisteredForEvents) {
-            event_UnityEngine_GameObject_Instance_58 = uScript_MasterComponent.LatestMaster as GameObject;
+            event_UnityEngine_GameObject_Instance_58 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_58) {
                 // The GUI listener is added with AddComponent, not looked up with GetComponent.
                 // This graph therefore gets its own uScript_GUI instead of sharing one. It is
@@ -329,7 +329,7 @@ public partial class GUI_Tab3 : uScriptLogic
         }
     
         if (null == event_UnityEngine_GameObject_Instance_61 || false == m_RegisteredForEvents) {
-            event_UnityEngine_GameObject_Instance_61 = uScript_MasterComponent.LatestMaster as GameObject;
+            event_UnityEngine_GameObject_Instance_61 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_61) {
                 uScript_Global component = event_UnityEngine_GameObject_Instance_61.GetComponent<uScript_Global>();
                 if (null == component) {
