@@ -218,7 +218,7 @@ public partial class atmoshpere : uScriptLogic
                 if (logic_uScriptAct_AccessListColor_List_25.Length != listCount + listSource.Length)
                     System.Array.Resize<UnityEngine.Color>(ref logic_uScriptAct_AccessListColor_List_25, listCount + listSource.Length);
 
-                System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_AccessListColor_List_25, listCount, listSource.Length);
+                System.Array.Copy(listSource, 0, logic_uScriptAct_AccessListColor_List_25, listCount, listSource.Length);
                 listCount += listSource.Length;
 
             }
@@ -265,7 +265,7 @@ public partial class atmoshpere : uScriptLogic
                 if (logic_uScriptAct_AccessListColor_List_25.Length != listCount + listSource.Length)
                     System.Array.Resize<UnityEngine.Color>(ref logic_uScriptAct_AccessListColor_List_25, listCount + listSource.Length);
 
-                System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_AccessListColor_List_25, listCount, listSource.Length);
+                System.Array.Copy(listSource, 0, logic_uScriptAct_AccessListColor_List_25, listCount, listSource.Length);
                 listCount += listSource.Length;
 
             }
@@ -310,7 +310,7 @@ public partial class atmoshpere : uScriptLogic
                 if (logic_uScriptAct_AccessListColor_List_25.Length != listCount + listSource.Length)
                     System.Array.Resize<UnityEngine.Color>(ref logic_uScriptAct_AccessListColor_List_25, listCount + listSource.Length);
 
-                System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_AccessListColor_List_25, listCount, listSource.Length);
+                System.Array.Copy(listSource, 0, logic_uScriptAct_AccessListColor_List_25, listCount, listSource.Length);
                 listCount += listSource.Length;
 
             }
@@ -354,7 +354,7 @@ public partial class atmoshpere : uScriptLogic
                 if (logic_uScriptAct_AccessListColor_List_25.Length != listCount + listSource.Length)
                     System.Array.Resize<UnityEngine.Color>(ref logic_uScriptAct_AccessListColor_List_25, listCount + listSource.Length);
 
-                System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_AccessListColor_List_25, listCount, listSource.Length);
+                System.Array.Copy(listSource, 0, logic_uScriptAct_AccessListColor_List_25, listCount, listSource.Length);
                 listCount += listSource.Length;
 
             }
@@ -522,7 +522,7 @@ public partial class atmoshpere : uScriptLogic
                 if (logic_uScriptAct_AccessListColor_List_38.Length != listCount + listSource.Length)
                     System.Array.Resize<UnityEngine.Color>(ref logic_uScriptAct_AccessListColor_List_38, listCount + listSource.Length);
 
-                System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_AccessListColor_List_38, listCount, listSource.Length);
+                System.Array.Copy(listSource, 0, logic_uScriptAct_AccessListColor_List_38, listCount, listSource.Length);
                 listCount += listSource.Length;
 
             }
@@ -567,7 +567,7 @@ public partial class atmoshpere : uScriptLogic
                 if (logic_uScriptAct_AccessListColor_List_38.Length != listCount + listSource.Length)
                     System.Array.Resize<UnityEngine.Color>(ref logic_uScriptAct_AccessListColor_List_38, listCount + listSource.Length);
 
-                System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_AccessListColor_List_38, listCount, listSource.Length);
+                System.Array.Copy(listSource, 0, logic_uScriptAct_AccessListColor_List_38, listCount, listSource.Length);
                 listCount += listSource.Length;
 
             }
@@ -610,7 +610,7 @@ public partial class atmoshpere : uScriptLogic
                 if (logic_uScriptAct_AccessListColor_List_38.Length != listCount + listSource.Length)
                     System.Array.Resize<UnityEngine.Color>(ref logic_uScriptAct_AccessListColor_List_38, listCount + listSource.Length);
 
-                System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_AccessListColor_List_38, listCount, listSource.Length);
+                System.Array.Copy(listSource, 0, logic_uScriptAct_AccessListColor_List_38, listCount, listSource.Length);
                 listCount += listSource.Length;
 
             }
@@ -653,7 +653,7 @@ public partial class atmoshpere : uScriptLogic
                 if (logic_uScriptAct_AccessListColor_List_38.Length != listCount + listSource.Length)
                     System.Array.Resize<UnityEngine.Color>(ref logic_uScriptAct_AccessListColor_List_38, listCount + listSource.Length);
 
-                System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_AccessListColor_List_38, listCount, listSource.Length);
+                System.Array.Copy(listSource, 0, logic_uScriptAct_AccessListColor_List_38, listCount, listSource.Length);
                 listCount += listSource.Length;
 
             }
@@ -868,7 +868,7 @@ public partial class atmoshpere : uScriptLogic
                 if (logic_uScriptAct_AccessListMaterial_List_49.Length != listCount + listSource.Length)
                     System.Array.Resize<UnityEngine.Material>(ref logic_uScriptAct_AccessListMaterial_List_49, listCount + listSource.Length);
 
-                System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_AccessListMaterial_List_49, listCount, listSource.Length);
+                System.Array.Copy(listSource, 0, logic_uScriptAct_AccessListMaterial_List_49, listCount, listSource.Length);
                 listCount += listSource.Length;
 
             }
@@ -913,7 +913,7 @@ public partial class atmoshpere : uScriptLogic
                 if (logic_uScriptAct_AccessListMaterial_List_49.Length != listCount + listSource.Length)
                     System.Array.Resize<UnityEngine.Material>(ref logic_uScriptAct_AccessListMaterial_List_49, listCount + listSource.Length);
 
-                System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_AccessListMaterial_List_49, listCount, listSource.Length);
+                System.Array.Copy(listSource, 0, logic_uScriptAct_AccessListMaterial_List_49, listCount, listSource.Length);
                 listCount += listSource.Length;
 
             }
