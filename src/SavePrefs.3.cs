@@ -9,15 +9,15 @@ public partial class SavePrefs : uScriptLogic
    /// </summary>
    string property_text_Detox_ScriptEditor_Parameter_text_98_Get_Refresh()
    {
-      GUIText tempPropertySaved = null;
+      GUIText component = null;
       // The component is looked up on every call rather than cached, so a label added or removed
       // later is picked up on the next call.
       if ( local_373_UnityEngine_GameObject != null )
-         tempPropertySaved = ( GUIText ) local_373_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
+         component = ( GUIText ) local_373_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
       // Unity's overloaded equality makes a destroyed component compare equal to null, so it also
       // falls through to the empty result.
-      if ( null != tempPropertySaved )
-         return  tempPropertySaved.text;
+      if ( null != component )
+         return  component.text;
       return System.String.Empty;
    }
    
@@ -27,11 +27,11 @@ public partial class SavePrefs : uScriptLogic
    /// </summary>
    void property_text_Detox_ScriptEditor_Parameter_text_98_Set_Refresh()
    {
-      GUIText tempPropertySaved = null;
+      GUIText component = null;
       if ( local_373_UnityEngine_GameObject != null )
-         tempPropertySaved = ( GUIText ) local_373_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
-      if ( null != tempPropertySaved )
-         tempPropertySaved.text = property_text_Detox_ScriptEditor_Parameter_text_98;
+         component = ( GUIText ) local_373_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
+      if ( null != component )
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_98;
    }
 
    /// <summary>
@@ -39,21 +39,21 @@ public partial class SavePrefs : uScriptLogic
    /// </summary>
    string property_text_Detox_ScriptEditor_Parameter_text_105_Get_Refresh()
    {
-      GUIText tempPropertySaved = null;
+      GUIText component = null;
       if ( local_370_UnityEngine_GameObject != null )
-         tempPropertySaved = ( GUIText ) local_370_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
-      if ( null != tempPropertySaved )
-         return  tempPropertySaved.text;
+         component = ( GUIText ) local_370_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
+      if ( null != component )
+         return  component.text;
       return System.String.Empty;
    }
    
    void property_text_Detox_ScriptEditor_Parameter_text_105_Set_Refresh()
    {
-      GUIText tempPropertySaved = null;
+      GUIText component = null;
       if ( local_370_UnityEngine_GameObject != null )
-         tempPropertySaved = ( GUIText ) local_370_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
-      if ( null != tempPropertySaved )
-         tempPropertySaved.text = property_text_Detox_ScriptEditor_Parameter_text_105;
+         component = ( GUIText ) local_370_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
+      if ( null != component )
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_105;
    }
 
    /// <summary>
@@ -61,21 +61,21 @@ public partial class SavePrefs : uScriptLogic
    /// </summary>
    string property_text_Detox_ScriptEditor_Parameter_text_112_Get_Refresh()
    {
-      GUIText tempPropertySaved = null;
+      GUIText component = null;
       if ( local_92_UnityEngine_GameObject != null )
-         tempPropertySaved = ( GUIText ) local_92_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
-      if ( null != tempPropertySaved )
-         return  tempPropertySaved.text;
+         component = ( GUIText ) local_92_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
+      if ( null != component )
+         return  component.text;
       return System.String.Empty;
    }
    
    void property_text_Detox_ScriptEditor_Parameter_text_112_Set_Refresh()
    {
-      GUIText tempPropertySaved = null;
+      GUIText component = null;
       if ( local_92_UnityEngine_GameObject != null )
-         tempPropertySaved = ( GUIText ) local_92_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
-      if ( null != tempPropertySaved )
-         tempPropertySaved.text = property_text_Detox_ScriptEditor_Parameter_text_112;
+         component = ( GUIText ) local_92_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
+      if ( null != component )
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_112;
    }
 
    /// <summary>
@@ -83,20 +83,20 @@ public partial class SavePrefs : uScriptLogic
    /// </summary>
    string property_text_Detox_ScriptEditor_Parameter_text_143_Get_Refresh()
    {
-      GUIText tempPropertySaved = null;
+      GUIText component = null;
       if ( local_47_UnityEngine_GameObject != null )
-         tempPropertySaved = ( GUIText ) local_47_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
-      if ( null != tempPropertySaved )
-         return  tempPropertySaved.text;
+         component = ( GUIText ) local_47_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
+      if ( null != component )
+         return  component.text;
       return System.String.Empty;
    }
    
    void property_text_Detox_ScriptEditor_Parameter_text_143_Set_Refresh()
    {
-      GUIText tempPropertySaved = null;
+      GUIText component = null;
       if ( local_47_UnityEngine_GameObject != null )
-         tempPropertySaved = ( GUIText ) local_47_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
-      if ( null != tempPropertySaved )
-         tempPropertySaved.text = property_text_Detox_ScriptEditor_Parameter_text_143;
+         component = ( GUIText ) local_47_UnityEngine_GameObject.GetComponent( typeof(GUIText ) );
+      if ( null != component )
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_143;
    }
 }

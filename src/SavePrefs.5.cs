@@ -440,18 +440,18 @@ public partial class SavePrefs : uScriptLogic
          {
             // The update component is added on demand, in the same way as the mouse component on
             // the tracked objects.
-            uScript_Update c41a1 = event_UnityEngine_GameObject_Instance_41.GetComponent<uScript_Update>();
-            if (null == c41a1)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_41.GetComponent<uScript_Update>();
+            if (null == component)
             {
-               c41a1 = event_UnityEngine_GameObject_Instance_41.AddComponent<uScript_Update>();
+               component = event_UnityEngine_GameObject_Instance_41.AddComponent<uScript_Update>();
             }
             // Guards against AddComponent yielding no component, so the subscriptions below are
             // skipped rather than throwing.
-            if (null != c41a1)
+            if (null != component)
             {
-               c41a1.OnUpdate += Instance_OnUpdate_41;
-               c41a1.OnLateUpdate += Instance_OnLateUpdate_41;
-               c41a1.OnFixedUpdate += Instance_OnFixedUpdate_41;
+               component.OnUpdate += Instance_OnUpdate_41;
+               component.OnLateUpdate += Instance_OnLateUpdate_41;
+               component.OnFixedUpdate += Instance_OnFixedUpdate_41;
             }
          }
       }
