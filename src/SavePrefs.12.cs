@@ -21,8 +21,7 @@ public partial class SavePrefs : uScriptLogic
          logic_uScriptAct_GetPreferenceKeyString_KeyName_124 = local_44_System_String;
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_124;
-            instance.In(logic_uScriptAct_GetPreferenceKeyString_KeyName_124, logic_uScriptAct_GetPreferenceKeyString_DefaultValue_124, out logic_uScriptAct_GetPreferenceKeyString_Value_124);
+            logic_uScriptAct_GetPreferenceKeyString_uScriptAct_GetPreferenceKeyString_124.In(logic_uScriptAct_GetPreferenceKeyString_KeyName_124, logic_uScriptAct_GetPreferenceKeyString_DefaultValue_124, out logic_uScriptAct_GetPreferenceKeyString_Value_124);
             // The value returned by the preference read goes straight to the text parameter.
             // Refresh must follow, or the property keeps showing the previous text.
             property_text_Detox_ScriptEditor_Parameter_text_143 = logic_uScriptAct_GetPreferenceKeyString_Value_124;
@@ -48,12 +47,11 @@ public partial class SavePrefs : uScriptLogic
          logic_uScriptAct_GetStringLength_Target_125 = local_103_System_String;
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptAct_GetStringLength_uScriptAct_GetStringLength_125;
-            instance.In(logic_uScriptAct_GetStringLength_Target_125, out logic_uScriptAct_GetStringLength_IntValue_125, out logic_uScriptAct_GetStringLength_FloatValue_125, out logic_uScriptAct_GetStringLength_StringValue_125);
+            logic_uScriptAct_GetStringLength_uScriptAct_GetStringLength_125.In(logic_uScriptAct_GetStringLength_Target_125, out logic_uScriptAct_GetStringLength_IntValue_125, out logic_uScriptAct_GetStringLength_FloatValue_125, out logic_uScriptAct_GetStringLength_StringValue_125);
             // local_129 is written before Out is tested, because Relay_In_126 reads the length
             // from that variable rather than from this node.
             local_129_System_Int32 = logic_uScriptAct_GetStringLength_IntValue_125;
-            if ( instance.Out == true )
+            if ( logic_uScriptAct_GetStringLength_uScriptAct_GetStringLength_125.Out == true )
             {
                Relay_In_126();
             }
@@ -76,12 +74,11 @@ public partial class SavePrefs : uScriptLogic
          logic_uScriptCon_CompareInt_A_126 = local_129_System_Int32;
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_126;
-            instance.In(logic_uScriptCon_CompareInt_A_126, logic_uScriptCon_CompareInt_B_126);
+            logic_uScriptCon_CompareInt_uScriptCon_CompareInt_126.In(logic_uScriptCon_CompareInt_A_126, logic_uScriptCon_CompareInt_B_126);
             // Both results are read from the same In call. Each branch is tested on its own, with
             // no else-if between them.
-            bool greaterThan = instance.GreaterThan;
-            bool lessThanOrEqualTo = instance.LessThanOrEqualTo;
+            bool greaterThan = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_126.GreaterThan;
+            bool lessThanOrEqualTo = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_126.LessThanOrEqualTo;
             // Greater than B: the text is cut through Get Sub-String and joined before it is
             // stored.
             if ( greaterThan == true )
@@ -125,12 +122,11 @@ public partial class SavePrefs : uScriptLogic
          }
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_127;
-            instance.In(logic_uScriptAct_Concatenate_A_127, logic_uScriptAct_Concatenate_B_127, logic_uScriptAct_Concatenate_Separator_127, out logic_uScriptAct_Concatenate_Result_127);
+            logic_uScriptAct_Concatenate_uScriptAct_Concatenate_127.In(logic_uScriptAct_Concatenate_A_127, logic_uScriptAct_Concatenate_B_127, logic_uScriptAct_Concatenate_Separator_127, out logic_uScriptAct_Concatenate_Result_127);
             // local_131 is set before Out is tested, because Relay_In_132 reads the joined text
             // from that variable.
             local_131_System_String = logic_uScriptAct_Concatenate_Result_127;
-            if ( instance.Out == true )
+            if ( logic_uScriptAct_Concatenate_uScriptAct_Concatenate_127.Out == true )
             {
                Relay_In_132();
             }
@@ -155,12 +151,11 @@ public partial class SavePrefs : uScriptLogic
          logic_uScriptAct_GetSubString_Target_128 = local_103_System_String;
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptAct_GetSubString_uScriptAct_GetSubString_128;
-            instance.In(logic_uScriptAct_GetSubString_Target_128, logic_uScriptAct_GetSubString_StartPos_128, logic_uScriptAct_GetSubString_StringLength_128, out logic_uScriptAct_GetSubString_Result_128);
+            logic_uScriptAct_GetSubString_uScriptAct_GetSubString_128.In(logic_uScriptAct_GetSubString_Target_128, logic_uScriptAct_GetSubString_StartPos_128, logic_uScriptAct_GetSubString_StringLength_128, out logic_uScriptAct_GetSubString_Result_128);
             // local_130 must hold the cut text before Relay_In_127 runs, since Concatenate reads
             // its first part from that variable.
             local_130_System_String = logic_uScriptAct_GetSubString_Result_128;
-            if ( instance.Out == true )
+            if ( logic_uScriptAct_GetSubString_uScriptAct_GetSubString_128.Out == true )
             {
                Relay_In_127();
             }
@@ -185,10 +180,9 @@ public partial class SavePrefs : uScriptLogic
          logic_uScriptAct_SetString_Value_132 = local_131_System_String;
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptAct_SetString_uScriptAct_SetString_132;
-            instance.In(logic_uScriptAct_SetString_Value_132, logic_uScriptAct_SetString_ToUpperCase_132, logic_uScriptAct_SetString_ToLowerCase_132, logic_uScriptAct_SetString_TrimWhitespace_132, out logic_uScriptAct_SetString_Target_132);
+            logic_uScriptAct_SetString_uScriptAct_SetString_132.In(logic_uScriptAct_SetString_Value_132, logic_uScriptAct_SetString_ToUpperCase_132, logic_uScriptAct_SetString_ToLowerCase_132, logic_uScriptAct_SetString_TrimWhitespace_132, out logic_uScriptAct_SetString_Target_132);
             local_144_System_String = logic_uScriptAct_SetString_Target_132;
-            if ( instance.Out == true )
+            if ( logic_uScriptAct_SetString_uScriptAct_SetString_132.Out == true )
             {
                Relay_In_38();
             }
@@ -213,10 +207,9 @@ public partial class SavePrefs : uScriptLogic
          logic_uScriptAct_SetString_Value_133 = local_103_System_String;
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptAct_SetString_uScriptAct_SetString_133;
-            instance.In(logic_uScriptAct_SetString_Value_133, logic_uScriptAct_SetString_ToUpperCase_133, logic_uScriptAct_SetString_ToLowerCase_133, logic_uScriptAct_SetString_TrimWhitespace_133, out logic_uScriptAct_SetString_Target_133);
+            logic_uScriptAct_SetString_uScriptAct_SetString_133.In(logic_uScriptAct_SetString_Value_133, logic_uScriptAct_SetString_ToUpperCase_133, logic_uScriptAct_SetString_ToLowerCase_133, logic_uScriptAct_SetString_TrimWhitespace_133, out logic_uScriptAct_SetString_Target_133);
             local_144_System_String = logic_uScriptAct_SetString_Target_133;
-            if ( instance.Out == true )
+            if ( logic_uScriptAct_SetString_uScriptAct_SetString_133.Out == true )
             {
                Relay_In_38();
             }
@@ -255,10 +248,9 @@ public partial class SavePrefs : uScriptLogic
          }
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptCon_TimedGate_uScriptCon_TimedGate_145;
             // Only the duration and start-open values are passed. Anything that passes through the
             // gate is reported later through Relay_Out_145, not from this call.
-            instance.In(logic_uScriptCon_TimedGate_Duration_145, logic_uScriptCon_TimedGate_StartOpen_145);
+            logic_uScriptCon_TimedGate_uScriptCon_TimedGate_145.In(logic_uScriptCon_TimedGate_Duration_145, logic_uScriptCon_TimedGate_StartOpen_145);
             
             
          }
@@ -279,13 +271,12 @@ public partial class SavePrefs : uScriptLogic
          }
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptAct_Delay_uScriptAct_Delay_146;
-            instance.In(logic_uScriptAct_Delay_Duration_146, logic_uScriptAct_Delay_SingleFrame_146);
+            logic_uScriptAct_Delay_uScriptAct_Delay_146.In(logic_uScriptAct_Delay_Duration_146, logic_uScriptAct_Delay_SingleFrame_146);
             // Setting the driven flag after In lets Relay_DrivenDelay_146 keep polling the delay
             // on later frames.
             logic_uScriptAct_Delay_DrivenDelay_146 = true;
-            bool immediate = instance.Immediate;
-            bool afterDelay = instance.AfterDelay;
+            bool immediate = logic_uScriptAct_Delay_uScriptAct_Delay_146.Immediate;
+            bool afterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_146.AfterDelay;
             // Immediate plays the sound at once, and AfterDelay continues at Relay_In_89. Both are
             // tested, so one call could fire both.
             if ( immediate == true )
@@ -314,15 +305,14 @@ public partial class SavePrefs : uScriptLogic
          }
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptAct_Delay_uScriptAct_Delay_146;
             // Stop reads the same Immediate and AfterDelay outputs afterwards. A stopped delay can
             // still relay, depending on what those outputs report.
-            instance.Stop(logic_uScriptAct_Delay_Duration_146, logic_uScriptAct_Delay_SingleFrame_146);
+            logic_uScriptAct_Delay_uScriptAct_Delay_146.Stop(logic_uScriptAct_Delay_Duration_146, logic_uScriptAct_Delay_SingleFrame_146);
             // The flag is set to true here as well, so polling continues after a stop until
             // DrivenDelay() returns false.
             logic_uScriptAct_Delay_DrivenDelay_146 = true;
-            bool immediate = instance.Immediate;
-            bool afterDelay = instance.AfterDelay;
+            bool immediate = logic_uScriptAct_Delay_uScriptAct_Delay_146.Immediate;
+            bool afterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_146.AfterDelay;
             if ( immediate == true )
             {
                Relay_Play_147();
@@ -415,8 +405,7 @@ private void Relay_DrivenDelay_146()
          }
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_147;
-            instance.Play(logic_uScriptAct_PlayAudioSource_target_147, logic_uScriptAct_PlayAudioSource_audioClip_147);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_147.Play(logic_uScriptAct_PlayAudioSource_target_147, logic_uScriptAct_PlayAudioSource_audioClip_147);
             
             
          }
@@ -452,8 +441,7 @@ private void Relay_DrivenDelay_146()
          }
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_147;
-            instance.Stop(logic_uScriptAct_PlayAudioSource_target_147, logic_uScriptAct_PlayAudioSource_audioClip_147);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_147.Stop(logic_uScriptAct_PlayAudioSource_target_147, logic_uScriptAct_PlayAudioSource_audioClip_147);
             
             
          }
@@ -474,11 +462,10 @@ private void Relay_DrivenDelay_146()
          }
          //Pass Literal Parameters
          {
-            var instance = logic_uScriptAct_SetGameTime_uScriptAct_SetGameTime_150;
             // Time scale, fixed timestep and maximum timestep are set together in one call.
             // Relay_In_95 runs only when the node reports Out.
-            instance.In(logic_uScriptAct_SetGameTime_TimeScale_150, logic_uScriptAct_SetGameTime_FixedTimestep_150, logic_uScriptAct_SetGameTime_MaxAllowedTimestep_150);
-            if ( instance.Out == true )
+            logic_uScriptAct_SetGameTime_uScriptAct_SetGameTime_150.In(logic_uScriptAct_SetGameTime_TimeScale_150, logic_uScriptAct_SetGameTime_FixedTimestep_150, logic_uScriptAct_SetGameTime_MaxAllowedTimestep_150);
+            if ( logic_uScriptAct_SetGameTime_uScriptAct_SetGameTime_150.Out == true )
             {
                Relay_In_95();
             }
