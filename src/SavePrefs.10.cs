@@ -33,12 +33,10 @@ public partial class SavePrefs : uScriptLogic
             // runs past either end. For example, a 3-entry local_78 and a 5-entry list shrink the
             // list to 3, and then 3 entries are copied. A null local_78 throws when Length is
             // read.
-            Array coalesceArray;
-            coalesceArray = (Array) local_78_System_StringArray;
-            if (logic_uScriptAct_IsInListString_List_80.Length != index + coalesceArray.Length)
-               Array.Resize<string>(ref logic_uScriptAct_IsInListString_List_80, index + coalesceArray.Length);
-            Array.Copy(coalesceArray, 0, (Array) logic_uScriptAct_IsInListString_List_80, index, coalesceArray.Length);
-            index += coalesceArray.Length;
+            if (logic_uScriptAct_IsInListString_List_80.Length != index + local_78_System_StringArray.Length)
+               Array.Resize<string>(ref logic_uScriptAct_IsInListString_List_80, index + local_78_System_StringArray.Length);
+            Array.Copy(local_78_System_StringArray, 0, (Array) logic_uScriptAct_IsInListString_List_80, index, local_78_System_StringArray.Length);
+            index += local_78_System_StringArray.Length;
          }
          // The list is passed by ref and then written back to local_78, so the variable stays in
          // step with anything the node did to it.
@@ -101,12 +99,10 @@ public partial class SavePrefs : uScriptLogic
             // This uses the same exact-size rule as the list copy in Relay_TestIfInList_80, here
             // taking local_84 as the source.
             int index = 0;
-            Array coalesceArray;
-            coalesceArray = (Array) local_84_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_82.Length != index + coalesceArray.Length)
-               Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + coalesceArray.Length);
-            Array.Copy(coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
-            index += coalesceArray.Length;
+            if (logic_uScriptAct_AccessListString_StringList_82.Length != index + local_84_System_StringArray.Length)
+               Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + local_84_System_StringArray.Length);
+            Array.Copy(local_84_System_StringArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, local_84_System_StringArray.Length);
+            index += local_84_System_StringArray.Length;
          }
          // The index comes from searching local_78 but selects from local_84, so an entry of one
          // list is paired with the entry at the same position in the other. If the name was found
@@ -137,12 +133,10 @@ public partial class SavePrefs : uScriptLogic
             return;
          {
             int index = 0;
-            Array coalesceArray;
-            coalesceArray = (Array) local_84_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_82.Length != index + coalesceArray.Length)
-               Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + coalesceArray.Length);
-            Array.Copy(coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
-            index += coalesceArray.Length;
+            if (logic_uScriptAct_AccessListString_StringList_82.Length != index + local_84_System_StringArray.Length)
+               Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + local_84_System_StringArray.Length);
+            Array.Copy(local_84_System_StringArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, local_84_System_StringArray.Length);
+            index += local_84_System_StringArray.Length;
          }
          logic_uScriptAct_AccessListString_Index_82 = local_79_System_Int32;
          logic_uScriptAct_AccessListString_uScriptAct_AccessListString_82.Last( logic_uScriptAct_AccessListString_StringList_82, logic_uScriptAct_AccessListString_Index_82, out logic_uScriptAct_AccessListString_Value_82 );
@@ -168,12 +162,10 @@ public partial class SavePrefs : uScriptLogic
             return;
          {
             int index = 0;
-            Array coalesceArray;
-            coalesceArray = (Array) local_84_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_82.Length != index + coalesceArray.Length)
-               Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + coalesceArray.Length);
-            Array.Copy(coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
-            index += coalesceArray.Length;
+            if (logic_uScriptAct_AccessListString_StringList_82.Length != index + local_84_System_StringArray.Length)
+               Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + local_84_System_StringArray.Length);
+            Array.Copy(local_84_System_StringArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, local_84_System_StringArray.Length);
+            index += local_84_System_StringArray.Length;
          }
          logic_uScriptAct_AccessListString_Index_82 = local_79_System_Int32;
          logic_uScriptAct_AccessListString_uScriptAct_AccessListString_82.Random( logic_uScriptAct_AccessListString_StringList_82, logic_uScriptAct_AccessListString_Index_82, out logic_uScriptAct_AccessListString_Value_82 );
@@ -202,12 +194,10 @@ public partial class SavePrefs : uScriptLogic
             return;
          {
             int index = 0;
-            Array coalesceArray;
-            coalesceArray = (Array) local_84_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_82.Length != index + coalesceArray.Length)
-               Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + coalesceArray.Length);
-            Array.Copy(coalesceArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, coalesceArray.Length);
-            index += coalesceArray.Length;
+            if (logic_uScriptAct_AccessListString_StringList_82.Length != index + local_84_System_StringArray.Length)
+               Array.Resize<string>(ref logic_uScriptAct_AccessListString_StringList_82, index + local_84_System_StringArray.Length);
+            Array.Copy(local_84_System_StringArray, 0, (Array) logic_uScriptAct_AccessListString_StringList_82, index, local_84_System_StringArray.Length);
+            index += local_84_System_StringArray.Length;
          }
          logic_uScriptAct_AccessListString_Index_82 = local_79_System_Int32;
          logic_uScriptAct_AccessListString_uScriptAct_AccessListString_82.AtIndex( logic_uScriptAct_AccessListString_StringList_82, logic_uScriptAct_AccessListString_Index_82, out logic_uScriptAct_AccessListString_Value_82 );

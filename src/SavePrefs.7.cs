@@ -360,18 +360,16 @@ public partial class SavePrefs : uScriptLogic
          }
 
          {
-            System.Array iterator;
             int iterator_size = 0;
-            iterator = local_Int_List_System_StringArray;
             // The loop's list is resized to the exact length of the source array and then
             // overwritten, so it mirrors the current names on every entry. An empty source gives a
             // zero-length list.
-            if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != iterator_size + iterator.Length)
+            if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != iterator_size + local_Int_List_System_StringArray.Length)
             {
-               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size + iterator.Length);
+               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size + local_Int_List_System_StringArray.Length);
             }
-            System.Array.Copy(iterator, 0, logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size, iterator.Length);
-            iterator_size += iterator.Length;
+            System.Array.Copy(local_Int_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size, local_Int_List_System_StringArray.Length);
+            iterator_size += local_Int_List_System_StringArray.Length;
          }
          logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.In(logic_uScriptAct_ForEachListStringAuto_List_4, out logic_uScriptAct_ForEachListStringAuto_Value_4, out logic_uScriptAct_ForEachListStringAuto_currentIndex_4);
          // This marks the loop as started so the driven path continues it on later updates.
@@ -401,18 +399,16 @@ public partial class SavePrefs : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          {
-            System.Array iterator;
             int iterator_size = 0;
-            iterator = local_Int_List_System_StringArray;
             // The list is refreshed again on each driven step, so changes to
             // local_Int_List_System_StringArray between steps are picked up before Driven
             // advances.
-            if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != iterator_size + iterator.Length)
+            if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != iterator_size + local_Int_List_System_StringArray.Length)
             {
-               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size + iterator.Length);
+               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size + local_Int_List_System_StringArray.Length);
             }
-            System.Array.Copy(iterator, 0, logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size, iterator.Length);
-            iterator_size += iterator.Length;
+            System.Array.Copy(local_Int_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size, local_Int_List_System_StringArray.Length);
+            iterator_size += local_Int_List_System_StringArray.Length;
          }
          // Driven returns false when the loop has nothing to deliver. In that case neither the
          // name nor the Done and Iteration branches are touched on this step.
@@ -517,15 +513,13 @@ public partial class SavePrefs : uScriptLogic
          }
 
          {
-            System.Array iterator;
             int iterator_size = 0;
-            iterator = local_Float_List_System_StringArray;
-            if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != iterator_size + iterator.Length)
+            if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != iterator_size + local_Float_List_System_StringArray.Length)
             {
-               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size + iterator.Length);
+               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size + local_Float_List_System_StringArray.Length);
             }
-            System.Array.Copy(iterator, 0, logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size, iterator.Length);
-            iterator_size += iterator.Length;
+            System.Array.Copy(local_Float_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size, local_Float_List_System_StringArray.Length);
+            iterator_size += local_Float_List_System_StringArray.Length;
          }
          logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.In(logic_uScriptAct_ForEachListStringAuto_List_8, out logic_uScriptAct_ForEachListStringAuto_Value_8, out logic_uScriptAct_ForEachListStringAuto_currentIndex_8);
          logic_uScriptAct_ForEachListStringAuto_Driven_8 = true;
@@ -555,16 +549,14 @@ public partial class SavePrefs : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          {
-            System.Array iterator;
             int iterator_size = 0;
-            iterator = local_Float_List_System_StringArray;
             // Same refresh as in Relay_In_8, done before Driven reads the next float name.
-            if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != iterator_size + iterator.Length)
+            if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != iterator_size + local_Float_List_System_StringArray.Length)
             {
-               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size + iterator.Length);
+               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size + local_Float_List_System_StringArray.Length);
             }
-            System.Array.Copy(iterator, 0, logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size, iterator.Length);
-            iterator_size += iterator.Length;
+            System.Array.Copy(local_Float_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size, local_Float_List_System_StringArray.Length);
+            iterator_size += local_Float_List_System_StringArray.Length;
          }
          logic_uScriptAct_ForEachListStringAuto_Driven_8 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_8, out logic_uScriptAct_ForEachListStringAuto_currentIndex_8);
          if (logic_uScriptAct_ForEachListStringAuto_Driven_8 == true)
@@ -869,15 +861,13 @@ public partial class SavePrefs : uScriptLogic
          }
 
          {
-            System.Array iterator;
             int iterator_size = 0;
-            iterator = local_Int_List_System_StringArray;
-            if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != iterator_size + iterator.Length)
+            if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != iterator_size + local_Int_List_System_StringArray.Length)
             {
-               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_29, iterator_size + iterator.Length);
+               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_29, iterator_size + local_Int_List_System_StringArray.Length);
             }
-            System.Array.Copy(iterator, 0, logic_uScriptAct_ForEachListStringAuto_List_29, iterator_size, iterator.Length);
-            iterator_size += iterator.Length;
+            System.Array.Copy(local_Int_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_29, iterator_size, local_Int_List_System_StringArray.Length);
+            iterator_size += local_Int_List_System_StringArray.Length;
          }
          logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_29.In(logic_uScriptAct_ForEachListStringAuto_List_29, out logic_uScriptAct_ForEachListStringAuto_Value_29, out logic_uScriptAct_ForEachListStringAuto_currentIndex_29);
          logic_uScriptAct_ForEachListStringAuto_Driven_29 = true;
