@@ -360,16 +360,16 @@ public partial class SavePrefs : uScriptLogic
          }
 
          {
-            int iterator_size = 0;
+            int index = 0;
             // The loop's list is resized to the exact length of the source array and then
             // overwritten, so it mirrors the current names on every entry. An empty source gives a
             // zero-length list.
-            if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != iterator_size + local_Int_List_System_StringArray.Length)
+            if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != index + local_Int_List_System_StringArray.Length)
             {
-               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size + local_Int_List_System_StringArray.Length);
+               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_4, index + local_Int_List_System_StringArray.Length);
             }
-            System.Array.Copy(local_Int_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size, local_Int_List_System_StringArray.Length);
-            iterator_size += local_Int_List_System_StringArray.Length;
+            System.Array.Copy(local_Int_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_4, index, local_Int_List_System_StringArray.Length);
+            index += local_Int_List_System_StringArray.Length;
          }
          logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.In(logic_uScriptAct_ForEachListStringAuto_List_4, out logic_uScriptAct_ForEachListStringAuto_Value_4, out logic_uScriptAct_ForEachListStringAuto_currentIndex_4);
          // This marks the loop as started so the driven path continues it on later updates.
@@ -399,16 +399,16 @@ public partial class SavePrefs : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          {
-            int iterator_size = 0;
+            int index = 0;
             // The list is refreshed again on each driven step, so changes to
             // local_Int_List_System_StringArray between steps are picked up before Driven
             // advances.
-            if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != iterator_size + local_Int_List_System_StringArray.Length)
+            if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != index + local_Int_List_System_StringArray.Length)
             {
-               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size + local_Int_List_System_StringArray.Length);
+               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_4, index + local_Int_List_System_StringArray.Length);
             }
-            System.Array.Copy(local_Int_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_4, iterator_size, local_Int_List_System_StringArray.Length);
-            iterator_size += local_Int_List_System_StringArray.Length;
+            System.Array.Copy(local_Int_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_4, index, local_Int_List_System_StringArray.Length);
+            index += local_Int_List_System_StringArray.Length;
          }
          // Driven returns false when the loop has nothing to deliver. In that case neither the
          // name nor the Done and Iteration branches are touched on this step.
@@ -513,13 +513,13 @@ public partial class SavePrefs : uScriptLogic
          }
 
          {
-            int iterator_size = 0;
-            if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != iterator_size + local_Float_List_System_StringArray.Length)
+            int index = 0;
+            if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != index + local_Float_List_System_StringArray.Length)
             {
-               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size + local_Float_List_System_StringArray.Length);
+               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_8, index + local_Float_List_System_StringArray.Length);
             }
-            System.Array.Copy(local_Float_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size, local_Float_List_System_StringArray.Length);
-            iterator_size += local_Float_List_System_StringArray.Length;
+            System.Array.Copy(local_Float_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_8, index, local_Float_List_System_StringArray.Length);
+            index += local_Float_List_System_StringArray.Length;
          }
          logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.In(logic_uScriptAct_ForEachListStringAuto_List_8, out logic_uScriptAct_ForEachListStringAuto_Value_8, out logic_uScriptAct_ForEachListStringAuto_currentIndex_8);
          logic_uScriptAct_ForEachListStringAuto_Driven_8 = true;
@@ -549,14 +549,14 @@ public partial class SavePrefs : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          {
-            int iterator_size = 0;
+            int index = 0;
             // Same refresh as in Relay_In_8, done before Driven reads the next float name.
-            if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != iterator_size + local_Float_List_System_StringArray.Length)
+            if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != index + local_Float_List_System_StringArray.Length)
             {
-               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size + local_Float_List_System_StringArray.Length);
+               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_8, index + local_Float_List_System_StringArray.Length);
             }
-            System.Array.Copy(local_Float_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_8, iterator_size, local_Float_List_System_StringArray.Length);
-            iterator_size += local_Float_List_System_StringArray.Length;
+            System.Array.Copy(local_Float_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_8, index, local_Float_List_System_StringArray.Length);
+            index += local_Float_List_System_StringArray.Length;
          }
          logic_uScriptAct_ForEachListStringAuto_Driven_8 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_8, out logic_uScriptAct_ForEachListStringAuto_currentIndex_8);
          if (logic_uScriptAct_ForEachListStringAuto_Driven_8 == true)
@@ -588,24 +588,24 @@ public partial class SavePrefs : uScriptLogic
          }
 
          {
-            int iterator_size = 0;
-            // With iterator_size at zero, the array grows only when it is empty. Slot 0 is then
+            int index = 0;
+            // With index at zero, the array grows only when it is empty. Slot 0 is then
             // overwritten with the current name, whatever the array's length.
-            if (logic_uScriptAct_Concatenate_A_9.Length <= iterator_size)
+            if (logic_uScriptAct_Concatenate_A_9.Length <= index)
             {
-               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_9, iterator_size + 1);
+               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_9, index + 1);
             }
-            logic_uScriptAct_Concatenate_A_9[iterator_size++] = local_1_System_String;
+            logic_uScriptAct_Concatenate_A_9[index++] = local_1_System_String;
          }
          {
-            int iterator_size = 0;
+            int index = 0;
             // Slot 0 of B always holds local_27_System_String, the shared part added to every key
             // built here.
-            if (logic_uScriptAct_Concatenate_B_9.Length <= iterator_size)
+            if (logic_uScriptAct_Concatenate_B_9.Length <= index)
             {
-               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_B_9, iterator_size + 1);
+               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_B_9, index + 1);
             }
-            logic_uScriptAct_Concatenate_B_9[iterator_size++] = local_27_System_String;
+            logic_uScriptAct_Concatenate_B_9[index++] = local_27_System_String;
          }
          // Both A and B are passed as object arrays along with the node's separator, and the
          // joined text comes back in Result.
@@ -634,20 +634,20 @@ public partial class SavePrefs : uScriptLogic
          }
 
          {
-            int iterator_size = 0;
-            if (logic_uScriptAct_Concatenate_A_12.Length <= iterator_size)
+            int index = 0;
+            if (logic_uScriptAct_Concatenate_A_12.Length <= index)
             {
-               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_12, iterator_size + 1);
+               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_12, index + 1);
             }
-            logic_uScriptAct_Concatenate_A_12[iterator_size++] = local_10_System_String;
+            logic_uScriptAct_Concatenate_A_12[index++] = local_10_System_String;
          }
          {
-            int iterator_size = 0;
-            if (logic_uScriptAct_Concatenate_B_12.Length <= iterator_size)
+            int index = 0;
+            if (logic_uScriptAct_Concatenate_B_12.Length <= index)
             {
-               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_B_12, iterator_size + 1);
+               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_B_12, index + 1);
             }
-            logic_uScriptAct_Concatenate_B_12[iterator_size++] = local_27_System_String;
+            logic_uScriptAct_Concatenate_B_12[index++] = local_27_System_String;
          }
          logic_uScriptAct_Concatenate_uScriptAct_Concatenate_12.In(logic_uScriptAct_Concatenate_A_12, logic_uScriptAct_Concatenate_B_12, logic_uScriptAct_Concatenate_Separator_12, out logic_uScriptAct_Concatenate_Result_12);
          // The combined key is held in local_14_System_String for Relay_In_2 to read.
@@ -795,20 +795,20 @@ public partial class SavePrefs : uScriptLogic
          }
 
          {
-            int iterator_size = 0;
-            if (logic_uScriptAct_Concatenate_A_23.Length <= iterator_size)
+            int index = 0;
+            if (logic_uScriptAct_Concatenate_A_23.Length <= index)
             {
-               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_23, iterator_size + 1);
+               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_23, index + 1);
             }
-            logic_uScriptAct_Concatenate_A_23[iterator_size++] = local_32_System_String;
+            logic_uScriptAct_Concatenate_A_23[index++] = local_32_System_String;
          }
          {
-            int iterator_size = 0;
-            if (logic_uScriptAct_Concatenate_B_23.Length <= iterator_size)
+            int index = 0;
+            if (logic_uScriptAct_Concatenate_B_23.Length <= index)
             {
-               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_B_23, iterator_size + 1);
+               System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_B_23, index + 1);
             }
-            logic_uScriptAct_Concatenate_B_23[iterator_size++] = local_27_System_String;
+            logic_uScriptAct_Concatenate_B_23[index++] = local_27_System_String;
          }
          logic_uScriptAct_Concatenate_uScriptAct_Concatenate_23.In(logic_uScriptAct_Concatenate_A_23, logic_uScriptAct_Concatenate_B_23, logic_uScriptAct_Concatenate_Separator_23, out logic_uScriptAct_Concatenate_Result_23);
          local_25_System_String = logic_uScriptAct_Concatenate_Result_23;
@@ -861,13 +861,13 @@ public partial class SavePrefs : uScriptLogic
          }
 
          {
-            int iterator_size = 0;
-            if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != iterator_size + local_Int_List_System_StringArray.Length)
+            int index = 0;
+            if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != index + local_Int_List_System_StringArray.Length)
             {
-               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_29, iterator_size + local_Int_List_System_StringArray.Length);
+               System.Array.Resize<System.String>(ref logic_uScriptAct_ForEachListStringAuto_List_29, index + local_Int_List_System_StringArray.Length);
             }
-            System.Array.Copy(local_Int_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_29, iterator_size, local_Int_List_System_StringArray.Length);
-            iterator_size += local_Int_List_System_StringArray.Length;
+            System.Array.Copy(local_Int_List_System_StringArray, 0, logic_uScriptAct_ForEachListStringAuto_List_29, index, local_Int_List_System_StringArray.Length);
+            index += local_Int_List_System_StringArray.Length;
          }
          logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_29.In(logic_uScriptAct_ForEachListStringAuto_List_29, out logic_uScriptAct_ForEachListStringAuto_Value_29, out logic_uScriptAct_ForEachListStringAuto_currentIndex_29);
          logic_uScriptAct_ForEachListStringAuto_Driven_29 = true;
