@@ -82,14 +82,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = local_Int_List_System_StringArray;
-                  if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != (stackCount + local_Int_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_4, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_4, stackCount + local_Int_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_4, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_4, stackCount, local_Int_List_System_StringArray.Length);
+                  stackCount += local_Int_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.In(logic_uScriptAct_ForEachListStringAuto_List_4, out logic_uScriptAct_ForEachListStringAuto_Value_4, out logic_uScriptAct_ForEachListStringAuto_currentIndex_4);
@@ -133,14 +131,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = local_Int_List_System_StringArray;
-                  if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != (stackCount + local_Int_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_4, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_4, stackCount + local_Int_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_4, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_4, stackCount, local_Int_List_System_StringArray.Length);
+                  stackCount += local_Int_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_Driven_4 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_4, out logic_uScriptAct_ForEachListStringAuto_currentIndex_4);
@@ -261,14 +257,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = local_Float_List_System_StringArray;
-                  if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != (stackCount + local_Float_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_8, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_8, stackCount + local_Float_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_8, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_8, stackCount, local_Float_List_System_StringArray.Length);
+                  stackCount += local_Float_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.In(logic_uScriptAct_ForEachListStringAuto_List_8, out logic_uScriptAct_ForEachListStringAuto_Value_8, out logic_uScriptAct_ForEachListStringAuto_currentIndex_8);
@@ -312,14 +306,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = local_Float_List_System_StringArray;
-                  if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != (stackCount + local_Float_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_8, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_8, stackCount + local_Float_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_8, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_8, stackCount, local_Float_List_System_StringArray.Length);
+                  stackCount += local_Float_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_Driven_8 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_8, out logic_uScriptAct_ForEachListStringAuto_currentIndex_8);
@@ -367,14 +359,13 @@ public partial class SavePrefsMenu : uScriptLogic
          {
             {
                var stackCount = 0;
-               var o = (object) local_1_System_String;
                {
                   if (logic_uScriptAct_Concatenate_A_9.Length <= stackCount)
                   {
                      Array.Resize(ref logic_uScriptAct_Concatenate_A_9, stackCount + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_A_9[stackCount++] = o;
+                  logic_uScriptAct_Concatenate_A_9[stackCount++] = local_1_System_String;
                }
                stackCount = 0;
                {
@@ -418,14 +409,13 @@ public partial class SavePrefsMenu : uScriptLogic
          {
             {
                var stackCount = 0;
-               var o = (object) local_10_System_String;
                {
                   if (logic_uScriptAct_Concatenate_A_12.Length <= stackCount)
                   {
                      Array.Resize(ref logic_uScriptAct_Concatenate_A_12, stackCount + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_A_12[stackCount++] = o;
+                  logic_uScriptAct_Concatenate_A_12[stackCount++] = local_10_System_String;
                }
                stackCount = 0;
                {
@@ -571,14 +561,13 @@ public partial class SavePrefsMenu : uScriptLogic
          {
             {
                var stackCount = 0;
-               var o = (object) local_32_System_String;
                {
                   if (logic_uScriptAct_Concatenate_A_23.Length <= stackCount)
                   {
                      Array.Resize(ref logic_uScriptAct_Concatenate_A_23, stackCount + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_A_23[stackCount++] = o;
+                  logic_uScriptAct_Concatenate_A_23[stackCount++] = local_32_System_String;
                }
                stackCount = 0;
                {
@@ -654,19 +643,17 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = local_Int_List_System_StringArray;
                   // The node's array is resized to exactly the source length and then overwritten,
                   // so it mirrors the source on every call. For example, a source of 3 names and a
                   // node array of 5 gives an array of 3, filled from index 0, with stackCount
                   // ending at 3. An empty source gives an empty array. A null source throws on
                   // .Length.
-                  if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != (stackCount + local_Int_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_29, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_29, stackCount + local_Int_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_29, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_29, stackCount, local_Int_List_System_StringArray.Length);
+                  stackCount += local_Int_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_29.In(logic_uScriptAct_ForEachListStringAuto_List_29, out logic_uScriptAct_ForEachListStringAuto_Value_29, out logic_uScriptAct_ForEachListStringAuto_currentIndex_29);
@@ -728,14 +715,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = local_Int_List_System_StringArray;
-                  if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != (stackCount + local_Int_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_29, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_29, stackCount + local_Int_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_29, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_29, stackCount, local_Int_List_System_StringArray.Length);
+                  stackCount += local_Int_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_Driven_29 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_29.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_29, out logic_uScriptAct_ForEachListStringAuto_currentIndex_29);
@@ -791,14 +776,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = local_Float_List_System_StringArray;
-                  if (logic_uScriptAct_ForEachListStringAuto_List_31.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_31.Length != (stackCount + local_Float_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_31, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_31, stackCount + local_Float_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_31, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_31, stackCount, local_Float_List_System_StringArray.Length);
+                  stackCount += local_Float_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_31.In(logic_uScriptAct_ForEachListStringAuto_List_31, out logic_uScriptAct_ForEachListStringAuto_Value_31, out logic_uScriptAct_ForEachListStringAuto_currentIndex_31);
@@ -846,14 +829,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = local_Float_List_System_StringArray;
-                  if (logic_uScriptAct_ForEachListStringAuto_List_31.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_31.Length != (stackCount + local_Float_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_31, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_31, stackCount + local_Float_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_31, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_31, stackCount, local_Float_List_System_StringArray.Length);
+                  stackCount += local_Float_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_Driven_31 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_31.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_31, out logic_uScriptAct_ForEachListStringAuto_currentIndex_31);
@@ -897,8 +878,6 @@ public partial class SavePrefsMenu : uScriptLogic
          {
             {
                var stackCount = 0;
-               // A holds objects, so the string is boxed as object. B takes the string directly.
-               var o = (object) local_24_System_String;
                {
                   // A grows to at least one element, and only slot 0 is replaced on each call.
                   // Starting from an empty array: length 0 becomes 1, slot 0 gets the value, and
@@ -908,7 +887,7 @@ public partial class SavePrefsMenu : uScriptLogic
                      Array.Resize(ref logic_uScriptAct_Concatenate_A_33, stackCount + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_A_33[stackCount++] = o;
+                  logic_uScriptAct_Concatenate_A_33[stackCount++] = local_24_System_String;
                }
                // The counter is reset so the B operand is also written at slot 0.
                stackCount = 0;
@@ -1051,14 +1030,13 @@ public partial class SavePrefsMenu : uScriptLogic
          {
             {
                var stackCount = 0;
-               var o = (object) local_149_System_String;
                {
                   if (logic_uScriptAct_Concatenate_A_38.Length <= stackCount)
                   {
                      Array.Resize(ref logic_uScriptAct_Concatenate_A_38, stackCount + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_A_38[stackCount++] = o;
+                  logic_uScriptAct_Concatenate_A_38[stackCount++] = local_149_System_String;
                }
                stackCount = 0;
                {
@@ -1128,14 +1106,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = local_43_System_StringArray;
-                  if (logic_uScriptAct_ForEachListStringAuto_List_42.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_42.Length != (stackCount + local_43_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_42, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_42, stackCount + local_43_System_StringArray.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_42, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(local_43_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_42, stackCount, local_43_System_StringArray.Length);
+                  stackCount += local_43_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_42.In(logic_uScriptAct_ForEachListStringAuto_List_42, out logic_uScriptAct_ForEachListStringAuto_Value_42, out logic_uScriptAct_ForEachListStringAuto_currentIndex_42);
@@ -1177,14 +1153,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = local_43_System_StringArray;
-                  if (logic_uScriptAct_ForEachListStringAuto_List_42.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_42.Length != (stackCount + local_43_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_42, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_42, stackCount + local_43_System_StringArray.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_42, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(local_43_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_42, stackCount, local_43_System_StringArray.Length);
+                  stackCount += local_43_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_Driven_42 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_42.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_42, out logic_uScriptAct_ForEachListStringAuto_currentIndex_42);
@@ -1227,14 +1201,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = Save_GUI_Objects;
-                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + Save_GUI_Objects.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + Save_GUI_Objects.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, Save_GUI_Objects.Length);
+                  stackCount += Save_GUI_Objects.Length;
                }
                // Every access mode receives the same index from local_46, even First, Last and
                // Random.
@@ -1277,14 +1249,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = Save_GUI_Objects;
-                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + Save_GUI_Objects.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + Save_GUI_Objects.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, Save_GUI_Objects.Length);
+                  stackCount += Save_GUI_Objects.Length;
                }
                logic_uScriptAct_AccessListGameObject_Index_45 = local_46_System_Int32;
                logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_Index_45, out logic_uScriptAct_AccessListGameObject_GameObj_45);
@@ -1322,14 +1292,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = Save_GUI_Objects;
-                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + Save_GUI_Objects.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + Save_GUI_Objects.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, Save_GUI_Objects.Length);
+                  stackCount += Save_GUI_Objects.Length;
                }
                logic_uScriptAct_AccessListGameObject_Index_45 = local_46_System_Int32;
                logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_Index_45, out logic_uScriptAct_AccessListGameObject_GameObj_45);
@@ -1371,14 +1339,12 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                var stackCount = 0;
                {
-                  System.Array vList;
-                  vList = Save_GUI_Objects;
-                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + vList.Length))
+                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + Save_GUI_Objects.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + vList.Length);
+                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + Save_GUI_Objects.Length);
                   }
-                  System.Array.Copy(vList, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, vList.Length);
-                  stackCount += vList.Length;
+                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, Save_GUI_Objects.Length);
+                  stackCount += Save_GUI_Objects.Length;
                }
                logic_uScriptAct_AccessListGameObject_Index_45 = local_46_System_Int32;
                logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_Index_45, out logic_uScriptAct_AccessListGameObject_GameObj_45);
