@@ -80,14 +80,14 @@ public partial class SavePrefsMenu : uScriptLogic
          uScriptDebug.Log("[Detox.ScriptEditor.LogicNode] Ints Set", uScriptDebug.Type.Debug);
          if (CheckDebugBreak("8f23857d-f9b8-4ff7-a920-e406fa96279f", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_4))) return;
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != (stackCount + local_Int_List_System_StringArray.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != (index + local_Int_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_4, stackCount + local_Int_List_System_StringArray.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_4, index + local_Int_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_4, stackCount, local_Int_List_System_StringArray.Length);
-                  stackCount += local_Int_List_System_StringArray.Length;
+                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_4, index, local_Int_List_System_StringArray.Length);
+                  index += local_Int_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.In(logic_uScriptAct_ForEachListStringAuto_List_4, out logic_uScriptAct_ForEachListStringAuto_Value_4, out logic_uScriptAct_ForEachListStringAuto_currentIndex_4);
@@ -129,14 +129,14 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != (stackCount + local_Int_List_System_StringArray.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_4.Length != (index + local_Int_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_4, stackCount + local_Int_List_System_StringArray.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_4, index + local_Int_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_4, stackCount, local_Int_List_System_StringArray.Length);
-                  stackCount += local_Int_List_System_StringArray.Length;
+                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_4, index, local_Int_List_System_StringArray.Length);
+                  index += local_Int_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_Driven_4 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_4.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_4, out logic_uScriptAct_ForEachListStringAuto_currentIndex_4);
@@ -255,14 +255,14 @@ public partial class SavePrefsMenu : uScriptLogic
          uScriptDebug.Log("[Detox.ScriptEditor.LogicNode] Preferences Set", uScriptDebug.Type.Debug);
          if (CheckDebugBreak("41459aff-bd23-4956-9dc1-0c0ff84fbefb", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_8))) return;
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != (stackCount + local_Float_List_System_StringArray.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != (index + local_Float_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_8, stackCount + local_Float_List_System_StringArray.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_8, index + local_Float_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_8, stackCount, local_Float_List_System_StringArray.Length);
-                  stackCount += local_Float_List_System_StringArray.Length;
+                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_8, index, local_Float_List_System_StringArray.Length);
+                  index += local_Float_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.In(logic_uScriptAct_ForEachListStringAuto_List_8, out logic_uScriptAct_ForEachListStringAuto_Value_8, out logic_uScriptAct_ForEachListStringAuto_currentIndex_8);
@@ -304,14 +304,14 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != (stackCount + local_Float_List_System_StringArray.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_8.Length != (index + local_Float_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_8, stackCount + local_Float_List_System_StringArray.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_8, index + local_Float_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_8, stackCount, local_Float_List_System_StringArray.Length);
-                  stackCount += local_Float_List_System_StringArray.Length;
+                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_8, index, local_Float_List_System_StringArray.Length);
+                  index += local_Float_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_Driven_8 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_8.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_8, out logic_uScriptAct_ForEachListStringAuto_currentIndex_8);
@@ -358,23 +358,23 @@ public partial class SavePrefsMenu : uScriptLogic
          if (CheckDebugBreak("0ba255e8-dc70-46d6-85a4-5b3c22c2fede", "Concatenate", new ContinueExecution(this.Relay_In_9))) return;
          {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_Concatenate_A_9.Length <= stackCount)
+                  if (logic_uScriptAct_Concatenate_A_9.Length <= index)
                   {
-                     Array.Resize(ref logic_uScriptAct_Concatenate_A_9, stackCount + 1);
+                     Array.Resize(ref logic_uScriptAct_Concatenate_A_9, index + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_A_9[stackCount++] = local_1_System_String;
+                  logic_uScriptAct_Concatenate_A_9[index++] = local_1_System_String;
                }
-               stackCount = 0;
+               index = 0;
                {
-                  if (logic_uScriptAct_Concatenate_B_9.Length <= stackCount)
+                  if (logic_uScriptAct_Concatenate_B_9.Length <= index)
                   {
-                     Array.Resize(ref logic_uScriptAct_Concatenate_B_9, stackCount + 1);
+                     Array.Resize(ref logic_uScriptAct_Concatenate_B_9, index + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_B_9[stackCount++] = local_27_System_String;
+                  logic_uScriptAct_Concatenate_B_9[index++] = local_27_System_String;
                }
                logic_uScriptAct_Concatenate_uScriptAct_Concatenate_9.In(logic_uScriptAct_Concatenate_A_9, logic_uScriptAct_Concatenate_B_9, logic_uScriptAct_Concatenate_Separator_9, out logic_uScriptAct_Concatenate_Result_9);
             }
@@ -408,23 +408,23 @@ public partial class SavePrefsMenu : uScriptLogic
          if (CheckDebugBreak("bbeebc8d-744f-462e-812f-a36c8b16e257", "Concatenate", new ContinueExecution(this.Relay_In_12))) return;
          {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_Concatenate_A_12.Length <= stackCount)
+                  if (logic_uScriptAct_Concatenate_A_12.Length <= index)
                   {
-                     Array.Resize(ref logic_uScriptAct_Concatenate_A_12, stackCount + 1);
+                     Array.Resize(ref logic_uScriptAct_Concatenate_A_12, index + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_A_12[stackCount++] = local_10_System_String;
+                  logic_uScriptAct_Concatenate_A_12[index++] = local_10_System_String;
                }
-               stackCount = 0;
+               index = 0;
                {
-                  if (logic_uScriptAct_Concatenate_B_12.Length <= stackCount)
+                  if (logic_uScriptAct_Concatenate_B_12.Length <= index)
                   {
-                     Array.Resize(ref logic_uScriptAct_Concatenate_B_12, stackCount + 1);
+                     Array.Resize(ref logic_uScriptAct_Concatenate_B_12, index + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_B_12[stackCount++] = local_27_System_String;
+                  logic_uScriptAct_Concatenate_B_12[index++] = local_27_System_String;
                }
                logic_uScriptAct_Concatenate_uScriptAct_Concatenate_12.In(logic_uScriptAct_Concatenate_A_12, logic_uScriptAct_Concatenate_B_12, logic_uScriptAct_Concatenate_Separator_12, out logic_uScriptAct_Concatenate_Result_12);
             }
@@ -560,23 +560,23 @@ public partial class SavePrefsMenu : uScriptLogic
          if (CheckDebugBreak("0457c6e2-0645-4091-a508-cc62b7862f4c", "Concatenate", new ContinueExecution(this.Relay_In_23))) return;
          {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_Concatenate_A_23.Length <= stackCount)
+                  if (logic_uScriptAct_Concatenate_A_23.Length <= index)
                   {
-                     Array.Resize(ref logic_uScriptAct_Concatenate_A_23, stackCount + 1);
+                     Array.Resize(ref logic_uScriptAct_Concatenate_A_23, index + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_A_23[stackCount++] = local_32_System_String;
+                  logic_uScriptAct_Concatenate_A_23[index++] = local_32_System_String;
                }
-               stackCount = 0;
+               index = 0;
                {
-                  if (logic_uScriptAct_Concatenate_B_23.Length <= stackCount)
+                  if (logic_uScriptAct_Concatenate_B_23.Length <= index)
                   {
-                     Array.Resize(ref logic_uScriptAct_Concatenate_B_23, stackCount + 1);
+                     Array.Resize(ref logic_uScriptAct_Concatenate_B_23, index + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_B_23[stackCount++] = local_27_System_String;
+                  logic_uScriptAct_Concatenate_B_23[index++] = local_27_System_String;
                }
                logic_uScriptAct_Concatenate_uScriptAct_Concatenate_23.In(logic_uScriptAct_Concatenate_A_23, logic_uScriptAct_Concatenate_B_23, logic_uScriptAct_Concatenate_Separator_23, out logic_uScriptAct_Concatenate_Result_23);
             }
@@ -641,19 +641,19 @@ public partial class SavePrefsMenu : uScriptLogic
          // can resume here.
          if (CheckDebugBreak("ae1f070e-60df-4e50-9e01-8c66cbefd463", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_29))) return;
             {
-               var stackCount = 0;
+               var index = 0;
                {
                   // The node's array is resized to exactly the source length and then overwritten,
                   // so it mirrors the source on every call. For example, a source of 3 names and a
-                  // node array of 5 gives an array of 3, filled from index 0, with stackCount
+                  // node array of 5 gives an array of 3, filled from index 0, with index
                   // ending at 3. An empty source gives an empty array. A null source throws on
                   // .Length.
-                  if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != (stackCount + local_Int_List_System_StringArray.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != (index + local_Int_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_29, stackCount + local_Int_List_System_StringArray.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_29, index + local_Int_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_29, stackCount, local_Int_List_System_StringArray.Length);
-                  stackCount += local_Int_List_System_StringArray.Length;
+                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_29, index, local_Int_List_System_StringArray.Length);
+                  index += local_Int_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_29.In(logic_uScriptAct_ForEachListStringAuto_List_29, out logic_uScriptAct_ForEachListStringAuto_Value_29, out logic_uScriptAct_ForEachListStringAuto_currentIndex_29);
@@ -713,14 +713,14 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != (stackCount + local_Int_List_System_StringArray.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_29.Length != (index + local_Int_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_29, stackCount + local_Int_List_System_StringArray.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_29, index + local_Int_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_29, stackCount, local_Int_List_System_StringArray.Length);
-                  stackCount += local_Int_List_System_StringArray.Length;
+                  System.Array.Copy(local_Int_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_29, index, local_Int_List_System_StringArray.Length);
+                  index += local_Int_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_Driven_29 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_29.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_29, out logic_uScriptAct_ForEachListStringAuto_currentIndex_29);
@@ -774,14 +774,14 @@ public partial class SavePrefsMenu : uScriptLogic
       {
          if (CheckDebugBreak("73ce633d-3a19-44d9-8ed0-5dcf6cfa20cc", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_31))) return;
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_ForEachListStringAuto_List_31.Length != (stackCount + local_Float_List_System_StringArray.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_31.Length != (index + local_Float_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_31, stackCount + local_Float_List_System_StringArray.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_31, index + local_Float_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_31, stackCount, local_Float_List_System_StringArray.Length);
-                  stackCount += local_Float_List_System_StringArray.Length;
+                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_31, index, local_Float_List_System_StringArray.Length);
+                  index += local_Float_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_31.In(logic_uScriptAct_ForEachListStringAuto_List_31, out logic_uScriptAct_ForEachListStringAuto_Value_31, out logic_uScriptAct_ForEachListStringAuto_currentIndex_31);
@@ -827,14 +827,14 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_ForEachListStringAuto_List_31.Length != (stackCount + local_Float_List_System_StringArray.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_31.Length != (index + local_Float_List_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_31, stackCount + local_Float_List_System_StringArray.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_31, index + local_Float_List_System_StringArray.Length);
                   }
-                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_31, stackCount, local_Float_List_System_StringArray.Length);
-                  stackCount += local_Float_List_System_StringArray.Length;
+                  System.Array.Copy(local_Float_List_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_31, index, local_Float_List_System_StringArray.Length);
+                  index += local_Float_List_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_Driven_31 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_31.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_31, out logic_uScriptAct_ForEachListStringAuto_currentIndex_31);
@@ -877,29 +877,29 @@ public partial class SavePrefsMenu : uScriptLogic
          if (CheckDebugBreak("899234f3-014e-4196-abc3-4953d3a458dd", "Concatenate", new ContinueExecution(this.Relay_In_33))) return;
          {
             {
-               var stackCount = 0;
+               var index = 0;
                {
                   // A grows to at least one element, and only slot 0 is replaced on each call.
                   // Starting from an empty array: length 0 becomes 1, slot 0 gets the value, and
-                  // stackCount becomes 1.
-                  if (logic_uScriptAct_Concatenate_A_33.Length <= stackCount)
+                  // index becomes 1.
+                  if (logic_uScriptAct_Concatenate_A_33.Length <= index)
                   {
-                     Array.Resize(ref logic_uScriptAct_Concatenate_A_33, stackCount + 1);
+                     Array.Resize(ref logic_uScriptAct_Concatenate_A_33, index + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_A_33[stackCount++] = local_24_System_String;
+                  logic_uScriptAct_Concatenate_A_33[index++] = local_24_System_String;
                }
                // The counter is reset so the B operand is also written at slot 0.
-               stackCount = 0;
+               index = 0;
                {
-                  if (logic_uScriptAct_Concatenate_B_33.Length <= stackCount)
+                  if (logic_uScriptAct_Concatenate_B_33.Length <= index)
                   {
-                     Array.Resize(ref logic_uScriptAct_Concatenate_B_33, stackCount + 1);
+                     Array.Resize(ref logic_uScriptAct_Concatenate_B_33, index + 1);
                   }
                   
                   // local_27 is set by Relay_In_49 or Relay_In_51. Whichever ran last decides the
                   // suffix used here.
-                  logic_uScriptAct_Concatenate_B_33[stackCount++] = local_27_System_String;
+                  logic_uScriptAct_Concatenate_B_33[index++] = local_27_System_String;
                }
                logic_uScriptAct_Concatenate_uScriptAct_Concatenate_33.In(logic_uScriptAct_Concatenate_A_33, logic_uScriptAct_Concatenate_B_33, logic_uScriptAct_Concatenate_Separator_33, out logic_uScriptAct_Concatenate_Result_33);
             }
@@ -1029,23 +1029,23 @@ public partial class SavePrefsMenu : uScriptLogic
          if (CheckDebugBreak("df41a2b8-02b9-4654-b18d-251856d665d0", "Concatenate", new ContinueExecution(this.Relay_In_38))) return;
          {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_Concatenate_A_38.Length <= stackCount)
+                  if (logic_uScriptAct_Concatenate_A_38.Length <= index)
                   {
-                     Array.Resize(ref logic_uScriptAct_Concatenate_A_38, stackCount + 1);
+                     Array.Resize(ref logic_uScriptAct_Concatenate_A_38, index + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_A_38[stackCount++] = local_149_System_String;
+                  logic_uScriptAct_Concatenate_A_38[index++] = local_149_System_String;
                }
-               stackCount = 0;
+               index = 0;
                {
-                  if (logic_uScriptAct_Concatenate_B_38.Length <= stackCount)
+                  if (logic_uScriptAct_Concatenate_B_38.Length <= index)
                   {
-                     Array.Resize(ref logic_uScriptAct_Concatenate_B_38, stackCount + 1);
+                     Array.Resize(ref logic_uScriptAct_Concatenate_B_38, index + 1);
                   }
                   
-                  logic_uScriptAct_Concatenate_B_38[stackCount++] = local_39_System_String;
+                  logic_uScriptAct_Concatenate_B_38[index++] = local_39_System_String;
                }
                logic_uScriptAct_Concatenate_uScriptAct_Concatenate_38.In(logic_uScriptAct_Concatenate_A_38, logic_uScriptAct_Concatenate_B_38, logic_uScriptAct_Concatenate_Separator_38, out logic_uScriptAct_Concatenate_Result_38);
             }
@@ -1104,14 +1104,14 @@ public partial class SavePrefsMenu : uScriptLogic
       {
          if (CheckDebugBreak("1272ae45-880c-4a3b-96b3-ee7e2d359499", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_42))) return;
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_ForEachListStringAuto_List_42.Length != (stackCount + local_43_System_StringArray.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_42.Length != (index + local_43_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_42, stackCount + local_43_System_StringArray.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_42, index + local_43_System_StringArray.Length);
                   }
-                  System.Array.Copy(local_43_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_42, stackCount, local_43_System_StringArray.Length);
-                  stackCount += local_43_System_StringArray.Length;
+                  System.Array.Copy(local_43_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_42, index, local_43_System_StringArray.Length);
+                  index += local_43_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_42.In(logic_uScriptAct_ForEachListStringAuto_List_42, out logic_uScriptAct_ForEachListStringAuto_Value_42, out logic_uScriptAct_ForEachListStringAuto_currentIndex_42);
@@ -1151,14 +1151,14 @@ public partial class SavePrefsMenu : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_ForEachListStringAuto_List_42.Length != (stackCount + local_43_System_StringArray.Length))
+                  if (logic_uScriptAct_ForEachListStringAuto_List_42.Length != (index + local_43_System_StringArray.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_42, stackCount + local_43_System_StringArray.Length);
+                     System.Array.Resize(ref logic_uScriptAct_ForEachListStringAuto_List_42, index + local_43_System_StringArray.Length);
                   }
-                  System.Array.Copy(local_43_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_42, stackCount, local_43_System_StringArray.Length);
-                  stackCount += local_43_System_StringArray.Length;
+                  System.Array.Copy(local_43_System_StringArray, 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_42, index, local_43_System_StringArray.Length);
+                  index += local_43_System_StringArray.Length;
                }
                // Get the next item in the list.
                logic_uScriptAct_ForEachListStringAuto_Driven_42 = logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_42.Driven(out logic_uScriptAct_ForEachListStringAuto_Value_42, out logic_uScriptAct_ForEachListStringAuto_currentIndex_42);
@@ -1199,14 +1199,14 @@ public partial class SavePrefsMenu : uScriptLogic
          if (CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_First_45))) return;
          {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + Save_GUI_Objects.Length))
+                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (index + Save_GUI_Objects.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + Save_GUI_Objects.Length);
+                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + Save_GUI_Objects.Length);
                   }
-                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, Save_GUI_Objects.Length);
-                  stackCount += Save_GUI_Objects.Length;
+                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, Save_GUI_Objects.Length);
+                  index += Save_GUI_Objects.Length;
                }
                // Every access mode receives the same index from local_46, even First, Last and
                // Random.
@@ -1247,14 +1247,14 @@ public partial class SavePrefsMenu : uScriptLogic
          if (CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_Last_45))) return;
          {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + Save_GUI_Objects.Length))
+                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (index + Save_GUI_Objects.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + Save_GUI_Objects.Length);
+                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + Save_GUI_Objects.Length);
                   }
-                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, Save_GUI_Objects.Length);
-                  stackCount += Save_GUI_Objects.Length;
+                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, Save_GUI_Objects.Length);
+                  index += Save_GUI_Objects.Length;
                }
                logic_uScriptAct_AccessListGameObject_Index_45 = local_46_System_Int32;
                logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_Index_45, out logic_uScriptAct_AccessListGameObject_GameObj_45);
@@ -1290,14 +1290,14 @@ public partial class SavePrefsMenu : uScriptLogic
          if (CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_Random_45))) return;
          {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + Save_GUI_Objects.Length))
+                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (index + Save_GUI_Objects.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + Save_GUI_Objects.Length);
+                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + Save_GUI_Objects.Length);
                   }
-                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, Save_GUI_Objects.Length);
-                  stackCount += Save_GUI_Objects.Length;
+                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, Save_GUI_Objects.Length);
+                  index += Save_GUI_Objects.Length;
                }
                logic_uScriptAct_AccessListGameObject_Index_45 = local_46_System_Int32;
                logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_Index_45, out logic_uScriptAct_AccessListGameObject_GameObj_45);
@@ -1337,14 +1337,14 @@ public partial class SavePrefsMenu : uScriptLogic
          if (CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_AtIndex_45))) return;
          {
             {
-               var stackCount = 0;
+               var index = 0;
                {
-                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (stackCount + Save_GUI_Objects.Length))
+                  if (logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != (index + Save_GUI_Objects.Length))
                   {
-                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount + Save_GUI_Objects.Length);
+                     System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + Save_GUI_Objects.Length);
                   }
-                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, stackCount, Save_GUI_Objects.Length);
-                  stackCount += Save_GUI_Objects.Length;
+                  System.Array.Copy(Save_GUI_Objects, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, Save_GUI_Objects.Length);
+                  index += Save_GUI_Objects.Length;
                }
                logic_uScriptAct_AccessListGameObject_Index_45 = local_46_System_Int32;
                logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_Index_45, out logic_uScriptAct_AccessListGameObject_GameObj_45);
