@@ -391,9 +391,9 @@ public partial class Orbit3 : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount ) {
             if (CheckDebugBreak("7d2553db-cb00-4a2c-bcf1-74edc2a06506","Toggle_Component", new ContinueExecution(Relay_TurnOn_107))) return;
 
-            // index_107 restarts at 0 on every call, so the target list is refilled from the front
+            // index restarts at 0 on every call, so the target list is refilled from the front
             // each time.
-            int index_107 = 0;
+            int index = 0;
             
             // Same rebinding as in Relay_In_106. Each Toggle_Component entry point repeats it, so
             // whichever runs first binds the handlers.
@@ -455,12 +455,12 @@ public partial class Orbit3 : uScriptLogic
                 }
             }
             
-            // Grow the target array only when it is empty. index_107 is 0 here, so slot 0 is
+            // Grow the target array only when it is empty. index is 0 here, so slot 0 is
             // always overwritten with Orbit_Object and any later slots keep what they held.
             // Example: a length-0 array becomes length 1 holding only Orbit_Object. A length-3
             // array has only entry 0 replaced, and all three entries are passed to TurnOn.
-            if (logic_uScriptAct_ToggleComponent_Target_107.Length <= index_107) { Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_107, index_107 + 1); }
-            logic_uScriptAct_ToggleComponent_Target_107[index_107++] = Orbit_Object;
+            if (logic_uScriptAct_ToggleComponent_Target_107.Length <= index) { Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_107, index + 1); }
+            logic_uScriptAct_ToggleComponent_Target_107[index++] = Orbit_Object;
             
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_107.TurnOn(logic_uScriptAct_ToggleComponent_Target_107, logic_uScriptAct_ToggleComponent_ComponentName_107);
             // Continue to the delay only when the node reports Out, then return at once.
@@ -483,8 +483,8 @@ public partial class Orbit3 : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount ) {
             if (CheckDebugBreak("7d2553db-cb00-4a2c-bcf1-74edc2a06506","Toggle_Component", new ContinueExecution(Relay_TurnOff_107))) return;
 
-            // index_107 restarts at 0, so only slot 0 of the shared target array is written below.
-            int index_107 = 0;
+            // index restarts at 0, so only slot 0 of the shared target array is written below.
+            int index = 0;
             
             // Same rebinding as in Relay_In_106, repeated so this entry point binds the handlers
             // if it runs first.
@@ -548,8 +548,8 @@ public partial class Orbit3 : uScriptLogic
             
             // Same fill as in Relay_TurnOn_107: slot 0 becomes Orbit_Object, and later slots are
             // passed on unchanged.
-            if (logic_uScriptAct_ToggleComponent_Target_107.Length <= index_107) { Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_107, index_107 + 1); }
-            logic_uScriptAct_ToggleComponent_Target_107[index_107++] = Orbit_Object;
+            if (logic_uScriptAct_ToggleComponent_Target_107.Length <= index) { Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_107, index + 1); }
+            logic_uScriptAct_ToggleComponent_Target_107[index++] = Orbit_Object;
             
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_107.TurnOff(logic_uScriptAct_ToggleComponent_Target_107, logic_uScriptAct_ToggleComponent_ComponentName_107);
             // Continue to the delay only when the node reports Out, then return at once.
@@ -572,7 +572,7 @@ public partial class Orbit3 : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount ) {
             if (CheckDebugBreak("7d2553db-cb00-4a2c-bcf1-74edc2a06506","Toggle_Component", new ContinueExecution(Relay_Toggle_107))) return;
 
-            int index_107 = 0;
+            int index = 0;
             
             // Same rebinding as in Relay_In_106, repeated so this entry point binds the handlers
             // if it runs first.
@@ -636,8 +636,8 @@ public partial class Orbit3 : uScriptLogic
             
             // Same fill as in Relay_TurnOn_107: slot 0 becomes Orbit_Object, and later slots are
             // passed on unchanged.
-            if (logic_uScriptAct_ToggleComponent_Target_107.Length <= index_107) { Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_107, index_107 + 1); }
-            logic_uScriptAct_ToggleComponent_Target_107[index_107++] = Orbit_Object;
+            if (logic_uScriptAct_ToggleComponent_Target_107.Length <= index) { Array.Resize<GameObject>(ref logic_uScriptAct_ToggleComponent_Target_107, index + 1); }
+            logic_uScriptAct_ToggleComponent_Target_107[index++] = Orbit_Object;
             
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_107.Toggle(logic_uScriptAct_ToggleComponent_Target_107, logic_uScriptAct_ToggleComponent_ComponentName_107);
             // Continue to the delay only when the node reports Out, then return at once.

@@ -58,7 +58,7 @@ public partial class Orbit3 : uScriptLogic {
             if (CheckDebugBreak("6ba7c167-7fcf-439f-bc6d-e372e918c323", "Destroy", new ContinueExecution(Relay_In_109))) {
                 return;
             }
-            int index2 = 0;
+            int index = 0;
             // local_110 has no event components, so a change only updates the remembered previous
             // value; nothing is subscribed or removed.
             if ((local_110_UnityEngine_GameObject_previous!=local_110_UnityEngine_GameObject||m_RegisteredForEvents==false)) {
@@ -66,10 +66,10 @@ public partial class Orbit3 : uScriptLogic {
             }
             // The index starts at 0, so this only grows an empty array to one slot, and slot 0 is
             // then overwritten on every call.
-            if (logic_uScriptAct_Destroy_Target_109.Length<=index2) {
-                Array.Resize(ref logic_uScriptAct_Destroy_Target_109, index2 + 1);
+            if (logic_uScriptAct_Destroy_Target_109.Length<=index) {
+                Array.Resize(ref logic_uScriptAct_Destroy_Target_109, index + 1);
             }
-            logic_uScriptAct_Destroy_Target_109[index2++] = local_110_UnityEngine_GameObject;
+            logic_uScriptAct_Destroy_Target_109[index++] = local_110_UnityEngine_GameObject;
             // Relay_In_111 runs at once only if this destroy reports ObjectsDestroyed. Otherwise
             // only Relay_WaitOneTick_109 can carry on to it.
             logic_uScriptAct_Destroy_uScriptAct_Destroy_109.In(logic_uScriptAct_Destroy_Target_109, logic_uScriptAct_Destroy_DelayTime_109);
@@ -90,14 +90,14 @@ public partial class Orbit3 : uScriptLogic {
     /// </summary>
     void Relay_WaitOneTick_109() {
         if (relayCallCount++ < MaxRelayCallCount) {
-            int index3 = 0;
+            int index = 0;
             if ((local_110_UnityEngine_GameObject_previous!=local_110_UnityEngine_GameObject||m_RegisteredForEvents==false)) {
                 local_110_UnityEngine_GameObject_previous=local_110_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_Destroy_Target_109.Length<=index3) {
-                Array.Resize(ref logic_uScriptAct_Destroy_Target_109, index3 + 1);
+            if (logic_uScriptAct_Destroy_Target_109.Length<=index) {
+                Array.Resize(ref logic_uScriptAct_Destroy_Target_109, index + 1);
             }
-            logic_uScriptAct_Destroy_Target_109[index3++] = local_110_UnityEngine_GameObject;
+            logic_uScriptAct_Destroy_Target_109[index++] = local_110_UnityEngine_GameObject;
             logic_uScriptAct_Destroy_WaitOneTick_109 = logic_uScriptAct_Destroy_uScriptAct_Destroy_109.WaitOneTick();
             // Moving on to destroy Orbit_Object needs both WaitOneTick() and ObjectsDestroyed to
             // be true.
@@ -121,7 +121,7 @@ public partial class Orbit3 : uScriptLogic {
             if (CheckDebugBreak("1482a7e4-d9d8-4af0-8a7d-a3da061bb590", "Destroy", new ContinueExecution(Relay_In_111))) {
                 return;
             }
-            int index4 = 0;
+            int index = 0;
             // When Orbit_Object has changed, or events are not yet registered, the handlers move.
             // They are removed from the components on the old object first, then added to the new
             // one. Doing the removal before Orbit_Object_previous is overwritten keeps the old
@@ -187,11 +187,11 @@ public partial class Orbit3 : uScriptLogic {
                     }
                 }
             }
-            if (logic_uScriptAct_Destroy_Target_111.Length<=index4) {
-                Array.Resize(ref logic_uScriptAct_Destroy_Target_111, index4 + 1);
+            if (logic_uScriptAct_Destroy_Target_111.Length<=index) {
+                Array.Resize(ref logic_uScriptAct_Destroy_Target_111, index + 1);
             }
             // As with the first destroy, only slot 0 is filled, here with Orbit_Object.
-            logic_uScriptAct_Destroy_Target_111[index4++] = Orbit_Object;
+            logic_uScriptAct_Destroy_Target_111[index++] = Orbit_Object;
             logic_uScriptAct_Destroy_uScriptAct_Destroy_111.In(logic_uScriptAct_Destroy_Target_111, logic_uScriptAct_Destroy_DelayTime_111);
             // The flag is set true after In, as with the first destroy. Relay_WaitOneTick_111
             // later replaces it with the result of WaitOneTick().
@@ -204,7 +204,7 @@ public partial class Orbit3 : uScriptLogic {
     
     void Relay_WaitOneTick_111() {
         if (relayCallCount++ < MaxRelayCallCount) {
-            int index5 = 0;
+            int index = 0;
             if ((Orbit_Object_previous!=Orbit_Object||m_RegisteredForEvents==false)) {
                 if (null!=Orbit_Object_previous) {
                     uScript_Global instance_74;
@@ -261,10 +261,10 @@ public partial class Orbit3 : uScriptLogic {
                     }
                 }
             }
-            if (logic_uScriptAct_Destroy_Target_111.Length<=index5) {
-                Array.Resize(ref logic_uScriptAct_Destroy_Target_111, index5 + 1);
+            if (logic_uScriptAct_Destroy_Target_111.Length<=index) {
+                Array.Resize(ref logic_uScriptAct_Destroy_Target_111, index + 1);
             }
-            logic_uScriptAct_Destroy_Target_111[index5++] = Orbit_Object;
+            logic_uScriptAct_Destroy_Target_111[index++] = Orbit_Object;
             logic_uScriptAct_Destroy_WaitOneTick_111 = logic_uScriptAct_Destroy_uScriptAct_Destroy_111.WaitOneTick();
             // No node follows the second destroy, so this result is only stored in the flag.
             if (logic_uScriptAct_Destroy_WaitOneTick_111 == true) {
