@@ -11,14 +11,14 @@ public partial class GUITabs : uScriptLogic
     /// </summary>
     private Color property_color_Detox_ScriptEditor_Parameter_color_50_Get_Refresh()
     {
-        GUITexture __v = null;
+        GUITexture component = null;
         if (tab_back != null)
         {
-            __v = tab_back.GetComponent<GUITexture>();
+            component = tab_back.GetComponent<GUITexture>();
         }
-        if (null != __v)
+        if (null != component)
         {
-            return __v.color;
+            return component.color;
         }
         return Color.black;
     }
@@ -29,14 +29,14 @@ public partial class GUITabs : uScriptLogic
     /// </summary>
     private void property_color_Detox_ScriptEditor_Parameter_color_50_Set_Refresh()
     {
-        GUITexture __v = null;
+        GUITexture component = null;
         if (tab_back != null)
         {
-            __v = tab_back.GetComponent<GUITexture>();
+            component = tab_back.GetComponent<GUITexture>();
         }
-        if (null != __v)
+        if (null != component)
         {
-            __v.color = property_color_Detox_ScriptEditor_Parameter_color_50;
+            component.color = property_color_Detox_ScriptEditor_Parameter_color_50;
         }
     }
 

@@ -412,7 +412,7 @@ public partial class GUITabs : uScriptLogic
 
         // The target index starts at 0 on every call, so only slot 0 is written and it always
         // holds X.
-        int index_15 = 0;
+        int index = 0;
             /* Parameter Assignments */
             if ( X_previous != X || false == m_RegisteredForEvents )
             {   
@@ -460,11 +460,11 @@ public partial class GUITabs : uScriptLogic
             }
             // An empty target array, of length 0, is grown to length 1 before slot 0 is written.
             // An array that is already long enough keeps its length.
-            if (logic_uScriptAct_SetGameObjectPosition_Target_15.Length <= index_15)
+            if (logic_uScriptAct_SetGameObjectPosition_Target_15.Length <= index)
             {
-                Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_15, index_15 + 1);
+                Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_15, index + 1);
             }
-            logic_uScriptAct_SetGameObjectPosition_Target_15[index_15++] = X;
+            logic_uScriptAct_SetGameObjectPosition_Target_15[index++] = X;
             // The position comes from the panel interpolation. If neither node 11 nor node 14 has
             // run yet, X is sent to whatever local_12 already holds.
             logic_uScriptAct_SetGameObjectPosition_Position_15 = local_12_UnityEngine_Vector3;

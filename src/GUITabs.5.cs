@@ -295,21 +295,21 @@ public partial class GUITabs : uScriptLogic
       // Applies Collider_Scale to every object in Other_Button_Colliders, then continues to
       // Relay_In_41.
       if (CheckDebugBreak("8468abaa-b742-4dc4-85fa-6718239f1ed1", "Set_Scale", new ContinueExecution(this.Relay_In_31))) return;
-      Array test_0;
-      int index_0 = 0;
+      Array values;
+      int index = 0;
       {
-        test_0 = (Array)(Other_Button_Colliders);
+        values = (Array)(Other_Button_Colliders);
         // The target array is resized to exactly the collider count, so it shrinks as well as
         // grows. For example, 3 colliders after 5 leaves 3 targets, not 5 with stale entries. With
         // an empty list the node receives zero targets.
-        if ( logic_uScriptAct_SetGameObjectScale_Target_31.Length != index_0+test_0.Length )
+        if ( logic_uScriptAct_SetGameObjectScale_Target_31.Length != index+values.Length )
         {
-          Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_31, index_0+test_0.Length);
+          Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_31, index+values.Length);
         }
         // The copy is rebuilt on every call, so changes to Other_Button_Colliders between calls
         // are picked up.
-        Array.Copy(test_0, 0, logic_uScriptAct_SetGameObjectScale_Target_31, index_0, test_0.Length);
-        index_0 += test_0.Length;
+        Array.Copy(values, 0, logic_uScriptAct_SetGameObjectScale_Target_31, index, values.Length);
+        index += values.Length;
       }
       logic_uScriptAct_SetGameObjectScale_Scale_31 = Collider_Scale;
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_31.In(logic_uScriptAct_SetGameObjectScale_Target_31, logic_uScriptAct_SetGameObjectScale_Scale_31);
@@ -333,16 +333,16 @@ public partial class GUITabs : uScriptLogic
       // Collider_Scale. This is how the two nodes give the other buttons' click areas different
       // sizes. It continues to Relay_In_43.
       if (CheckDebugBreak("65a76d61-2502-4678-990a-decc3b2fb6c3", "Set_Scale", new ContinueExecution(this.Relay_In_32))) return;
-      Array test_0;
-      int index_0 = 0;
+      Array values;
+      int index = 0;
       {
-        test_0 = (Array)(Other_Button_Colliders);
-        if ( logic_uScriptAct_SetGameObjectScale_Target_32.Length != index_0+test_0.Length )
+        values = (Array)(Other_Button_Colliders);
+        if ( logic_uScriptAct_SetGameObjectScale_Target_32.Length != index+values.Length )
         {
-          Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_32, index_0+test_0.Length);
+          Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_32, index+values.Length);
         }
-        Array.Copy(test_0, 0, logic_uScriptAct_SetGameObjectScale_Target_32, index_0, test_0.Length);
-        index_0 += test_0.Length;
+        Array.Copy(values, 0, logic_uScriptAct_SetGameObjectScale_Target_32, index, values.Length);
+        index += values.Length;
       }
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_32.In(logic_uScriptAct_SetGameObjectScale_Target_32, logic_uScriptAct_SetGameObjectScale_Scale_32);
       bool test_1 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_32.Out;

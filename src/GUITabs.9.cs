@@ -290,7 +290,7 @@ public partial class GUITabs : uScriptLogic
          }
          // The target array is refilled from index 0 on each call. The array only grows, to a
          // length of at least 1, so the In call sees the current Name_GUI.
-         int int_Index_0 = 0;
+         int index = 0;
          // Name_GUI_previous is tracked the same way as objects with event handlers. This object
          // has no handlers to move, so only the cached reference is updated.
          if ((Name_GUI_previous as UnityEngine.Object) != (Name_GUI as UnityEngine.Object) || (m_RegisteredForEvents == false))
@@ -299,11 +299,11 @@ public partial class GUITabs : uScriptLogic
          }
          // Array.Resize keeps existing entries and adds a slot only when the array is empty. After
          // that, every call just overwrites element 0.
-         if (logic_uScriptAct_SetGameObjectPosition_Target_98.Length <= int_Index_0)
+         if (logic_uScriptAct_SetGameObjectPosition_Target_98.Length <= index)
          {
-            Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_98, int_Index_0 + 1);
+            Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_98, index + 1);
          }
-         logic_uScriptAct_SetGameObjectPosition_Target_98[int_Index_0++] = Name_GUI;
+         logic_uScriptAct_SetGameObjectPosition_Target_98[index++] = Name_GUI;
          // local_92 has to be written by an interpolator before this relay runs. Otherwise the
          // position set is whatever value local_92 still holds from before.
          this.logic_uScriptAct_SetGameObjectPosition_Position_98 = this.local_92_UnityEngine_Vector3;
@@ -330,16 +330,16 @@ public partial class GUITabs : uScriptLogic
          {
             return;
          }
-         int int_Index_0 = 0;
+         int index = 0;
          if ((Name_GUI_previous as UnityEngine.Object) != (Name_GUI as UnityEngine.Object) || (m_RegisteredForEvents == false))
          {
             Name_GUI_previous = Name_GUI;
          }
-         if (logic_uScriptAct_SetGameObjectPosition_Target_99.Length <= int_Index_0)
+         if (logic_uScriptAct_SetGameObjectPosition_Target_99.Length <= index)
          {
-            Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_99, int_Index_0 + 1);
+            Array.Resize(ref logic_uScriptAct_SetGameObjectPosition_Target_99, index + 1);
          }
-         logic_uScriptAct_SetGameObjectPosition_Target_99[int_Index_0++] = Name_GUI;
+         logic_uScriptAct_SetGameObjectPosition_Target_99[index++] = Name_GUI;
          // NameGUI_Start is used directly, not local_92, so the final position does not depend on
          // the last frame's interpolation result.
          this.logic_uScriptAct_SetGameObjectPosition_Position_99 = this.NameGUI_Start;
@@ -399,17 +399,17 @@ public partial class GUITabs : uScriptLogic
          {
             return;
          }
-         int int_Index_0 = 0;
+         int index = 0;
          if ((local_103_UnityEngine_GameObject_previous as UnityEngine.Object) != (local_103_UnityEngine_GameObject as UnityEngine.Object) || (m_RegisteredForEvents == false))
          {
             local_103_UnityEngine_GameObject_previous = local_103_UnityEngine_GameObject;
          }
-         if (logic_uScriptAct_SetGameObjectScale_Target_102.Length <= int_Index_0)
+         if (logic_uScriptAct_SetGameObjectScale_Target_102.Length <= index)
          {
-            Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_102, int_Index_0 + 1);
+            Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_102, index + 1);
          }
          // Element 0 always holds the current local_103, even if that is null.
-         logic_uScriptAct_SetGameObjectScale_Target_102[int_Index_0++] = local_103_UnityEngine_GameObject;
+         logic_uScriptAct_SetGameObjectScale_Target_102[index++] = local_103_UnityEngine_GameObject;
          this.logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_102.In(logic_uScriptAct_SetGameObjectScale_Target_102, this.logic_uScriptAct_SetGameObjectScale_Scale_102);
          
       }
@@ -433,16 +433,16 @@ public partial class GUITabs : uScriptLogic
          {
             return;
          }
-         int int_Index_0 = 0;
+         int index = 0;
          if ((local_103_UnityEngine_GameObject_previous as UnityEngine.Object) != (local_103_UnityEngine_GameObject as UnityEngine.Object) || (m_RegisteredForEvents == false))
          {
             local_103_UnityEngine_GameObject_previous = local_103_UnityEngine_GameObject;
          }
-         if (logic_uScriptAct_SetGameObjectScale_Target_104.Length <= int_Index_0)
+         if (logic_uScriptAct_SetGameObjectScale_Target_104.Length <= index)
          {
-            Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_104, int_Index_0 + 1);
+            Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_104, index + 1);
          }
-         logic_uScriptAct_SetGameObjectScale_Target_104[int_Index_0++] = local_103_UnityEngine_GameObject;
+         logic_uScriptAct_SetGameObjectScale_Target_104[index++] = local_103_UnityEngine_GameObject;
          this.logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_104.In(logic_uScriptAct_SetGameObjectScale_Target_104, this.logic_uScriptAct_SetGameObjectScale_Scale_104);
          
       }
@@ -489,7 +489,7 @@ public partial class GUITabs : uScriptLogic
          {
             return;
          }
-         int int_Index_0 = 0;
+         int index = 0;
          // Mouse handlers are moved only when X has changed since the last call, or before the
          // graph has registered for events. This keeps the handlers from being attached twice to
          // the same object.
@@ -537,11 +537,11 @@ public partial class GUITabs : uScriptLogic
                   }
          }
          // This runs even when X is null, so the Play call can receive a null target in element 0.
-         if (logic_uScriptAct_PlayAudioSource_target_105.Length <= int_Index_0)
+         if (logic_uScriptAct_PlayAudioSource_target_105.Length <= index)
          {
-            Array.Resize(ref logic_uScriptAct_PlayAudioSource_target_105, int_Index_0 + 1);
+            Array.Resize(ref logic_uScriptAct_PlayAudioSource_target_105, index + 1);
          }
-         logic_uScriptAct_PlayAudioSource_target_105[int_Index_0++] = X;
+         logic_uScriptAct_PlayAudioSource_target_105[index++] = X;
          this.logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_105.Play(logic_uScriptAct_PlayAudioSource_target_105, this.logic_uScriptAct_PlayAudioSource_audioClip_105);
          // Out is read after Play returns, so Relay_Begin_75 runs in the same call, before the
          // clip has finished playing.
@@ -573,7 +573,7 @@ public partial class GUITabs : uScriptLogic
          {
             return;
          }
-         int int_Index_0 = 0;
+         int index = 0;
          // This is the same check as in Relay_Play_105. The two relays share X_previous, so the
          // swap happens only once per change of X.
          if ((X_previous as UnityEngine.Object) != (X as UnityEngine.Object) || (m_RegisteredForEvents == false))
@@ -610,11 +610,11 @@ public partial class GUITabs : uScriptLogic
                      }
                   }
          }
-         if (logic_uScriptAct_PlayAudioSource_target_105.Length <= int_Index_0)
+         if (logic_uScriptAct_PlayAudioSource_target_105.Length <= index)
          {
-            Array.Resize(ref logic_uScriptAct_PlayAudioSource_target_105, int_Index_0 + 1);
+            Array.Resize(ref logic_uScriptAct_PlayAudioSource_target_105, index + 1);
          }
-         logic_uScriptAct_PlayAudioSource_target_105[int_Index_0++] = X;
+         logic_uScriptAct_PlayAudioSource_target_105[index++] = X;
          this.logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_105.Stop(logic_uScriptAct_PlayAudioSource_target_105, this.logic_uScriptAct_PlayAudioSource_audioClip_105);
          bool test_0 = this.logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_105.Out;
          if (test_0 == true)
