@@ -298,7 +298,7 @@ public partial class GUITabs : uScriptLogic
       Array values;
       int index = 0;
       {
-        values = (Array)(Other_Button_Colliders);
+        values = Other_Button_Colliders;
         // The target array is resized to exactly the collider count, so it shrinks as well as
         // grows. For example, 3 colliders after 5 leaves 3 targets, not 5 with stale entries. With
         // an empty list the node receives zero targets.
@@ -336,7 +336,7 @@ public partial class GUITabs : uScriptLogic
       Array values;
       int index = 0;
       {
-        values = (Array)(Other_Button_Colliders);
+        values = Other_Button_Colliders;
         if ( logic_uScriptAct_SetGameObjectScale_Target_32.Length != index+values.Length )
         {
           Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_32, index+values.Length);
