@@ -114,9 +114,9 @@ namespace UnityEngine
             foreach (Component c in components)
             {
                 if (c is Transform) continue;
-                Component cc = c.CopyFor(copy);
-                copy.components.Add(cc);
-                Engine.ComponentAdded(cc);
+                Component componentCopy = c.CopyFor(copy);
+                copy.components.Add(componentCopy);
+                Engine.ComponentAdded(componentCopy);
             }
             foreach (Transform child in transform.Children()) child.gameObject.CopyTree(copy.transform);
             return copy;
