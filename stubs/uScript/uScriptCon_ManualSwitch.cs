@@ -16,7 +16,7 @@ public class uScriptCon_ManualSwitch : uScriptLogic
     public void In(int CurrentOutput)
     {
         uScriptEventHandler[] outputs = { Output1, Output2, Output3, Output4, Output5, Output6 };
-        uScriptEventHandler chosen = outputs[Math.Clamp(CurrentOutput, 1, 6) - 1];
+        uScriptEventHandler chosen = outputs[Math.Clamp(CurrentOutput, 1, outputs.Length) - 1];
         if (chosen != null) chosen(this, EventArgs.Empty);
     }
 }
