@@ -49,8 +49,7 @@ public class uScriptAct_InterpolateColorLinearSmooth : uScriptLogic
 
     Color Current()
     {
-        float t = lerper.Fraction;
-        current = Color.Lerp(start, end, t);
+        current = Color.Lerp(start, end, lerper.Fraction);
         return current;
     }
 }

@@ -47,8 +47,7 @@ public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
 
     float Current()
     {
-        float t = lerper.Fraction;
-        current = Mathf.Lerp(start, end, t);
+        current = Mathf.Lerp(start, end, lerper.Fraction);
         return current;
     }
 }

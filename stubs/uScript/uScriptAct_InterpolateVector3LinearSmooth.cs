@@ -49,8 +49,7 @@ public class uScriptAct_InterpolateVector3LinearSmooth : uScriptLogic
 
     Vector3 Current()
     {
-        float t = lerper.Fraction;
-        current = Vector3.Lerp(start, end, t);
+        current = Vector3.Lerp(start, end, lerper.Fraction);
         return current;
     }
 }
