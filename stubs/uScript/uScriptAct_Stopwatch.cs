@@ -22,7 +22,7 @@ public class uScriptAct_Stopwatch : uScriptLogic
 
     public void Stop(out float Seconds)
     {
-        total = Now();
+        total = Counted();
         running = false;
         Report(true, false, out Seconds);
     }
@@ -45,7 +45,7 @@ public class uScriptAct_Stopwatch : uScriptLogic
     {
     }
 
-    float Now()
+    float Counted()
     {
         return running ? total + Time.time - since : total;
     }
@@ -54,6 +54,6 @@ public class uScriptAct_Stopwatch : uScriptLogic
     {
         stopped = isStopped;
         reset = isReset;
-        Seconds = Now();
+        Seconds = Counted();
     }
 }
