@@ -6,8 +6,8 @@ using Xunit;
 public class waterTests
 {
     /// <summary>Distinct colours for the Inspector's lists, so a pick can be told by its index.</summary>
-    static readonly string Colours = "inspector:_uScript,water_Component(water_colors=[" + List(15, i => "(0,0," + I(i / 20f) + ")")
-        + "], land_colors=[" + List(10, i => "(" + I(i / 20f) + ",0,0)") + "])";
+    static readonly string Colours = "inspector:_uScript,water_Component(water_colors=[" + List(15, i => "(0,0," + Invariant(i / 20f) + ")")
+        + "], land_colors=[" + List(10, i => "(" + Invariant(i / 20f) + ",0,0)") + "])";
 
     /// <summary>
     /// A planet with air, hydrogen and oxygen whose average temperature (320) is near the ideal 321.5;
@@ -20,7 +20,7 @@ public class waterTests
 
     static string List(int n, System.Func<int, string> item) { return string.Join(", ", Enumerable.Range(0, n).Select(item)); }
 
-    static string I(float f) { return f.ToString(CultureInfo.InvariantCulture); }
+    static string Invariant(float f) { return f.ToString(CultureInfo.InvariantCulture); }
 
     static water Graph { get { return GameObject.Find("_uScript").GetComponent<water_Component>().ExposedVariables; } }
 
