@@ -406,45 +406,45 @@ public partial class GUI_Tab33 : uScriptLogic
         // Only the relay call reaches the graph. The sender and EventArgs are ignored, so every
         // event of this kind from this button is handled the same way.
         Relay_OnEnter_80();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnOver event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnOver_80(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnOver_80();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnExit event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnExit_80(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnExit_80();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnDown event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnDown_80(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnDown_80();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnUp event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnUp_80(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnUp_80();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnDrag event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnDrag_80(object o, System.EventArgs e)
     {
       // reset relay counter
@@ -461,45 +461,45 @@ public partial class GUI_Tab33 : uScriptLogic
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnEnter_81();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnOver event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnOver_81(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnOver_81();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnExit event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnExit_81(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnExit_81();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnDown event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnDown_81(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnDown_81();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnUp event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnUp_81(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnUp_81();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnDrag event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnDrag_81(object o, System.EventArgs e)
     {
       // reset relay counter
@@ -515,45 +515,45 @@ public partial class GUI_Tab33 : uScriptLogic
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnEnter_84();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnOver event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnOver_84(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnOver_84();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnExit event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnExit_84(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnExit_84();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnDown event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnDown_84(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnDown_84();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnUp event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnUp_84(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnUp_84();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnDrag event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnDrag_84(object o, System.EventArgs e)
     {
       // reset relay counter
@@ -569,45 +569,45 @@ public partial class GUI_Tab33 : uScriptLogic
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnEnter_86();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnOver event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnOver_86(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnOver_86();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnExit event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnExit_86(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnExit_86();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnDown event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnDown_86(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnDown_86();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnUp event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnUp_86(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnUp_86();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnDrag event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnDrag_86(object o, System.EventArgs e)
     {
       // reset relay counter
@@ -620,45 +620,45 @@ public partial class GUI_Tab33 : uScriptLogic
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnEnter_89();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnOver event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnOver_89(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnOver_89();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnExit event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnExit_89(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnExit_89();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnDown event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnDown_89(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnDown_89();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnUp event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnUp_89(object o, System.EventArgs e)
     {
       // reset relay counter
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnUp_89();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnDrag event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnDrag_89(object o, System.EventArgs e)
     {
       // reset relay counter
@@ -671,9 +671,9 @@ public partial class GUI_Tab33 : uScriptLogic
       if (relayCallCount<MaxRelayCallCount) relayCallCount = 0;
 
         Relay_OnEnter_91();    }
-    /// ©<summary> 
+    /// <summary> 
     /// OnOver event.
-    /// ©</sumamry>
+    /// </summary>
     void Instance_OnOver_91(object o, System.EventArgs e)
     {
       // reset relay counter
