@@ -470,15 +470,15 @@ public partial class GUI_Tab33 : uScriptLogic
 	{
 		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("53085b62-baf3-45a7-94e0-7b5b716d79ec", "Set_Scale", new ContinueExecution(Relay_In_207))) { return; }
-			// i is the next slot of the target array. Only one target is written, so i is always 0
-			// at the write.
-			int i = 0;
+			// index is the next slot of the target array. Only one target is written, so index is
+			// always 0 at the write.
+			int index = 0;
 			if (local_213_UnityEngine_GameObject_previous != local_213_UnityEngine_GameObject || m_RegisteredForEvents == false) {
 				local_213_UnityEngine_GameObject_previous = local_213_UnityEngine_GameObject;
 			}
 			// An empty target array is grown to one slot. In a longer array only slot 0 is
 			// replaced, and any later entries are passed to the scale node as well.
-			if (logic_uScriptAct_SetGameObjectScale_Target_207.Length <= i) Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_207, i + 1); logic_uScriptAct_SetGameObjectScale_Target_207[i++] = local_213_UnityEngine_GameObject;
+			if (logic_uScriptAct_SetGameObjectScale_Target_207.Length <= index) Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_207, index + 1); logic_uScriptAct_SetGameObjectScale_Target_207[index++] = local_213_UnityEngine_GameObject;
 			logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_207.In(logic_uScriptAct_SetGameObjectScale_Target_207, logic_uScriptAct_SetGameObjectScale_Scale_207);
 		} else {
 			uScriptDebug.Log("Possible infinite loop detected in uScript GUI_Tab33.uscript at Set Scale.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);

@@ -357,7 +357,7 @@ public partial class GUI_Tab33 : uScriptLogic
         {
             // The continuation is copied to a local before the field is cleared, so the call below
             // still has it.
-            ContinueExecution _resumeFrom = this.m_ContinueExecution;
+            ContinueExecution continuation = this.m_ContinueExecution;
 
             // The field and the breakpoint flag are cleared before the resume call, not after. If
             // the resumed code hits another breakpoint and stores a new continuation, it is kept
@@ -367,7 +367,7 @@ public partial class GUI_Tab33 : uScriptLogic
             this.m_Breakpoint = false;
 
             // The resumed code runs within this frame's Update.
-            _resumeFrom();
+            continuation();
             // On a resume frame, UpdateEditorValues, SyncEventListeners and the spawn node's
             // Update are all skipped. They run again on the next frame without a pending
             // continuation.

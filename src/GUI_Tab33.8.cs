@@ -484,7 +484,7 @@ public partial class GUI_Tab33 : uScriptLogic
         {
             if ( CheckDebugBreak("7878c8a2-2131-4087-89bd-58bd97a1d7fa", "Set_Position", new ContinueExecution( Relay_In_109 ) ) == true ) return;
             {
-                int i = 0; 
+                int index = 0; 
                 // Sliderthumb_previous follows the current Sliderthumb. It is overwritten whenever
                 // the reference has changed, and always while m_RegisteredForEvents is false.
                 if ( Sliderthumb_previous != Sliderthumb || m_RegisteredForEvents == false )
@@ -493,10 +493,10 @@ public partial class GUI_Tab33 : uScriptLogic
                 }
                 // Slot 0 must exist before it is written. The array is grown to one entry only
                 // when it is empty, and it is never shrunk here.
-                if ( logic_uScriptAct_SetGameObjectPosition_Target_109.Length <= i ) { Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_109, i + 1); }; 
+                if ( logic_uScriptAct_SetGameObjectPosition_Target_109.Length <= index ) { Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_109, index + 1); }; 
                 // Only index 0 is written, so the thumb is the first target. Any later entries
                 // already in the array stay as they were.
-                logic_uScriptAct_SetGameObjectPosition_Target_109[i++] = Sliderthumb;
+                logic_uScriptAct_SetGameObjectPosition_Target_109[index++] = Sliderthumb;
             }
             // local_112 is the vector built by Relay_In_110 just before it calls this method, so
             // the thumb always gets the value computed in the same pass.
