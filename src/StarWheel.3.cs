@@ -3,20 +3,20 @@ using UnityEngine;
 public partial class StarWheel : uScriptLogic
 {
     /// <summary>
-    /// Reads the GUIText on local_63 ("Star Descript"). GetComponent runs on every call despite the
-    /// variable name, and nothing is kept between calls. Returns string.Empty when the object or
+    /// Reads the GUIText on local_63 ("Star Descript"). GetComponent runs on every call, and
+    /// nothing is kept between calls. Returns string.Empty when the object or
     /// its GUIText is missing, so callers cannot tell a missing label from an empty one.
     /// </summary>
     private string property_text_Detox_ScriptEditor_Parameter_text_61_Get_Refresh()
     {
-         UnityEngine.GUIText cachedComponent = null;
+         UnityEngine.GUIText component = null;
         if (null != local_63_UnityEngine_GameObject)
         {
-             cachedComponent = local_63_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+             component = local_63_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            return cachedComponent.text;
+            return component.text;
         }
         return string.Empty;
     }
@@ -26,14 +26,14 @@ public partial class StarWheel : uScriptLogic
     /// </summary>
     private void property_text_Detox_ScriptEditor_Parameter_text_61_Set_Refresh()
     {
-         UnityEngine.GUIText cachedComponent = null;
+         UnityEngine.GUIText component = null;
         if (null != local_63_UnityEngine_GameObject)
         {
-             cachedComponent = local_63_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+             component = local_63_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            cachedComponent.text = property_text_Detox_ScriptEditor_Parameter_text_61;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_61;
         }
     }
     /// <summary>
@@ -41,14 +41,14 @@ public partial class StarWheel : uScriptLogic
     /// </summary>
     private string property_text_Detox_ScriptEditor_Parameter_text_62_Get_Refresh()
     {
-         UnityEngine.GUIText cachedComponent = null;
+         UnityEngine.GUIText component = null;
         if (null != local_64_UnityEngine_GameObject)
         {
-             cachedComponent = local_64_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+             component = local_64_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            return cachedComponent.text;
+            return component.text;
         }
         return string.Empty;
     }
@@ -57,14 +57,14 @@ public partial class StarWheel : uScriptLogic
     /// </summary>
     private void property_text_Detox_ScriptEditor_Parameter_text_62_Set_Refresh()
     {
-         UnityEngine.GUIText cachedComponent = null;
+         UnityEngine.GUIText component = null;
         if (null != local_64_UnityEngine_GameObject)
         {
-             cachedComponent = local_64_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+             component = local_64_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            cachedComponent.text = property_text_Detox_ScriptEditor_Parameter_text_62;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_62;
         }
     }
     /// <summary>
@@ -72,27 +72,27 @@ public partial class StarWheel : uScriptLogic
     /// </summary>
     private string property_text_Detox_ScriptEditor_Parameter_text_66_Get_Refresh()
     {
-         UnityEngine.GUIText cachedComponent = null;
+         UnityEngine.GUIText component = null;
         if (null != local_67_UnityEngine_GameObject)
         {
-             cachedComponent = local_67_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+             component = local_67_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            return cachedComponent.text;
+            return component.text;
         }
         return string.Empty;
     }
     private void property_text_Detox_ScriptEditor_Parameter_text_66_Set_Refresh()
     {
-         UnityEngine.GUIText cachedComponent = null;
+         UnityEngine.GUIText component = null;
         if (null != local_67_UnityEngine_GameObject)
         {
-             cachedComponent = local_67_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+             component = local_67_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            cachedComponent.text = property_text_Detox_ScriptEditor_Parameter_text_66;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_66;
         }
     }
     /// <summary>
@@ -100,27 +100,27 @@ public partial class StarWheel : uScriptLogic
     /// </summary>
     private string property_text_Detox_ScriptEditor_Parameter_text_70_Get_Refresh()
     {
-         UnityEngine.GUIText cachedComponent = null;
+         UnityEngine.GUIText component = null;
         if (null != local_71_UnityEngine_GameObject)
         {
-             cachedComponent = local_71_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+             component = local_71_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            return cachedComponent.text;
+            return component.text;
         }
         return string.Empty;
     }
     private void property_text_Detox_ScriptEditor_Parameter_text_70_Set_Refresh()
     {
-         UnityEngine.GUIText cachedComponent = null;
+         UnityEngine.GUIText component = null;
         if (null != local_71_UnityEngine_GameObject)
         {
-             cachedComponent = local_71_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
+             component = local_71_UnityEngine_GameObject.GetComponent<UnityEngine.GUIText>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            cachedComponent.text = property_text_Detox_ScriptEditor_Parameter_text_70;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_70;
         }
     }
     /// <summary>
@@ -129,14 +129,14 @@ public partial class StarWheel : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_angularVelocity_Detox_ScriptEditor_Parameter_angularVelocity_95_Get_Refresh()
     {
-         UnityEngine.Rigidbody cachedComponent = null;
+         UnityEngine.Rigidbody component = null;
         if (null != local_85_UnityEngine_GameObject)
         {
-             cachedComponent = local_85_UnityEngine_GameObject.GetComponent<UnityEngine.Rigidbody>();
+             component = local_85_UnityEngine_GameObject.GetComponent<UnityEngine.Rigidbody>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            return cachedComponent.angularVelocity;
+            return component.angularVelocity;
         }
         return default(UnityEngine.Vector3);
     }
@@ -145,14 +145,14 @@ public partial class StarWheel : uScriptLogic
     /// </summary>
     private void property_angularVelocity_Detox_ScriptEditor_Parameter_angularVelocity_95_Set_Refresh()
     {
-         UnityEngine.Rigidbody cachedComponent = null;
+         UnityEngine.Rigidbody component = null;
         if (null != local_85_UnityEngine_GameObject)
         {
-             cachedComponent = local_85_UnityEngine_GameObject.GetComponent<UnityEngine.Rigidbody>();
+             component = local_85_UnityEngine_GameObject.GetComponent<UnityEngine.Rigidbody>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            cachedComponent.angularVelocity = property_angularVelocity_Detox_ScriptEditor_Parameter_angularVelocity_95;
+            component.angularVelocity = property_angularVelocity_Detox_ScriptEditor_Parameter_angularVelocity_95;
         }
     }
     /// <summary>
@@ -161,27 +161,27 @@ public partial class StarWheel : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_angularVelocity_Detox_ScriptEditor_Parameter_angularVelocity_98_Get_Refresh()
     {
-         UnityEngine.Rigidbody cachedComponent = null;
+         UnityEngine.Rigidbody component = null;
         if (null != local_30_UnityEngine_GameObject)
         {
-             cachedComponent = local_30_UnityEngine_GameObject.GetComponent<UnityEngine.Rigidbody>();
+             component = local_30_UnityEngine_GameObject.GetComponent<UnityEngine.Rigidbody>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            return cachedComponent.angularVelocity;
+            return component.angularVelocity;
         }
         return default(UnityEngine.Vector3);
     }
     private void property_angularVelocity_Detox_ScriptEditor_Parameter_angularVelocity_98_Set_Refresh()
     {
-         UnityEngine.Rigidbody cachedComponent = null;
+         UnityEngine.Rigidbody component = null;
         if (null != local_30_UnityEngine_GameObject)
         {
-             cachedComponent = local_30_UnityEngine_GameObject.GetComponent<UnityEngine.Rigidbody>();
+             component = local_30_UnityEngine_GameObject.GetComponent<UnityEngine.Rigidbody>();
         }
-        if (null != cachedComponent)
+        if (null != component)
         {
-            cachedComponent.angularVelocity = property_angularVelocity_Detox_ScriptEditor_Parameter_angularVelocity_98;
+            component.angularVelocity = property_angularVelocity_Detox_ScriptEditor_Parameter_angularVelocity_98;
         }
     }
     /// <summary>

@@ -403,16 +403,16 @@ public partial class StarWheel : uScriptLogic
             }
             logic_uScriptAct_IsInListString_Target_51[index++] = local_52_System_String;
                 System.Array tmp_local_53_System_StringArray;
-                int index_local_53_System_StringArray = 0;
+                int listIndex = 0;
                 // The list array is resized to exactly the length of local_Stars and then fully
                 // overwritten by the copy. A null local_Stars would throw on .Length here.
                 tmp_local_53_System_StringArray = local_Stars_System_StringArray;
-                if (logic_uScriptAct_IsInListString_List_51.Length != index_local_53_System_StringArray + tmp_local_53_System_StringArray.Length)
+                if (logic_uScriptAct_IsInListString_List_51.Length != listIndex + tmp_local_53_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_IsInListString_List_51, index_local_53_System_StringArray + tmp_local_53_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_IsInListString_List_51, listIndex + tmp_local_53_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_53_System_StringArray, 0, (System.Array)logic_uScriptAct_IsInListString_List_51, index_local_53_System_StringArray, tmp_local_53_System_StringArray.Length);
-                index_local_53_System_StringArray += tmp_local_53_System_StringArray.Length;
+                System.Array.Copy(tmp_local_53_System_StringArray, 0, (System.Array)logic_uScriptAct_IsInListString_List_51, listIndex, tmp_local_53_System_StringArray.Length);
+                listIndex += tmp_local_53_System_StringArray.Length;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_IsInListString_uScriptAct_IsInListString_51.TestIfInList(logic_uScriptAct_IsInListString_Target_51, ref logic_uScriptAct_IsInListString_List_51, out logic_uScriptAct_IsInListString_Index_51);
@@ -512,19 +512,19 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 return;
             }
                 System.Array tmp_local_58_System_StringArray;
-                int index_local_58_System_StringArray = 0;
+                int index = 0;
                 // Titles are taken from local_Stars_Titles and must line up index for index with
                 // local_Stars.
                 tmp_local_58_System_StringArray = local_Stars_Titles_System_StringArray;
                 // This keeps the node's list exactly as long as the source, shrinking it too, so
                 // entries from a longer earlier list cannot remain. An empty source gives a list
                 // of length zero.
-                if (logic_uScriptAct_AccessListString_StringList_57.Length != index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + tmp_local_58_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
-                index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, tmp_local_58_System_StringArray.Length);
+                index += tmp_local_58_System_StringArray.Length;
                 // The index is set after the copy, and it is the same SunIndex that the preference
                 // just stored.
                 logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
@@ -563,14 +563,14 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 return;
             }
                 System.Array tmp_local_58_System_StringArray;
-                int index_local_58_System_StringArray = 0;
+                int index = 0;
                 tmp_local_58_System_StringArray = local_Stars_Titles_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_57.Length != index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + tmp_local_58_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
-                index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, tmp_local_58_System_StringArray.Length);
+                index += tmp_local_58_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -605,14 +605,14 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 return;
             }
                 System.Array tmp_local_58_System_StringArray;
-                int index_local_58_System_StringArray = 0;
+                int index = 0;
                 tmp_local_58_System_StringArray = local_Stars_Titles_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_57.Length != index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + tmp_local_58_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
-                index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, tmp_local_58_System_StringArray.Length);
+                index += tmp_local_58_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -651,14 +651,14 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 return;
             }
                 System.Array tmp_local_58_System_StringArray;
-                int index_local_58_System_StringArray = 0;
+                int index = 0;
                 tmp_local_58_System_StringArray = local_Stars_Titles_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_57.Length != index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + tmp_local_58_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
-                index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, tmp_local_58_System_StringArray.Length);
+                index += tmp_local_58_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -697,16 +697,16 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 return;
             }
                 System.Array tmp_local_58_System_StringArray;
-                int index_local_58_System_StringArray = 0;
+                int index = 0;
                 // Descriptions must stay aligned with local_Stars and the titles, because all
                 // three share SunIndex.
                 tmp_local_58_System_StringArray = local_Stars_Descripts_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_60.Length != index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + tmp_local_58_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
-                index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, tmp_local_58_System_StringArray.Length);
+                index += tmp_local_58_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_60 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -742,14 +742,14 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 return;
             }
                 System.Array tmp_local_58_System_StringArray;
-                int index_local_58_System_StringArray = 0;
+                int index = 0;
                 tmp_local_58_System_StringArray = local_Stars_Descripts_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_60.Length != index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + tmp_local_58_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
-                index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, tmp_local_58_System_StringArray.Length);
+                index += tmp_local_58_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_60 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -784,14 +784,14 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 return;
             }
                 System.Array tmp_local_58_System_StringArray;
-                int index_local_58_System_StringArray = 0;
+                int index = 0;
                 tmp_local_58_System_StringArray = local_Stars_Descripts_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_60.Length != index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + tmp_local_58_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
-                index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, tmp_local_58_System_StringArray.Length);
+                index += tmp_local_58_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_60 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -830,16 +830,16 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
                 return;
             }
                 System.Array tmp_local_58_System_StringArray;
-                int index_local_58_System_StringArray = 0;
+                int index = 0;
                 // The temporary copy is reused for the descriptions. The list is resized to the
                 // description array's length, which may differ from the title array's length.
                 tmp_local_58_System_StringArray = local_Stars_Descripts_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_60.Length != index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + tmp_local_58_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + tmp_local_58_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index_local_58_System_StringArray, tmp_local_58_System_StringArray.Length);
-                index_local_58_System_StringArray += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, tmp_local_58_System_StringArray.Length);
+                index += tmp_local_58_System_StringArray.Length;
                 // SunIndex is read fresh here, so a change to it between the two lookups would
                 // pair a title with a different description.
                 logic_uScriptAct_AccessListString_Index_60 = SunIndex;            

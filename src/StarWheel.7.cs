@@ -51,14 +51,14 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             System.Array aList;
-            int aListSize = 0;
+            int index = 0;
             aList = local_Stars_Descripts2_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_69.Length != aListSize + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + aList.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, aListSize + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + aList.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, aListSize, aList.Length);
-            aListSize += aList.Length;
+            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, index, aList.Length);
+            index += aList.Length;
             logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // First is passed the index as well, but the value returned depends on that operation
             // and not on SunIndex alone.
@@ -85,14 +85,14 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             System.Array aList;
-            int aListSize = 0;
+            int index = 0;
             aList = local_Stars_Descripts2_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_69.Length != aListSize + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + aList.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, aListSize + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + aList.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, aListSize, aList.Length);
-            aListSize += aList.Length;
+            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, index, aList.Length);
+            index += aList.Length;
             logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // Last follows the same copy-then-read order as the other entries. This keeps the list
             // matching the current source array.
@@ -119,14 +119,14 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             System.Array aList;
-            int aListSize = 0;
+            int index = 0;
             aList = local_Stars_Descripts2_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_69.Length != aListSize + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + aList.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, aListSize + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + aList.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, aListSize, aList.Length);
-            aListSize += aList.Length;
+            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, index, aList.Length);
+            index += aList.Length;
             logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // Random may return a different entry on every call for the same SunIndex.
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_69.Random( logic_uScriptAct_AccessListString_StringList_69, logic_uScriptAct_AccessListString_Index_69, out logic_uScriptAct_AccessListString_Value_69 );
@@ -152,14 +152,14 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             System.Array aList;
-            int aListSize = 0;
+            int index = 0;
             aList = local_Stars_Descripts2_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_69.Length != aListSize + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + aList.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, aListSize + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + aList.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, aListSize, aList.Length);
-            aListSize += aList.Length;
+            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, index, aList.Length);
+            index += aList.Length;
             logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // The AtIndex entry is the one the first list's node calls. A selected star therefore
             // reads the same index from all three lists.
@@ -190,14 +190,14 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             System.Array aList;
-            int aListSize = 0;
+            int index = 0;
             aList = local_Stars_Descripts3_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_73.Length != aListSize + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + aList.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, aListSize + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + aList.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, aListSize, aList.Length);
-            aListSize += aList.Length;
+            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, index, aList.Length);
+            index += aList.Length;
             // The same SunIndex is used as for the other two lists, so all three lists need an
             // entry at each star index for the labels to stay in step.
             logic_uScriptAct_AccessListString_Index_73 = SunIndex;
@@ -224,14 +224,14 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             System.Array aList;
-            int aListSize = 0;
+            int index = 0;
             aList = local_Stars_Descripts3_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_73.Length != aListSize + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + aList.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, aListSize + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + aList.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, aListSize, aList.Length);
-            aListSize += aList.Length;
+            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, index, aList.Length);
+            index += aList.Length;
             logic_uScriptAct_AccessListString_Index_73 = SunIndex;
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_73.Last( logic_uScriptAct_AccessListString_StringList_73, logic_uScriptAct_AccessListString_Index_73, out logic_uScriptAct_AccessListString_Value_73 );
             property_text_Detox_ScriptEditor_Parameter_text_70 = logic_uScriptAct_AccessListString_Value_73;
@@ -256,14 +256,14 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             System.Array aList;
-            int aListSize = 0;
+            int index = 0;
             aList = local_Stars_Descripts3_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_73.Length != aListSize + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + aList.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, aListSize + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + aList.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, aListSize, aList.Length);
-            aListSize += aList.Length;
+            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, index, aList.Length);
+            index += aList.Length;
             logic_uScriptAct_AccessListString_Index_73 = SunIndex;
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_73.Random( logic_uScriptAct_AccessListString_StringList_73, logic_uScriptAct_AccessListString_Index_73, out logic_uScriptAct_AccessListString_Value_73 );
             property_text_Detox_ScriptEditor_Parameter_text_70 = logic_uScriptAct_AccessListString_Value_73;
@@ -288,14 +288,14 @@ public partial class StarWheel : uScriptLogic
                 return;
             }
             System.Array aList;
-            int aListSize = 0;
+            int index = 0;
             aList = local_Stars_Descripts3_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_73.Length != aListSize + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + aList.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, aListSize + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + aList.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, aListSize, aList.Length);
-            aListSize += aList.Length;
+            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, index, aList.Length);
+            index += aList.Length;
             logic_uScriptAct_AccessListString_Index_73 = SunIndex;
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_73.AtIndex( logic_uScriptAct_AccessListString_StringList_73, logic_uScriptAct_AccessListString_Index_73, out logic_uScriptAct_AccessListString_Value_73 );
             property_text_Detox_ScriptEditor_Parameter_text_70 = logic_uScriptAct_AccessListString_Value_73;
@@ -377,7 +377,7 @@ public partial class StarWheel : uScriptLogic
             {
                 return;
             }
-            int aListSize = 0;
+            int index = 0;
             // The first target slot is refreshed when the object changes or when events are not
             // yet registered. Nothing subscribes to this object, so only the cached reference is
             // updated.
@@ -386,14 +386,14 @@ public partial class StarWheel : uScriptLogic
                 local_75_UnityEngine_GameObject_previous = local_75_UnityEngine_GameObject;
             
             }
-            // The target array is grown one slot at a time and reused across calls. aListSize
+            // The target array is grown one slot at a time and reused across calls. index
             // counts the slots filled in this call. The array ends up with at least two entries:
             // the first object, then the clickable one.
-            if (logic_uScriptAct_SetGameObjectScale_Target_76.Length <= aListSize)
+            if (logic_uScriptAct_SetGameObjectScale_Target_76.Length <= index)
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_76, aListSize + 1);
+                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_76, index + 1);
             }
-            logic_uScriptAct_SetGameObjectScale_Target_76[aListSize++] = local_75_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectScale_Target_76[index++] = local_75_UnityEngine_GameObject;
             // The same test guards the clickable object. Listeners are moved to the new object
             // only when the reference changes, or re-attached while m_RegisteredForEvents is
             // false.
@@ -404,16 +404,16 @@ public partial class StarWheel : uScriptLogic
                 // keeps a repeat registration of the same object from doubling every handler.
                 if (null != local_77_UnityEngine_GameObject_previous)
                 {
-                    uScript_Mouse tempComponent = local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-                    if (null != tempComponent)
+                    uScript_Mouse component = local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                    if (null != component)
                     {
                     
-                        tempComponent.OnEnter -= Instance_OnEnter_74;
-                        tempComponent.OnOver -= Instance_OnOver_74;
-                        tempComponent.OnExit -= Instance_OnExit_74;
-                        tempComponent.OnDown -= Instance_OnDown_74;
-                        tempComponent.OnUp -= Instance_OnUp_74;
-                        tempComponent.OnDrag -= Instance_OnDrag_74;
+                        component.OnEnter -= Instance_OnEnter_74;
+                        component.OnOver -= Instance_OnOver_74;
+                        component.OnExit -= Instance_OnExit_74;
+                        component.OnDown -= Instance_OnDown_74;
+                        component.OnUp -= Instance_OnUp_74;
+                        component.OnDrag -= Instance_OnDrag_74;
                     
                     }
                     
@@ -423,36 +423,36 @@ public partial class StarWheel : uScriptLogic
                 local_77_UnityEngine_GameObject_previous = local_77_UnityEngine_GameObject;
                 if (null != local_77_UnityEngine_GameObject)
                 {
-                    uScript_Mouse tempComponent = local_77_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                    uScript_Mouse component = local_77_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                     // A uScript_Mouse component is added when the object lacks one, so the click
                     // events always have a source. A null object gets no listeners but is still
                     // written into the scale targets below.
-                    if (null == tempComponent)
+                    if (null == component)
                     {
-                        tempComponent = local_77_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                        component = local_77_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                     }
-                    if (null != tempComponent)
+                    if (null != component)
                     {
                     
-                        tempComponent.OnEnter += Instance_OnEnter_74;
-                        tempComponent.OnOver += Instance_OnOver_74;
-                        tempComponent.OnExit += Instance_OnExit_74;
-                        tempComponent.OnDown += Instance_OnDown_74;
-                        tempComponent.OnUp += Instance_OnUp_74;
-                        tempComponent.OnDrag += Instance_OnDrag_74;
+                        component.OnEnter += Instance_OnEnter_74;
+                        component.OnOver += Instance_OnOver_74;
+                        component.OnExit += Instance_OnExit_74;
+                        component.OnDown += Instance_OnDown_74;
+                        component.OnUp += Instance_OnUp_74;
+                        component.OnDrag += Instance_OnDrag_74;
                     
                     }
                     
                 }
                 
             }
-            // The length check uses <= because aListSize is the next free slot. With a length of 1
-            // and aListSize 1, the array grows to 2 before the write.
-            if (logic_uScriptAct_SetGameObjectScale_Target_76.Length <= aListSize)
+            // The length check uses <= because index is the next free slot. With a length of 1
+            // and index 1, the array grows to 2 before the write.
+            if (logic_uScriptAct_SetGameObjectScale_Target_76.Length <= index)
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_76, aListSize + 1);
+                System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_76, index + 1);
             }
-            logic_uScriptAct_SetGameObjectScale_Target_76[aListSize++] = local_77_UnityEngine_GameObject;
+            logic_uScriptAct_SetGameObjectScale_Target_76[index++] = local_77_UnityEngine_GameObject;
             // Both objects receive the same scale in one call. The vector animation starts only
             // after the scale node reports Out.
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_76.In( logic_uScriptAct_SetGameObjectScale_Target_76, logic_uScriptAct_SetGameObjectScale_Scale_76 );

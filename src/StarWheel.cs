@@ -298,15 +298,15 @@ private void uScriptAct_AddTorque(GameObject target, UnityEngine.Vector3 directi
 {
    if( target == null )
       return;
-   Rigidbody temp = target.GetComponent( typeof( Rigidbody ) ) as Rigidbody;
-   if (temp == null) {
+   Rigidbody component = target.GetComponent( typeof( Rigidbody ) ) as Rigidbody;
+   if (component == null) {
       // A missing Rigidbody is added on the spot, so torque always has a body to act on. The new
       // body gets the default mass and gravity settings.
-      temp = target.AddComponent( typeof( Rigidbody ) ) as Rigidbody;
+      component = target.AddComponent( typeof( Rigidbody ) ) as Rigidbody;
    }
    // The direction is multiplied by Scale before ForceMode is applied. With the default Scale of
    // 10, a direction of (0,0,1.5) gives (0,0,15).
-   temp.AddTorque( direction * Scale, forceMode );
+   component.AddTorque( direction * Scale, forceMode );
 }
 
 private void SnippetAction_29()
