@@ -402,17 +402,15 @@ public partial class StarWheel : uScriptLogic
                 Array.Resize<System.String>(ref logic_uScriptAct_IsInListString_Target_51, index + 1);
             }
             logic_uScriptAct_IsInListString_Target_51[index++] = local_52_System_String;
-                System.Array tmp_local_53_System_StringArray;
                 int listIndex = 0;
                 // The list array is resized to exactly the length of local_Stars and then fully
                 // overwritten by the copy. A null local_Stars would throw on .Length here.
-                tmp_local_53_System_StringArray = local_Stars_System_StringArray;
-                if (logic_uScriptAct_IsInListString_List_51.Length != listIndex + tmp_local_53_System_StringArray.Length)
+                if (logic_uScriptAct_IsInListString_List_51.Length != listIndex + local_Stars_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_IsInListString_List_51, listIndex + tmp_local_53_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_IsInListString_List_51, listIndex + local_Stars_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_53_System_StringArray, 0, (System.Array)logic_uScriptAct_IsInListString_List_51, listIndex, tmp_local_53_System_StringArray.Length);
-                listIndex += tmp_local_53_System_StringArray.Length;
+                System.Array.Copy(local_Stars_System_StringArray, 0, (System.Array)logic_uScriptAct_IsInListString_List_51, listIndex, local_Stars_System_StringArray.Length);
+                listIndex += local_Stars_System_StringArray.Length;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_IsInListString_uScriptAct_IsInListString_51.TestIfInList(logic_uScriptAct_IsInListString_Target_51, ref logic_uScriptAct_IsInListString_List_51, out logic_uScriptAct_IsInListString_Index_51);
@@ -511,20 +509,18 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
             {
                 return;
             }
-                System.Array tmp_local_58_System_StringArray;
                 int index = 0;
                 // Titles are taken from local_Stars_Titles and must line up index for index with
                 // local_Stars.
-                tmp_local_58_System_StringArray = local_Stars_Titles_System_StringArray;
                 // This keeps the node's list exactly as long as the source, shrinking it too, so
                 // entries from a longer earlier list cannot remain. An empty source gives a list
                 // of length zero.
-                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + local_Stars_Titles_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + local_Stars_Titles_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, tmp_local_58_System_StringArray.Length);
-                index += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(local_Stars_Titles_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, local_Stars_Titles_System_StringArray.Length);
+                index += local_Stars_Titles_System_StringArray.Length;
                 // The index is set after the copy, and it is the same SunIndex that the preference
                 // just stored.
                 logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
@@ -562,15 +558,13 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
             {
                 return;
             }
-                System.Array tmp_local_58_System_StringArray;
                 int index = 0;
-                tmp_local_58_System_StringArray = local_Stars_Titles_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + local_Stars_Titles_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + local_Stars_Titles_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, tmp_local_58_System_StringArray.Length);
-                index += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(local_Stars_Titles_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, local_Stars_Titles_System_StringArray.Length);
+                index += local_Stars_Titles_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -604,15 +598,13 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
             {
                 return;
             }
-                System.Array tmp_local_58_System_StringArray;
                 int index = 0;
-                tmp_local_58_System_StringArray = local_Stars_Titles_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + local_Stars_Titles_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + local_Stars_Titles_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, tmp_local_58_System_StringArray.Length);
-                index += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(local_Stars_Titles_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, local_Stars_Titles_System_StringArray.Length);
+                index += local_Stars_Titles_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -650,15 +642,13 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
             {
                 return;
             }
-                System.Array tmp_local_58_System_StringArray;
                 int index = 0;
-                tmp_local_58_System_StringArray = local_Stars_Titles_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_57.Length != index + local_Stars_Titles_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_57, index + local_Stars_Titles_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, tmp_local_58_System_StringArray.Length);
-                index += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(local_Stars_Titles_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_57, index, local_Stars_Titles_System_StringArray.Length);
+                index += local_Stars_Titles_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_57 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -696,17 +686,15 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
             {
                 return;
             }
-                System.Array tmp_local_58_System_StringArray;
                 int index = 0;
                 // Descriptions must stay aligned with local_Stars and the titles, because all
                 // three share SunIndex.
-                tmp_local_58_System_StringArray = local_Stars_Descripts_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + local_Stars_Descripts_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + local_Stars_Descripts_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, tmp_local_58_System_StringArray.Length);
-                index += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(local_Stars_Descripts_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, local_Stars_Descripts_System_StringArray.Length);
+                index += local_Stars_Descripts_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_60 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -741,15 +729,13 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
             {
                 return;
             }
-                System.Array tmp_local_58_System_StringArray;
                 int index = 0;
-                tmp_local_58_System_StringArray = local_Stars_Descripts_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + local_Stars_Descripts_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + local_Stars_Descripts_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, tmp_local_58_System_StringArray.Length);
-                index += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(local_Stars_Descripts_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, local_Stars_Descripts_System_StringArray.Length);
+                index += local_Stars_Descripts_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_60 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -783,15 +769,13 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
             {
                 return;
             }
-                System.Array tmp_local_58_System_StringArray;
                 int index = 0;
-                tmp_local_58_System_StringArray = local_Stars_Descripts_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + local_Stars_Descripts_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + local_Stars_Descripts_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, tmp_local_58_System_StringArray.Length);
-                index += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(local_Stars_Descripts_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, local_Stars_Descripts_System_StringArray.Length);
+                index += local_Stars_Descripts_System_StringArray.Length;
                 logic_uScriptAct_AccessListString_Index_60 = SunIndex;            
             // passing the lists
             // Call the Execute method on the node
@@ -829,17 +813,15 @@ local_Stars_System_StringArray = logic_uScriptAct_IsInListString_List_51;
             {
                 return;
             }
-                System.Array tmp_local_58_System_StringArray;
                 int index = 0;
                 // The temporary copy is reused for the descriptions. The list is resized to the
                 // description array's length, which may differ from the title array's length.
-                tmp_local_58_System_StringArray = local_Stars_Descripts_System_StringArray;
-                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + tmp_local_58_System_StringArray.Length)
+                if (logic_uScriptAct_AccessListString_StringList_60.Length != index + local_Stars_Descripts_System_StringArray.Length)
                 {
-                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + tmp_local_58_System_StringArray.Length);
+                    Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_60, index + local_Stars_Descripts_System_StringArray.Length);
                 }
-                System.Array.Copy(tmp_local_58_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, tmp_local_58_System_StringArray.Length);
-                index += tmp_local_58_System_StringArray.Length;
+                System.Array.Copy(local_Stars_Descripts_System_StringArray, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_60, index, local_Stars_Descripts_System_StringArray.Length);
+                index += local_Stars_Descripts_System_StringArray.Length;
                 // SunIndex is read fresh here, so a change to it between the two lookups would
                 // pair a title with a different description.
                 logic_uScriptAct_AccessListString_Index_60 = SunIndex;            

@@ -50,15 +50,13 @@ public partial class StarWheel : uScriptLogic
             {
                 return;
             }
-            System.Array aList;
             int index = 0;
-            aList = local_Stars_Descripts2_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + local_Stars_Descripts2_System_StringArray.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + local_Stars_Descripts2_System_StringArray.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, index, aList.Length);
-            index += aList.Length;
+            System.Array.Copy(local_Stars_Descripts2_System_StringArray, 0, logic_uScriptAct_AccessListString_StringList_69, index, local_Stars_Descripts2_System_StringArray.Length);
+            index += local_Stars_Descripts2_System_StringArray.Length;
             logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // First is passed the index as well, but the value returned depends on that operation
             // and not on SunIndex alone.
@@ -84,15 +82,13 @@ public partial class StarWheel : uScriptLogic
             {
                 return;
             }
-            System.Array aList;
             int index = 0;
-            aList = local_Stars_Descripts2_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + local_Stars_Descripts2_System_StringArray.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + local_Stars_Descripts2_System_StringArray.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, index, aList.Length);
-            index += aList.Length;
+            System.Array.Copy(local_Stars_Descripts2_System_StringArray, 0, logic_uScriptAct_AccessListString_StringList_69, index, local_Stars_Descripts2_System_StringArray.Length);
+            index += local_Stars_Descripts2_System_StringArray.Length;
             logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // Last follows the same copy-then-read order as the other entries. This keeps the list
             // matching the current source array.
@@ -118,15 +114,13 @@ public partial class StarWheel : uScriptLogic
             {
                 return;
             }
-            System.Array aList;
             int index = 0;
-            aList = local_Stars_Descripts2_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + local_Stars_Descripts2_System_StringArray.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + local_Stars_Descripts2_System_StringArray.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, index, aList.Length);
-            index += aList.Length;
+            System.Array.Copy(local_Stars_Descripts2_System_StringArray, 0, logic_uScriptAct_AccessListString_StringList_69, index, local_Stars_Descripts2_System_StringArray.Length);
+            index += local_Stars_Descripts2_System_StringArray.Length;
             logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // Random may return a different entry on every call for the same SunIndex.
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_69.Random( logic_uScriptAct_AccessListString_StringList_69, logic_uScriptAct_AccessListString_Index_69, out logic_uScriptAct_AccessListString_Value_69 );
@@ -151,15 +145,13 @@ public partial class StarWheel : uScriptLogic
             {
                 return;
             }
-            System.Array aList;
             int index = 0;
-            aList = local_Stars_Descripts2_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_69.Length != index + local_Stars_Descripts2_System_StringArray.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_69, index + local_Stars_Descripts2_System_StringArray.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_69, index, aList.Length);
-            index += aList.Length;
+            System.Array.Copy(local_Stars_Descripts2_System_StringArray, 0, logic_uScriptAct_AccessListString_StringList_69, index, local_Stars_Descripts2_System_StringArray.Length);
+            index += local_Stars_Descripts2_System_StringArray.Length;
             logic_uScriptAct_AccessListString_Index_69 = SunIndex;
             // The AtIndex entry is the one the first list's node calls. A selected star therefore
             // reads the same index from all three lists.
@@ -189,15 +181,13 @@ public partial class StarWheel : uScriptLogic
             {
                 return;
             }
-            System.Array aList;
             int index = 0;
-            aList = local_Stars_Descripts3_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + local_Stars_Descripts3_System_StringArray.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + local_Stars_Descripts3_System_StringArray.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, index, aList.Length);
-            index += aList.Length;
+            System.Array.Copy(local_Stars_Descripts3_System_StringArray, 0, logic_uScriptAct_AccessListString_StringList_73, index, local_Stars_Descripts3_System_StringArray.Length);
+            index += local_Stars_Descripts3_System_StringArray.Length;
             // The same SunIndex is used as for the other two lists, so all three lists need an
             // entry at each star index for the labels to stay in step.
             logic_uScriptAct_AccessListString_Index_73 = SunIndex;
@@ -223,15 +213,13 @@ public partial class StarWheel : uScriptLogic
             {
                 return;
             }
-            System.Array aList;
             int index = 0;
-            aList = local_Stars_Descripts3_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + local_Stars_Descripts3_System_StringArray.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + local_Stars_Descripts3_System_StringArray.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, index, aList.Length);
-            index += aList.Length;
+            System.Array.Copy(local_Stars_Descripts3_System_StringArray, 0, logic_uScriptAct_AccessListString_StringList_73, index, local_Stars_Descripts3_System_StringArray.Length);
+            index += local_Stars_Descripts3_System_StringArray.Length;
             logic_uScriptAct_AccessListString_Index_73 = SunIndex;
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_73.Last( logic_uScriptAct_AccessListString_StringList_73, logic_uScriptAct_AccessListString_Index_73, out logic_uScriptAct_AccessListString_Value_73 );
             property_text_Detox_ScriptEditor_Parameter_text_70 = logic_uScriptAct_AccessListString_Value_73;
@@ -255,15 +243,13 @@ public partial class StarWheel : uScriptLogic
             {
                 return;
             }
-            System.Array aList;
             int index = 0;
-            aList = local_Stars_Descripts3_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + local_Stars_Descripts3_System_StringArray.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + local_Stars_Descripts3_System_StringArray.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, index, aList.Length);
-            index += aList.Length;
+            System.Array.Copy(local_Stars_Descripts3_System_StringArray, 0, logic_uScriptAct_AccessListString_StringList_73, index, local_Stars_Descripts3_System_StringArray.Length);
+            index += local_Stars_Descripts3_System_StringArray.Length;
             logic_uScriptAct_AccessListString_Index_73 = SunIndex;
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_73.Random( logic_uScriptAct_AccessListString_StringList_73, logic_uScriptAct_AccessListString_Index_73, out logic_uScriptAct_AccessListString_Value_73 );
             property_text_Detox_ScriptEditor_Parameter_text_70 = logic_uScriptAct_AccessListString_Value_73;
@@ -287,15 +273,13 @@ public partial class StarWheel : uScriptLogic
             {
                 return;
             }
-            System.Array aList;
             int index = 0;
-            aList = local_Stars_Descripts3_System_StringArray;
-            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + aList.Length)
+            if (logic_uScriptAct_AccessListString_StringList_73.Length != index + local_Stars_Descripts3_System_StringArray.Length)
             {
-                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + aList.Length);
+                System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_73, index + local_Stars_Descripts3_System_StringArray.Length);
             }
-            System.Array.Copy(aList, 0, logic_uScriptAct_AccessListString_StringList_73, index, aList.Length);
-            index += aList.Length;
+            System.Array.Copy(local_Stars_Descripts3_System_StringArray, 0, logic_uScriptAct_AccessListString_StringList_73, index, local_Stars_Descripts3_System_StringArray.Length);
+            index += local_Stars_Descripts3_System_StringArray.Length;
             logic_uScriptAct_AccessListString_Index_73 = SunIndex;
             logic_uScriptAct_AccessListString_uScriptAct_AccessListString_73.AtIndex( logic_uScriptAct_AccessListString_StringList_73, logic_uScriptAct_AccessListString_Index_73, out logic_uScriptAct_AccessListString_Value_73 );
             property_text_Detox_ScriptEditor_Parameter_text_70 = logic_uScriptAct_AccessListString_Value_73;
