@@ -23,7 +23,7 @@ public partial class StarWheel : uScriptLogic
             {
                 local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
             }
-            logic_uScriptAct_GetPositionAndRotation_Target_27 = local_28_UnityEngine_GameObject as UnityEngine.GameObject;
+            logic_uScriptAct_GetPositionAndRotation_Target_27 = local_28_UnityEngine_GameObject;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_27.In(logic_uScriptAct_GetPositionAndRotation_Target_27, logic_uScriptAct_GetPositionAndRotation_GetLocal_27, out logic_uScriptAct_GetPositionAndRotation_Position_27, out logic_uScriptAct_GetPositionAndRotation_Rotation_27, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_27, out logic_uScriptAct_GetPositionAndRotation_Forward_27, out logic_uScriptAct_GetPositionAndRotation_Up_27, out logic_uScriptAct_GetPositionAndRotation_Right_27);
@@ -63,7 +63,7 @@ public partial class StarWheel : uScriptLogic
             {
                 Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetRigidbodyVelocity_Target_31, index + 1);
             }
-            logic_uScriptAct_SetRigidbodyVelocity_Target_31[index++] = local_30_UnityEngine_GameObject as UnityEngine.GameObject;
+            logic_uScriptAct_SetRigidbodyVelocity_Target_31[index++] = local_30_UnityEngine_GameObject;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_31.In(logic_uScriptAct_SetRigidbodyVelocity_Target_31, logic_uScriptAct_SetRigidbodyVelocity_Velocity_31);
@@ -244,7 +244,7 @@ public partial class StarWheel : uScriptLogic
             {
                 Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectRotation_Target_41, index + 1);
             }
-            logic_uScriptAct_SetGameObjectRotation_Target_41[index++] = local_28_UnityEngine_GameObject as UnityEngine.GameObject;
+            logic_uScriptAct_SetGameObjectRotation_Target_41[index++] = local_28_UnityEngine_GameObject;
             logic_uScriptAct_SetGameObjectRotation_XDegrees_41 = local_39_System_Single;
             logic_uScriptAct_SetGameObjectRotation_YDegrees_41 = local_40_System_Single;
             logic_uScriptAct_SetGameObjectRotation_ZDegrees_41 = local_43_System_Single;
@@ -359,7 +359,7 @@ public partial class StarWheel : uScriptLogic
             {
                 local_49_UnityEngine_GameObject_previous = local_49_UnityEngine_GameObject;
             }
-            logic_uScriptAct_GetGameObjectName_gameObject_50 = local_49_UnityEngine_GameObject as UnityEngine.GameObject;
+            logic_uScriptAct_GetGameObjectName_gameObject_50 = local_49_UnityEngine_GameObject;
             // passing the lists
             // Call the Execute method on the node
             logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_50.In(logic_uScriptAct_GetGameObjectName_gameObject_50, out logic_uScriptAct_GetGameObjectName_name_50);
