@@ -26,16 +26,16 @@ public partial class menu : uScriptLogic
       {
          // The component is looked up again on every call and nothing is kept between calls, so a
          // GUITexture added or removed later is picked up.
-         UnityEngine.GUITexture cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0 = null;
+         UnityEngine.GUITexture component = null;
          // Casting to UnityEngine.Object makes the check use Unity's own equality, so a destroyed
          // GameObject counts as null here, and not only a missing reference.
          if (null != (UnityEngine.Object)local_45_UnityEngine_GameObject)
          {
-            cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0 = local_45_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+            component = local_45_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
          }
-         if (null != (UnityEngine.Object)cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0)
+         if (null != (UnityEngine.Object)component)
          {
-            return cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0.texture;
+            return component.texture;
          }
          return null;
       }
@@ -48,14 +48,14 @@ public partial class menu : uScriptLogic
       /// </summary>
       void property_texture_Detox_ScriptEditor_Parameter_texture_46_Set_Refresh()
       {
-         UnityEngine.GUITexture cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0 = null;
+         UnityEngine.GUITexture component = null;
          if (null != (UnityEngine.Object)local_45_UnityEngine_GameObject)
          {
-            cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0 = local_45_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
+            component = local_45_UnityEngine_GameObject.GetComponent<UnityEngine.GUITexture>();
          }
-         if (null != (UnityEngine.Object)cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0)
+         if (null != (UnityEngine.Object)component)
          {
-            cachedComponent_Detox_ScriptEditor_Parameter_texture_46_0.texture = property_texture_Detox_ScriptEditor_Parameter_texture_46;
+            component.texture = property_texture_Detox_ScriptEditor_Parameter_texture_46;
          }
       }
 

@@ -56,9 +56,9 @@ public partial class menu : uScriptLogic
             {
                 // GetComponent is used alone here, without AddComponent, because an object with no
                 // uScript_Mouse cannot hold any of these handlers and there is nothing to detach.
-                uScript_Mouse temp = local_29_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-                if (null != temp)
-                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_25); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_25); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_25); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_25); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_25); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_25); }
+                uScript_Mouse component = local_29_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != component)
+                { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_25); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_25); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_25); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_25); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_25); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_25); }
             }
             
             // The stored value is updated before subscribing, so the next call compares against
@@ -69,14 +69,14 @@ public partial class menu : uScriptLogic
             {
                 // A uScript_Mouse component is added when one is missing, so any object placed in
                 // this slot starts sending mouse events without needing setup in the scene.
-                uScript_Mouse temp = local_29_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-                if (null == temp)
-                { temp = local_29_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                uScript_Mouse component = local_29_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == component)
+                { component = local_29_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
                 // Even when m_RegisteredForEvents is false, the old object was detached above
                 // before this point. For that reason a forced re-sync that reaches an unchanged
                 // object removes and then re-adds its handlers instead of doubling them.
-                if (null != temp)
-                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_25); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_25); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_25); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_25); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_25); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_25); }
+                if (null != component)
+                { component.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_25); component.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_25); component.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_25); component.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_25); component.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_25); component.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_25); }
             }
             
         }
@@ -100,19 +100,19 @@ public partial class menu : uScriptLogic
         {
             if (null != local_34_UnityEngine_GameObject_previous)
             {
-                uScript_Mouse temp = local_34_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-                if (null != temp)
-                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_33); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_33); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_33); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_33); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_33); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_33); }
+                uScript_Mouse component = local_34_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != component)
+                { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_33); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_33); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_33); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_33); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_33); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_33); }
             }
             
             local_34_UnityEngine_GameObject_previous = local_34_UnityEngine_GameObject;
             if (null != local_34_UnityEngine_GameObject)
             {
-                uScript_Mouse temp = local_34_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-                if (null == temp)
-                { temp = local_34_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
-                if (null != temp)
-                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_33); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_33); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_33); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_33); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_33); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_33); }
+                uScript_Mouse component = local_34_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == component)
+                { component = local_34_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != component)
+                { component.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_33); component.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_33); component.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_33); component.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_33); component.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_33); component.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_33); }
             }
             
         }
@@ -122,19 +122,19 @@ public partial class menu : uScriptLogic
         {
             if (null != local_35_UnityEngine_GameObject_previous)
             {
-                uScript_Mouse temp = local_35_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-                if (null != temp)
-                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_36); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_36); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_36); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_36); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_36); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_36); }
+                uScript_Mouse component = local_35_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != component)
+                { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_36); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_36); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_36); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_36); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_36); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_36); }
             }
             
             local_35_UnityEngine_GameObject_previous = local_35_UnityEngine_GameObject;
             if (null != local_35_UnityEngine_GameObject)
             {
-                uScript_Mouse temp = local_35_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-                if (null == temp)
-                { temp = local_35_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
-                if (null != temp)
-                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_36); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_36); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_36); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_36); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_36); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_36); }
+                uScript_Mouse component = local_35_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == component)
+                { component = local_35_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != component)
+                { component.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_36); component.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_36); component.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_36); component.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_36); component.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_36); component.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_36); }
             }
             
         }
@@ -174,19 +174,19 @@ public partial class menu : uScriptLogic
         {
             if (null != local_50_UnityEngine_GameObject_previous)
             {
-                uScript_Mouse temp = local_50_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-                if (null != temp)
-                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_49); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_49); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_49); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_49); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_49); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_49); }
+                uScript_Mouse component = local_50_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != component)
+                { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_49); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_49); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_49); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_49); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_49); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_49); }
             }
             
             local_50_UnityEngine_GameObject_previous = local_50_UnityEngine_GameObject;
             if (null != local_50_UnityEngine_GameObject)
             {
-                uScript_Mouse temp = local_50_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-                if (null == temp)
-                { temp = local_50_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
-                if (null != temp)
-                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_49); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_49); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_49); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_49); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_49); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_49); }
+                uScript_Mouse component = local_50_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == component)
+                { component = local_50_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != component)
+                { component.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_49); component.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_49); component.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_49); component.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_49); component.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_49); component.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_49); }
             }
             
         }
@@ -196,19 +196,19 @@ public partial class menu : uScriptLogic
         {
             if (null != local_52_UnityEngine_GameObject_previous)
             {
-                uScript_Mouse temp = local_52_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-                if (null != temp)
-                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_56); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_56); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_56); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_56); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_56); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_56); }
+                uScript_Mouse component = local_52_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != component)
+                { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_56); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_56); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_56); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_56); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_56); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_56); }
             }
             
             local_52_UnityEngine_GameObject_previous = local_52_UnityEngine_GameObject;
             if (null != local_52_UnityEngine_GameObject)
             {
-                uScript_Mouse temp = local_52_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-                if (null == temp)
-                { temp = local_52_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
-                if (null != temp)
-                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_56); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_56); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_56); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_56); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_56); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_56); }
+                uScript_Mouse component = local_52_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == component)
+                { component = local_52_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != component)
+                { component.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_56); component.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_56); component.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_56); component.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_56); component.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_56); component.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_56); }
             }
             
         }
@@ -254,19 +254,19 @@ public partial class menu : uScriptLogic
         {
             if (null != local_66_UnityEngine_GameObject_previous)
             {
-                uScript_Mouse temp = local_66_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-                if (null != temp)
-                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_65); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_65); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_65); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_65); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_65); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_65); }
+                uScript_Mouse component = local_66_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != component)
+                { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_65); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_65); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_65); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_65); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_65); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_65); }
             }
             
             local_66_UnityEngine_GameObject_previous = local_66_UnityEngine_GameObject;
             if (null != local_66_UnityEngine_GameObject)
             {
-                uScript_Mouse temp = local_66_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-                if (null == temp)
-                { temp = local_66_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
-                if (null != temp)
-                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_65); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_65); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_65); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_65); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_65); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_65); }
+                uScript_Mouse component = local_66_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == component)
+                { component = local_66_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != component)
+                { component.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_65); component.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_65); component.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_65); component.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_65); component.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_65); component.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_65); }
             }
             
         }
@@ -300,19 +300,19 @@ public partial class menu : uScriptLogic
         {
             if (null != local_73_UnityEngine_GameObject_previous)
             {
-                uScript_Mouse temp = local_73_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-                if (null != temp)
-                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_77); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_77); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_77); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_77); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_77); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_77); }
+                uScript_Mouse component = local_73_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != component)
+                { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_77); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_77); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_77); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_77); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_77); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_77); }
             }
             
             local_73_UnityEngine_GameObject_previous = local_73_UnityEngine_GameObject;
             if (null != local_73_UnityEngine_GameObject)
             {
-                uScript_Mouse temp = local_73_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-                if (null == temp)
-                { temp = local_73_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
-                if (null != temp)
-                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_77); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_77); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_77); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_77); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_77); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_77); }
+                uScript_Mouse component = local_73_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == component)
+                { component = local_73_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != component)
+                { component.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_77); component.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_77); component.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_77); component.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_77); component.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_77); component.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_77); }
             }
             
         }
@@ -364,19 +364,19 @@ public partial class menu : uScriptLogic
         {
             if (null != local_86_UnityEngine_GameObject_previous)
             {
-                uScript_Mouse temp = local_86_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-                if (null != temp)
-                { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_85); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_85); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_85); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_85); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_85); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_85); }
+                uScript_Mouse component = local_86_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+                if (null != component)
+                { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_85); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_85); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_85); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_85); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_85); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_85); }
             }
             
             local_86_UnityEngine_GameObject_previous = local_86_UnityEngine_GameObject;
             if (null != local_86_UnityEngine_GameObject)
             {
-                uScript_Mouse temp = local_86_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-                if (null == temp)
-                { temp = local_86_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
-                if (null != temp)
-                { temp.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_85); temp.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_85); temp.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_85); temp.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_85); temp.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_85); temp.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_85); }
+                uScript_Mouse component = local_86_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+                if (null == component)
+                { component = local_86_UnityEngine_GameObject.AddComponent<uScript_Mouse>(); }
+                if (null != component)
+                { component.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_85); component.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_85); component.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_85); component.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_85); component.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_85); component.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_85); }
             }
             
         }
@@ -437,15 +437,15 @@ public partial class menu : uScriptLogic
             
             if (null != event_UnityEngine_GameObject_Instance_0)
             {
-                uScript_Global temp = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Global>();
+                uScript_Global component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Global>();
                 // The uScript_Global component is created on the master when it is missing, so
                 // start events always have a source once a master exists.
-                if (null == temp)
-                { temp = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Global>(); }
+                if (null == component)
+                { component = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Global>(); }
                 // Start and late start are both bound here. The graph receives these only if this
                 // sync happens before the master raises them.
-                if (null != temp)
-                { temp.uScriptStart += new uScript_Global.uScriptEventHandler(Instance_uScriptStart_0); temp.uScriptLateStart += new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_0); }
+                if (null != component)
+                { component.uScriptStart += new uScript_Global.uScriptEventHandler(Instance_uScriptStart_0); component.uScriptLateStart += new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_0); }
                 
             }
             
@@ -464,11 +464,11 @@ public partial class menu : uScriptLogic
             {
                 // Update, late update and fixed update handlers all go on one uScript_Update
                 // component, which is created if absent.
-                uScript_Update temp = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Update>();
-                if (null == temp)
-                { temp = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Update>(); }
-                if (null != temp)
-                { temp.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_1); temp.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_1); temp.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_1); }
+                uScript_Update component = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Update>();
+                if (null == component)
+                { component = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Update>(); }
+                if (null != component)
+                { component.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_1); component.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_1); component.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_1); }
                 
             }
             
@@ -489,72 +489,72 @@ public partial class menu : uScriptLogic
     {
         if (null != local_29_UnityEngine_GameObject)
         {
-            uScript_Mouse temp = local_29_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-            if (null != temp)
-            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_25); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_25); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_25); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_25); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_25); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_25); }
+            uScript_Mouse component = local_29_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != component)
+            { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_25); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_25); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_25); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_25); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_25); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_25); }
         }
         
         if (null != local_34_UnityEngine_GameObject)
         {
-            uScript_Mouse temp = local_34_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-            if (null != temp)
-            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_33); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_33); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_33); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_33); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_33); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_33); }
+            uScript_Mouse component = local_34_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != component)
+            { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_33); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_33); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_33); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_33); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_33); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_33); }
         }
         
         if (null != local_35_UnityEngine_GameObject)
         {
-            uScript_Mouse temp = local_35_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-            if (null != temp)
-            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_36); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_36); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_36); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_36); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_36); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_36); }
+            uScript_Mouse component = local_35_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != component)
+            { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_36); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_36); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_36); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_36); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_36); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_36); }
         }
         
         if (null != local_50_UnityEngine_GameObject)
         {
-            uScript_Mouse temp = local_50_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-            if (null != temp)
-            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_49); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_49); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_49); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_49); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_49); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_49); }
+            uScript_Mouse component = local_50_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != component)
+            { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_49); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_49); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_49); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_49); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_49); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_49); }
         }
         
         if (null != local_52_UnityEngine_GameObject)
         {
-            uScript_Mouse temp = local_52_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-            if (null != temp)
-            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_56); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_56); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_56); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_56); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_56); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_56); }
+            uScript_Mouse component = local_52_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != component)
+            { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_56); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_56); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_56); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_56); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_56); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_56); }
         }
         
         if (null != local_66_UnityEngine_GameObject)
         {
-            uScript_Mouse temp = local_66_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-            if (null != temp)
-            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_65); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_65); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_65); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_65); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_65); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_65); }
+            uScript_Mouse component = local_66_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != component)
+            { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_65); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_65); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_65); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_65); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_65); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_65); }
         }
         
         if (null != local_73_UnityEngine_GameObject)
         {
-            uScript_Mouse temp = local_73_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-            if (null != temp)
-            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_77); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_77); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_77); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_77); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_77); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_77); }
+            uScript_Mouse component = local_73_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != component)
+            { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_77); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_77); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_77); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_77); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_77); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_77); }
         }
         
         if (null != local_86_UnityEngine_GameObject)
         {
-            uScript_Mouse temp = local_86_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-            if (null != temp)
-            { temp.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_85); temp.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_85); temp.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_85); temp.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_85); temp.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_85); temp.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_85); }
+            uScript_Mouse component = local_86_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+            if (null != component)
+            { component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_85); component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_85); component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_85); component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_85); component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_85); component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_85); }
         }
         
         if (null != event_UnityEngine_GameObject_Instance_0)
         {
-            uScript_Global temp = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Global>();
-            if (null != temp)
-            { temp.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_0); temp.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_0); }
+            uScript_Global component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Global>();
+            if (null != component)
+            { component.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_0); component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_0); }
         }
         
         if (null != event_UnityEngine_GameObject_Instance_1)
         {
-            uScript_Update temp = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Update>();
-            if (null != temp)
-            { temp.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_1); temp.OnLateUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_1); temp.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_1); }
+            uScript_Update component = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Update>();
+            if (null != component)
+            { component.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_1); component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_1); component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_1); }
         }
         
     }
@@ -666,10 +666,10 @@ public partial class menu : uScriptLogic
         // A frame that resumes from a break runs only the continuation.
         if (m_ContinueExecution != null)
         {
-            ContinueExecution temp = m_ContinueExecution;
+            ContinueExecution continuation = m_ContinueExecution;
             m_ContinueExecution = null;
             m_Breakpoint = false;
-            temp ();
+            continuation ();
             return;
         }
         

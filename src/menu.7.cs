@@ -19,7 +19,7 @@ public partial class menu : uScriptLogic
             // The index starts at 0 on each call, so the first slot of the target array is
             // overwritten every time and the array never grows past the number of inputs wired
             // below.
-            int logic_uScriptAct_PlayAudioSource_index_70 = 0;
+            int index = 0;
             
             // This only updates the cached previous object. No event registration depends on it in
             // this method, so a change of local_71 has no effect here beyond that cache.
@@ -29,8 +29,8 @@ public partial class menu : uScriptLogic
             }
             // The resize runs only on the first call or after the array shrinks; for example, a
             // length of 0 with index 0 grows it to 1, and a length of 1 is left as it is.
-            if (logic_uScriptAct_PlayAudioSource_target_70.Length <= logic_uScriptAct_PlayAudioSource_index_70) { System.Array.Resize(ref logic_uScriptAct_PlayAudioSource_target_70, logic_uScriptAct_PlayAudioSource_index_70 + 1); }
-            logic_uScriptAct_PlayAudioSource_target_70[logic_uScriptAct_PlayAudioSource_index_70++] = local_71_UnityEngine_GameObject;
+            if (logic_uScriptAct_PlayAudioSource_target_70.Length <= index) { System.Array.Resize(ref logic_uScriptAct_PlayAudioSource_target_70, index + 1); }
+            logic_uScriptAct_PlayAudioSource_target_70[index++] = local_71_UnityEngine_GameObject;
             
             // Stop receives the same single target object that is cached above, together with the
             // clip field of this node.
@@ -119,28 +119,28 @@ public partial class menu : uScriptLogic
             
             // Restarting the index at 0 means that later calls overwrite slots 0 to 2 and leave
             // the array at length 3.
-            int logic_uScriptAct_SetGameObjectScale_index_78 = 0;
+            int index = 0;
             
             if ((local_75_UnityEngine_GameObject_previous != local_75_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
             {
                 local_75_UnityEngine_GameObject_previous = local_75_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_SetGameObjectScale_Target_78.Length <= logic_uScriptAct_SetGameObjectScale_index_78) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_78, logic_uScriptAct_SetGameObjectScale_index_78 + 1); }
-            logic_uScriptAct_SetGameObjectScale_Target_78[logic_uScriptAct_SetGameObjectScale_index_78++] = local_75_UnityEngine_GameObject;
+            if (logic_uScriptAct_SetGameObjectScale_Target_78.Length <= index) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_78, index + 1); }
+            logic_uScriptAct_SetGameObjectScale_Target_78[index++] = local_75_UnityEngine_GameObject;
             
             if ((local_72_UnityEngine_GameObject_previous != local_72_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
             {
                 local_72_UnityEngine_GameObject_previous = local_72_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_SetGameObjectScale_Target_78.Length <= logic_uScriptAct_SetGameObjectScale_index_78) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_78, logic_uScriptAct_SetGameObjectScale_index_78 + 1); }
-            logic_uScriptAct_SetGameObjectScale_Target_78[logic_uScriptAct_SetGameObjectScale_index_78++] = local_72_UnityEngine_GameObject;
+            if (logic_uScriptAct_SetGameObjectScale_Target_78.Length <= index) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_78, index + 1); }
+            logic_uScriptAct_SetGameObjectScale_Target_78[index++] = local_72_UnityEngine_GameObject;
             
             if ((local_89_UnityEngine_GameObject_previous != local_89_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
             {
                 local_89_UnityEngine_GameObject_previous = local_89_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_SetGameObjectScale_Target_78.Length <= logic_uScriptAct_SetGameObjectScale_index_78) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_78, logic_uScriptAct_SetGameObjectScale_index_78 + 1); }
-            logic_uScriptAct_SetGameObjectScale_Target_78[logic_uScriptAct_SetGameObjectScale_index_78++] = local_89_UnityEngine_GameObject;
+            if (logic_uScriptAct_SetGameObjectScale_Target_78.Length <= index) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_78, index + 1); }
+            logic_uScriptAct_SetGameObjectScale_Target_78[index++] = local_89_UnityEngine_GameObject;
             
             // The follow-up scale in Relay_In_79 runs only when this node sets Out to true, so if
             // Out is false, objects 76 and 74 keep their current scale.
@@ -172,21 +172,21 @@ public partial class menu : uScriptLogic
                 return;
             }
             
-            int logic_uScriptAct_SetGameObjectScale_index_79 = 0;
+            int index = 0;
             
             if ((local_76_UnityEngine_GameObject_previous != local_76_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
             {
                 local_76_UnityEngine_GameObject_previous = local_76_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_SetGameObjectScale_Target_79.Length <= logic_uScriptAct_SetGameObjectScale_index_79) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_79, logic_uScriptAct_SetGameObjectScale_index_79 + 1); }
-            logic_uScriptAct_SetGameObjectScale_Target_79[logic_uScriptAct_SetGameObjectScale_index_79++] = local_76_UnityEngine_GameObject;
+            if (logic_uScriptAct_SetGameObjectScale_Target_79.Length <= index) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_79, index + 1); }
+            logic_uScriptAct_SetGameObjectScale_Target_79[index++] = local_76_UnityEngine_GameObject;
             
             if ((local_74_UnityEngine_GameObject_previous != local_74_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
             {
                 local_74_UnityEngine_GameObject_previous = local_74_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_SetGameObjectScale_Target_79.Length <= logic_uScriptAct_SetGameObjectScale_index_79) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_79, logic_uScriptAct_SetGameObjectScale_index_79 + 1); }
-            logic_uScriptAct_SetGameObjectScale_Target_79[logic_uScriptAct_SetGameObjectScale_index_79++] = local_74_UnityEngine_GameObject;
+            if (logic_uScriptAct_SetGameObjectScale_Target_79.Length <= index) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_79, index + 1); }
+            logic_uScriptAct_SetGameObjectScale_Target_79[index++] = local_74_UnityEngine_GameObject;
             
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_79.In(logic_uScriptAct_SetGameObjectScale_Target_79, logic_uScriptAct_SetGameObjectScale_Scale_79);
             
@@ -210,14 +210,14 @@ public partial class menu : uScriptLogic
                 return;
             }
             
-            int logic_uScriptAct_SetGameObjectScale_index_84 = 0;
+            int index = 0;
             
             if ((local_80_UnityEngine_GameObject_previous != local_80_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
             {
                 local_80_UnityEngine_GameObject_previous = local_80_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_SetGameObjectScale_Target_84.Length <= logic_uScriptAct_SetGameObjectScale_index_84) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_84, logic_uScriptAct_SetGameObjectScale_index_84 + 1); }
-            logic_uScriptAct_SetGameObjectScale_Target_84[logic_uScriptAct_SetGameObjectScale_index_84++] = local_80_UnityEngine_GameObject;
+            if (logic_uScriptAct_SetGameObjectScale_Target_84.Length <= index) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_84, index + 1); }
+            logic_uScriptAct_SetGameObjectScale_Target_84[index++] = local_80_UnityEngine_GameObject;
             
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_84.In(logic_uScriptAct_SetGameObjectScale_Target_84, logic_uScriptAct_SetGameObjectScale_Scale_84);
             
@@ -306,21 +306,21 @@ public partial class menu : uScriptLogic
                 return;
             }
             
-            int logic_uScriptAct_SetGameObjectScale_index_87 = 0;
+            int index = 0;
             
             if ((local_81_UnityEngine_GameObject_previous != local_81_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
             {
                 local_81_UnityEngine_GameObject_previous = local_81_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_SetGameObjectScale_Target_87.Length <= logic_uScriptAct_SetGameObjectScale_index_87) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_87, logic_uScriptAct_SetGameObjectScale_index_87 + 1); }
-            logic_uScriptAct_SetGameObjectScale_Target_87[logic_uScriptAct_SetGameObjectScale_index_87++] = local_81_UnityEngine_GameObject;
+            if (logic_uScriptAct_SetGameObjectScale_Target_87.Length <= index) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_87, index + 1); }
+            logic_uScriptAct_SetGameObjectScale_Target_87[index++] = local_81_UnityEngine_GameObject;
             
             if ((local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
             {
                 local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_SetGameObjectScale_Target_87.Length <= logic_uScriptAct_SetGameObjectScale_index_87) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_87, logic_uScriptAct_SetGameObjectScale_index_87 + 1); }
-            logic_uScriptAct_SetGameObjectScale_Target_87[logic_uScriptAct_SetGameObjectScale_index_87++] = local_82_UnityEngine_GameObject;
+            if (logic_uScriptAct_SetGameObjectScale_Target_87.Length <= index) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_87, index + 1); }
+            logic_uScriptAct_SetGameObjectScale_Target_87[index++] = local_82_UnityEngine_GameObject;
             
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_87.In(logic_uScriptAct_SetGameObjectScale_Target_87, logic_uScriptAct_SetGameObjectScale_Scale_87);
             
@@ -349,14 +349,14 @@ public partial class menu : uScriptLogic
                 return;
             }
             
-            int logic_uScriptAct_SetGameObjectScale_index_88 = 0;
+            int index = 0;
             
             if ((local_83_UnityEngine_GameObject_previous != local_83_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
             {
                 local_83_UnityEngine_GameObject_previous = local_83_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_SetGameObjectScale_Target_88.Length <= logic_uScriptAct_SetGameObjectScale_index_88) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_88, logic_uScriptAct_SetGameObjectScale_index_88 + 1); }
-            logic_uScriptAct_SetGameObjectScale_Target_88[logic_uScriptAct_SetGameObjectScale_index_88++] = local_83_UnityEngine_GameObject;
+            if (logic_uScriptAct_SetGameObjectScale_Target_88.Length <= index) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_88, index + 1); }
+            logic_uScriptAct_SetGameObjectScale_Target_88[index++] = local_83_UnityEngine_GameObject;
             
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_88.In(logic_uScriptAct_SetGameObjectScale_Target_88, logic_uScriptAct_SetGameObjectScale_Scale_88);
             
@@ -385,14 +385,14 @@ public partial class menu : uScriptLogic
                 return;
             }
             
-            int logic_uScriptAct_SetGameObjectScale_index_90 = 0;
+            int index = 0;
             
             if ((local_91_UnityEngine_GameObject_previous != local_91_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
             {
                 local_91_UnityEngine_GameObject_previous = local_91_UnityEngine_GameObject;
             }
-            if (logic_uScriptAct_SetGameObjectScale_Target_90.Length <= logic_uScriptAct_SetGameObjectScale_index_90) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_90, logic_uScriptAct_SetGameObjectScale_index_90 + 1); }
-            logic_uScriptAct_SetGameObjectScale_Target_90[logic_uScriptAct_SetGameObjectScale_index_90++] = local_91_UnityEngine_GameObject;
+            if (logic_uScriptAct_SetGameObjectScale_Target_90.Length <= index) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_90, index + 1); }
+            logic_uScriptAct_SetGameObjectScale_Target_90[index++] = local_91_UnityEngine_GameObject;
             
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_90.In(logic_uScriptAct_SetGameObjectScale_Target_90, logic_uScriptAct_SetGameObjectScale_Scale_90);
             
