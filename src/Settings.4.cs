@@ -1106,9 +1106,9 @@ Relay_In_2();
 // first if it is under the limit. The target array is then rebuilt from the variable values
 // current at resume, not the ones seen at the pause.
 if(CheckDebugBreak("066178d1-9d4d-49f7-9ff4-d42cf0a4c2ee", "Set_Scale", ()=> Relay_In_2() )) return;
-               // index2 is the next free slot in the target array. It ends at 2, with local_5 in
+               // index is the next free slot in the target array. It ends at 2, with local_5 in
                // slot 0 and local_60 in slot 1.
-               int index2 = 0;
+               int index = 0;
                // When the object has changed, or while listeners are off after OnDisable, the
                // stored previous value is set to the current one. This test does no other work
                // here.
@@ -1116,23 +1116,23 @@ if(CheckDebugBreak("066178d1-9d4d-49f7-9ff4-d42cf0a4c2ee", "Set_Scale", ()=> Rel
                    this.local_5_UnityEngine_GameObject_previous = this.local_5_UnityEngine_GameObject;
                }
                // Grow array if it doesn't have enough space.
-               if (this.logic_uScriptAct_SetGameObjectScale_Target_2.Length <= index2) {
+               if (this.logic_uScriptAct_SetGameObjectScale_Target_2.Length <= index) {
                    // The array grows by exactly one slot at a time, so an empty array becomes
                    // length 1 here and length 2 at the second target. Nothing here shrinks it.
-                   Array.Resize(ref this.logic_uScriptAct_SetGameObjectScale_Target_2, index2 + 1);
+                   Array.Resize(ref this.logic_uScriptAct_SetGameObjectScale_Target_2, index + 1);
                }
                // Always assign intermediate variable to array.
-               this.logic_uScriptAct_SetGameObjectScale_Target_2[index2++] = this.local_5_UnityEngine_GameObject;
+               this.logic_uScriptAct_SetGameObjectScale_Target_2[index++] = this.local_5_UnityEngine_GameObject;
                // Same previous-value bookkeeping, for the second target.
                if (this.local_60_UnityEngine_GameObject_previous != this.local_60_UnityEngine_GameObject || !m_RegisteredForEvents) {
                    this.local_60_UnityEngine_GameObject_previous = this.local_60_UnityEngine_GameObject;
                }
                // Grow array if it doesn't have enough space.
-               if (this.logic_uScriptAct_SetGameObjectScale_Target_2.Length <= index2) {
-                   Array.Resize(ref this.logic_uScriptAct_SetGameObjectScale_Target_2, index2 + 1);
+               if (this.logic_uScriptAct_SetGameObjectScale_Target_2.Length <= index) {
+                   Array.Resize(ref this.logic_uScriptAct_SetGameObjectScale_Target_2, index + 1);
                }
                // Always assign intermediate variable to array.
-               this.logic_uScriptAct_SetGameObjectScale_Target_2[index2++] = this.local_60_UnityEngine_GameObject;
+               this.logic_uScriptAct_SetGameObjectScale_Target_2[index++] = this.local_60_UnityEngine_GameObject;
             // Both slots are written on every pass, null or not, so the node always gets local_5
             // then local_60 in that order.
             this.logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_2.In(logic_uScriptAct_SetGameObjectScale_Target_2, logic_uScriptAct_SetGameObjectScale_Scale_2);

@@ -25,7 +25,7 @@ public partial class Settings : uScriptLogic
                }
             }
             
-            int cachedTotal = 0;
+            int index = 0;
             // This block only copies the current object into its _previous field. The slot below
             // is filled whatever the outcome of the test.
             if ( (local_4_UnityEngine_GameObject_previous != local_4_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
@@ -36,27 +36,27 @@ public partial class Settings : uScriptLogic
             // The target array is kept between calls and only grows when it is too short to hold
             // the next slot. After the first call no new array is allocated. It is never shrunk,
             // so any slots beyond the two written here go to the scale action unchanged.
-            if ( logic_uScriptAct_SetGameObjectScale_Target_3.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_3.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_3, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_3, index + 1);
             }
             
             // Slot 0 always holds local_4 and slot 1 always holds local_6. Both objects get the
             // same Scale_3 value in a single call.
-            logic_uScriptAct_SetGameObjectScale_Target_3[cachedTotal] = ( local_4_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_3[index] = ( local_4_UnityEngine_GameObject );
+            index++;
             if ( (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_3.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_3.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_3, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_3, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_3[cachedTotal] = ( local_6_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_3[index] = ( local_6_UnityEngine_GameObject );
+            index++;
             // The chain continues to Relay_In_13 only when the action reports Out. If Out is
             // false, the game time is left as it was and no sound plays.
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_3.In(logic_uScriptAct_SetGameObjectScale_Target_3, logic_uScriptAct_SetGameObjectScale_Scale_3);
@@ -160,31 +160,31 @@ public partial class Settings : uScriptLogic
                }
             }
             
-            int cachedTotal = 0;
+            int index = 0;
             if ( (local_10_UnityEngine_GameObject_previous != local_10_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_10_UnityEngine_GameObject_previous = local_10_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_9.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_9.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_9, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_9, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_9[cachedTotal] = ( local_10_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_9[index] = ( local_10_UnityEngine_GameObject );
+            index++;
             if ( (local_61_UnityEngine_GameObject_previous != local_61_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_61_UnityEngine_GameObject_previous = local_61_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_9.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_9.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_9, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_9, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_9[cachedTotal] = ( local_61_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_9[index] = ( local_61_UnityEngine_GameObject );
+            index++;
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_9.In(logic_uScriptAct_SetGameObjectScale_Target_9, logic_uScriptAct_SetGameObjectScale_Scale_9);
             bool test_1 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_9.Out;
             if ( test_1 == true )
@@ -215,31 +215,31 @@ public partial class Settings : uScriptLogic
                }
             }
             
-            int cachedTotal = 0;
+            int index = 0;
             if ( (local_8_UnityEngine_GameObject_previous != local_8_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_8_UnityEngine_GameObject_previous = local_8_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_11.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_11.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_11, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_11, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_11[cachedTotal] = ( local_8_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_11[index] = ( local_8_UnityEngine_GameObject );
+            index++;
             if ( (local_12_UnityEngine_GameObject_previous != local_12_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_12_UnityEngine_GameObject_previous = local_12_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_11.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_11.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_11, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_11, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_11[cachedTotal] = ( local_12_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_11[index] = ( local_12_UnityEngine_GameObject );
+            index++;
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_11.In(logic_uScriptAct_SetGameObjectScale_Target_11, logic_uScriptAct_SetGameObjectScale_Scale_11);
             bool test_1 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_11.Out;
             if ( test_1 == true )
@@ -328,31 +328,31 @@ public partial class Settings : uScriptLogic
                }
             }
             
-            int cachedTotal = 0;
+            int index = 0;
             if ( (local_17_UnityEngine_GameObject_previous != local_17_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_17_UnityEngine_GameObject_previous = local_17_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_16.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_16.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_16, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_16, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_16[cachedTotal] = ( local_17_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_16[index] = ( local_17_UnityEngine_GameObject );
+            index++;
             if ( (local_19_UnityEngine_GameObject_previous != local_19_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_19_UnityEngine_GameObject_previous = local_19_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_16.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_16.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_16, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_16, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_16[cachedTotal] = ( local_19_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_16[index] = ( local_19_UnityEngine_GameObject );
+            index++;
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_16.In(logic_uScriptAct_SetGameObjectScale_Target_16, logic_uScriptAct_SetGameObjectScale_Scale_16);
             bool test_1 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_16.Out;
             if ( test_1 == true )
@@ -383,31 +383,31 @@ public partial class Settings : uScriptLogic
                }
             }
             
-            int cachedTotal = 0;
+            int index = 0;
             if ( (local_21_UnityEngine_GameObject_previous != local_21_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_21_UnityEngine_GameObject_previous = local_21_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_18.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_18.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_18, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_18, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_18[cachedTotal] = ( local_21_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_18[index] = ( local_21_UnityEngine_GameObject );
+            index++;
             if ( (local_22_UnityEngine_GameObject_previous != local_22_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_22_UnityEngine_GameObject_previous = local_22_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_18.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_18.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_18, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_18, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_18[cachedTotal] = ( local_22_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_18[index] = ( local_22_UnityEngine_GameObject );
+            index++;
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_18.In(logic_uScriptAct_SetGameObjectScale_Target_18, logic_uScriptAct_SetGameObjectScale_Scale_18);
             bool test_1 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_18.Out;
             if ( test_1 == true )
@@ -501,31 +501,31 @@ public partial class Settings : uScriptLogic
                }
             }
             
-            int cachedTotal = 0;
+            int index = 0;
             if ( (local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_30_UnityEngine_GameObject_previous = local_30_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_26.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_26.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_26, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_26, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_26[cachedTotal] = ( local_30_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_26[index] = ( local_30_UnityEngine_GameObject );
+            index++;
             if ( (local_25_UnityEngine_GameObject_previous != local_25_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_25_UnityEngine_GameObject_previous = local_25_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_26.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_26.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_26, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_26, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_26[cachedTotal] = ( local_25_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_26[index] = ( local_25_UnityEngine_GameObject );
+            index++;
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_26.In(logic_uScriptAct_SetGameObjectScale_Target_26, logic_uScriptAct_SetGameObjectScale_Scale_26);
             bool test_1 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_26.Out;
             if ( test_1 == true )
@@ -556,31 +556,31 @@ public partial class Settings : uScriptLogic
                }
             }
             
-            int cachedTotal = 0;
+            int index = 0;
             if ( (local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_28_UnityEngine_GameObject_previous = local_28_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_27.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_27.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_27, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_27, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_27[cachedTotal] = ( local_28_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_27[index] = ( local_28_UnityEngine_GameObject );
+            index++;
             if ( (local_24_UnityEngine_GameObject_previous != local_24_UnityEngine_GameObject) ||  ! m_RegisteredForEvents )
             {
                local_24_UnityEngine_GameObject_previous = local_24_UnityEngine_GameObject;
             }
             
-            if ( logic_uScriptAct_SetGameObjectScale_Target_27.Length <= cachedTotal )
+            if ( logic_uScriptAct_SetGameObjectScale_Target_27.Length <= index )
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_27, cachedTotal + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_27, index + 1);
             }
             
-            logic_uScriptAct_SetGameObjectScale_Target_27[cachedTotal] = ( local_24_UnityEngine_GameObject );
-            cachedTotal++;
+            logic_uScriptAct_SetGameObjectScale_Target_27[index] = ( local_24_UnityEngine_GameObject );
+            index++;
             logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_27.In(logic_uScriptAct_SetGameObjectScale_Target_27, logic_uScriptAct_SetGameObjectScale_Scale_27);
             bool test_1 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_27.Out;
             if ( test_1 == true )
