@@ -64,7 +64,6 @@ public partial class Settings : uScriptLogic
         {
             {
                 Int32 index = 0;
-                bool logic_uScriptAct_SetGameObjectScale_Out_58;
                 {
                     {
                         // The previous-value bookkeeping only records the current object. It has
@@ -93,11 +92,10 @@ public partial class Settings : uScriptLogic
                     // Both objects are scaled by the same
                     // logic_uScriptAct_SetGameObjectScale_Scale_58 value in a single call.
                     logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_58.In(logic_uScriptAct_SetGameObjectScale_Target_58, logic_uScriptAct_SetGameObjectScale_Scale_58);
-                    logic_uScriptAct_SetGameObjectScale_Out_58 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_58.Out;
                 }
                 
                 // The next steps run only when the scale node reports Out as true.
-                if (logic_uScriptAct_SetGameObjectScale_Out_58 == true)
+                if (logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_58.Out == true)
                 {
                     // The sound starts before the game time changes and before the level load in
                     // Relay_In_64. A caller waiting on the finished event would receive nothing,
@@ -331,7 +329,6 @@ public partial class Settings : uScriptLogic
         {
             {
                 Int32 index = 0;
-                bool logic_uScriptAct_SetGameObjectScale_Out_68;
                 {
                     {
                         if (local_69_UnityEngine_GameObject_previous != local_69_UnityEngine_GameObject || false == m_RegisteredForEvents)
@@ -352,11 +349,10 @@ public partial class Settings : uScriptLogic
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_68.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_68, index + 1); }
                     logic_uScriptAct_SetGameObjectScale_Target_68[index++] = local_66_UnityEngine_GameObject;
                     logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_68.In(logic_uScriptAct_SetGameObjectScale_Target_68, logic_uScriptAct_SetGameObjectScale_Scale_68);
-                    logic_uScriptAct_SetGameObjectScale_Out_68 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_68.Out;
                 }
                 
                 // When Out is false, the second pair keeps its current scale.
-                if (logic_uScriptAct_SetGameObjectScale_Out_68 == true)
+                if (logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_68.Out == true)
                 {
                     Relay_In_70();
                 }
@@ -494,7 +490,6 @@ public partial class Settings : uScriptLogic
         {
             {
                 Int32 index = 0;
-                bool logic_uScriptAct_SetGameObjectScale_Out_76;
                 {
                     {
                         if (local_78_UnityEngine_GameObject_previous != local_78_UnityEngine_GameObject || false == m_RegisteredForEvents)
@@ -515,11 +510,10 @@ public partial class Settings : uScriptLogic
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_76.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_76, index + 1); }
                     logic_uScriptAct_SetGameObjectScale_Target_76[index++] = local_75_UnityEngine_GameObject;
                     logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_76.In(logic_uScriptAct_SetGameObjectScale_Target_76, logic_uScriptAct_SetGameObjectScale_Scale_76);
-                    logic_uScriptAct_SetGameObjectScale_Out_76 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_76.Out;
                 }
                 
                 // The game time change depends on this node reporting Out as true.
-                if (logic_uScriptAct_SetGameObjectScale_Out_76 == true)
+                if (logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_76.Out == true)
                 {
                     Relay_In_74();
                 }
@@ -544,7 +538,6 @@ public partial class Settings : uScriptLogic
         {
             {
                 Int32 index = 0;
-                bool logic_uScriptAct_SetGameObjectScale_Out_77;
                 {
                     {
                         if (local_80_UnityEngine_GameObject_previous != local_80_UnityEngine_GameObject || false == m_RegisteredForEvents)
@@ -565,10 +558,9 @@ public partial class Settings : uScriptLogic
                     if (index >= logic_uScriptAct_SetGameObjectScale_Target_77.Length) { System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_77, index + 1); }
                     logic_uScriptAct_SetGameObjectScale_Target_77[index++] = local_79_UnityEngine_GameObject;
                     logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_77.In(logic_uScriptAct_SetGameObjectScale_Target_77, logic_uScriptAct_SetGameObjectScale_Scale_77);
-                    logic_uScriptAct_SetGameObjectScale_Out_77 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_77.Out;
                 }
                 
-                if (logic_uScriptAct_SetGameObjectScale_Out_77 == true)
+                if (logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_77.Out == true)
                 {
                     Relay_In_76();
                 }
@@ -635,16 +627,14 @@ public partial class Settings : uScriptLogic
             if (CheckDebugBreak("a761c8ca-2b0c-43e8-8024-d33591f924ec", "Get_Preference_Key__Int_", Relay_In_83)==true) { return; };
 
         {
-            bool logic_uScriptAct_GetPreferenceKeyInt_Out_83;
             {
                 logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_83.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_83, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_83, out logic_uScriptAct_GetPreferenceKeyInt_Value_83);
                 // The value is stored before Out is checked. local_84 is therefore updated even
                 // when the chain stops at this point.
                 local_84_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_83;
-                logic_uScriptAct_GetPreferenceKeyInt_Out_83 = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_83.Out;
             }
             
-            if (logic_uScriptAct_GetPreferenceKeyInt_Out_83 == true)
+            if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_83.Out == true)
             {
                 Relay_In_82();
             }
@@ -667,15 +657,13 @@ public partial class Settings : uScriptLogic
             if (CheckDebugBreak("59fa2c71-11bc-4c4b-b209-6e1b374cf937", "Set_Preference_Key__Int_", Relay_In_85)==true) { return; };
 
         {
-            bool logic_uScriptAct_SetPreferenceKeyInt_Out_85;
             {
                 // The value written is a fixed field value and is not taken from local_84.
                 // Whatever value was read earlier, the same value is stored.
                 logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_85.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_85, logic_uScriptAct_SetPreferenceKeyInt_Value_85);
-                logic_uScriptAct_SetPreferenceKeyInt_Out_85 = logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_85.Out;
             }
             
-            if (logic_uScriptAct_SetPreferenceKeyInt_Out_85 == true)
+            if (logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_85.Out == true)
             {
                 Relay_In_11();
             }
