@@ -164,17 +164,17 @@ void Relay_In_5()
    if( relayCallCount++ < MaxRelayCallCount)
       {{
       if( CheckDebugBreak("235f29bd-2354-4406-8493-38ba6e5261d0", "Set_Scale", new ContinueExecution(Relay_In_5)) ) {return;}
-      int insert = 0;
+      int index = 0;
       if (local_11_UnityEngine_GameObject_previous != local_11_UnityEngine_GameObject || !m_RegisteredForEvents)
          {local_11_UnityEngine_GameObject_previous = local_11_UnityEngine_GameObject;
          }
       // The target array is reused across calls and only grown when it is too short for the next
       // slot. It is never shrunk, and slot 0 is overwritten on every call.
-      if (logic_uScriptAct_SetGameObjectScale_Target_5.Length <= insert)
+      if (logic_uScriptAct_SetGameObjectScale_Target_5.Length <= index)
          {
-         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_5, insert + 1);
+         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_5, index + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_5[insert++] = local_11_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_5[index++] = local_11_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_5.In(logic_uScriptAct_SetGameObjectScale_Target_5, logic_uScriptAct_SetGameObjectScale_Scale_5);
       bool test2;
       test2 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_5.Out;
@@ -189,25 +189,25 @@ void Relay_In_6()
    if( relayCallCount++ < MaxRelayCallCount)
       {{
       if( CheckDebugBreak("cb1ffae7-02c6-48e0-b75d-c870536a0d7d", "Set_Scale", new ContinueExecution(Relay_In_6)) ) {return;}
-      int insert = 0;
+      int index = 0;
       if (local_12_UnityEngine_GameObject_previous != local_12_UnityEngine_GameObject || !m_RegisteredForEvents)
          {local_12_UnityEngine_GameObject_previous = local_12_UnityEngine_GameObject;
          }
       // Same growth rule. The first call with an empty array resizes it to 1 for local_12, then to
       // 2 for local_87, so both objects get Scale_6 in a single call.
-      if (logic_uScriptAct_SetGameObjectScale_Target_6.Length <= insert)
+      if (logic_uScriptAct_SetGameObjectScale_Target_6.Length <= index)
          {
-         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_6, insert + 1);
+         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_6, index + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_6[insert++] = local_12_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_6[index++] = local_12_UnityEngine_GameObject;
       if (local_87_UnityEngine_GameObject_previous != local_87_UnityEngine_GameObject || !m_RegisteredForEvents)
          {local_87_UnityEngine_GameObject_previous = local_87_UnityEngine_GameObject;
          }
-      if (logic_uScriptAct_SetGameObjectScale_Target_6.Length <= insert)
+      if (logic_uScriptAct_SetGameObjectScale_Target_6.Length <= index)
          {
-         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_6, insert + 1);
+         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_6, index + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_6[insert++] = local_87_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_6[index++] = local_87_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_6.In(logic_uScriptAct_SetGameObjectScale_Target_6, logic_uScriptAct_SetGameObjectScale_Scale_6);
       bool test2;
       test2 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_6.Out;
@@ -224,15 +224,15 @@ void Relay_In_9()
    if( relayCallCount++ < MaxRelayCallCount)
       {{
       if( CheckDebugBreak("429e099b-9f89-42bf-886e-8ee3b125c161", "Set_Scale", new ContinueExecution(Relay_In_9)) ) {return;}
-      int insert = 0;
+      int index = 0;
       if (local_7_UnityEngine_GameObject_previous != local_7_UnityEngine_GameObject || !m_RegisteredForEvents)
          {local_7_UnityEngine_GameObject_previous = local_7_UnityEngine_GameObject;
          }
-      if (logic_uScriptAct_SetGameObjectScale_Target_9.Length <= insert)
+      if (logic_uScriptAct_SetGameObjectScale_Target_9.Length <= index)
          {
-         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_9, insert + 1);
+         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_9, index + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_9[insert++] = local_7_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_9[index++] = local_7_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_9.In(logic_uScriptAct_SetGameObjectScale_Target_9, logic_uScriptAct_SetGameObjectScale_Scale_9);
       bool test2;
       test2 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_9.Out;
@@ -247,23 +247,23 @@ void Relay_In_10()
    if( relayCallCount++ < MaxRelayCallCount)
       {{
       if( CheckDebugBreak("a18d1fa7-29ed-41db-9b18-9c76d0ad2fc8", "Set_Scale", new ContinueExecution(Relay_In_10)) ) {return;}
-      int insert = 0;
+      int index = 0;
       if (local_8_UnityEngine_GameObject_previous != local_8_UnityEngine_GameObject || !m_RegisteredForEvents)
          {local_8_UnityEngine_GameObject_previous = local_8_UnityEngine_GameObject;
          }
-      if (logic_uScriptAct_SetGameObjectScale_Target_10.Length <= insert)
+      if (logic_uScriptAct_SetGameObjectScale_Target_10.Length <= index)
          {
-         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_10, insert + 1);
+         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_10, index + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_10[insert++] = local_8_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_10[index++] = local_8_UnityEngine_GameObject;
       if (local_84_UnityEngine_GameObject_previous != local_84_UnityEngine_GameObject || !m_RegisteredForEvents)
          {local_84_UnityEngine_GameObject_previous = local_84_UnityEngine_GameObject;
          }
-      if (logic_uScriptAct_SetGameObjectScale_Target_10.Length <= insert)
+      if (logic_uScriptAct_SetGameObjectScale_Target_10.Length <= index)
          {
-         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_10, insert + 1);
+         Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_10, index + 1);
          }
-      logic_uScriptAct_SetGameObjectScale_Target_10[insert++] = local_84_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_10[index++] = local_84_UnityEngine_GameObject;
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_10.In(logic_uScriptAct_SetGameObjectScale_Target_10, logic_uScriptAct_SetGameObjectScale_Scale_10);
       bool test2;
       test2 = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_10.Out;
@@ -437,18 +437,18 @@ void Relay_First_26()
       {{
       if( CheckDebugBreak("455b1288-287c-45a2-97ca-e8a548c746b1", "Access_List__Texture2D_", new ContinueExecution(Relay_First_26)) ) {return;}
       System.Array array;
-      int insert = 0;
+      int index = 0;
       // If Pet_Rock_Textures is null, array.Length throws before anything is copied.
       array = Pet_Rock_Textures;
       // Unlike the Set Scale targets, this list is resized whenever its length differs, so it ends
       // up exactly as long as Pet_Rock_Textures, shrinking as well as growing. With 3 textures and
       // a list of 5, it becomes 3, and all 3 are copied starting at index 0.
-      if (logic_uScriptAct_AccessListTexture2D_List_26.Length != insert + array.Length)
+      if (logic_uScriptAct_AccessListTexture2D_List_26.Length != index + array.Length)
          {
-         Array.Resize<UnityEngine.Texture2D>(ref logic_uScriptAct_AccessListTexture2D_List_26, insert + array.Length);
+         Array.Resize<UnityEngine.Texture2D>(ref logic_uScriptAct_AccessListTexture2D_List_26, index + array.Length);
          }
-      Array.Copy( array, 0, (Array)logic_uScriptAct_AccessListTexture2D_List_26, insert, array.Length );
-        insert += array.Length;
+      Array.Copy( array, 0, (Array)logic_uScriptAct_AccessListTexture2D_List_26, index, array.Length );
+        index += array.Length;
       // The saved value from Relay_In_24 is passed along with the list. Its range is not checked
       // against the list length here.
       logic_uScriptAct_AccessListTexture2D_Index_26 = local_25_System_Int32;

@@ -362,26 +362,26 @@ public partial class Statswitch : uScriptLogic
         if ( ( this.relayCallCount++ ) < this.MaxRelayCallCount )
           {
            if ( this.CheckDebugBreak("455b1288-287c-45a2-97ca-e8a548c746b1", "Access_List__Texture2D_", this.Relay_Last_26) ){ return; }
-            System.Array TempArray_23;
-            int ArrayIndex_23 = 0;
+            System.Array array;
+            int index = 0;
             // The scratch list is refilled from Pet_Rock_Textures on every call, so changes made
             // to that array between calls are picked up. A null Pet_Rock_Textures throws at the
             // length check below, before the node runs.
-            TempArray_23 = this.Pet_Rock_Textures;
+            array = this.Pet_Rock_Textures;
 
             // The scratch list is resized only when its length differs from the source, so
             // repeated calls with an unchanged source reuse the same array. For example, a scratch
             // of 3 and a source of 5 gives a resize to 5, then all 5 entries are copied from
             // offset 0. An empty source leaves a zero-length list for the node.
-            if (this.logic_uScriptAct_AccessListTexture2D_List_26.Length != ArrayIndex_23 + TempArray_23.Length)
+            if (this.logic_uScriptAct_AccessListTexture2D_List_26.Length != index + array.Length)
             {
-               System.Array.Resize(ref this.logic_uScriptAct_AccessListTexture2D_List_26, ArrayIndex_23 + TempArray_23.Length);
+               System.Array.Resize(ref this.logic_uScriptAct_AccessListTexture2D_List_26, index + array.Length);
             }
             // The offset is always 0 because a single array feeds this list. The copy overwrites
             // every slot, and a shrinking resize drops the tail, so no entry from an earlier,
             // longer source survives.
-            System.Array.Copy(TempArray_23, 0, this.logic_uScriptAct_AccessListTexture2D_List_26, ArrayIndex_23, TempArray_23.Length);
-            ArrayIndex_23+=TempArray_23.Length;
+            System.Array.Copy(array, 0, this.logic_uScriptAct_AccessListTexture2D_List_26, index, array.Length);
+            index+=array.Length;
 
             // local_25_System_Int32 is also the index given to the requirement-text list, so the
             // picture and the text come from matching positions. Index 2 gives the third texture
@@ -410,16 +410,16 @@ public partial class Statswitch : uScriptLogic
            // The Last, Random and AtIndex inputs of this node share one breakpoint ID, so a
            // breakpoint on the node stops whichever input fired.
            if ( this.CheckDebugBreak("455b1288-287c-45a2-97ca-e8a548c746b1", "Access_List__Texture2D_", this.Relay_Random_26) ){ return; }
-            System.Array TempArray_23;
-            int ArrayIndex_23 = 0;
-            TempArray_23 = this.Pet_Rock_Textures;
+            System.Array array;
+            int index = 0;
+            array = this.Pet_Rock_Textures;
 
-            if (this.logic_uScriptAct_AccessListTexture2D_List_26.Length != ArrayIndex_23 + TempArray_23.Length)
+            if (this.logic_uScriptAct_AccessListTexture2D_List_26.Length != index + array.Length)
             {
-               System.Array.Resize(ref this.logic_uScriptAct_AccessListTexture2D_List_26, ArrayIndex_23 + TempArray_23.Length);
+               System.Array.Resize(ref this.logic_uScriptAct_AccessListTexture2D_List_26, index + array.Length);
             }
-            System.Array.Copy(TempArray_23, 0, this.logic_uScriptAct_AccessListTexture2D_List_26, ArrayIndex_23, TempArray_23.Length);
-            ArrayIndex_23+=TempArray_23.Length;
+            System.Array.Copy(array, 0, this.logic_uScriptAct_AccessListTexture2D_List_26, index, array.Length);
+            index+=array.Length;
 
             this.logic_uScriptAct_AccessListTexture2D_Index_26 = this.local_25_System_Int32;
             this.logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_26.Random(this.logic_uScriptAct_AccessListTexture2D_List_26, this.logic_uScriptAct_AccessListTexture2D_Index_26, out this.logic_uScriptAct_AccessListTexture2D_Value_26);
@@ -441,16 +441,16 @@ public partial class Statswitch : uScriptLogic
         if ( ( this.relayCallCount++ ) < this.MaxRelayCallCount )
           {
            if ( this.CheckDebugBreak("455b1288-287c-45a2-97ca-e8a548c746b1", "Access_List__Texture2D_", this.Relay_AtIndex_26) ){ return; }
-            System.Array TempArray_23;
-            int ArrayIndex_23 = 0;
-            TempArray_23 = this.Pet_Rock_Textures;
+            System.Array array;
+            int index = 0;
+            array = this.Pet_Rock_Textures;
 
-            if (this.logic_uScriptAct_AccessListTexture2D_List_26.Length != ArrayIndex_23 + TempArray_23.Length)
+            if (this.logic_uScriptAct_AccessListTexture2D_List_26.Length != index + array.Length)
             {
-               System.Array.Resize(ref this.logic_uScriptAct_AccessListTexture2D_List_26, ArrayIndex_23 + TempArray_23.Length);
+               System.Array.Resize(ref this.logic_uScriptAct_AccessListTexture2D_List_26, index + array.Length);
             }
-            System.Array.Copy(TempArray_23, 0, this.logic_uScriptAct_AccessListTexture2D_List_26, ArrayIndex_23, TempArray_23.Length);
-            ArrayIndex_23+=TempArray_23.Length;
+            System.Array.Copy(array, 0, this.logic_uScriptAct_AccessListTexture2D_List_26, index, array.Length);
+            index+=array.Length;
 
             this.logic_uScriptAct_AccessListTexture2D_Index_26 = this.local_25_System_Int32;
             this.logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_26.AtIndex(this.logic_uScriptAct_AccessListTexture2D_List_26, this.logic_uScriptAct_AccessListTexture2D_Index_26, out this.logic_uScriptAct_AccessListTexture2D_Value_26);

@@ -213,7 +213,7 @@ public partial class Statswitch : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			if ( CheckDebugBreak( "1da7aad8-5a42-4022-8379-cf91071df2c1", "Set_Scale", new ContinueExecution(Relay_In_83)) == true ) return;
-			var local_84_System_Int32_tempVar_0 = 0;
+			var index = 0;
 			// The previous value is refreshed whenever the object changed or the graph is not
 			// registered for events. The scale call below still runs either way.
 			if ( this.local_85_UnityEngine_GameObject_previous != this.local_85_UnityEngine_GameObject || m_RegisteredForEvents == false )
@@ -223,11 +223,11 @@ public partial class Statswitch : uScriptLogic
 			// The index is always 0 here, so the array is grown only when it is empty, and only
 			// slot 0 is ever written. Any extra slots an inspector put in the array stay in it and
 			// are passed on to the scale action.
-			if ( this.logic_uScriptAct_SetGameObjectScale_Target_83.Length <= local_84_System_Int32_tempVar_0 )
+			if ( this.logic_uScriptAct_SetGameObjectScale_Target_83.Length <= index )
 			{
-				System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_SetGameObjectScale_Target_83, local_84_System_Int32_tempVar_0 + 1);
+				System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_SetGameObjectScale_Target_83, index + 1);
 			}
-			this.logic_uScriptAct_SetGameObjectScale_Target_83[local_84_System_Int32_tempVar_0++] = this.local_85_UnityEngine_GameObject;
+			this.logic_uScriptAct_SetGameObjectScale_Target_83[index++] = this.local_85_UnityEngine_GameObject;
 			this.logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_83.In(this.logic_uScriptAct_SetGameObjectScale_Target_83, this.logic_uScriptAct_SetGameObjectScale_Scale_83);
 		}
 		else
@@ -244,16 +244,16 @@ public partial class Statswitch : uScriptLogic
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
 			if ( CheckDebugBreak( "01db239b-e625-4651-8f7f-32bc678c8523", "Set_Scale", new ContinueExecution(Relay_In_86)) == true ) return;
-			var local_87_System_Int32_tempVar_0 = 0;
+			var index = 0;
 			if ( this.local_88_UnityEngine_GameObject_previous != this.local_88_UnityEngine_GameObject || m_RegisteredForEvents == false )
 			{
 				this.local_88_UnityEngine_GameObject_previous = this.local_88_UnityEngine_GameObject;
 			}
-			if ( this.logic_uScriptAct_SetGameObjectScale_Target_86.Length <= local_87_System_Int32_tempVar_0 )
+			if ( this.logic_uScriptAct_SetGameObjectScale_Target_86.Length <= index )
 			{
-				System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_SetGameObjectScale_Target_86, local_87_System_Int32_tempVar_0 + 1);
+				System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_SetGameObjectScale_Target_86, index + 1);
 			}
-			this.logic_uScriptAct_SetGameObjectScale_Target_86[local_87_System_Int32_tempVar_0++] = this.local_88_UnityEngine_GameObject;
+			this.logic_uScriptAct_SetGameObjectScale_Target_86[index++] = this.local_88_UnityEngine_GameObject;
 			// Unlike node 83, this Set Scale passes control on to node 24 once its Out fires. Node
 			// 83 ends its chain after scaling.
 			this.logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_86.In(this.logic_uScriptAct_SetGameObjectScale_Target_86, this.logic_uScriptAct_SetGameObjectScale_Scale_86);
