@@ -39,18 +39,18 @@ public partial class Statswitch : uScriptLogic
          {
             if (null != local_22_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse findRef_component = local_22_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-               if (null != findRef_component)
+               uScript_Mouse component = local_22_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               if (null != component)
                {
                   // Removing with a new delegate instance still matches the one added earlier.
                   // Delegates compare equal when their target and method match. If a handler was
                   // never added, removing it does nothing.
-                  findRef_component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_13);
-                  findRef_component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_13);
-                  findRef_component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_13);
-                  findRef_component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_13);
-                  findRef_component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_13);
-                  findRef_component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_13);
+                  component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_13);
+                  component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_13);
+                  component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_13);
+                  component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_13);
+                  component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_13);
+                  component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_13);
                }
             }
             // Store the new reference only after the old object's handlers are removed. If this
@@ -61,22 +61,22 @@ public partial class Statswitch : uScriptLogic
             //Setup UI Event.
             if (null != local_22_UnityEngine_GameObject)
             {
-               uScript_Mouse findRef_component = local_22_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               uScript_Mouse component = local_22_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
                // A clickable object needs no uScript_Mouse set up in the scene. One is added on
                // first binding, and a later pass reuses that same component.
-               if (null == findRef_component)
+               if (null == component)
                {
-                  findRef_component = local_22_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_22_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
                // The handlers are attached only when a component was found or added.
-               if (null != findRef_component)
+               if (null != component)
                {
-                  findRef_component.OnEnter += new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_13);
-                  findRef_component.OnOver += new uScript_Mouse.uScriptEventHandler (Instance_OnOver_13);
-                  findRef_component.OnExit += new uScript_Mouse.uScriptEventHandler (Instance_OnExit_13);
-                  findRef_component.OnDown += new uScript_Mouse.uScriptEventHandler (Instance_OnDown_13);
-                  findRef_component.OnUp += new uScript_Mouse.uScriptEventHandler (Instance_OnUp_13);
-                  findRef_component.OnDrag += new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_13);
+                  component.OnEnter += new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_13);
+                  component.OnOver += new uScript_Mouse.uScriptEventHandler (Instance_OnOver_13);
+                  component.OnExit += new uScript_Mouse.uScriptEventHandler (Instance_OnExit_13);
+                  component.OnDown += new uScript_Mouse.uScriptEventHandler (Instance_OnDown_13);
+                  component.OnUp += new uScript_Mouse.uScriptEventHandler (Instance_OnUp_13);
+                  component.OnDrag += new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_13);
                }
             }
          }
@@ -87,15 +87,15 @@ public partial class Statswitch : uScriptLogic
          {
             if (null != local_23_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse findRef_component = local_23_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-               if (null != findRef_component)
+               uScript_Mouse component = local_23_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               if (null != component)
                {
-                  findRef_component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_18);
-                  findRef_component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_18);
-                  findRef_component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_18);
-                  findRef_component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_18);
-                  findRef_component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_18);
-                  findRef_component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_18);
+                  component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_18);
+                  component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_18);
+                  component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_18);
+                  component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_18);
+                  component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_18);
+                  component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_18);
                }
             }
             // Same order rule as for local_22: unsubscribe the old object, then store the new
@@ -104,19 +104,19 @@ public partial class Statswitch : uScriptLogic
             //Setup UI Event.
             if (null != local_23_UnityEngine_GameObject)
             {
-               uScript_Mouse findRef_component = local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-               if (null == findRef_component)
+               uScript_Mouse component = local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               if (null == component)
                {
-                  findRef_component = local_23_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_23_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
-               if (null != findRef_component)
+               if (null != component)
                {
-                  findRef_component.OnEnter += new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_18);
-                  findRef_component.OnOver += new uScript_Mouse.uScriptEventHandler (Instance_OnOver_18);
-                  findRef_component.OnExit += new uScript_Mouse.uScriptEventHandler (Instance_OnExit_18);
-                  findRef_component.OnDown += new uScript_Mouse.uScriptEventHandler (Instance_OnDown_18);
-                  findRef_component.OnUp += new uScript_Mouse.uScriptEventHandler (Instance_OnUp_18);
-                  findRef_component.OnDrag += new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_18);
+                  component.OnEnter += new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_18);
+                  component.OnOver += new uScript_Mouse.uScriptEventHandler (Instance_OnOver_18);
+                  component.OnExit += new uScript_Mouse.uScriptEventHandler (Instance_OnExit_18);
+                  component.OnDown += new uScript_Mouse.uScriptEventHandler (Instance_OnDown_18);
+                  component.OnUp += new uScript_Mouse.uScriptEventHandler (Instance_OnUp_18);
+                  component.OnDrag += new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_18);
                }
             }
          }
@@ -171,15 +171,15 @@ public partial class Statswitch : uScriptLogic
          {
             if (null != local_108_UnityEngine_GameObject_previous)
             {
-               uScript_Mouse findRef_component = local_108_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-               if (null != findRef_component)
+               uScript_Mouse component = local_108_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+               if (null != component)
                {
-                  findRef_component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_106);
-                  findRef_component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_106);
-                  findRef_component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_106);
-                  findRef_component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_106);
-                  findRef_component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_106);
-                  findRef_component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_106);
+                  component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_106);
+                  component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_106);
+                  component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_106);
+                  component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_106);
+                  component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_106);
+                  component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_106);
                }
             }
             // Same order rule as above, here for the _106 handlers.
@@ -187,19 +187,19 @@ public partial class Statswitch : uScriptLogic
             //Setup UI Event.
             if (null != local_108_UnityEngine_GameObject)
             {
-               uScript_Mouse findRef_component = local_108_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-               if (null == findRef_component)
+               uScript_Mouse component = local_108_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+               if (null == component)
                {
-                  findRef_component = local_108_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
+                  component = local_108_UnityEngine_GameObject.AddComponent<uScript_Mouse>();
                }
-               if (null != findRef_component)
+               if (null != component)
                {
-                  findRef_component.OnEnter += new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_106);
-                  findRef_component.OnOver += new uScript_Mouse.uScriptEventHandler (Instance_OnOver_106);
-                  findRef_component.OnExit += new uScript_Mouse.uScriptEventHandler (Instance_OnExit_106);
-                  findRef_component.OnDown += new uScript_Mouse.uScriptEventHandler (Instance_OnDown_106);
-                  findRef_component.OnUp += new uScript_Mouse.uScriptEventHandler (Instance_OnUp_106);
-                  findRef_component.OnDrag += new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_106);
+                  component.OnEnter += new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_106);
+                  component.OnOver += new uScript_Mouse.uScriptEventHandler (Instance_OnOver_106);
+                  component.OnExit += new uScript_Mouse.uScriptEventHandler (Instance_OnExit_106);
+                  component.OnDown += new uScript_Mouse.uScriptEventHandler (Instance_OnDown_106);
+                  component.OnUp += new uScript_Mouse.uScriptEventHandler (Instance_OnUp_106);
+                  component.OnDrag += new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_106);
                }
             }
          }
@@ -250,16 +250,16 @@ public partial class Statswitch : uScriptLogic
             // If the component is missing it is added here. Each of the three instances subscribes
             // on its own, so when all three share one master, each tick of that uScript_Update
             // calls three sets of handlers.
-            uScript_Update findRef_component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Update>();
-            if (null == findRef_component)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Update>();
+            if (null == component)
             {
-               findRef_component = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Update>();
+               component = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Update>();
             }
-            if (null != findRef_component)
+            if (null != component)
             {
-               findRef_component.OnUpdate += new uScript_Update.uScriptEventHandler (Instance_OnUpdate_0);
-               findRef_component.OnLateUpdate += new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_0);
-               findRef_component.OnFixedUpdate += new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_0);
+               component.OnUpdate += new uScript_Update.uScriptEventHandler (Instance_OnUpdate_0);
+               component.OnLateUpdate += new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_0);
+               component.OnFixedUpdate += new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_0);
             }
          }
       }
@@ -269,16 +269,16 @@ public partial class Statswitch : uScriptLogic
          event_UnityEngine_GameObject_Instance_70 = uScript_MasterComponent.LatestMaster;
          if (null != event_UnityEngine_GameObject_Instance_70)
          {
-            uScript_Update findRef_component = event_UnityEngine_GameObject_Instance_70.GetComponent<uScript_Update>();
-            if (null == findRef_component)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_70.GetComponent<uScript_Update>();
+            if (null == component)
             {
-               findRef_component = event_UnityEngine_GameObject_Instance_70.AddComponent<uScript_Update>();
+               component = event_UnityEngine_GameObject_Instance_70.AddComponent<uScript_Update>();
             }
-            if (null != findRef_component)
+            if (null != component)
             {
-               findRef_component.OnUpdate += new uScript_Update.uScriptEventHandler (Instance_OnUpdate_70);
-               findRef_component.OnLateUpdate += new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_70);
-               findRef_component.OnFixedUpdate += new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_70);
+               component.OnUpdate += new uScript_Update.uScriptEventHandler (Instance_OnUpdate_70);
+               component.OnLateUpdate += new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_70);
+               component.OnFixedUpdate += new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_70);
             }
          }
       }
@@ -288,16 +288,16 @@ public partial class Statswitch : uScriptLogic
          event_UnityEngine_GameObject_Instance_90 = uScript_MasterComponent.LatestMaster;
          if (null != event_UnityEngine_GameObject_Instance_90)
          {
-            uScript_Update findRef_component = event_UnityEngine_GameObject_Instance_90.GetComponent<uScript_Update>();
-            if (null == findRef_component)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_90.GetComponent<uScript_Update>();
+            if (null == component)
             {
-               findRef_component = event_UnityEngine_GameObject_Instance_90.AddComponent<uScript_Update>();
+               component = event_UnityEngine_GameObject_Instance_90.AddComponent<uScript_Update>();
             }
-            if (null != findRef_component)
+            if (null != component)
             {
-               findRef_component.OnUpdate += new uScript_Update.uScriptEventHandler (Instance_OnUpdate_90);
-               findRef_component.OnLateUpdate += new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_90);
-               findRef_component.OnFixedUpdate += new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_90);
+               component.OnUpdate += new uScript_Update.uScriptEventHandler (Instance_OnUpdate_90);
+               component.OnLateUpdate += new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_90);
+               component.OnFixedUpdate += new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_90);
             }
          }
       }
@@ -313,76 +313,76 @@ public partial class Statswitch : uScriptLogic
       //Cleanup UnityScript.
       if (null != local_22_UnityEngine_GameObject)
       {
-         uScript_Mouse findRef_component = local_22_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-         if (null != findRef_component)
+         uScript_Mouse component = local_22_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         if (null != component)
          {
-            findRef_component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_13);
-            findRef_component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_13);
-            findRef_component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_13);
-            findRef_component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_13);
-            findRef_component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_13);
-            findRef_component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_13);
+            component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_13);
+            component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_13);
+            component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_13);
+            component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_13);
+            component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_13);
+            component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_13);
          }
       }
       //Cleanup UnityScript.
       if (null != local_23_UnityEngine_GameObject)
       {
-         uScript_Mouse findRef_component = local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-         if (null != findRef_component)
+         uScript_Mouse component = local_23_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         if (null != component)
          {
-            findRef_component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_18);
-            findRef_component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_18);
-            findRef_component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_18);
-            findRef_component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_18);
-            findRef_component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_18);
-            findRef_component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_18);
+            component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_18);
+            component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_18);
+            component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_18);
+            component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_18);
+            component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_18);
+            component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_18);
          }
       }
       //Cleanup UnityScript.
       if (null != local_108_UnityEngine_GameObject)
       {
-         uScript_Mouse findRef_component = local_108_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
-         if (null != findRef_component)
+         uScript_Mouse component = local_108_UnityEngine_GameObject.GetComponent<uScript_Mouse>();
+         if (null != component)
          {
-            findRef_component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_106);
-            findRef_component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_106);
-            findRef_component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_106);
-            findRef_component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_106);
-            findRef_component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_106);
-            findRef_component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_106);
+            component.OnEnter -= new uScript_Mouse.uScriptEventHandler (Instance_OnEnter_106);
+            component.OnOver -= new uScript_Mouse.uScriptEventHandler (Instance_OnOver_106);
+            component.OnExit -= new uScript_Mouse.uScriptEventHandler (Instance_OnExit_106);
+            component.OnDown -= new uScript_Mouse.uScriptEventHandler (Instance_OnDown_106);
+            component.OnUp -= new uScript_Mouse.uScriptEventHandler (Instance_OnUp_106);
+            component.OnDrag -= new uScript_Mouse.uScriptEventHandler (Instance_OnDrag_106);
          }
       }
       //Cleanup UnityScript.
       if (null != event_UnityEngine_GameObject_Instance_0)
       {
-         uScript_Update findRef_component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Update>();
-         if (null != findRef_component)
+         uScript_Update component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Update>();
+         if (null != component)
          {
-            findRef_component.OnUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnUpdate_0);
-            findRef_component.OnLateUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_0);
-            findRef_component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_0);
+            component.OnUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnUpdate_0);
+            component.OnLateUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_0);
+            component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_0);
          }
       }
       //Cleanup UnityScript.
       if (null != event_UnityEngine_GameObject_Instance_70)
       {
-         uScript_Update findRef_component = event_UnityEngine_GameObject_Instance_70.GetComponent<uScript_Update>();
-         if (null != findRef_component)
+         uScript_Update component = event_UnityEngine_GameObject_Instance_70.GetComponent<uScript_Update>();
+         if (null != component)
          {
-            findRef_component.OnUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnUpdate_70);
-            findRef_component.OnLateUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_70);
-            findRef_component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_70);
+            component.OnUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnUpdate_70);
+            component.OnLateUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_70);
+            component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_70);
          }
       }
       //Cleanup UnityScript.
       if (null != event_UnityEngine_GameObject_Instance_90)
       {
-         uScript_Update findRef_component = event_UnityEngine_GameObject_Instance_90.GetComponent<uScript_Update>();
-         if (null != findRef_component)
+         uScript_Update component = event_UnityEngine_GameObject_Instance_90.GetComponent<uScript_Update>();
+         if (null != component)
          {
-            findRef_component.OnUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnUpdate_90);
-            findRef_component.OnLateUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_90);
-            findRef_component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_90);
+            component.OnUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnUpdate_90);
+            component.OnLateUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnLateUpdate_90);
+            component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler (Instance_OnFixedUpdate_90);
          }
       }
    }
