@@ -22,8 +22,8 @@ public partial class vegetation : uScriptLogic
          // local_63 is written before the Out test, so it holds the read value even when Out is
          // false and the multiply is skipped.
          this.local_63_System_Single = this.logic_uScriptAct_GetPreferenceKeyFloat_Value_50;
-         bool listening = this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_50.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_50.Out;
+         if (test_0 == true)
          {
             this.Relay_In_51();
             return;
@@ -72,8 +72,8 @@ public partial class vegetation : uScriptLogic
          // Written back at once so the window test, the material write in Relay_In_67 and the save
          // in Relay_In_70 all see the stepped value.
          this.Pop_Level = this.logic_uScriptAct_AddFloat_v2_FloatResult_53;
-         bool listening = this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_53.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_53.Out;
+         if (test_0 == true)
          {
             this.Relay_In_55();
             return;
@@ -100,14 +100,14 @@ public partial class vegetation : uScriptLogic
          this.logic_uScriptCon_BetweenFloats_Min_55 = this.local_58_System_Single;
          this.logic_uScriptCon_BetweenFloats_Max_55 = this.local_60_System_Single;
          this.logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_55.In(this.logic_uScriptCon_BetweenFloats_Target_55, this.logic_uScriptCon_BetweenFloats_Min_55, this.logic_uScriptCon_BetweenFloats_Max_55);
-         bool listening = this.logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_55.True;
-         bool listening1 = this.logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_55.False;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_55.True;
+         bool test_1 = this.logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_55.False;
+         if (test_0 == true)
          {
             this.Relay_In_46();
          }
 
-         if (listening1 == true)
+         if (test_1 == true)
          {
             this.Relay_In_47();
          }
@@ -130,14 +130,14 @@ public partial class vegetation : uScriptLogic
          this.logic_uScriptCon_CompareFloat_A_57 = this.Pop_Level;
          this.logic_uScriptCon_CompareFloat_B_57 = this.Target_Number_2;
          this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_57.In(this.logic_uScriptCon_CompareFloat_A_57, this.logic_uScriptCon_CompareFloat_B_57);
-         bool listening = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_57.GreaterThanOrEqualTo;
-         bool listening1 = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_57.LessThan;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_57.GreaterThanOrEqualTo;
+         bool test_1 = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_57.LessThan;
+         if (test_0 == true)
          {
             this.Relay_In_69();
          }
 
-         if (listening1 == true)
+         if (test_1 == true)
          {
             this.Relay_In_53();
          }
@@ -163,8 +163,8 @@ public partial class vegetation : uScriptLogic
          // Upper window bound. With target 0.5 and Range 0.05 it is 0.55. A negative Range would
          // put this bound below local_58.
          this.local_60_System_Single = this.logic_uScriptAct_AddFloat_v2_FloatResult_59;
-         bool listening = this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_59.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_59.Out;
+         if (test_0 == true)
          {
             this.Relay_In_57();
             return;
@@ -217,8 +217,8 @@ public partial class vegetation : uScriptLogic
          // The saved level overwrites Pop_Level on entry. Each run of this chain restarts from the
          // stored value, not from the level held in memory.
          this.Pop_Level = this.logic_uScriptAct_GetPreferenceKeyFloat_Value_62;
-         bool listening = this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_62.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_62.Out;
+         if (test_0 == true)
          {
             this.Relay_In_64();
             return;
@@ -245,8 +245,8 @@ public partial class vegetation : uScriptLogic
          this.logic_uScriptAct_SubtractFloat_B_64 = this.Range;
          this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_64.In(this.logic_uScriptAct_SubtractFloat_A_64, this.logic_uScriptAct_SubtractFloat_B_64, out this.logic_uScriptAct_SubtractFloat_FloatResult_64, out this.logic_uScriptAct_SubtractFloat_IntResult_64);
          this.local_58_System_Single = this.logic_uScriptAct_SubtractFloat_FloatResult_64;
-         bool listening = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_64.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_64.Out;
+         if (test_0 == true)
          {
             this.Relay_In_59();
             return;
@@ -273,8 +273,8 @@ public partial class vegetation : uScriptLogic
          // Relay_In_70 runs only if this node signals Out.
          this.logic_uScriptAct_MaterialSetFloat_value_67 = this.Pop_Level;
          this.logic_uScriptAct_MaterialSetFloat_uScriptAct_MaterialSetFloat_67.In(logic_uScriptAct_MaterialSetFloat_material_67, logic_uScriptAct_MaterialSetFloat_name_67, logic_uScriptAct_MaterialSetFloat_value_67);
-         bool listening = this.logic_uScriptAct_MaterialSetFloat_uScriptAct_MaterialSetFloat_67.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_MaterialSetFloat_uScriptAct_MaterialSetFloat_67.Out;
+         if (test_0 == true)
          {
             this.Relay_In_70();
          }
@@ -299,8 +299,8 @@ public partial class vegetation : uScriptLogic
          this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_69.In(this.logic_uScriptAct_SubtractFloat_A_69, this.logic_uScriptAct_SubtractFloat_B_69, out this.logic_uScriptAct_SubtractFloat_FloatResult_69, out this.logic_uScriptAct_SubtractFloat_IntResult_69);
          // Written back at once for the same readers as the upward step in Relay_In_53.
          this.Pop_Level = this.logic_uScriptAct_SubtractFloat_FloatResult_69;
-         bool listening = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_69.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_69.Out;
+         if (test_0 == true)
          {
             this.Relay_In_55();
             return;
@@ -325,8 +325,8 @@ public partial class vegetation : uScriptLogic
          // resumes from it.
          this.logic_uScriptAct_SetPreferenceKeyFloat_Value_70 = this.Pop_Level;
          this.logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_70.In(this.logic_uScriptAct_SetPreferenceKeyFloat_KeyName_70, this.logic_uScriptAct_SetPreferenceKeyFloat_Value_70);
-         bool listening = this.logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_70.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_70.Out;
+         if (test_0 == true)
          {
             this.Relay_In_279();
          }
@@ -348,8 +348,8 @@ public partial class vegetation : uScriptLogic
 
          this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_71.In(this.logic_uScriptAct_GetPreferenceKeyFloat_KeyName_71, this.logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_71, out this.logic_uScriptAct_GetPreferenceKeyFloat_Value_71);
          this.local_72_System_Single = this.logic_uScriptAct_GetPreferenceKeyFloat_Value_71;
-         bool listening = this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_71.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_71.Out;
+         if (test_0 == true)
          {
             this.Relay_In_83();
          }
@@ -396,14 +396,14 @@ public partial class vegetation : uScriptLogic
          this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_74.In(this.logic_uScriptCon_CompareFloat_A_74, this.logic_uScriptCon_CompareFloat_B_74);
          // Only strict results fire. When Target_Number equals local_MinVeg, neither Relay_In_202
          // nor Relay_In_76 runs and the chain stops here.
-         bool listening = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_74.GreaterThan;
-         bool listening1 = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_74.LessThan;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_74.GreaterThan;
+         bool test_1 = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_74.LessThan;
+         if (test_0 == true)
          {
             this.Relay_In_202();
          }
 
-         if (listening1 == true)
+         if (test_1 == true)
          {
             this.Relay_In_76();
          }
@@ -427,8 +427,8 @@ public partial class vegetation : uScriptLogic
          // local_72. This is the path taken when Target_Number is below local_MinVeg.
          this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_76.In(this.logic_uScriptAct_SetFloat_Value_76, out this.logic_uScriptAct_SetFloat_Target_76);
          this.Target_Number_2 = this.logic_uScriptAct_SetFloat_Target_76;
-         bool listening = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_76.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_76.Out;
+         if (test_0 == true)
          {
             this.Relay_In_91();
          }
@@ -491,8 +491,8 @@ public partial class vegetation : uScriptLogic
          this.logic_uScriptAct_AccessListColor_Index_78 = this.local_249_System_Int32;
          this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.First(this.logic_uScriptAct_AccessListColor_List_78, this.logic_uScriptAct_AccessListColor_Index_78, out this.logic_uScriptAct_AccessListColor_Value_78);
          this.local_80_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_78;
-         bool listening = this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.Out;
+         if (test_0 == true)
          {
             this.Relay_In_79();
             return;
@@ -530,8 +530,8 @@ public partial class vegetation : uScriptLogic
          this.logic_uScriptAct_AccessListColor_Index_78 = this.local_249_System_Int32;
          this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.Last(this.logic_uScriptAct_AccessListColor_List_78, this.logic_uScriptAct_AccessListColor_Index_78, out this.logic_uScriptAct_AccessListColor_Value_78);
          this.local_80_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_78;
-         bool listening = this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.Out;
+         if (test_0 == true)
          {
             this.Relay_In_79();
             return;
@@ -569,8 +569,8 @@ public partial class vegetation : uScriptLogic
          this.logic_uScriptAct_AccessListColor_Index_78 = this.local_249_System_Int32;
          this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.Random(this.logic_uScriptAct_AccessListColor_List_78, this.logic_uScriptAct_AccessListColor_Index_78, out this.logic_uScriptAct_AccessListColor_Value_78);
          this.local_80_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_78;
-         bool listening = this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.Out;
+         if (test_0 == true)
          {
             this.Relay_In_79();
             return;
@@ -608,8 +608,8 @@ public partial class vegetation : uScriptLogic
          this.logic_uScriptAct_AccessListColor_Index_78 = this.local_249_System_Int32;
          this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.AtIndex(this.logic_uScriptAct_AccessListColor_List_78, this.logic_uScriptAct_AccessListColor_Index_78, out this.logic_uScriptAct_AccessListColor_Value_78);
          this.local_80_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_78;
-         bool listening = this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_78.Out;
+         if (test_0 == true)
          {
             this.Relay_In_79();
             return;
@@ -651,8 +651,8 @@ public partial class vegetation : uScriptLogic
          // local_81 names the material channel that receives the colour.
          this.logic_uScriptAct_MaterialSetColor_MatChannel_79 = this.local_81_System_String;
          this.logic_uScriptAct_MaterialSetColor_uScriptAct_MaterialSetColor_79.In(this.logic_uScriptAct_MaterialSetColor_Target_79, this.logic_uScriptAct_MaterialSetColor_MatColor_79, this.logic_uScriptAct_MaterialSetColor_MatChannel_79);
-         bool listening = this.logic_uScriptAct_MaterialSetColor_uScriptAct_MaterialSetColor_79.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_MaterialSetColor_uScriptAct_MaterialSetColor_79.Out;
+         if (test_0 == true)
          {
             this.Relay_In_250();
          }
@@ -678,8 +678,8 @@ public partial class vegetation : uScriptLogic
          this.logic_uScriptAct_SubtractFloat_B_83 = this.local_72_System_Single;
          this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_83.In(this.logic_uScriptAct_SubtractFloat_A_83, this.logic_uScriptAct_SubtractFloat_B_83, out this.logic_uScriptAct_SubtractFloat_FloatResult_83, out this.logic_uScriptAct_SubtractFloat_IntResult_83);
          this.local_72_System_Single = this.logic_uScriptAct_SubtractFloat_FloatResult_83;
-         bool listening = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_83.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_83.Out;
+         if (test_0 == true)
          {
             this.Relay_In_74();
             return;
@@ -704,14 +704,14 @@ public partial class vegetation : uScriptLogic
          this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_84.In(this.logic_uScriptCon_CompareFloat_A_84, this.logic_uScriptCon_CompareFloat_B_84);
          // temp_scaling above B_84 goes to Relay_In_232. Equal or below takes the reset path
          // through Relay_In_85, so an exact match resets.
-         bool listening = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_84.GreaterThan;
-         bool listening1 = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_84.LessThanOrEqualTo;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_84.GreaterThan;
+         bool test_1 = this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_84.LessThanOrEqualTo;
+         if (test_0 == true)
          {
             this.Relay_In_232();
          }
 
-         if (listening1 == true)
+         if (test_1 == true)
          {
             this.Relay_In_85();
          }
@@ -735,8 +735,8 @@ public partial class vegetation : uScriptLogic
          // Target_Number takes the preset Value_85. It is the value Relay_In_74 compares and the
          // factor Relay_In_73 multiplies by.
          this.Target_Number = this.logic_uScriptAct_SetFloat_Target_85;
-         bool listening = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_85.Out;
-         if (listening == true)
+         bool test_0 = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_85.Out;
+         if (test_0 == true)
          {
             this.Relay_In_188();
          }
