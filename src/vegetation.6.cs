@@ -475,15 +475,15 @@ public partial class vegetation : uScriptLogic
             // the end. Both vegetation_colors and the node's array must be non-null, because their
             // Length is read without a check.
             System.Array src;
-            int dst_i = 0;
+            int index = 0;
             src = this.vegetation_colors;
-            if (this.logic_uScriptAct_AccessListColor_List_78.Length != dst_i + src.Length)
+            if (this.logic_uScriptAct_AccessListColor_List_78.Length != index + src.Length)
             {
-               System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_78, dst_i + src.Length);
+               System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_78, index + src.Length);
             }
 
-            System.Array.Copy(src, 0, this.logic_uScriptAct_AccessListColor_List_78, dst_i, src.Length);
-            dst_i += src.Length;
+            System.Array.Copy(src, 0, this.logic_uScriptAct_AccessListColor_List_78, index, src.Length);
+            index += src.Length;
          }
 
          // All four entry points pass the same local_249 index. The chosen colour lands in
@@ -516,15 +516,15 @@ public partial class vegetation : uScriptLogic
          {
             // Same refill as in Relay_First_78.
             System.Array src;
-            int dst_i = 0;
+            int index = 0;
             src = this.vegetation_colors;
-            if (this.logic_uScriptAct_AccessListColor_List_78.Length != dst_i + src.Length)
+            if (this.logic_uScriptAct_AccessListColor_List_78.Length != index + src.Length)
             {
-               System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_78, dst_i + src.Length);
+               System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_78, index + src.Length);
             }
 
-            System.Array.Copy(src, 0, this.logic_uScriptAct_AccessListColor_List_78, dst_i, src.Length);
-            dst_i += src.Length;
+            System.Array.Copy(src, 0, this.logic_uScriptAct_AccessListColor_List_78, index, src.Length);
+            index += src.Length;
          }
 
          this.logic_uScriptAct_AccessListColor_Index_78 = this.local_249_System_Int32;
@@ -555,15 +555,15 @@ public partial class vegetation : uScriptLogic
          {
             // Same refill as in Relay_First_78.
             System.Array src;
-            int dst_i = 0;
+            int index = 0;
             src = this.vegetation_colors;
-            if (this.logic_uScriptAct_AccessListColor_List_78.Length != dst_i + src.Length)
+            if (this.logic_uScriptAct_AccessListColor_List_78.Length != index + src.Length)
             {
-               System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_78, dst_i + src.Length);
+               System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_78, index + src.Length);
             }
 
-            System.Array.Copy(src, 0, this.logic_uScriptAct_AccessListColor_List_78, dst_i, src.Length);
-            dst_i += src.Length;
+            System.Array.Copy(src, 0, this.logic_uScriptAct_AccessListColor_List_78, index, src.Length);
+            index += src.Length;
          }
 
          this.logic_uScriptAct_AccessListColor_Index_78 = this.local_249_System_Int32;
@@ -594,15 +594,15 @@ public partial class vegetation : uScriptLogic
          {
             // Same refill as in Relay_First_78.
             System.Array src;
-            int dst_i = 0;
+            int index = 0;
             src = this.vegetation_colors;
-            if (this.logic_uScriptAct_AccessListColor_List_78.Length != dst_i + src.Length)
+            if (this.logic_uScriptAct_AccessListColor_List_78.Length != index + src.Length)
             {
-               System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_78, dst_i + src.Length);
+               System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_78, index + src.Length);
             }
 
-            System.Array.Copy(src, 0, this.logic_uScriptAct_AccessListColor_List_78, dst_i, src.Length);
-            dst_i += src.Length;
+            System.Array.Copy(src, 0, this.logic_uScriptAct_AccessListColor_List_78, index, src.Length);
+            index += src.Length;
          }
 
          this.logic_uScriptAct_AccessListColor_Index_78 = this.local_249_System_Int32;
@@ -630,7 +630,7 @@ public partial class vegetation : uScriptLogic
             return;
          }
 
-         int dst_i = 0;
+         int index = 0;
          // After this step the previous-object field always equals local_301, whichever branch is
          // taken.
          if (this.local_301_UnityEngine_GameObject_previous != this.local_301_UnityEngine_GameObject || !this.m_RegisteredForEvents)
@@ -641,12 +641,12 @@ public partial class vegetation : uScriptLogic
          // The target array grows only when it is empty, and then to one slot. Only slot 0 is
          // written, so an array that is already longer keeps its other entries and hands them to
          // the node as well.
-         if (this.logic_uScriptAct_MaterialSetColor_Target_79.Length <= dst_i)
+         if (this.logic_uScriptAct_MaterialSetColor_Target_79.Length <= index)
          {
-            System.Array.Resize(ref this.logic_uScriptAct_MaterialSetColor_Target_79, dst_i + 1);
+            System.Array.Resize(ref this.logic_uScriptAct_MaterialSetColor_Target_79, index + 1);
          }
 
-         this.logic_uScriptAct_MaterialSetColor_Target_79[dst_i++] = this.local_301_UnityEngine_GameObject;
+         this.logic_uScriptAct_MaterialSetColor_Target_79[index++] = this.local_301_UnityEngine_GameObject;
          this.logic_uScriptAct_MaterialSetColor_MatColor_79 = this.local_80_UnityEngine_Color;
          // local_81 names the material channel that receives the colour.
          this.logic_uScriptAct_MaterialSetColor_MatChannel_79 = this.local_81_System_String;

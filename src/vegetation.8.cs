@@ -101,15 +101,15 @@ public partial class vegetation : uScriptLogic
             }
             
 
-                  int local_logic_uScriptAct_Concatenate_inarg_index = 0;
+                  int index = 0;
                   // The argument array is a field reused across calls. It is grown only when
                   // empty, to length 1. After that, slot 0 is overwritten on each call, and any
                   // further elements already in A stay in the array that is passed on.
-                  if (logic_uScriptAct_Concatenate_A_129.Length <= local_logic_uScriptAct_Concatenate_inarg_index)
+                  if (logic_uScriptAct_Concatenate_A_129.Length <= index)
                   {
-                     System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_129, local_logic_uScriptAct_Concatenate_inarg_index + 1);
+                     System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_129, index + 1);
                   }
-                  logic_uScriptAct_Concatenate_A_129[local_logic_uScriptAct_Concatenate_inarg_index++] = local_134_System_String;
+                  logic_uScriptAct_Concatenate_A_129[index++] = local_134_System_String;
 
                   
                    logic_uScriptAct_Concatenate_uScriptAct_Concatenate_129.In(logic_uScriptAct_Concatenate_A_129, logic_uScriptAct_Concatenate_B_129, logic_uScriptAct_Concatenate_Separator_129, out logic_uScriptAct_Concatenate_Result_129);
@@ -405,12 +405,12 @@ public partial class vegetation : uScriptLogic
             }
             
 
-                  int local_logic_uScriptAct_Concatenate_inarg_index = 0;
-                  if (logic_uScriptAct_Concatenate_A_139.Length <= local_logic_uScriptAct_Concatenate_inarg_index)
+                  int index = 0;
+                  if (logic_uScriptAct_Concatenate_A_139.Length <= index)
                   {
-                     System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_139, local_logic_uScriptAct_Concatenate_inarg_index + 1);
+                     System.Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_139, index + 1);
                   }
-                  logic_uScriptAct_Concatenate_A_139[local_logic_uScriptAct_Concatenate_inarg_index++] = local_127_System_String;
+                  logic_uScriptAct_Concatenate_A_139[index++] = local_127_System_String;
 
                   
                    logic_uScriptAct_Concatenate_uScriptAct_Concatenate_139.In(logic_uScriptAct_Concatenate_A_139, logic_uScriptAct_Concatenate_B_139, logic_uScriptAct_Concatenate_Separator_139, out logic_uScriptAct_Concatenate_Result_139);
