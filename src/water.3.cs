@@ -900,17 +900,17 @@ public partial class water : uScriptLogic
             // water_colors must not be null, because its Length is read directly. The same applies
             // to the node's list array.
             System.Array array0 = (System.Array)this.water_colors;
-            int intIndex0 = 0;
+            int index = 0;
             // The node list is resized to match water_colors exactly and then overwritten from
             // index 0. For example, with 3 water colours and a list of 5, the list becomes 3 long
             // and holds just those 3, so no stale colours remain.
-            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (intIndex0 + array0.Length))
+            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + array0.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, intIndex0 + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + array0.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, intIndex0, array0.Length);
-            intIndex0 += array0.Length;
+            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, array0.Length);
+            index += array0.Length;
             // The index is taken from local_183 on every call, in all four access modes.
             this.logic_uScriptAct_AccessListColor_Index_20 = this.local_183_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.First(this.logic_uScriptAct_AccessListColor_List_20, this.logic_uScriptAct_AccessListColor_Index_20, out this.logic_uScriptAct_AccessListColor_Value_20);
@@ -941,14 +941,14 @@ public partial class water : uScriptLogic
             }
             
             System.Array array0 = (System.Array)this.water_colors;
-            int intIndex0 = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (intIndex0 + array0.Length))
+            int index = 0;
+            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + array0.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, intIndex0 + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + array0.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, intIndex0, array0.Length);
-            intIndex0 += array0.Length;
+            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, array0.Length);
+            index += array0.Length;
             this.logic_uScriptAct_AccessListColor_Index_20 = this.local_183_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Last(this.logic_uScriptAct_AccessListColor_List_20, this.logic_uScriptAct_AccessListColor_Index_20, out this.logic_uScriptAct_AccessListColor_Value_20);
             this.local_19_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_20;
@@ -976,14 +976,14 @@ public partial class water : uScriptLogic
             }
             
             System.Array array0 = (System.Array)this.water_colors;
-            int intIndex0 = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (intIndex0 + array0.Length))
+            int index = 0;
+            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + array0.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, intIndex0 + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + array0.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, intIndex0, array0.Length);
-            intIndex0 += array0.Length;
+            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, array0.Length);
+            index += array0.Length;
             this.logic_uScriptAct_AccessListColor_Index_20 = this.local_183_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Random(this.logic_uScriptAct_AccessListColor_List_20, this.logic_uScriptAct_AccessListColor_Index_20, out this.logic_uScriptAct_AccessListColor_Value_20);
             this.local_19_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_20;
@@ -1011,14 +1011,14 @@ public partial class water : uScriptLogic
             }
             
             System.Array array0 = (System.Array)this.water_colors;
-            int intIndex0 = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (intIndex0 + array0.Length))
+            int index = 0;
+            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + array0.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, intIndex0 + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + array0.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, intIndex0, array0.Length);
-            intIndex0 += array0.Length;
+            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, array0.Length);
+            index += array0.Length;
             this.logic_uScriptAct_AccessListColor_Index_20 = this.local_183_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.AtIndex(this.logic_uScriptAct_AccessListColor_List_20, this.logic_uScriptAct_AccessListColor_Index_20, out this.logic_uScriptAct_AccessListColor_Value_20);
             this.local_19_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_20;
@@ -1044,16 +1044,16 @@ public partial class water : uScriptLogic
             
             // land_colors must not be null, because its Length is read directly.
             System.Array array0 = (System.Array)this.land_colors;
-            int intIndex0 = 0;
+            int index = 0;
             // The node list is resized to match land_colors exactly and then overwritten from
             // index 0, as at node 20.
-            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (intIndex0 + array0.Length))
+            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + array0.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, intIndex0 + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + array0.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, intIndex0, array0.Length);
-            intIndex0 += array0.Length;
+            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, array0.Length);
+            index += array0.Length;
             // The index is taken from local_191 on every call, in all four access modes.
             this.logic_uScriptAct_AccessListColor_Index_22 = this.local_191_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.First(this.logic_uScriptAct_AccessListColor_List_22, this.logic_uScriptAct_AccessListColor_Index_22, out this.logic_uScriptAct_AccessListColor_Value_22);
@@ -1084,14 +1084,14 @@ public partial class water : uScriptLogic
             }
             
             System.Array array0 = (System.Array)this.land_colors;
-            int intIndex0 = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (intIndex0 + array0.Length))
+            int index = 0;
+            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + array0.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, intIndex0 + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + array0.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, intIndex0, array0.Length);
-            intIndex0 += array0.Length;
+            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, array0.Length);
+            index += array0.Length;
             this.logic_uScriptAct_AccessListColor_Index_22 = this.local_191_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Last(this.logic_uScriptAct_AccessListColor_List_22, this.logic_uScriptAct_AccessListColor_Index_22, out this.logic_uScriptAct_AccessListColor_Value_22);
             this.local_Earth_Color_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_22;
@@ -1119,14 +1119,14 @@ public partial class water : uScriptLogic
             }
             
             System.Array array0 = (System.Array)this.land_colors;
-            int intIndex0 = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (intIndex0 + array0.Length))
+            int index = 0;
+            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + array0.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, intIndex0 + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + array0.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, intIndex0, array0.Length);
-            intIndex0 += array0.Length;
+            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, array0.Length);
+            index += array0.Length;
             this.logic_uScriptAct_AccessListColor_Index_22 = this.local_191_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Random(this.logic_uScriptAct_AccessListColor_List_22, this.logic_uScriptAct_AccessListColor_Index_22, out this.logic_uScriptAct_AccessListColor_Value_22);
             this.local_Earth_Color_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_22;
@@ -1154,14 +1154,14 @@ public partial class water : uScriptLogic
             }
             
             System.Array array0 = (System.Array)this.land_colors;
-            int intIndex0 = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (intIndex0 + array0.Length))
+            int index = 0;
+            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + array0.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, intIndex0 + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + array0.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, intIndex0, array0.Length);
-            intIndex0 += array0.Length;
+            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, array0.Length);
+            index += array0.Length;
             this.logic_uScriptAct_AccessListColor_Index_22 = this.local_191_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.AtIndex(this.logic_uScriptAct_AccessListColor_List_22, this.logic_uScriptAct_AccessListColor_Index_22, out this.logic_uScriptAct_AccessListColor_Value_22);
             this.local_Earth_Color_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_22;
@@ -1230,17 +1230,17 @@ public partial class water : uScriptLogic
                 return;
             }
             
-            int intIndex0 = 0;
+            int index = 0;
             // A grows only when it is empty and is never shrunk. With a longer array, slot 0 is
             // replaced and later slots keep their older values. For example, length 0 becomes 1,
             // while length 3 stays 3.
-            if (this.logic_uScriptAct_Concatenate_A_30.Length <= intIndex0)
+            if (this.logic_uScriptAct_Concatenate_A_30.Length <= index)
             {
-                System.Array.Resize(ref this.logic_uScriptAct_Concatenate_A_30, intIndex0 + 1);
+                System.Array.Resize(ref this.logic_uScriptAct_Concatenate_A_30, index + 1);
             }
             
             // The string read at node 32 always goes into slot 0, ahead of B and Separator.
-            this.logic_uScriptAct_Concatenate_A_30[intIndex0++] = this.local_33_System_String;
+            this.logic_uScriptAct_Concatenate_A_30[index++] = this.local_33_System_String;
             this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_30.In(this.logic_uScriptAct_Concatenate_A_30, this.logic_uScriptAct_Concatenate_B_30, this.logic_uScriptAct_Concatenate_Separator_30, out this.logic_uScriptAct_Concatenate_Result_30);
             // local_31 is the input that node 28 copies to the label.
             this.local_31_System_String = this.logic_uScriptAct_Concatenate_Result_30;
