@@ -899,18 +899,17 @@ public partial class water : uScriptLogic
             
             // water_colors must not be null, because its Length is read directly. The same applies
             // to the node's list array.
-            System.Array array0 = (System.Array)this.water_colors;
             int index = 0;
             // The node list is resized to match water_colors exactly and then overwritten from
             // index 0. For example, with 3 water colours and a list of 5, the list becomes 3 long
             // and holds just those 3, so no stale colours remain.
-            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + array0.Length))
+            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + this.water_colors.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + this.water_colors.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, array0.Length);
-            index += array0.Length;
+            System.Array.Copy(this.water_colors, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, this.water_colors.Length);
+            index += this.water_colors.Length;
             // The index is taken from local_183 on every call, in all four access modes.
             this.logic_uScriptAct_AccessListColor_Index_20 = this.local_183_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.First(this.logic_uScriptAct_AccessListColor_List_20, this.logic_uScriptAct_AccessListColor_Index_20, out this.logic_uScriptAct_AccessListColor_Value_20);
@@ -940,15 +939,14 @@ public partial class water : uScriptLogic
                 return;
             }
             
-            System.Array array0 = (System.Array)this.water_colors;
             int index = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + array0.Length))
+            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + this.water_colors.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + this.water_colors.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, array0.Length);
-            index += array0.Length;
+            System.Array.Copy(this.water_colors, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, this.water_colors.Length);
+            index += this.water_colors.Length;
             this.logic_uScriptAct_AccessListColor_Index_20 = this.local_183_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Last(this.logic_uScriptAct_AccessListColor_List_20, this.logic_uScriptAct_AccessListColor_Index_20, out this.logic_uScriptAct_AccessListColor_Value_20);
             this.local_19_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_20;
@@ -975,15 +973,14 @@ public partial class water : uScriptLogic
                 return;
             }
             
-            System.Array array0 = (System.Array)this.water_colors;
             int index = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + array0.Length))
+            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + this.water_colors.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + this.water_colors.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, array0.Length);
-            index += array0.Length;
+            System.Array.Copy(this.water_colors, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, this.water_colors.Length);
+            index += this.water_colors.Length;
             this.logic_uScriptAct_AccessListColor_Index_20 = this.local_183_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.Random(this.logic_uScriptAct_AccessListColor_List_20, this.logic_uScriptAct_AccessListColor_Index_20, out this.logic_uScriptAct_AccessListColor_Value_20);
             this.local_19_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_20;
@@ -1010,15 +1007,14 @@ public partial class water : uScriptLogic
                 return;
             }
             
-            System.Array array0 = (System.Array)this.water_colors;
             int index = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + array0.Length))
+            if (this.logic_uScriptAct_AccessListColor_List_20.Length != (index + this.water_colors.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_20, index + this.water_colors.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, array0.Length);
-            index += array0.Length;
+            System.Array.Copy(this.water_colors, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_20, index, this.water_colors.Length);
+            index += this.water_colors.Length;
             this.logic_uScriptAct_AccessListColor_Index_20 = this.local_183_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_20.AtIndex(this.logic_uScriptAct_AccessListColor_List_20, this.logic_uScriptAct_AccessListColor_Index_20, out this.logic_uScriptAct_AccessListColor_Value_20);
             this.local_19_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_20;
@@ -1043,17 +1039,16 @@ public partial class water : uScriptLogic
             }
             
             // land_colors must not be null, because its Length is read directly.
-            System.Array array0 = (System.Array)this.land_colors;
             int index = 0;
             // The node list is resized to match land_colors exactly and then overwritten from
             // index 0, as at node 20.
-            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + array0.Length))
+            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + this.land_colors.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + this.land_colors.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, array0.Length);
-            index += array0.Length;
+            System.Array.Copy(this.land_colors, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, this.land_colors.Length);
+            index += this.land_colors.Length;
             // The index is taken from local_191 on every call, in all four access modes.
             this.logic_uScriptAct_AccessListColor_Index_22 = this.local_191_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.First(this.logic_uScriptAct_AccessListColor_List_22, this.logic_uScriptAct_AccessListColor_Index_22, out this.logic_uScriptAct_AccessListColor_Value_22);
@@ -1083,15 +1078,14 @@ public partial class water : uScriptLogic
                 return;
             }
             
-            System.Array array0 = (System.Array)this.land_colors;
             int index = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + array0.Length))
+            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + this.land_colors.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + this.land_colors.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, array0.Length);
-            index += array0.Length;
+            System.Array.Copy(this.land_colors, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, this.land_colors.Length);
+            index += this.land_colors.Length;
             this.logic_uScriptAct_AccessListColor_Index_22 = this.local_191_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Last(this.logic_uScriptAct_AccessListColor_List_22, this.logic_uScriptAct_AccessListColor_Index_22, out this.logic_uScriptAct_AccessListColor_Value_22);
             this.local_Earth_Color_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_22;
@@ -1118,15 +1112,14 @@ public partial class water : uScriptLogic
                 return;
             }
             
-            System.Array array0 = (System.Array)this.land_colors;
             int index = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + array0.Length))
+            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + this.land_colors.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + this.land_colors.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, array0.Length);
-            index += array0.Length;
+            System.Array.Copy(this.land_colors, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, this.land_colors.Length);
+            index += this.land_colors.Length;
             this.logic_uScriptAct_AccessListColor_Index_22 = this.local_191_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.Random(this.logic_uScriptAct_AccessListColor_List_22, this.logic_uScriptAct_AccessListColor_Index_22, out this.logic_uScriptAct_AccessListColor_Value_22);
             this.local_Earth_Color_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_22;
@@ -1153,15 +1146,14 @@ public partial class water : uScriptLogic
                 return;
             }
             
-            System.Array array0 = (System.Array)this.land_colors;
             int index = 0;
-            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + array0.Length))
+            if (this.logic_uScriptAct_AccessListColor_List_22.Length != (index + this.land_colors.Length))
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + array0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListColor_List_22, index + this.land_colors.Length);
             }
             
-            System.Array.Copy(array0, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, array0.Length);
-            index += array0.Length;
+            System.Array.Copy(this.land_colors, 0, (System.Array)this.logic_uScriptAct_AccessListColor_List_22, index, this.land_colors.Length);
+            index += this.land_colors.Length;
             this.logic_uScriptAct_AccessListColor_Index_22 = this.local_191_System_Int32;
             this.logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_22.AtIndex(this.logic_uScriptAct_AccessListColor_List_22, this.logic_uScriptAct_AccessListColor_Index_22, out this.logic_uScriptAct_AccessListColor_Value_22);
             this.local_Earth_Color_UnityEngine_Color = this.logic_uScriptAct_AccessListColor_Value_22;

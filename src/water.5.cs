@@ -728,20 +728,18 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            System.Array affectedListArray;
             int index = 0;
-            affectedListArray = this.Land_Materials;
             // The list is resized to exactly the length of Land_Materials before the copy. If
             // Land_Materials shrinks, no stale materials from a longer earlier list remain at the
             // end.
-            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + affectedListArray.Length)
+            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + this.Land_Materials.Length)
             {
-               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + affectedListArray.Length);
+               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + this.Land_Materials.Length);
             }
             // The copy is a shallow, element-wise copy into the node's own array. Later changes to
             // Land_Materials do not affect this pass.
-            System.Array.Copy(affectedListArray, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, affectedListArray.Length);
-            index += affectedListArray.Length;
+            System.Array.Copy(this.Land_Materials, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, this.Land_Materials.Length);
+            index += this.Land_Materials.Length;
             // local_176_System_Int32 is passed as the index to every selector, including First,
             // Last and Random.
             this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
@@ -777,15 +775,13 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            System.Array affectedListArray;
             int index = 0;
-            affectedListArray = this.Land_Materials;
-            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + affectedListArray.Length)
+            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + this.Land_Materials.Length)
             {
-               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + affectedListArray.Length);
+               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + this.Land_Materials.Length);
             }
-            System.Array.Copy(affectedListArray, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, affectedListArray.Length);
-            index += affectedListArray.Length;
+            System.Array.Copy(this.Land_Materials, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, this.Land_Materials.Length);
+            index += this.Land_Materials.Length;
             this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
             this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.Last(this.logic_uScriptAct_AccessListMaterial_List_123, this.logic_uScriptAct_AccessListMaterial_Index_123, out this.logic_uScriptAct_AccessListMaterial_Value_123);
             this.local_121_UnityEngine_Material = this.logic_uScriptAct_AccessListMaterial_Value_123;
@@ -819,15 +815,13 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            System.Array affectedListArray;
             int index = 0;
-            affectedListArray = this.Land_Materials;
-            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + affectedListArray.Length)
+            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + this.Land_Materials.Length)
             {
-               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + affectedListArray.Length);
+               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + this.Land_Materials.Length);
             }
-            System.Array.Copy(affectedListArray, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, affectedListArray.Length);
-            index += affectedListArray.Length;
+            System.Array.Copy(this.Land_Materials, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, this.Land_Materials.Length);
+            index += this.Land_Materials.Length;
             this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
             this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.Random(this.logic_uScriptAct_AccessListMaterial_List_123, this.logic_uScriptAct_AccessListMaterial_Index_123, out this.logic_uScriptAct_AccessListMaterial_Value_123);
             this.local_121_UnityEngine_Material = this.logic_uScriptAct_AccessListMaterial_Value_123;
@@ -862,15 +856,13 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            System.Array affectedListArray;
             int index = 0;
-            affectedListArray = this.Land_Materials;
-            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + affectedListArray.Length)
+            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + this.Land_Materials.Length)
             {
-               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + affectedListArray.Length);
+               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + this.Land_Materials.Length);
             }
-            System.Array.Copy(affectedListArray, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, affectedListArray.Length);
-            index += affectedListArray.Length;
+            System.Array.Copy(this.Land_Materials, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, this.Land_Materials.Length);
+            index += this.Land_Materials.Length;
             this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
             this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.AtIndex(this.logic_uScriptAct_AccessListMaterial_List_123, this.logic_uScriptAct_AccessListMaterial_Index_123, out this.logic_uScriptAct_AccessListMaterial_Value_123);
             this.local_121_UnityEngine_Material = this.logic_uScriptAct_AccessListMaterial_Value_123;

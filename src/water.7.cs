@@ -162,22 +162,20 @@ public partial class @water : uScriptLogic
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          if ( CheckDebugBreak("2697dc91-cf1b-4a07-8099-d480ebcebd2b", "Access_List__Float_", Relay_First_174) ) return;
-         System.Array array;
          int index = 0;
-         array = Water_Scaling;
          // The node keeps its own array and resizes it only when its length differs from
          // Water_Scaling. For example, an empty buffer and a 3-entry list give one resize to 3;
          // later calls with 3 entries reuse the buffer.
-         if (logic_uScriptAct_AccessListFloat_FloatList_174.Length != index + array.Length)
+         if (logic_uScriptAct_AccessListFloat_FloatList_174.Length != index + Water_Scaling.Length)
          {
-            System.Array.Resize(ref logic_uScriptAct_AccessListFloat_FloatList_174, index + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListFloat_FloatList_174, index + Water_Scaling.Length);
          }
          
          // The copy overwrites every slot from index 0. Values left over from an earlier, longer
          // list do not survive, because the resize above already trimmed the buffer to this
          // length.
-         System.Array.Copy(array, 0, logic_uScriptAct_AccessListFloat_FloatList_174, index, array.Length);
-         index += array.Length;
+         System.Array.Copy(Water_Scaling, 0, logic_uScriptAct_AccessListFloat_FloatList_174, index, Water_Scaling.Length);
+         index += Water_Scaling.Length;
          // The index comes from local_176, which Relay_In_180 loads from a preference key. This
          // node then picks the scaling constant by that stored index.
          logic_uScriptAct_AccessListFloat_Index_174 = local_176_System_Int32;
@@ -205,16 +203,14 @@ public partial class @water : uScriptLogic
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          if ( CheckDebugBreak("2697dc91-cf1b-4a07-8099-d480ebcebd2b", "Access_List__Float_", Relay_Last_174) ) return;
-         System.Array array;
          int index = 0;
-         array = Water_Scaling;
-         if (logic_uScriptAct_AccessListFloat_FloatList_174.Length != index + array.Length)
+         if (logic_uScriptAct_AccessListFloat_FloatList_174.Length != index + Water_Scaling.Length)
          {
-            System.Array.Resize(ref logic_uScriptAct_AccessListFloat_FloatList_174, index + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListFloat_FloatList_174, index + Water_Scaling.Length);
          }
          
-         System.Array.Copy(array, 0, logic_uScriptAct_AccessListFloat_FloatList_174, index, array.Length);
-         index += array.Length;
+         System.Array.Copy(Water_Scaling, 0, logic_uScriptAct_AccessListFloat_FloatList_174, index, Water_Scaling.Length);
+         index += Water_Scaling.Length;
          logic_uScriptAct_AccessListFloat_Index_174 = local_176_System_Int32;
          logic_uScriptAct_AccessListFloat_uScriptAct_AccessListFloat_174.Last(logic_uScriptAct_AccessListFloat_FloatList_174, logic_uScriptAct_AccessListFloat_Index_174, out logic_uScriptAct_AccessListFloat_Value_174);
          local_water_scaling_constant_System_Single = logic_uScriptAct_AccessListFloat_Value_174;
@@ -237,16 +233,14 @@ public partial class @water : uScriptLogic
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          if ( CheckDebugBreak("2697dc91-cf1b-4a07-8099-d480ebcebd2b", "Access_List__Float_", Relay_Random_174) ) return;
-         System.Array array;
          int index = 0;
-         array = Water_Scaling;
-         if (logic_uScriptAct_AccessListFloat_FloatList_174.Length != index + array.Length)
+         if (logic_uScriptAct_AccessListFloat_FloatList_174.Length != index + Water_Scaling.Length)
          {
-            System.Array.Resize(ref logic_uScriptAct_AccessListFloat_FloatList_174, index + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListFloat_FloatList_174, index + Water_Scaling.Length);
          }
          
-         System.Array.Copy(array, 0, logic_uScriptAct_AccessListFloat_FloatList_174, index, array.Length);
-         index += array.Length;
+         System.Array.Copy(Water_Scaling, 0, logic_uScriptAct_AccessListFloat_FloatList_174, index, Water_Scaling.Length);
+         index += Water_Scaling.Length;
          logic_uScriptAct_AccessListFloat_Index_174 = local_176_System_Int32;
          logic_uScriptAct_AccessListFloat_uScriptAct_AccessListFloat_174.Random(logic_uScriptAct_AccessListFloat_FloatList_174, logic_uScriptAct_AccessListFloat_Index_174, out logic_uScriptAct_AccessListFloat_Value_174);
          local_water_scaling_constant_System_Single = logic_uScriptAct_AccessListFloat_Value_174;
@@ -269,16 +263,14 @@ public partial class @water : uScriptLogic
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          if ( CheckDebugBreak("2697dc91-cf1b-4a07-8099-d480ebcebd2b", "Access_List__Float_", Relay_AtIndex_174) ) return;
-         System.Array array;
          int index = 0;
-         array = Water_Scaling;
-         if (logic_uScriptAct_AccessListFloat_FloatList_174.Length != index + array.Length)
+         if (logic_uScriptAct_AccessListFloat_FloatList_174.Length != index + Water_Scaling.Length)
          {
-            System.Array.Resize(ref logic_uScriptAct_AccessListFloat_FloatList_174, index + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListFloat_FloatList_174, index + Water_Scaling.Length);
          }
          
-         System.Array.Copy(array, 0, logic_uScriptAct_AccessListFloat_FloatList_174, index, array.Length);
-         index += array.Length;
+         System.Array.Copy(Water_Scaling, 0, logic_uScriptAct_AccessListFloat_FloatList_174, index, Water_Scaling.Length);
+         index += Water_Scaling.Length;
          logic_uScriptAct_AccessListFloat_Index_174 = local_176_System_Int32;
          logic_uScriptAct_AccessListFloat_uScriptAct_AccessListFloat_174.AtIndex(logic_uScriptAct_AccessListFloat_FloatList_174, logic_uScriptAct_AccessListFloat_Index_174, out logic_uScriptAct_AccessListFloat_Value_174);
          local_water_scaling_constant_System_Single = logic_uScriptAct_AccessListFloat_Value_174;
