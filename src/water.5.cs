@@ -689,9 +689,9 @@ public partial class water : uScriptLogic
             // The target array is grown to one slot when it is empty, so the write below never
             // indexes out of range. If the array is already longer, slots after the first keep
             // their earlier objects and are passed to the node as well.
-            if (this.logic_uScriptAct_AssignMaterial_Target_119.Length <= 0)
+            if (this.logic_uScriptAct_AssignMaterial_Target_119.Length <= index)
             {
-               System.Array.Resize<GameObject>(ref this.logic_uScriptAct_AssignMaterial_Target_119, 0 + 1);
+               System.Array.Resize<GameObject>(ref this.logic_uScriptAct_AssignMaterial_Target_119, index + 1);
             }
             // Slot 0 is overwritten on every call, so the object assigned most recently wins.
             this.logic_uScriptAct_AssignMaterial_Target_119[index++] = this.local_122_UnityEngine_GameObject;
