@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class @water : uScriptLogic
+public partial class water : uScriptLogic
 {
    private void Relay_In_166()
    {
