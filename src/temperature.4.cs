@@ -51,8 +51,8 @@ public partial class temperature : uScriptLogic
       
       // Take a local copy first, because m_ContinueExecution is cleared below before the
       // continuation runs.
-      ContinueExecution ce = m_ContinueExecution;
-      if (ce == null)
+      ContinueExecution continueExecution = m_ContinueExecution;
+      if (continueExecution == null)
       {
          UpdateEditorValues();
          SyncEventListeners();
@@ -69,7 +69,7 @@ public partial class temperature : uScriptLogic
          // a new one is not wiped out afterwards.
          m_ContinueExecution = null;
          m_Breakpoint = false;
-         ce();
+         continueExecution();
          // A resumed frame runs only the continuation. Editor values, listener sync and both timed
          // gates skip their update this frame.
          return;
