@@ -452,17 +452,17 @@ public partial class planet_stats : uScriptLogic
          event_UnityEngine_GameObject_Instance_0 = uScript_MasterComponent.LatestMaster;
          if ((null != event_UnityEngine_GameObject_Instance_0))
          {
-            uScript_Update temp = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Update>();
+            uScript_Update component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Update>();
             // The master may not carry an update component yet, so one is added. Without it the
             // three handlers would have nothing to attach to and the graph would never tick.
-            if (null == temp) {temp = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Update>() as uScript_Update;}
-            if ((null != temp)) 
+            if (null == component) {component = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Update>() as uScript_Update;}
+            if ((null != component)) 
             { 
                // Each += adds one more subscription. The handlers run once per subscription on
                // each engine event.
-               temp.OnUpdate += Instance_OnUpdate_0;
-               temp.OnLateUpdate += Instance_OnLateUpdate_0;
-               temp.OnFixedUpdate += Instance_OnFixedUpdate_0;
+               component.OnUpdate += Instance_OnUpdate_0;
+               component.OnLateUpdate += Instance_OnLateUpdate_0;
+               component.OnFixedUpdate += Instance_OnFixedUpdate_0;
             }
          }
       }
@@ -479,14 +479,14 @@ public partial class planet_stats : uScriptLogic
          // This reads the component from the stored master. If the field now points at a different
          // master than the one hooked in SyncEventListeners, the handlers on the old master are
          // left in place.
-         uScript_Update temp = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Update>();
-         if ((null != temp))
+         uScript_Update component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Update>();
+         if ((null != component))
          {
             // Removing a handler that was never added does nothing. Removing one that was added
             // twice takes off only one of the two.
-            temp.OnUpdate -= Instance_OnUpdate_0;
-            temp.OnLateUpdate -= Instance_OnLateUpdate_0;
-            temp.OnFixedUpdate -= Instance_OnFixedUpdate_0;
+            component.OnUpdate -= Instance_OnUpdate_0;
+            component.OnLateUpdate -= Instance_OnLateUpdate_0;
+            component.OnFixedUpdate -= Instance_OnFixedUpdate_0;
          }
       }
    }
