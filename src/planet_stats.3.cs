@@ -455,7 +455,7 @@ public partial class planet_stats : uScriptLogic
             uScript_Update component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Update>();
             // The master may not carry an update component yet, so one is added. Without it the
             // three handlers would have nothing to attach to and the graph would never tick.
-            if (null == component) {component = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Update>() as uScript_Update;}
+            if (null == component) {component = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Update>();}
             if ((null != component)) 
             { 
                // Each += adds one more subscription. The handlers run once per subscription on
