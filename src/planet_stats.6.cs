@@ -70,10 +70,7 @@ public partial class planet_stats : uScriptLogic
                   System.Array.Resize(ref logic_uScriptAct_Concatenate_B_75, index + 1);
                }
                {
-                     // A null local_76 passes through the object cast as null. Casting a string
-                     // held as object back to string does not throw.
-                     object cast = local_76_System_String; // cast type
-                     logic_uScriptAct_Concatenate_B_75[index++] = (System.String) cast;
+                     logic_uScriptAct_Concatenate_B_75[index++] = local_76_System_String;
                }
             }
             // A_75 is not written here; its current contents go into In next to the new B[0]. The
@@ -114,8 +111,7 @@ public partial class planet_stats : uScriptLogic
                   System.Array.Resize(ref logic_uScriptAct_Concatenate_A_77, index + 1);
                }
                {
-                     object cast = local_74_System_String; // cast type
-                     logic_uScriptAct_Concatenate_A_77[index++] = (System.String) cast;
+                     logic_uScriptAct_Concatenate_A_77[index++] = local_74_System_String;
                }
             }
             // B_77 and Separator_77 are not set here; whatever they hold is combined with A[0] to
@@ -244,8 +240,7 @@ public partial class planet_stats : uScriptLogic
                   System.Array.Resize(ref logic_uScriptAct_Concatenate_A_83, index + 1);
                }
                {
-                     object cast = local_84_System_String; // cast type
-                     logic_uScriptAct_Concatenate_A_83[index++] = (System.String) cast;
+                     logic_uScriptAct_Concatenate_A_83[index++] = local_84_System_String;
                }
             }
             {
@@ -255,8 +250,7 @@ public partial class planet_stats : uScriptLogic
                   System.Array.Resize(ref logic_uScriptAct_Concatenate_B_83, index + 1);
                }
                {
-                     object cast = local_87_System_String; // cast type
-                     logic_uScriptAct_Concatenate_B_83[index++] = (System.String) cast;
+                     logic_uScriptAct_Concatenate_B_83[index++] = local_87_System_String;
                }
             }
             // Separator_83 is not set here. The joined text in local_82 is handed on to
@@ -355,8 +349,7 @@ public partial class planet_stats : uScriptLogic
                   System.Array.Resize(ref logic_uScriptAct_Concatenate_A_89, index + 1);
                }
                {
-                     object cast = local_157_System_String; // cast type
-                     logic_uScriptAct_Concatenate_A_89[index++] = (System.String) cast;
+                     logic_uScriptAct_Concatenate_A_89[index++] = local_157_System_String;
                }
             }
             logic_uScriptAct_Concatenate_uScriptAct_Concatenate_89.In(logic_uScriptAct_Concatenate_A_89, logic_uScriptAct_Concatenate_B_89, logic_uScriptAct_Concatenate_Separator_89, out logic_uScriptAct_Concatenate_Result_89);
