@@ -20,17 +20,17 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("f507ba32-16e4-4fd4-b543-06b2196715ae","Concatenate", Relay_In_28)){return;}
 				{
-				   int index0 = 0;
+				   int index = 0;
 				   // Only slot 0 is written. An empty array is first grown to one element so the
 				   // index exists; a longer array keeps its other elements, and they are passed to
 				   // the concatenation unchanged.
-				   if(logic_uScriptAct_Concatenate_B_28.Length <= index0)
+				   if(logic_uScriptAct_Concatenate_B_28.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_B_28, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_B_28, index + 1);
 				   }
 				   // local_22 goes into B, so in the result it follows whatever A_28 holds, joined
 				   // by Separator_28.
-				   logic_uScriptAct_Concatenate_B_28[index0++] = local_22_System_String;
+				   logic_uScriptAct_Concatenate_B_28[index++] = local_22_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_28.In(logic_uScriptAct_Concatenate_A_28, logic_uScriptAct_Concatenate_B_28, logic_uScriptAct_Concatenate_Separator_28, out logic_uScriptAct_Concatenate_Result_28);
             // Copied into a local because Relay_In_29, called next, reads local_23 rather than
@@ -68,13 +68,13 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("6b77865b-5a05-41e7-8e12-ea7593bfd7e5","Concatenate", Relay_In_29)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_A_29.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_A_29.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_A_29, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_A_29, index + 1);
 				   }
 				   // Writing slot 0 of A puts the partial text in front of whatever B_29 holds.
-				   logic_uScriptAct_Concatenate_A_29[index0++] = local_23_System_String;
+				   logic_uScriptAct_Concatenate_A_29[index++] = local_23_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_29.In(logic_uScriptAct_Concatenate_A_29, logic_uScriptAct_Concatenate_B_29, logic_uScriptAct_Concatenate_Separator_29, out logic_uScriptAct_Concatenate_Result_29);
             property_text_Detox_ScriptEditor_Parameter_text_139 = logic_uScriptAct_Concatenate_Result_29;
@@ -108,12 +108,12 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("c453ecaa-922a-4b0d-aac5-9d5affc2b214","Concatenate", Relay_In_31)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_A_31.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_A_31.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_A_31, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_A_31, index + 1);
 				   }
-				   logic_uScriptAct_Concatenate_A_31[index0++] = local_20_System_String;
+				   logic_uScriptAct_Concatenate_A_31[index++] = local_20_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_31.In(logic_uScriptAct_Concatenate_A_31, logic_uScriptAct_Concatenate_B_31, logic_uScriptAct_Concatenate_Separator_31, out logic_uScriptAct_Concatenate_Result_31);
             property_text_Detox_ScriptEditor_Parameter_text_137 = logic_uScriptAct_Concatenate_Result_31;
@@ -146,12 +146,12 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("50ef2908-c631-43d4-9ca4-d3d7d31cd466","Concatenate", Relay_In_33)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_A_33.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_A_33.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_A_33, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_A_33, index + 1);
 				   }
-				   logic_uScriptAct_Concatenate_A_33[index0++] = local_8_System_String;
+				   logic_uScriptAct_Concatenate_A_33[index++] = local_8_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_33.In(logic_uScriptAct_Concatenate_A_33, logic_uScriptAct_Concatenate_B_33, logic_uScriptAct_Concatenate_Separator_33, out logic_uScriptAct_Concatenate_Result_33);
             property_text_Detox_ScriptEditor_Parameter_text_136 = logic_uScriptAct_Concatenate_Result_33;
@@ -184,12 +184,12 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("1b44c983-a296-4b27-a88d-45ac78f27573","Concatenate", Relay_In_35)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_A_35.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_A_35.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_A_35, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_A_35, index + 1);
 				   }
-				   logic_uScriptAct_Concatenate_A_35[index0++] = local_7_System_String;
+				   logic_uScriptAct_Concatenate_A_35[index++] = local_7_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_35.In(logic_uScriptAct_Concatenate_A_35, logic_uScriptAct_Concatenate_B_35, logic_uScriptAct_Concatenate_Separator_35, out logic_uScriptAct_Concatenate_Result_35);
             property_text_Detox_ScriptEditor_Parameter_text_133 = logic_uScriptAct_Concatenate_Result_35;
@@ -251,14 +251,14 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("8df69ebc-e818-4478-878b-45da74d13120","Concatenate", Relay_In_38)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_B_38.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_B_38.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_B_38, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_B_38, index + 1);
 				   }
 				   // Whatever text local_41 holds is placed after A_38's contents, with
 				   // Separator_38 between them.
-				   logic_uScriptAct_Concatenate_B_38[index0++] = local_41_System_String;
+				   logic_uScriptAct_Concatenate_B_38[index++] = local_41_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_38.In(logic_uScriptAct_Concatenate_A_38, logic_uScriptAct_Concatenate_B_38, logic_uScriptAct_Concatenate_Separator_38, out logic_uScriptAct_Concatenate_Result_38);
             local_43_System_String = logic_uScriptAct_Concatenate_Result_38;
@@ -349,12 +349,12 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("b9792366-05b6-40d4-ad90-1f4f2826320f","Concatenate", Relay_In_44)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_A_44.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_A_44.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_A_44, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_A_44, index + 1);
 				   }
-				   logic_uScriptAct_Concatenate_A_44[index0++] = local_43_System_String;
+				   logic_uScriptAct_Concatenate_A_44[index++] = local_43_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_44.In(logic_uScriptAct_Concatenate_A_44, logic_uScriptAct_Concatenate_B_44, logic_uScriptAct_Concatenate_Separator_44, out logic_uScriptAct_Concatenate_Result_44);
             property_text_Detox_ScriptEditor_Parameter_text_142 = logic_uScriptAct_Concatenate_Result_44;
@@ -439,12 +439,12 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("277cc11d-dfdd-4684-b876-1d7927a8cf93","Concatenate", Relay_In_48)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_B_48.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_B_48.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_B_48, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_B_48, index + 1);
 				   }
-				   logic_uScriptAct_Concatenate_B_48[index0++] = local_51_System_String;
+				   logic_uScriptAct_Concatenate_B_48[index++] = local_51_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_48.In(logic_uScriptAct_Concatenate_A_48, logic_uScriptAct_Concatenate_B_48, logic_uScriptAct_Concatenate_Separator_48, out logic_uScriptAct_Concatenate_Result_48);
             local_49_System_String = logic_uScriptAct_Concatenate_Result_48;
@@ -507,12 +507,12 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("b66ff6b5-ea87-4faa-a3d4-87c0f4cb0762","Concatenate", Relay_In_53)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_A_53.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_A_53.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_A_53, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_A_53, index + 1);
 				   }
-				   logic_uScriptAct_Concatenate_A_53[index0++] = local_49_System_String;
+				   logic_uScriptAct_Concatenate_A_53[index++] = local_49_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_53.In(logic_uScriptAct_Concatenate_A_53, logic_uScriptAct_Concatenate_B_53, logic_uScriptAct_Concatenate_Separator_53, out logic_uScriptAct_Concatenate_Result_53);
             property_text_Detox_ScriptEditor_Parameter_text_144 = logic_uScriptAct_Concatenate_Result_53;
@@ -596,12 +596,12 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("599b4c02-6dd4-400d-a773-b7745e04f3b1","Concatenate", Relay_In_57)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_A_57.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_A_57.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_A_57, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_A_57, index + 1);
 				   }
-				   logic_uScriptAct_Concatenate_A_57[index0++] = local_59_System_String;
+				   logic_uScriptAct_Concatenate_A_57[index++] = local_59_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_57.In(logic_uScriptAct_Concatenate_A_57, logic_uScriptAct_Concatenate_B_57, logic_uScriptAct_Concatenate_Separator_57, out logic_uScriptAct_Concatenate_Result_57);
             property_text_Detox_ScriptEditor_Parameter_text_146 = logic_uScriptAct_Concatenate_Result_57;
@@ -634,12 +634,12 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("0f3e13b4-a01b-47f7-bd99-3786289a1876","Concatenate", Relay_In_58)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_B_58.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_B_58.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_B_58, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_B_58, index + 1);
 				   }
-				   logic_uScriptAct_Concatenate_B_58[index0++] = local_56_System_String;
+				   logic_uScriptAct_Concatenate_B_58[index++] = local_56_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_58.In(logic_uScriptAct_Concatenate_A_58, logic_uScriptAct_Concatenate_B_58, logic_uScriptAct_Concatenate_Separator_58, out logic_uScriptAct_Concatenate_Result_58);
             // Assigned before Relay_In_57 is called, since that node reads local_59 into A.
@@ -747,12 +747,12 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("8e35e13a-12c9-4f2a-8794-8f94f291f777","Concatenate", Relay_In_66)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_A_66.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_A_66.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_A_66, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_A_66, index + 1);
 				   }
-				   logic_uScriptAct_Concatenate_A_66[index0++] = local_64_System_String;
+				   logic_uScriptAct_Concatenate_A_66[index++] = local_64_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_66.In(logic_uScriptAct_Concatenate_A_66, logic_uScriptAct_Concatenate_B_66, logic_uScriptAct_Concatenate_Separator_66, out logic_uScriptAct_Concatenate_Result_66);
             property_text_Detox_ScriptEditor_Parameter_text_147 = logic_uScriptAct_Concatenate_Result_66;
@@ -785,12 +785,12 @@ public partial class planet_stats : uScriptLogic
             //##breakpoint##
 				if(CheckDebugBreak("5e29897e-5864-49b9-b84b-7a046ba14652","Concatenate", Relay_In_67)){return;}
 				{
-				   int index0 = 0;
-				   if(logic_uScriptAct_Concatenate_B_67.Length <= index0)
+				   int index = 0;
+				   if(logic_uScriptAct_Concatenate_B_67.Length <= index)
 				   {
-				      Array.Resize(ref logic_uScriptAct_Concatenate_B_67, index0 + 1);
+				      Array.Resize(ref logic_uScriptAct_Concatenate_B_67, index + 1);
 				   }
-				   logic_uScriptAct_Concatenate_B_67[index0++] = local_69_System_String;
+				   logic_uScriptAct_Concatenate_B_67[index++] = local_69_System_String;
 				}
 				logic_uScriptAct_Concatenate_uScriptAct_Concatenate_67.In(logic_uScriptAct_Concatenate_A_67, logic_uScriptAct_Concatenate_B_67, logic_uScriptAct_Concatenate_Separator_67, out logic_uScriptAct_Concatenate_Result_67);
             local_64_System_String = logic_uScriptAct_Concatenate_Result_67;
