@@ -689,9 +689,9 @@ public partial class water : uScriptLogic
             // The target array is grown to one slot when it is empty, so the write below never
             // indexes out of range. If the array is already longer, slots after the first keep
             // their earlier objects and are passed to the node as well.
-            if (this.logic_uScriptAct_AssignMaterial_Target_119.Length <= 0)
+            if (this.logic_uScriptAct_AssignMaterial_Target_119.Length <= index)
             {
-               System.Array.Resize<GameObject>(ref this.logic_uScriptAct_AssignMaterial_Target_119, 0 + 1);
+               System.Array.Resize<GameObject>(ref this.logic_uScriptAct_AssignMaterial_Target_119, index + 1);
             }
             // Slot 0 is overwritten on every call, so the object assigned most recently wins.
             this.logic_uScriptAct_AssignMaterial_Target_119[index++] = this.local_122_UnityEngine_GameObject;
@@ -728,20 +728,18 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            System.Array affectedListArray;
-            int listIndex = 0;
-            affectedListArray = this.Land_Materials;
+            int index = 0;
             // The list is resized to exactly the length of Land_Materials before the copy. If
             // Land_Materials shrinks, no stale materials from a longer earlier list remain at the
             // end.
-            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != listIndex + affectedListArray.Length)
+            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + this.Land_Materials.Length)
             {
-               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, listIndex + affectedListArray.Length);
+               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + this.Land_Materials.Length);
             }
             // The copy is a shallow, element-wise copy into the node's own array. Later changes to
             // Land_Materials do not affect this pass.
-            System.Array.Copy(affectedListArray, 0, this.logic_uScriptAct_AccessListMaterial_List_123, listIndex, affectedListArray.Length);
-            listIndex += affectedListArray.Length;
+            System.Array.Copy(this.Land_Materials, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, this.Land_Materials.Length);
+            index += this.Land_Materials.Length;
             // local_176_System_Int32 is passed as the index to every selector, including First,
             // Last and Random.
             this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
@@ -777,15 +775,13 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            System.Array affectedListArray;
-            int listIndex = 0;
-            affectedListArray = this.Land_Materials;
-            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != listIndex + affectedListArray.Length)
+            int index = 0;
+            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + this.Land_Materials.Length)
             {
-               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, listIndex + affectedListArray.Length);
+               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + this.Land_Materials.Length);
             }
-            System.Array.Copy(affectedListArray, 0, this.logic_uScriptAct_AccessListMaterial_List_123, listIndex, affectedListArray.Length);
-            listIndex += affectedListArray.Length;
+            System.Array.Copy(this.Land_Materials, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, this.Land_Materials.Length);
+            index += this.Land_Materials.Length;
             this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
             this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.Last(this.logic_uScriptAct_AccessListMaterial_List_123, this.logic_uScriptAct_AccessListMaterial_Index_123, out this.logic_uScriptAct_AccessListMaterial_Value_123);
             this.local_121_UnityEngine_Material = this.logic_uScriptAct_AccessListMaterial_Value_123;
@@ -819,15 +815,13 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            System.Array affectedListArray;
-            int listIndex = 0;
-            affectedListArray = this.Land_Materials;
-            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != listIndex + affectedListArray.Length)
+            int index = 0;
+            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + this.Land_Materials.Length)
             {
-               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, listIndex + affectedListArray.Length);
+               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + this.Land_Materials.Length);
             }
-            System.Array.Copy(affectedListArray, 0, this.logic_uScriptAct_AccessListMaterial_List_123, listIndex, affectedListArray.Length);
-            listIndex += affectedListArray.Length;
+            System.Array.Copy(this.Land_Materials, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, this.Land_Materials.Length);
+            index += this.Land_Materials.Length;
             this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
             this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.Random(this.logic_uScriptAct_AccessListMaterial_List_123, this.logic_uScriptAct_AccessListMaterial_Index_123, out this.logic_uScriptAct_AccessListMaterial_Value_123);
             this.local_121_UnityEngine_Material = this.logic_uScriptAct_AccessListMaterial_Value_123;
@@ -862,15 +856,13 @@ public partial class water : uScriptLogic
             {
                return;
             }
-            System.Array affectedListArray;
-            int listIndex = 0;
-            affectedListArray = this.Land_Materials;
-            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != listIndex + affectedListArray.Length)
+            int index = 0;
+            if (this.logic_uScriptAct_AccessListMaterial_List_123.Length != index + this.Land_Materials.Length)
             {
-               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, listIndex + affectedListArray.Length);
+               System.Array.Resize<Material>(ref this.logic_uScriptAct_AccessListMaterial_List_123, index + this.Land_Materials.Length);
             }
-            System.Array.Copy(affectedListArray, 0, this.logic_uScriptAct_AccessListMaterial_List_123, listIndex, affectedListArray.Length);
-            listIndex += affectedListArray.Length;
+            System.Array.Copy(this.Land_Materials, 0, this.logic_uScriptAct_AccessListMaterial_List_123, index, this.Land_Materials.Length);
+            index += this.Land_Materials.Length;
             this.logic_uScriptAct_AccessListMaterial_Index_123 = this.local_176_System_Int32;
             this.logic_uScriptAct_AccessListMaterial_uScriptAct_AccessListMaterial_123.AtIndex(this.logic_uScriptAct_AccessListMaterial_List_123, this.logic_uScriptAct_AccessListMaterial_Index_123, out this.logic_uScriptAct_AccessListMaterial_Value_123);
             this.local_121_UnityEngine_Material = this.logic_uScriptAct_AccessListMaterial_Value_123;
