@@ -65,10 +65,6 @@ public partial class Aspect : uScriptLogic
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_7 = true;
    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_8 = new uScriptAct_SetGameObjectPosition( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_8 = new UnityEngine.GameObject[] {};
-   /// <summary>
-   /// The f suffix inside an explicit float cast is redundant but harmless. The value is single
-   /// precision either way.
-   /// </summary>
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_8 = new Vector3( 0.06f, (float)0, (float)0 );
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_8 = true;
    private System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_8 = true;

@@ -193,7 +193,7 @@ public partial class GUITabs : uScriptLogic
       {
         Array.Resize<GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_25, (index + 1));
       }
-      // The cast is to GameObject. A null Button is passed through to the node as a null target.
+      // A null Button is passed through to the node as a null target.
       logic_uScriptAct_SetGameObjectPosition_Target_25[index++] = Button;
       logic_uScriptAct_SetGameObjectPosition_Position_25 = local_22_UnityEngine_Vector3;
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_25.In(logic_uScriptAct_SetGameObjectPosition_Target_25, logic_uScriptAct_SetGameObjectPosition_Position_25, logic_uScriptAct_SetGameObjectPosition_AsOffset_25, logic_uScriptAct_SetGameObjectPosition_AsLocal_25);

@@ -424,8 +424,6 @@ public partial class GUI_Tab33 : uScriptLogic
             if (CheckDebugBreak("ec451bb8-f747-420d-b369-b03f06b88ac0", "Add_Float", Relay_In_1)) return;
         {
             logic_uScriptAct_AddFloat_v2_A_1 = local_5_System_Single;
-            // The cast makes the offset a float whatever numeric type orbit_d has. A double loses
-            // any digits beyond float precision here.
             logic_uScriptAct_AddFloat_v2_B_1 = orbit_d;
             logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_1.In(logic_uScriptAct_AddFloat_v2_A_1, logic_uScriptAct_AddFloat_v2_B_1, out logic_uScriptAct_AddFloat_v2_FloatResult_1, out logic_uScriptAct_AddFloat_v2_IntResult_1);
             // For example, local_5 = 1.5 and orbit_d = 0.25 give local_4 = 1.75. The integer

@@ -48,7 +48,7 @@ public partial class atmoshpere : uScriptLogic
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7e21d966-0d25-44f2-a8e6-8ea289553cc0", local_22_System_Single);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("atmoshpere.uscript:23", local_23_System_Single);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("e0afb6f0-2046-4f4f-bcb5-6e4a9eed9bc9", local_23_System_Single);
-        // The (object) cast boxes the Color struct, so the editor receives a copy of it as it
+        // Passing the Color struct as object boxes it, so the editor receives a copy of it as it
         // stands at this moment. Later changes to the field only reach the editor on the next run
         // of this method.
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("atmoshpere.uscript:24", local_24_UnityEngine_Color);
@@ -85,7 +85,7 @@ public partial class atmoshpere : uScriptLogic
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("563cae42-2717-461a-9072-4b96f71ab005", local_47_System_Int32);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("atmoshpere.uscript:clouds", clouds);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("97e06682-192f-4b70-a8ec-fac3d31569c9", clouds);
-        // A Material is a reference type, so the cast passes the same object rather than a copy.
+        // A Material is a reference type, so the call passes the same object rather than a copy.
         // The editor can then see later changes to that material without a new call. The value may
         // also be null.
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("atmoshpere.uscript:51", local_51_UnityEngine_Material);

@@ -98,8 +98,7 @@ public partial class temperature : uScriptLogic
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:69",local_69_System_Single);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("53dcd3c0-a28d-4f57-8956-1cc21f18031f",local_69_System_Single);
         // Not every entry is a float. GameObject, Color and bool values go through the
-        // same call, each cast to the type of the field it reads. If a field's type changes,
-        // change the cast to match.
+        // same call.
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("temperature.uscript:72",local_72_UnityEngine_GameObject);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("d328dcf3-376a-4974-8352-d921d78aaadd",local_72_UnityEngine_GameObject);
         // Color values are sent as whole structs, so the editor gets every channel together.

@@ -25,7 +25,7 @@ private void UpdateEditorValues()
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "34b98278-b0c2-43ea-baa8-60508d6ca373" , atm_min ) ;
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "vegetation.uscript:atm max" , atm_max ) ;
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "f90df88c-2601-4d9a-a0c6-0a670129ee2b" , atm_max ) ;
-      // For reference types, such as colour collections, materials and GameObjects, the cast
+      // For reference types, such as colour collections, materials and GameObjects, the call
       // passes the reference itself rather than a copy. The editor side therefore sees the same
       // object the graph uses.
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "vegetation.uscript:vegetation colors" , vegetation_colors ) ;
