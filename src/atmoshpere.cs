@@ -13,7 +13,7 @@ public partial class atmoshpere : uScriptLogic
 
     /// <summary>
     /// Upper bound on relayCallCount, kept in one read-only field (read as this.MaxRelayCallCount in
-    /// atmoshpere.6.cs). It stops a chain of relay calls from recursing forever when graph nodes
+    /// atmoshpere.Relays248To302.cs). It stops a chain of relay calls from recursing forever when graph nodes
     /// feed back into each other.
     /// </summary>
     private readonly int MaxRelayCallCount = 1000;
