@@ -7,7 +7,7 @@ public class atmoshpere_Component : uScriptCode
    /// All graph state lives in this instance. The clouds and C_scaling properties below read and
    /// write its fields directly, so the cloud materials and the carbon weight set in the Inspector
    /// reach the graph; ice_giant_alpha and ice_giant_bool are how the temperature graph reads the
-   /// ice giant's state (temperature.3.cs).
+   /// ice giant's state (temperature.UnityHooksAndLifecycle.cs).
    /// </summary>
    public atmoshpere ExposedVariables = new atmoshpere();//Instance of the class.
 
