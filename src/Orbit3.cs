@@ -233,7 +233,7 @@ public partial class Orbit3 : uScriptLogic
       private         System.Single                logic_uScriptAct_MultiplyFloat_v2_FloatResult_71;
       private         System.Int32                 logic_uScriptAct_MultiplyFloat_v2_IntResult_71;
       /// <summary>
-      /// Eccentricities are drawn from 0 up to Max 0.25 (Orbit3.2.cs), so 1 + e·cos(theta) never
+      /// Eccentricities are drawn from 0 up to Max 0.25 (Orbit3.FieldsAndUnityHooks.cs), so 1 + e·cos(theta) never
       /// reaches 0 and the orbit stays an ellipse.
       /// </summary>
       private         System.Single                logic_uScriptAct_SetRandomFloat_Min_76 = (float)0.0;
