@@ -626,7 +626,7 @@ public partial class SavePrefsMenu : uScriptLogic
    {
       SyncEventListeners();
       // The files name no objects; each is taken by its role from the in-game twin SavePrefs
-      // (SavePrefs.4.cs), whose nodes do the same work on the same objects, and from the objects
+      // (SavePrefs.SyncUnityHooks.cs), whose nodes do the same work on the same objects, and from the objects
       // the menu graph finds (menu.SyncUnityHooks.cs). local_90, 94 and 109 hold the GUIText the load and
       // save messages are written on ("Loading"; SavePrefs' 92/370/373).
       if ( null == local_90_UnityEngine_GameObject || m_RegisteredForEvents == false ) { local_90_UnityEngine_GameObject = GameObject.Find( "Loading" ); }
