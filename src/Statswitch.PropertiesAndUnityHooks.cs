@@ -304,15 +304,15 @@ public partial class Statswitch : uScriptLogic
 		{
 			// When previous and current are the same object, the removal here and the addition
 			// below leave exactly one subscription per event.
-			uScript_Mouse uscriptInstance_local_22_UnityEngine_GameObject_previous = (uScript_Mouse) local_22_UnityEngine_GameObject_previous.GetComponent(typeof(uScript_Mouse));
-			if(null != uscriptInstance_local_22_UnityEngine_GameObject_previous)
+			uScript_Mouse component = (uScript_Mouse) local_22_UnityEngine_GameObject_previous.GetComponent(typeof(uScript_Mouse));
+			if(null != component)
 			{
-				uscriptInstance_local_22_UnityEngine_GameObject_previous.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_13);
-				uscriptInstance_local_22_UnityEngine_GameObject_previous.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_13);
-				uscriptInstance_local_22_UnityEngine_GameObject_previous.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_13);
-				uscriptInstance_local_22_UnityEngine_GameObject_previous.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_13);
-				uscriptInstance_local_22_UnityEngine_GameObject_previous.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_13);
-				uscriptInstance_local_22_UnityEngine_GameObject_previous.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_13);
+				component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_13);
+				component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_13);
+				component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_13);
+				component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_13);
+				component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_13);
+				component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_13);
 			}
 		}
 		// Updated before subscribing, so the next sync compares against the object that now holds
@@ -320,21 +320,21 @@ public partial class Statswitch : uScriptLogic
 		local_22_UnityEngine_GameObject_previous = local_22_UnityEngine_GameObject;
 		if (null != local_22_UnityEngine_GameObject)
 		{
-			uScript_Mouse uscriptInstance_local_22_UnityEngine_GameObject = (uScript_Mouse) local_22_UnityEngine_GameObject.GetComponent(typeof(uScript_Mouse));
+			uScript_Mouse component = (uScript_Mouse) local_22_UnityEngine_GameObject.GetComponent(typeof(uScript_Mouse));
 			// A uScript_Mouse is added at run time if the switch has none, because the handlers
 			// below need that component to attach to.
-			if(null == uscriptInstance_local_22_UnityEngine_GameObject)
+			if(null == component)
 			{
-				uscriptInstance_local_22_UnityEngine_GameObject = (uScript_Mouse) local_22_UnityEngine_GameObject.AddComponent(typeof(uScript_Mouse));
+				component = (uScript_Mouse) local_22_UnityEngine_GameObject.AddComponent(typeof(uScript_Mouse));
 			}
-			if(null != uscriptInstance_local_22_UnityEngine_GameObject)
+			if(null != component)
 			{
-				uscriptInstance_local_22_UnityEngine_GameObject.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_13);
-				uscriptInstance_local_22_UnityEngine_GameObject.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_13);
-				uscriptInstance_local_22_UnityEngine_GameObject.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_13);
-				uscriptInstance_local_22_UnityEngine_GameObject.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_13);
-				uscriptInstance_local_22_UnityEngine_GameObject.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_13);
-				uscriptInstance_local_22_UnityEngine_GameObject.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_13);
+				component.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_13);
+				component.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_13);
+				component.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_13);
+				component.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_13);
+				component.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_13);
+				component.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_13);
 			}
 		}
 		
@@ -348,33 +348,33 @@ public partial class Statswitch : uScriptLogic
 	{
 		if (null != local_23_UnityEngine_GameObject_previous)
 		{
-			uScript_Mouse uscriptInstance_local_23_UnityEngine_GameObject_previous = (uScript_Mouse) local_23_UnityEngine_GameObject_previous.GetComponent(typeof(uScript_Mouse));
-			if(null != uscriptInstance_local_23_UnityEngine_GameObject_previous)
+			uScript_Mouse component = (uScript_Mouse) local_23_UnityEngine_GameObject_previous.GetComponent(typeof(uScript_Mouse));
+			if(null != component)
 			{
-				uscriptInstance_local_23_UnityEngine_GameObject_previous.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_18);
-				uscriptInstance_local_23_UnityEngine_GameObject_previous.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_18);
-				uscriptInstance_local_23_UnityEngine_GameObject_previous.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_18);
-				uscriptInstance_local_23_UnityEngine_GameObject_previous.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_18);
-				uscriptInstance_local_23_UnityEngine_GameObject_previous.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_18);
-				uscriptInstance_local_23_UnityEngine_GameObject_previous.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_18);
+				component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_18);
+				component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_18);
+				component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_18);
+				component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_18);
+				component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_18);
+				component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_18);
 			}
 		}
 		local_23_UnityEngine_GameObject_previous = local_23_UnityEngine_GameObject;
 		if (null != local_23_UnityEngine_GameObject)
 		{
-			uScript_Mouse uscriptInstance_local_23_UnityEngine_GameObject = (uScript_Mouse) local_23_UnityEngine_GameObject.GetComponent(typeof(uScript_Mouse));
-			if(null == uscriptInstance_local_23_UnityEngine_GameObject)
+			uScript_Mouse component = (uScript_Mouse) local_23_UnityEngine_GameObject.GetComponent(typeof(uScript_Mouse));
+			if(null == component)
 			{
-				uscriptInstance_local_23_UnityEngine_GameObject = (uScript_Mouse) local_23_UnityEngine_GameObject.AddComponent(typeof(uScript_Mouse));
+				component = (uScript_Mouse) local_23_UnityEngine_GameObject.AddComponent(typeof(uScript_Mouse));
 			}
-			if(null != uscriptInstance_local_23_UnityEngine_GameObject)
+			if(null != component)
 			{
-				uscriptInstance_local_23_UnityEngine_GameObject.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_18);
-				uscriptInstance_local_23_UnityEngine_GameObject.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_18);
-				uscriptInstance_local_23_UnityEngine_GameObject.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_18);
-				uscriptInstance_local_23_UnityEngine_GameObject.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_18);
-				uscriptInstance_local_23_UnityEngine_GameObject.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_18);
-				uscriptInstance_local_23_UnityEngine_GameObject.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_18);
+				component.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_18);
+				component.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_18);
+				component.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_18);
+				component.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_18);
+				component.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_18);
+				component.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_18);
 			}
 		}
 		
@@ -487,33 +487,33 @@ public partial class Statswitch : uScriptLogic
 	{
 		if (null != local_108_UnityEngine_GameObject_previous)
 		{
-			uScript_Mouse uscriptInstance_local_108_UnityEngine_GameObject_previous = (uScript_Mouse) local_108_UnityEngine_GameObject_previous.GetComponent(typeof(uScript_Mouse));
-			if(null != uscriptInstance_local_108_UnityEngine_GameObject_previous)
+			uScript_Mouse component = (uScript_Mouse) local_108_UnityEngine_GameObject_previous.GetComponent(typeof(uScript_Mouse));
+			if(null != component)
 			{
-				uscriptInstance_local_108_UnityEngine_GameObject_previous.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_106);
-				uscriptInstance_local_108_UnityEngine_GameObject_previous.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_106);
-				uscriptInstance_local_108_UnityEngine_GameObject_previous.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_106);
-				uscriptInstance_local_108_UnityEngine_GameObject_previous.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_106);
-				uscriptInstance_local_108_UnityEngine_GameObject_previous.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_106);
-				uscriptInstance_local_108_UnityEngine_GameObject_previous.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_106);
+				component.OnEnter -= new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_106);
+				component.OnOver -= new uScript_Mouse.uScriptEventHandler(Instance_OnOver_106);
+				component.OnExit -= new uScript_Mouse.uScriptEventHandler(Instance_OnExit_106);
+				component.OnDown -= new uScript_Mouse.uScriptEventHandler(Instance_OnDown_106);
+				component.OnUp -= new uScript_Mouse.uScriptEventHandler(Instance_OnUp_106);
+				component.OnDrag -= new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_106);
 			}
 		}
 		local_108_UnityEngine_GameObject_previous = local_108_UnityEngine_GameObject;
 		if (null != local_108_UnityEngine_GameObject)
 		{
-			uScript_Mouse uscriptInstance_local_108_UnityEngine_GameObject = (uScript_Mouse) local_108_UnityEngine_GameObject.GetComponent(typeof(uScript_Mouse));
-			if(null == uscriptInstance_local_108_UnityEngine_GameObject)
+			uScript_Mouse component = (uScript_Mouse) local_108_UnityEngine_GameObject.GetComponent(typeof(uScript_Mouse));
+			if(null == component)
 			{
-				uscriptInstance_local_108_UnityEngine_GameObject = (uScript_Mouse) local_108_UnityEngine_GameObject.AddComponent(typeof(uScript_Mouse));
+				component = (uScript_Mouse) local_108_UnityEngine_GameObject.AddComponent(typeof(uScript_Mouse));
 			}
-			if(null != uscriptInstance_local_108_UnityEngine_GameObject)
+			if(null != component)
 			{
-				uscriptInstance_local_108_UnityEngine_GameObject.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_106);
-				uscriptInstance_local_108_UnityEngine_GameObject.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_106);
-				uscriptInstance_local_108_UnityEngine_GameObject.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_106);
-				uscriptInstance_local_108_UnityEngine_GameObject.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_106);
-				uscriptInstance_local_108_UnityEngine_GameObject.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_106);
-				uscriptInstance_local_108_UnityEngine_GameObject.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_106);
+				component.OnEnter += new uScript_Mouse.uScriptEventHandler(Instance_OnEnter_106);
+				component.OnOver += new uScript_Mouse.uScriptEventHandler(Instance_OnOver_106);
+				component.OnExit += new uScript_Mouse.uScriptEventHandler(Instance_OnExit_106);
+				component.OnDown += new uScript_Mouse.uScriptEventHandler(Instance_OnDown_106);
+				component.OnUp += new uScript_Mouse.uScriptEventHandler(Instance_OnUp_106);
+				component.OnDrag += new uScript_Mouse.uScriptEventHandler(Instance_OnDrag_106);
 			}
 		}
 		
