@@ -472,16 +472,16 @@ public partial class Statswitch : uScriptLogic
         if ( ( this.relayCallCount++ ) < this.MaxRelayCallCount )
           {
            if ( this.CheckDebugBreak("2e3e4f63-3ea0-4a32-abb8-14df35f9a5bf", "Access_List__String_", this.Relay_First_66) ){ return; }
-            System.Array TempArray_66;
-            int ArrayIndex_66 = 0;
-            TempArray_66 = this.Requirement_Strings;
+            System.Array array;
+            int index = 0;
+            array = this.Requirement_Strings;
 
-            if (this.logic_uScriptAct_AccessListString_StringList_66.Length != ArrayIndex_66 + TempArray_66.Length)
+            if (this.logic_uScriptAct_AccessListString_StringList_66.Length != index + array.Length)
             {
-               System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_66, ArrayIndex_66 + TempArray_66.Length);
+               System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_66, index + array.Length);
             }
-            System.Array.Copy(TempArray_66, 0, this.logic_uScriptAct_AccessListString_StringList_66, ArrayIndex_66, TempArray_66.Length);
-            ArrayIndex_66+=TempArray_66.Length;
+            System.Array.Copy(array, 0, this.logic_uScriptAct_AccessListString_StringList_66, index, array.Length);
+            index+=array.Length;
 
             // This is the same index used for the picture list. The string list is refilled from
             // Requirement_Strings with the same resize and copy rules, and a null
@@ -508,16 +508,16 @@ public partial class Statswitch : uScriptLogic
         if ( ( this.relayCallCount++ ) < this.MaxRelayCallCount )
           {
            if ( this.CheckDebugBreak("2e3e4f63-3ea0-4a32-abb8-14df35f9a5bf", "Access_List__String_", this.Relay_Last_66) ){ return; }
-            System.Array TempArray_66;
-            int ArrayIndex_66 = 0;
-            TempArray_66 = this.Requirement_Strings;
+            System.Array array;
+            int index = 0;
+            array = this.Requirement_Strings;
 
-            if (this.logic_uScriptAct_AccessListString_StringList_66.Length != ArrayIndex_66 + TempArray_66.Length)
+            if (this.logic_uScriptAct_AccessListString_StringList_66.Length != index + array.Length)
             {
-               System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_66, ArrayIndex_66 + TempArray_66.Length);
+               System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_66, index + array.Length);
             }
-            System.Array.Copy(TempArray_66, 0, this.logic_uScriptAct_AccessListString_StringList_66, ArrayIndex_66, TempArray_66.Length);
-            ArrayIndex_66+=TempArray_66.Length;
+            System.Array.Copy(array, 0, this.logic_uScriptAct_AccessListString_StringList_66, index, array.Length);
+            index+=array.Length;
 
             this.logic_uScriptAct_AccessListString_Index_66 = this.local_25_System_Int32;
             this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_66.Last(this.logic_uScriptAct_AccessListString_StringList_66, this.logic_uScriptAct_AccessListString_Index_66, out this.logic_uScriptAct_AccessListString_Value_66);
@@ -539,16 +539,16 @@ public partial class Statswitch : uScriptLogic
         if ( ( this.relayCallCount++ ) < this.MaxRelayCallCount )
           {
            if ( this.CheckDebugBreak("2e3e4f63-3ea0-4a32-abb8-14df35f9a5bf", "Access_List__String_", this.Relay_Random_66) ){ return; }
-            System.Array TempArray_66;
-            int ArrayIndex_66 = 0;
-            TempArray_66 = this.Requirement_Strings;
+            System.Array array;
+            int index = 0;
+            array = this.Requirement_Strings;
 
-            if (this.logic_uScriptAct_AccessListString_StringList_66.Length != ArrayIndex_66 + TempArray_66.Length)
+            if (this.logic_uScriptAct_AccessListString_StringList_66.Length != index + array.Length)
             {
-               System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_66, ArrayIndex_66 + TempArray_66.Length);
+               System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_66, index + array.Length);
             }
-            System.Array.Copy(TempArray_66, 0, this.logic_uScriptAct_AccessListString_StringList_66, ArrayIndex_66, TempArray_66.Length);
-            ArrayIndex_66+=TempArray_66.Length;
+            System.Array.Copy(array, 0, this.logic_uScriptAct_AccessListString_StringList_66, index, array.Length);
+            index+=array.Length;
 
             this.logic_uScriptAct_AccessListString_Index_66 = this.local_25_System_Int32;
             this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_66.Random(this.logic_uScriptAct_AccessListString_StringList_66, this.logic_uScriptAct_AccessListString_Index_66, out this.logic_uScriptAct_AccessListString_Value_66);
@@ -570,16 +570,16 @@ public partial class Statswitch : uScriptLogic
         if ( ( this.relayCallCount++ ) < this.MaxRelayCallCount )
           {
            if ( this.CheckDebugBreak("2e3e4f63-3ea0-4a32-abb8-14df35f9a5bf", "Access_List__String_", this.Relay_AtIndex_66) ){ return; }
-            System.Array TempArray_66;
-            int ArrayIndex_66 = 0;
-            TempArray_66 = this.Requirement_Strings;
+            System.Array array;
+            int index = 0;
+            array = this.Requirement_Strings;
 
-            if (this.logic_uScriptAct_AccessListString_StringList_66.Length != ArrayIndex_66 + TempArray_66.Length)
+            if (this.logic_uScriptAct_AccessListString_StringList_66.Length != index + array.Length)
             {
-               System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_66, ArrayIndex_66 + TempArray_66.Length);
+               System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_66, index + array.Length);
             }
-            System.Array.Copy(TempArray_66, 0, this.logic_uScriptAct_AccessListString_StringList_66, ArrayIndex_66, TempArray_66.Length);
-            ArrayIndex_66+=TempArray_66.Length;
+            System.Array.Copy(array, 0, this.logic_uScriptAct_AccessListString_StringList_66, index, array.Length);
+            index+=array.Length;
 
             this.logic_uScriptAct_AccessListString_Index_66 = this.local_25_System_Int32;
             this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_66.AtIndex(this.logic_uScriptAct_AccessListString_StringList_66, this.logic_uScriptAct_AccessListString_Index_66, out this.logic_uScriptAct_AccessListString_Value_66);
