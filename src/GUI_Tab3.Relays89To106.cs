@@ -20,7 +20,7 @@ public partial class GUI_Tab3 : uScriptLogic
          
          // A fresh list is built on every entry, so the target array always holds exactly one
          // element: the current value of local_90, even when that value is null.
-         System.Collections.Generic.List<UnityEngine.GameObject> local_89_uScriptAct_Destroy_Target_Input = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         System.Collections.Generic.List<UnityEngine.GameObject> ListAddArg1_89 = new System.Collections.Generic.List<UnityEngine.GameObject>();
          //fetch dynamic local variable if changed;
          if ((null == local_90_UnityEngine_GameObject_previous || local_90_UnityEngine_GameObject_previous != local_90_UnityEngine_GameObject) || m_RegisteredForEvents == false)
          {
@@ -28,8 +28,8 @@ public partial class GUI_Tab3 : uScriptLogic
             // only decides whether the assignment happens, not what is destroyed.
             local_90_UnityEngine_GameObject_previous = local_90_UnityEngine_GameObject;
          }
-         local_89_uScriptAct_Destroy_Target_Input.Add(local_90_UnityEngine_GameObject);
-         logic_uScriptAct_Destroy_Target_89 = local_89_uScriptAct_Destroy_Target_Input.ToArray();
+         ListAddArg1_89.Add(local_90_UnityEngine_GameObject);
+         logic_uScriptAct_Destroy_Target_89 = ListAddArg1_89.ToArray();
          // The destroy node gets the target array and its DelayTime together, so the object may be
          // removed later, not in this call.
          logic_uScriptAct_Destroy_uScriptAct_Destroy_89.In(logic_uScriptAct_Destroy_Target_89, logic_uScriptAct_Destroy_DelayTime_89);
@@ -65,14 +65,14 @@ public partial class GUI_Tab3 : uScriptLogic
       {
          // The list is rebuilt on each tick rather than reused, so there is never more than one
          // target.
-         System.Collections.Generic.List<UnityEngine.GameObject> local_89_uScriptAct_Destroy_Target_Input = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         System.Collections.Generic.List<UnityEngine.GameObject> ListAddArg1_89 = new System.Collections.Generic.List<UnityEngine.GameObject>();
          //fetch dynamic local variable if changed;
          if ((null == local_90_UnityEngine_GameObject_previous || local_90_UnityEngine_GameObject_previous != local_90_UnityEngine_GameObject) || m_RegisteredForEvents == false)
          {
             local_90_UnityEngine_GameObject_previous = local_90_UnityEngine_GameObject;
          }
-         local_89_uScriptAct_Destroy_Target_Input.Add(local_90_UnityEngine_GameObject);
-         logic_uScriptAct_Destroy_Target_89 = local_89_uScriptAct_Destroy_Target_Input.ToArray();
+         ListAddArg1_89.Add(local_90_UnityEngine_GameObject);
+         logic_uScriptAct_Destroy_Target_89 = ListAddArg1_89.ToArray();
          // The flag takes whatever WaitOneTick returns; a false result means Out is not checked on
          // this tick and the chain does not advance.
          logic_uScriptAct_Destroy_WaitOneTick_89 = logic_uScriptAct_Destroy_uScriptAct_Destroy_89.WaitOneTick();
@@ -153,14 +153,14 @@ public partial class GUI_Tab3 : uScriptLogic
          }
          
          // As in the first destroy, a one-element array is built anew from local_93 on every call.
-         System.Collections.Generic.List<UnityEngine.GameObject> local_92_uScriptAct_Destroy_Target_Input = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         System.Collections.Generic.List<UnityEngine.GameObject> ListAddArg1_92 = new System.Collections.Generic.List<UnityEngine.GameObject>();
          //fetch dynamic local variable if changed;
          if ((null == local_93_UnityEngine_GameObject_previous || local_93_UnityEngine_GameObject_previous != local_93_UnityEngine_GameObject) || m_RegisteredForEvents == false)
          {
             local_93_UnityEngine_GameObject_previous = local_93_UnityEngine_GameObject;
          }
-         local_92_uScriptAct_Destroy_Target_Input.Add(local_93_UnityEngine_GameObject);
-         logic_uScriptAct_Destroy_Target_92 = local_92_uScriptAct_Destroy_Target_Input.ToArray();
+         ListAddArg1_92.Add(local_93_UnityEngine_GameObject);
+         logic_uScriptAct_Destroy_Target_92 = ListAddArg1_92.ToArray();
          // The target and DelayTime_92 go to the node together; removal may come later than this
          // call.
          logic_uScriptAct_Destroy_uScriptAct_Destroy_92.In(logic_uScriptAct_Destroy_Target_92, logic_uScriptAct_Destroy_DelayTime_92);
@@ -184,14 +184,14 @@ public partial class GUI_Tab3 : uScriptLogic
       //relay_method WaitOneTick
       if (relayCallCount++ < MaxRelayCallCount)
       {
-         System.Collections.Generic.List<UnityEngine.GameObject> local_92_uScriptAct_Destroy_Target_Input = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         System.Collections.Generic.List<UnityEngine.GameObject> ListAddArg1_92 = new System.Collections.Generic.List<UnityEngine.GameObject>();
          //fetch dynamic local variable if changed;
          if ((null == local_93_UnityEngine_GameObject_previous || local_93_UnityEngine_GameObject_previous != local_93_UnityEngine_GameObject) || m_RegisteredForEvents == false)
          {
             local_93_UnityEngine_GameObject_previous = local_93_UnityEngine_GameObject;
          }
-         local_92_uScriptAct_Destroy_Target_Input.Add(local_93_UnityEngine_GameObject);
-         logic_uScriptAct_Destroy_Target_92 = local_92_uScriptAct_Destroy_Target_Input.ToArray();
+         ListAddArg1_92.Add(local_93_UnityEngine_GameObject);
+         logic_uScriptAct_Destroy_Target_92 = ListAddArg1_92.ToArray();
          // Only the flag is updated here, so this node's tick handling ends the branch once the
          // wait finishes.
          logic_uScriptAct_Destroy_WaitOneTick_92 = logic_uScriptAct_Destroy_uScriptAct_Destroy_92.WaitOneTick();
