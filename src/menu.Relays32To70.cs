@@ -21,7 +21,7 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          // This only records the current object as the last one seen. The copy happens when the
          // object has changed, or when the graph is not registered for events. Either way, the two
          // fields hold the same reference afterwards.
@@ -29,29 +29,29 @@ public partial class menu : uScriptLogic
          {
             local_30_UnityEngine_GameObject_previous = local_30_UnityEngine_GameObject;
          }
-         // The target array only ever grows, to exactly iTargetCounter + 1, and Array.Resize keeps
+         // The target array only ever grows, to exactly index + 1, and Array.Resize keeps
          // the entries it already has. Starting from an empty array, it goes to length 1 here and
          // to length 2 at the second target below. On later calls it is already long enough, so
          // only the slots are overwritten.
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_32.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_32.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_32, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_32, index + 1);
          }
          // Slots are filled from index 0 on every call, in a fixed order. This keeps the first
          // local object first in the array passed to the scale node.
-         this.logic_uScriptAct_SetGameObjectScale_Target_32[iTargetCounter] = local_30_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_32[index] = local_30_UnityEngine_GameObject;
+         index++;
          // The second target repeats the same record, grow and fill steps at index 1.
          if ((UnityEngine.Object)local_31_UnityEngine_GameObject_previous != (UnityEngine.Object)local_31_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_31_UnityEngine_GameObject_previous = local_31_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_32.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_32.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_32, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_32, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_32[iTargetCounter] = local_31_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_32[index] = local_31_UnityEngine_GameObject;
+         index++;
          // The scale node receives the whole target array together with the scale value configured
          // for this node.
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_32.In(logic_uScriptAct_SetGameObjectScale_Target_32, logic_uScriptAct_SetGameObjectScale_Scale_32);
@@ -225,17 +225,17 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_44_UnityEngine_GameObject_previous != (UnityEngine.Object)local_44_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_44_UnityEngine_GameObject_previous = local_44_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_37.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_37.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_37, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_37, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_37[iTargetCounter] = local_44_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_37[index] = local_44_UnityEngine_GameObject;
+         index++;
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_37.In(logic_uScriptAct_SetGameObjectScale_Target_37, logic_uScriptAct_SetGameObjectScale_Scale_37);
       }
       else
@@ -255,17 +255,17 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_101_UnityEngine_GameObject_previous != (UnityEngine.Object)local_101_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_101_UnityEngine_GameObject_previous = local_101_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_38.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_38.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_38, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_38, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_38[iTargetCounter] = local_101_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_38[index] = local_101_UnityEngine_GameObject;
+         index++;
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_38.In(logic_uScriptAct_SetGameObjectScale_Target_38, logic_uScriptAct_SetGameObjectScale_Scale_38);
          bool bLogicOut = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_38.Out;
          if (bLogicOut)
@@ -291,17 +291,17 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_39_UnityEngine_GameObject_previous != (UnityEngine.Object)local_39_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_39_UnityEngine_GameObject_previous = local_39_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_40.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_40.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_40, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_40, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_40[iTargetCounter] = local_39_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_40[index] = local_39_UnityEngine_GameObject;
+         index++;
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_40.In(logic_uScriptAct_SetGameObjectScale_Target_40, logic_uScriptAct_SetGameObjectScale_Scale_40);
          bool bLogicOut = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_40.Out;
          if (bLogicOut)
@@ -327,39 +327,39 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_43_UnityEngine_GameObject_previous != (UnityEngine.Object)local_43_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_43_UnityEngine_GameObject_previous = local_43_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_42.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_42.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_42, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_42, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_42[iTargetCounter] = local_43_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_42[index] = local_43_UnityEngine_GameObject;
+         index++;
          if ((UnityEngine.Object)local_100_UnityEngine_GameObject_previous != (UnityEngine.Object)local_100_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_100_UnityEngine_GameObject_previous = local_100_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_42.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_42.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_42, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_42, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_42[iTargetCounter] = local_100_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_42[index] = local_100_UnityEngine_GameObject;
+         index++;
          // The third target takes index 2. Because the array is reused, it stays at length 3 on
          // later calls.
          if ((UnityEngine.Object)local_104_UnityEngine_GameObject_previous != (UnityEngine.Object)local_104_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_104_UnityEngine_GameObject_previous = local_104_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_42.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_42.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_42, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_42, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_42[iTargetCounter] = local_104_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_42[index] = local_104_UnityEngine_GameObject;
+         index++;
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_42.In(logic_uScriptAct_SetGameObjectScale_Target_42, logic_uScriptAct_SetGameObjectScale_Scale_42);
          bool bLogicOut = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_42.Out;
          // Relay_In_40 and Relay_In_47 then run nested inside this call. Each one takes another
@@ -386,17 +386,17 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_41_UnityEngine_GameObject_previous != (UnityEngine.Object)local_41_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_41_UnityEngine_GameObject_previous = local_41_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_47.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_47.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_47, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_47, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_47[iTargetCounter] = local_41_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_47[index] = local_41_UnityEngine_GameObject;
+         index++;
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_47.In(logic_uScriptAct_SetGameObjectScale_Target_47, logic_uScriptAct_SetGameObjectScale_Scale_47);
       }
       else
@@ -506,27 +506,27 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_58_UnityEngine_GameObject_previous != (UnityEngine.Object)local_58_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_58_UnityEngine_GameObject_previous = local_58_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_51.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_51.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_51, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_51, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_51[iTargetCounter] = local_58_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_51[index] = local_58_UnityEngine_GameObject;
+         index++;
          if ((UnityEngine.Object)local_59_UnityEngine_GameObject_previous != (UnityEngine.Object)local_59_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_59_UnityEngine_GameObject_previous = local_59_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_51.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_51.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_51, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_51, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_51[iTargetCounter] = local_59_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_51[index] = local_59_UnityEngine_GameObject;
+         index++;
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_51.In(logic_uScriptAct_SetGameObjectScale_Target_51, logic_uScriptAct_SetGameObjectScale_Scale_51);
          bool bLogicOut = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_51.Out;
          if (bLogicOut)
@@ -551,17 +551,17 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_54_UnityEngine_GameObject_previous != (UnityEngine.Object)local_54_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_53.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_53.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_53, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_53, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_53[iTargetCounter] = local_54_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_53[index] = local_54_UnityEngine_GameObject;
+         index++;
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_53.In(logic_uScriptAct_SetGameObjectScale_Target_53, logic_uScriptAct_SetGameObjectScale_Scale_53);
       }
       else
@@ -646,17 +646,17 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_55_UnityEngine_GameObject_previous != (UnityEngine.Object)local_55_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_55_UnityEngine_GameObject_previous = local_55_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_57.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_57.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_57, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_57, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_57[iTargetCounter] = local_55_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_57[index] = local_55_UnityEngine_GameObject;
+         index++;
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_57.In(logic_uScriptAct_SetGameObjectScale_Target_57, logic_uScriptAct_SetGameObjectScale_Scale_57);
          bool bLogicOut = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_57.Out;
          if (bLogicOut)
@@ -682,27 +682,27 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_60_UnityEngine_GameObject_previous != (UnityEngine.Object)local_60_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_60_UnityEngine_GameObject_previous = local_60_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_62.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_62.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_62, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_62, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_62[iTargetCounter] = local_60_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_62[index] = local_60_UnityEngine_GameObject;
+         index++;
          if ((UnityEngine.Object)local_61_UnityEngine_GameObject_previous != (UnityEngine.Object)local_61_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_61_UnityEngine_GameObject_previous = local_61_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_62.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_62.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_62, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_62, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_62[iTargetCounter] = local_61_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_62[index] = local_61_UnityEngine_GameObject;
+         index++;
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_62.In(logic_uScriptAct_SetGameObjectScale_Target_62, logic_uScriptAct_SetGameObjectScale_Scale_62);
          bool bLogicOut = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_62.Out;
          if (bLogicOut)
@@ -727,17 +727,17 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_67_UnityEngine_GameObject_previous != (UnityEngine.Object)local_67_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_67_UnityEngine_GameObject_previous = local_67_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_63.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_63.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_63, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_63, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_63[iTargetCounter] = local_67_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_63[index] = local_67_UnityEngine_GameObject;
+         index++;
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_63.In(logic_uScriptAct_SetGameObjectScale_Target_63, logic_uScriptAct_SetGameObjectScale_Scale_63);
       }
       else
@@ -758,17 +758,17 @@ public partial class menu : uScriptLogic
          {
             return;
          }
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_68_UnityEngine_GameObject_previous != (UnityEngine.Object)local_68_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_68_UnityEngine_GameObject_previous = local_68_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_SetGameObjectScale_Target_64.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_SetGameObjectScale_Target_64.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_64, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_SetGameObjectScale_Target_64, index + 1);
          }
-         this.logic_uScriptAct_SetGameObjectScale_Target_64[iTargetCounter] = local_68_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_SetGameObjectScale_Target_64[index] = local_68_UnityEngine_GameObject;
+         index++;
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_64.In(logic_uScriptAct_SetGameObjectScale_Target_64, logic_uScriptAct_SetGameObjectScale_Scale_64);
          bool bLogicOut = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_64.Out;
          if (bLogicOut)
@@ -878,17 +878,17 @@ public partial class menu : uScriptLogic
             return;
          }
          // There is a single target, so the array settles at length 1 after the first play.
-         int iTargetCounter = 0;
+         int index = 0;
          if ((UnityEngine.Object)local_71_UnityEngine_GameObject_previous != (UnityEngine.Object)local_71_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_71_UnityEngine_GameObject_previous = local_71_UnityEngine_GameObject;
          }
-         if (this.logic_uScriptAct_PlayAudioSource_target_70.Length <= iTargetCounter)
+         if (this.logic_uScriptAct_PlayAudioSource_target_70.Length <= index)
          {
-            System.Array.Resize(ref logic_uScriptAct_PlayAudioSource_target_70, iTargetCounter + 1);
+            System.Array.Resize(ref logic_uScriptAct_PlayAudioSource_target_70, index + 1);
          }
-         this.logic_uScriptAct_PlayAudioSource_target_70[iTargetCounter] = local_71_UnityEngine_GameObject;
-         iTargetCounter++;
+         this.logic_uScriptAct_PlayAudioSource_target_70[index] = local_71_UnityEngine_GameObject;
+         index++;
          // The clip argument is the field set for this node, and the Finished relay above is a
          // separate entry point on the same node.
          logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_70.Play(logic_uScriptAct_PlayAudioSource_target_70, logic_uScriptAct_PlayAudioSource_audioClip_70);
