@@ -132,19 +132,17 @@ public partial class menu : uScriptLogic
             {
                // The node's list array is rebuilt from logo_textures on every call. A change to
                // logo_textures is therefore picked up the next time any list relay fires. The
-               // offset always starts at 0, so the copy fills the array from its first slot.
-               System.Array __uScriptListTempArray_0 = null;
-               int __uScriptOffset_1 = 0;
-               __uScriptListTempArray_0 = (System.Array)logo_textures;
+               // index always starts at 0, so the copy fills the array from its first slot.
+               int index = 0;
                // The array is resized only when its length differs from the source. When the
                // lengths match, the existing array is reused and fully overwritten by the copy
                // below.
-               if (logic_uScriptAct_AccessListTexture2D_List_4.Length != (__uScriptOffset_1) + __uScriptListTempArray_0.Length)
-                  System.Array.Resize(ref logic_uScriptAct_AccessListTexture2D_List_4, (__uScriptOffset_1) + __uScriptListTempArray_0.Length);
+               if (logic_uScriptAct_AccessListTexture2D_List_4.Length != (index) + logo_textures.Length)
+                  System.Array.Resize(ref logic_uScriptAct_AccessListTexture2D_List_4, (index) + logo_textures.Length);
                
-               System.Array.Copy(__uScriptListTempArray_0, 0, (System.Array)logic_uScriptAct_AccessListTexture2D_List_4, (__uScriptOffset_1), __uScriptListTempArray_0.Length);
-               // This offset is not read again within this block.
-               __uScriptOffset_1 += __uScriptListTempArray_0.Length;
+               System.Array.Copy(logo_textures, 0, (System.Array)logic_uScriptAct_AccessListTexture2D_List_4, (index), logo_textures.Length);
+               // This index is not read again within this block.
+               index += logo_textures.Length;
             }
             // The index is read from local_9 before the node runs. Any increment from Relay_In_8
             // only takes effect on the next call.
@@ -186,14 +184,12 @@ public partial class menu : uScriptLogic
          
          {
             {
-               System.Array __uScriptListTempArray_0 = null;
-               int __uScriptOffset_1 = 0;
-               __uScriptListTempArray_0 = (System.Array)logo_textures;
-               if (logic_uScriptAct_AccessListTexture2D_List_4.Length != (__uScriptOffset_1) + __uScriptListTempArray_0.Length)
-                  System.Array.Resize(ref logic_uScriptAct_AccessListTexture2D_List_4, (__uScriptOffset_1) + __uScriptListTempArray_0.Length);
+               int index = 0;
+               if (logic_uScriptAct_AccessListTexture2D_List_4.Length != (index) + logo_textures.Length)
+                  System.Array.Resize(ref logic_uScriptAct_AccessListTexture2D_List_4, (index) + logo_textures.Length);
                
-               System.Array.Copy(__uScriptListTempArray_0, 0, (System.Array)logic_uScriptAct_AccessListTexture2D_List_4, (__uScriptOffset_1), __uScriptListTempArray_0.Length);
-               __uScriptOffset_1 += __uScriptListTempArray_0.Length;
+               System.Array.Copy(logo_textures, 0, (System.Array)logic_uScriptAct_AccessListTexture2D_List_4, (index), logo_textures.Length);
+               index += logo_textures.Length;
             }
             logic_uScriptAct_AccessListTexture2D_Index_4 = local_9_System_Int32;
             logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_4.Random( logic_uScriptAct_AccessListTexture2D_List_4, logic_uScriptAct_AccessListTexture2D_Index_4, out logic_uScriptAct_AccessListTexture2D_Value_4 );
@@ -228,14 +224,12 @@ public partial class menu : uScriptLogic
          
          {
             {
-               System.Array __uScriptListTempArray_0 = null;
-               int __uScriptOffset_1 = 0;
-               __uScriptListTempArray_0 = (System.Array)logo_textures;
-               if (logic_uScriptAct_AccessListTexture2D_List_4.Length != (__uScriptOffset_1) + __uScriptListTempArray_0.Length)
-                  System.Array.Resize(ref logic_uScriptAct_AccessListTexture2D_List_4, (__uScriptOffset_1) + __uScriptListTempArray_0.Length);
+               int index = 0;
+               if (logic_uScriptAct_AccessListTexture2D_List_4.Length != (index) + logo_textures.Length)
+                  System.Array.Resize(ref logic_uScriptAct_AccessListTexture2D_List_4, (index) + logo_textures.Length);
                
-               System.Array.Copy(__uScriptListTempArray_0, 0, (System.Array)logic_uScriptAct_AccessListTexture2D_List_4, (__uScriptOffset_1), __uScriptListTempArray_0.Length);
-               __uScriptOffset_1 += __uScriptListTempArray_0.Length;
+               System.Array.Copy(logo_textures, 0, (System.Array)logic_uScriptAct_AccessListTexture2D_List_4, (index), logo_textures.Length);
+               index += logo_textures.Length;
             }
             logic_uScriptAct_AccessListTexture2D_Index_4 = local_9_System_Int32;
             logic_uScriptAct_AccessListTexture2D_uScriptAct_AccessListTexture2D_4.AtIndex( logic_uScriptAct_AccessListTexture2D_List_4, logic_uScriptAct_AccessListTexture2D_Index_4, out logic_uScriptAct_AccessListTexture2D_Value_4 );
