@@ -19,7 +19,7 @@ public partial class StarWheel : uScriptLogic
          return;
 
          //Static Input 
-         int index0 = 0;
+         int index = 0;
          //DataInput
          if ( local_84_UnityEngine_GameObject_previous !=  local_84_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
@@ -28,13 +28,13 @@ public partial class StarWheel : uScriptLogic
             local_84_UnityEngine_GameObject_previous = local_84_UnityEngine_GameObject;
          }
                                                                                                   
-         // index0 is always 0 here, so this guarantees the target array holds at least one slot.
+         // index is always 0 here, so this guarantees the target array holds at least one slot.
          // Slot 0 is overwritten on every call, and any slots past it are left as they were.
-         if ( logic_uScriptAct_SetGameObjectPosition_Target_81.Length <= index0 )
+         if ( logic_uScriptAct_SetGameObjectPosition_Target_81.Length <= index )
          {
-           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_81, index0 + 1);
+           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_81, index + 1);
          }
-         logic_uScriptAct_SetGameObjectPosition_Target_81[index0++] = local_84_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_SetGameObjectPosition_Target_81[index++] = local_84_UnityEngine_GameObject;                                                                                                            
                                                    
          // Position comes from local_82, which this node shares with Relay_In_83. Changing that
          // value moves the target of both nodes.
@@ -65,18 +65,18 @@ public partial class StarWheel : uScriptLogic
          return;
 
          //Static Input 
-         int index0 = 0;
+         int index = 0;
          //DataInput
          if ( local_84_UnityEngine_GameObject_previous !=  local_84_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_84_UnityEngine_GameObject_previous = local_84_UnityEngine_GameObject;
          }
                                                                                                   
-         if ( logic_uScriptAct_SetGameObjectPosition_Target_83.Length <= index0 )
+         if ( logic_uScriptAct_SetGameObjectPosition_Target_83.Length <= index )
          {
-           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_83, index0 + 1);
+           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_83, index + 1);
          }
-         logic_uScriptAct_SetGameObjectPosition_Target_83[index0++] = local_84_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_SetGameObjectPosition_Target_83[index++] = local_84_UnityEngine_GameObject;                                                                                                            
                                                    
          logic_uScriptAct_SetGameObjectPosition_Position_83 = local_82_UnityEngine_Vector3;
          //pass Event Path for Dynamics        
@@ -108,18 +108,18 @@ public partial class StarWheel : uScriptLogic
          return;
 
          //Static Input 
-         int index0 = 0;
+         int index = 0;
          //DataInput
          if ( local_85_UnityEngine_GameObject_previous !=  local_85_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_85_UnityEngine_GameObject_previous = local_85_UnityEngine_GameObject;
          }
                                                                                                   
-         if ( logic_uScriptAct_SetRigidbodyVelocity_Target_86.Length <= index0 )
+         if ( logic_uScriptAct_SetRigidbodyVelocity_Target_86.Length <= index )
          {
-           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetRigidbodyVelocity_Target_86, index0 + 1);
+           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetRigidbodyVelocity_Target_86, index + 1);
          }
-         logic_uScriptAct_SetRigidbodyVelocity_Target_86[index0++] = local_85_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_SetRigidbodyVelocity_Target_86[index++] = local_85_UnityEngine_GameObject;                                                                                                            
                                                    
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
@@ -513,18 +513,18 @@ public partial class StarWheel : uScriptLogic
          return;
 
          //Static Input 
-         int index0 = 0;
+         int index = 0;
          //DataInput
          if ( local_104_UnityEngine_GameObject_previous !=  local_104_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_104_UnityEngine_GameObject_previous = local_104_UnityEngine_GameObject;
          }
                                                                                                   
-         if ( logic_uScriptAct_ToggleComponent_Target_105.Length <= index0 )
+         if ( logic_uScriptAct_ToggleComponent_Target_105.Length <= index )
          {
-           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_105, index0 + 1);
+           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_105, index + 1);
          }
-         logic_uScriptAct_ToggleComponent_Target_105[index0++] = local_104_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_ToggleComponent_Target_105[index++] = local_104_UnityEngine_GameObject;                                                                                                            
                                                    
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
@@ -552,18 +552,18 @@ public partial class StarWheel : uScriptLogic
          return;
 
          //Static Input 
-         int index0 = 0;
+         int index = 0;
          //DataInput
          if ( local_104_UnityEngine_GameObject_previous !=  local_104_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_104_UnityEngine_GameObject_previous = local_104_UnityEngine_GameObject;
          }
                                                                                                   
-         if ( logic_uScriptAct_ToggleComponent_Target_105.Length <= index0 )
+         if ( logic_uScriptAct_ToggleComponent_Target_105.Length <= index )
          {
-           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_105, index0 + 1);
+           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_105, index + 1);
          }
-         logic_uScriptAct_ToggleComponent_Target_105[index0++] = local_104_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_ToggleComponent_Target_105[index++] = local_104_UnityEngine_GameObject;                                                                                                            
                                                    
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
@@ -591,18 +591,18 @@ public partial class StarWheel : uScriptLogic
          return;
 
          //Static Input 
-         int index0 = 0;
+         int index = 0;
          //DataInput
          if ( local_104_UnityEngine_GameObject_previous !=  local_104_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_104_UnityEngine_GameObject_previous = local_104_UnityEngine_GameObject;
          }
                                                                                                   
-         if ( logic_uScriptAct_ToggleComponent_Target_105.Length <= index0 )
+         if ( logic_uScriptAct_ToggleComponent_Target_105.Length <= index )
          {
-           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_105, index0 + 1);
+           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_105, index + 1);
          }
-         logic_uScriptAct_ToggleComponent_Target_105[index0++] = local_104_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_ToggleComponent_Target_105[index++] = local_104_UnityEngine_GameObject;                                                                                                            
                                                    
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
@@ -751,18 +751,18 @@ public partial class StarWheel : uScriptLogic
          return;
 
          //Static Input 
-         int index0 = 0;
+         int index = 0;
          //DataInput
          if ( local_110_UnityEngine_GameObject_previous !=  local_110_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_110_UnityEngine_GameObject_previous = local_110_UnityEngine_GameObject;
          }
                                                                                                   
-         if ( logic_uScriptAct_SetGameObjectScale_Target_111.Length <= index0 )
+         if ( logic_uScriptAct_SetGameObjectScale_Target_111.Length <= index )
          {
-           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_111, index0 + 1);
+           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_111, index + 1);
          }
-         logic_uScriptAct_SetGameObjectScale_Target_111[index0++] = local_110_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_SetGameObjectScale_Target_111[index++] = local_110_UnityEngine_GameObject;                                                                                                            
                                                    
          //pass Event Path for Dynamics        
          //RelayOut linked event sender
@@ -791,18 +791,18 @@ public partial class StarWheel : uScriptLogic
          return;
 
          //Static Input 
-         int index0 = 0;
+         int index = 0;
          //DataInput
          if ( local_115_UnityEngine_GameObject_previous !=  local_115_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_115_UnityEngine_GameObject_previous = local_115_UnityEngine_GameObject;
          }
                                                                                                   
-         if ( logic_uScriptAct_SetGameObjectPosition_Target_112.Length <= index0 )
+         if ( logic_uScriptAct_SetGameObjectPosition_Target_112.Length <= index )
          {
-           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_112, index0 + 1);
+           System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectPosition_Target_112, index + 1);
          }
-         logic_uScriptAct_SetGameObjectPosition_Target_112[index0++] = local_115_UnityEngine_GameObject;                                                                                                            
+         logic_uScriptAct_SetGameObjectPosition_Target_112[index++] = local_115_UnityEngine_GameObject;                                                                                                            
                                                    
          // Position is read from local_108 at call time, so it must be set before this node runs.
          logic_uScriptAct_SetGameObjectPosition_Position_112 = local_108_UnityEngine_Vector3;
