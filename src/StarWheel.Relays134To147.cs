@@ -43,20 +43,17 @@ public partial class StarWheel : uScriptLogic
             // Keys are copied from the local key array on every entry, so edits to
             // local_pref_keys_System_StringArray between calls are seen by the loop; a null key
             // array throws on .Length before the null check below.
-            Array arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135 = local_pref_keys_System_StringArray;
-            int iTotalInputListsArraysSize = 0;
-            iTotalInputListsArraysSize += arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135.Length;
             // The node's list is resized only when the count differs, so a same-length key array
             // reuses the existing buffer and its slots are simply overwritten by the copy.
-            if ( logic_uScriptAct_ForEachListStringAuto_List_135.Length != iTotalInputListsArraysSize ) {
-               System.Array.Resize<System.String>( ref logic_uScriptAct_ForEachListStringAuto_List_135 , iTotalInputListsArraysSize );
+            if ( logic_uScriptAct_ForEachListStringAuto_List_135.Length != local_pref_keys_System_StringArray.Length ) {
+               System.Array.Resize<System.String>( ref logic_uScriptAct_ForEachListStringAuto_List_135 , local_pref_keys_System_StringArray.Length );
             }
             // The copy offset is kept as a running index so more input arrays could be appended
             // after this one; with a single source it always starts at 0.
-            int iCopyToArrayIteratorlogic_uScriptAct_ForEachListStringAuto_List_135 = 0;
-            if ( null != arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135 ) {
-               System.Array.Copy( arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135 , 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_135 , iCopyToArrayIteratorlogic_uScriptAct_ForEachListStringAuto_List_135 , arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135.Length );
-               iCopyToArrayIteratorlogic_uScriptAct_ForEachListStringAuto_List_135 += arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135.Length;
+            int index = 0;
+            if ( null != local_pref_keys_System_StringArray ) {
+               System.Array.Copy( local_pref_keys_System_StringArray , 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_135 , index , local_pref_keys_System_StringArray.Length );
+               index += local_pref_keys_System_StringArray.Length;
             }
          }
 
@@ -91,16 +88,13 @@ public partial class StarWheel : uScriptLogic
    {
       if ( relayCallCount++ < StarWheel.MaxRelayCallCount ) {
          {
-            Array arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135 = local_pref_keys_System_StringArray;
-            int iTotalInputListsArraysSize = 0;
-            iTotalInputListsArraysSize += arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135.Length;
-            if ( logic_uScriptAct_ForEachListStringAuto_List_135.Length != iTotalInputListsArraysSize ) {
-               System.Array.Resize<System.String>( ref logic_uScriptAct_ForEachListStringAuto_List_135 , iTotalInputListsArraysSize );
+            if ( logic_uScriptAct_ForEachListStringAuto_List_135.Length != local_pref_keys_System_StringArray.Length ) {
+               System.Array.Resize<System.String>( ref logic_uScriptAct_ForEachListStringAuto_List_135 , local_pref_keys_System_StringArray.Length );
             }
-            int iCopyToArrayIteratorlogic_uScriptAct_ForEachListStringAuto_List_135 = 0;
-            if ( null != arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135 ) {
-               System.Array.Copy( arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135 , 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_135 , iCopyToArrayIteratorlogic_uScriptAct_ForEachListStringAuto_List_135 , arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135.Length );
-               iCopyToArrayIteratorlogic_uScriptAct_ForEachListStringAuto_List_135 += arrayObjectlogic_uScriptAct_ForEachListStringAuto_List_135.Length;
+            int index = 0;
+            if ( null != local_pref_keys_System_StringArray ) {
+               System.Array.Copy( local_pref_keys_System_StringArray , 0, (System.Array)logic_uScriptAct_ForEachListStringAuto_List_135 , index , local_pref_keys_System_StringArray.Length );
+               index += local_pref_keys_System_StringArray.Length;
             }
          }
 
