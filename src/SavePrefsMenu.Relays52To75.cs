@@ -591,20 +591,20 @@ public partial class SavePrefsMenu : uScriptLogic
 
             {
                System.Array argArray;
-               int argStart = 0;
+               int index = 0;
 
                argArray = (System.Array) local_68_System_StringArray;
 
                // The buffer is sized to exactly the source length before the copy. For example, a
                // lookup list of 4 names copied into a 6-slot buffer leaves 4 slots and no leftover
                // names at the tail. local_68 must not be null, because its Length is read here.
-               if (this.logic_uScriptAct_IsInListString_List_67.Length != (argStart + argArray.Length))
+               if (this.logic_uScriptAct_IsInListString_List_67.Length != (index + argArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_IsInListString_List_67, argStart + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_IsInListString_List_67, index + argArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_IsInListString_List_67, argStart, argArray.Length);
-               argStart = argStart + argArray.Length;
+               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_IsInListString_List_67, index, argArray.Length);
+               index = index + argArray.Length;
             }
          }
 
@@ -642,20 +642,20 @@ public partial class SavePrefsMenu : uScriptLogic
          {
             {
                System.Array argArray;
-               int argStart = 0;
+               int index = 0;
 
                argArray = (System.Array) local_72_System_StringArray;
 
                // The buffer is rebuilt from local_72 on every call, so edits to that list between
                // clicks are seen. It uses the same exact-length resize as the lookup list, and
                // local_72 must not be null.
-               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (argStart + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + argArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, argStart + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + argArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, argStart, argArray.Length);
-               argStart = argStart + argArray.Length;
+               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, argArray.Length);
+               index = index + argArray.Length;
             }
          }
 
@@ -692,17 +692,17 @@ public partial class SavePrefsMenu : uScriptLogic
          {
             {
                System.Array argArray;
-               int argStart = 0;
+               int index = 0;
 
                argArray = (System.Array) local_72_System_StringArray;
 
-               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (argStart + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + argArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, argStart + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + argArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, argStart, argArray.Length);
-               argStart = argStart + argArray.Length;
+               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, argArray.Length);
+               index = index + argArray.Length;
             }
          }
 
@@ -738,17 +738,17 @@ public partial class SavePrefsMenu : uScriptLogic
          {
             {
                System.Array argArray;
-               int argStart = 0;
+               int index = 0;
 
                argArray = (System.Array) local_72_System_StringArray;
 
-               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (argStart + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + argArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, argStart + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + argArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, argStart, argArray.Length);
-               argStart = argStart + argArray.Length;
+               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, argArray.Length);
+               index = index + argArray.Length;
             }
          }
 
@@ -785,17 +785,17 @@ public partial class SavePrefsMenu : uScriptLogic
          {
             {
                System.Array argArray;
-               int argStart = 0;
+               int index = 0;
 
                argArray = (System.Array) local_72_System_StringArray;
 
-               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (argStart + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + argArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, argStart + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + argArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, argStart, argArray.Length);
-               argStart = argStart + argArray.Length;
+               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, argArray.Length);
+               index = index + argArray.Length;
             }
          }
 
@@ -833,17 +833,17 @@ public partial class SavePrefsMenu : uScriptLogic
          {
             {
                System.Array argArray;
-               int argStart = 0;
+               int index = 0;
 
                argArray = (System.Array) local_73_System_StringArray;
 
-               if (this.logic_uScriptAct_AccessListString_StringList_75.Length != (argStart + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_75.Length != (index + argArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_75, argStart + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_75, index + argArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_75, argStart, argArray.Length);
-               argStart = argStart + argArray.Length;
+               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_75, index, argArray.Length);
+               index = index + argArray.Length;
             }
          }
 
@@ -883,17 +883,17 @@ public partial class SavePrefsMenu : uScriptLogic
          {
             {
                System.Array argArray;
-               int argStart = 0;
+               int index = 0;
 
                argArray = (System.Array) local_73_System_StringArray;
 
-               if (this.logic_uScriptAct_AccessListString_StringList_75.Length != (argStart + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_75.Length != (index + argArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_75, argStart + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_75, index + argArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_75, argStart, argArray.Length);
-               argStart = argStart + argArray.Length;
+               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_75, index, argArray.Length);
+               index = index + argArray.Length;
             }
          }
 

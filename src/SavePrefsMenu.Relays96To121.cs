@@ -21,7 +21,7 @@ public partial class SavePrefsMenu : uScriptLogic
     
             // The index restarts at 0 on every call. The array therefore grows only while it is
             // empty, and slot 0 is overwritten with the current object each time.
-            int logic_uScriptAct_ToggleComponent_index_96 = 0;
+            int index = 0;
             // After this block the _previous field always equals local_94, whichever way the
             // condition goes.
             if ( local_94_UnityEngine_GameObject_previous != local_94_UnityEngine_GameObject ||
@@ -29,13 +29,13 @@ public partial class SavePrefsMenu : uScriptLogic
             {
                 local_94_UnityEngine_GameObject_previous = local_94_UnityEngine_GameObject;
             }
-            if ( this.logic_uScriptAct_ToggleComponent_Target_96.Length <= logic_uScriptAct_ToggleComponent_index_96 )
+            if ( this.logic_uScriptAct_ToggleComponent_Target_96.Length <= index )
             {
               // Resizes to exactly index + 1, so the first call makes a one-slot array and later
               // calls reuse it without allocating.
-              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_96, logic_uScriptAct_ToggleComponent_index_96 + 1);
+              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_96, index + 1);
             }
-            this.logic_uScriptAct_ToggleComponent_Target_96[logic_uScriptAct_ToggleComponent_index_96++] = local_94_UnityEngine_GameObject;
+            this.logic_uScriptAct_ToggleComponent_Target_96[index++] = local_94_UnityEngine_GameObject;
 
             // Relay_In_98 reaches this after its Set String reports Out. No Out pin is checked
             // afterwards, so the chain ends here.
@@ -61,17 +61,17 @@ public partial class SavePrefsMenu : uScriptLogic
                 return;
             }
     
-            int logic_uScriptAct_ToggleComponent_index_96 = 0;
+            int index = 0;
             if ( local_94_UnityEngine_GameObject_previous != local_94_UnityEngine_GameObject ||
                 m_RegisteredForEvents == false )
             {
                 local_94_UnityEngine_GameObject_previous = local_94_UnityEngine_GameObject;
             }
-            if ( this.logic_uScriptAct_ToggleComponent_Target_96.Length <= logic_uScriptAct_ToggleComponent_index_96 )
+            if ( this.logic_uScriptAct_ToggleComponent_Target_96.Length <= index )
             {
-              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_96, logic_uScriptAct_ToggleComponent_index_96 + 1);
+              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_96, index + 1);
             }
-            this.logic_uScriptAct_ToggleComponent_Target_96[logic_uScriptAct_ToggleComponent_index_96++] = local_94_UnityEngine_GameObject;
+            this.logic_uScriptAct_ToggleComponent_Target_96[index++] = local_94_UnityEngine_GameObject;
 
             this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_96.TurnOff( logic_uScriptAct_ToggleComponent_Target_96, logic_uScriptAct_ToggleComponent_ComponentName_96 );
     
@@ -95,17 +95,17 @@ public partial class SavePrefsMenu : uScriptLogic
                 return;
             }
     
-            int logic_uScriptAct_ToggleComponent_index_96 = 0;
+            int index = 0;
             if ( local_94_UnityEngine_GameObject_previous != local_94_UnityEngine_GameObject ||
                 m_RegisteredForEvents == false )
             {
                 local_94_UnityEngine_GameObject_previous = local_94_UnityEngine_GameObject;
             }
-            if ( this.logic_uScriptAct_ToggleComponent_Target_96.Length <= logic_uScriptAct_ToggleComponent_index_96 )
+            if ( this.logic_uScriptAct_ToggleComponent_Target_96.Length <= index )
             {
-              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_96, logic_uScriptAct_ToggleComponent_index_96 + 1);
+              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_96, index + 1);
             }
-            this.logic_uScriptAct_ToggleComponent_Target_96[logic_uScriptAct_ToggleComponent_index_96++] = local_94_UnityEngine_GameObject;
+            this.logic_uScriptAct_ToggleComponent_Target_96[index++] = local_94_UnityEngine_GameObject;
 
             this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_96.Toggle( logic_uScriptAct_ToggleComponent_Target_96, logic_uScriptAct_ToggleComponent_ComponentName_96 );
     
@@ -336,17 +336,17 @@ public partial class SavePrefsMenu : uScriptLogic
             }
     
             // Same one-slot array reuse as node 96, with local_109 always in slot 0.
-            int logic_uScriptAct_ToggleComponent_index_108 = 0;
+            int index = 0;
             if ( local_109_UnityEngine_GameObject_previous != local_109_UnityEngine_GameObject ||
                 m_RegisteredForEvents == false )
             {
                 local_109_UnityEngine_GameObject_previous = local_109_UnityEngine_GameObject;
             }
-            if ( this.logic_uScriptAct_ToggleComponent_Target_108.Length <= logic_uScriptAct_ToggleComponent_index_108 )
+            if ( this.logic_uScriptAct_ToggleComponent_Target_108.Length <= index )
             {
-              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_108, logic_uScriptAct_ToggleComponent_index_108 + 1);
+              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_108, index + 1);
             }
-            this.logic_uScriptAct_ToggleComponent_Target_108[logic_uScriptAct_ToggleComponent_index_108++] = local_109_UnityEngine_GameObject;
+            this.logic_uScriptAct_ToggleComponent_Target_108[index++] = local_109_UnityEngine_GameObject;
 
             this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_108.TurnOn( logic_uScriptAct_ToggleComponent_Target_108, logic_uScriptAct_ToggleComponent_ComponentName_108 );
             if ( logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_108.Out == true )
@@ -371,17 +371,17 @@ public partial class SavePrefsMenu : uScriptLogic
                 return;
             }
     
-            int logic_uScriptAct_ToggleComponent_index_108 = 0;
+            int index = 0;
             if ( local_109_UnityEngine_GameObject_previous != local_109_UnityEngine_GameObject ||
                 m_RegisteredForEvents == false )
             {
                 local_109_UnityEngine_GameObject_previous = local_109_UnityEngine_GameObject;
             }
-            if ( this.logic_uScriptAct_ToggleComponent_Target_108.Length <= logic_uScriptAct_ToggleComponent_index_108 )
+            if ( this.logic_uScriptAct_ToggleComponent_Target_108.Length <= index )
             {
-              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_108, logic_uScriptAct_ToggleComponent_index_108 + 1);
+              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_108, index + 1);
             }
-            this.logic_uScriptAct_ToggleComponent_Target_108[logic_uScriptAct_ToggleComponent_index_108++] = local_109_UnityEngine_GameObject;
+            this.logic_uScriptAct_ToggleComponent_Target_108[index++] = local_109_UnityEngine_GameObject;
 
             this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_108.TurnOff( logic_uScriptAct_ToggleComponent_Target_108, logic_uScriptAct_ToggleComponent_ComponentName_108 );
             if ( logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_108.Out == true )
@@ -406,17 +406,17 @@ public partial class SavePrefsMenu : uScriptLogic
                 return;
             }
     
-            int logic_uScriptAct_ToggleComponent_index_108 = 0;
+            int index = 0;
             if ( local_109_UnityEngine_GameObject_previous != local_109_UnityEngine_GameObject ||
                 m_RegisteredForEvents == false )
             {
                 local_109_UnityEngine_GameObject_previous = local_109_UnityEngine_GameObject;
             }
-            if ( this.logic_uScriptAct_ToggleComponent_Target_108.Length <= logic_uScriptAct_ToggleComponent_index_108 )
+            if ( this.logic_uScriptAct_ToggleComponent_Target_108.Length <= index )
             {
-              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_108, logic_uScriptAct_ToggleComponent_index_108 + 1);
+              Array.Resize< GameObject >(ref this.logic_uScriptAct_ToggleComponent_Target_108, index + 1);
             }
-            this.logic_uScriptAct_ToggleComponent_Target_108[logic_uScriptAct_ToggleComponent_index_108++] = local_109_UnityEngine_GameObject;
+            this.logic_uScriptAct_ToggleComponent_Target_108[index++] = local_109_UnityEngine_GameObject;
 
             this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_108.Toggle( logic_uScriptAct_ToggleComponent_Target_108, logic_uScriptAct_ToggleComponent_ComponentName_108 );
             if ( logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_108.Out == true )
@@ -445,28 +445,28 @@ public partial class SavePrefsMenu : uScriptLogic
                 return;
             }
     
-            int logic_uScriptAct_SetGameObjectScale_index_111 = 0;
+            int index = 0;
             if ( local_110_UnityEngine_GameObject_previous != local_110_UnityEngine_GameObject ||
                 m_RegisteredForEvents == false )
             {
                 local_110_UnityEngine_GameObject_previous = local_110_UnityEngine_GameObject;
             }
-            if ( this.logic_uScriptAct_SetGameObjectScale_Target_111.Length <= logic_uScriptAct_SetGameObjectScale_index_111 )
+            if ( this.logic_uScriptAct_SetGameObjectScale_Target_111.Length <= index )
             {
-              Array.Resize< GameObject >(ref this.logic_uScriptAct_SetGameObjectScale_Target_111, logic_uScriptAct_SetGameObjectScale_index_111 + 1);
+              Array.Resize< GameObject >(ref this.logic_uScriptAct_SetGameObjectScale_Target_111, index + 1);
             }
-            this.logic_uScriptAct_SetGameObjectScale_Target_111[logic_uScriptAct_SetGameObjectScale_index_111++] = local_110_UnityEngine_GameObject;
+            this.logic_uScriptAct_SetGameObjectScale_Target_111[index++] = local_110_UnityEngine_GameObject;
             // The index is now 1, so this check and resize apply to the second slot.
             if ( local_112_UnityEngine_GameObject_previous != local_112_UnityEngine_GameObject ||
                 m_RegisteredForEvents == false )
             {
                 local_112_UnityEngine_GameObject_previous = local_112_UnityEngine_GameObject;
             }
-            if ( this.logic_uScriptAct_SetGameObjectScale_Target_111.Length <= logic_uScriptAct_SetGameObjectScale_index_111 )
+            if ( this.logic_uScriptAct_SetGameObjectScale_Target_111.Length <= index )
             {
-              Array.Resize< GameObject >(ref this.logic_uScriptAct_SetGameObjectScale_Target_111, logic_uScriptAct_SetGameObjectScale_index_111 + 1);
+              Array.Resize< GameObject >(ref this.logic_uScriptAct_SetGameObjectScale_Target_111, index + 1);
             }
-            this.logic_uScriptAct_SetGameObjectScale_Target_111[logic_uScriptAct_SetGameObjectScale_index_111++] = local_112_UnityEngine_GameObject;
+            this.logic_uScriptAct_SetGameObjectScale_Target_111[index++] = local_112_UnityEngine_GameObject;
 
             this.logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_111.In( logic_uScriptAct_SetGameObjectScale_Target_111, logic_uScriptAct_SetGameObjectScale_Scale_111 );
     
@@ -647,17 +647,17 @@ public partial class SavePrefsMenu : uScriptLogic
                 return;
             }
     
-            int logic_uScriptAct_PlayAudioSource_index_116 = 0;
+            int index = 0;
             if ( local_159_UnityEngine_GameObject_previous != local_159_UnityEngine_GameObject ||
                 m_RegisteredForEvents == false )
             {
                 local_159_UnityEngine_GameObject_previous = local_159_UnityEngine_GameObject;
             }
-            if ( this.logic_uScriptAct_PlayAudioSource_target_116.Length <= logic_uScriptAct_PlayAudioSource_index_116 )
+            if ( this.logic_uScriptAct_PlayAudioSource_target_116.Length <= index )
             {
-              Array.Resize< GameObject >(ref this.logic_uScriptAct_PlayAudioSource_target_116, logic_uScriptAct_PlayAudioSource_index_116 + 1);
+              Array.Resize< GameObject >(ref this.logic_uScriptAct_PlayAudioSource_target_116, index + 1);
             }
-            this.logic_uScriptAct_PlayAudioSource_target_116[logic_uScriptAct_PlayAudioSource_index_116++] = local_159_UnityEngine_GameObject;
+            this.logic_uScriptAct_PlayAudioSource_target_116[index++] = local_159_UnityEngine_GameObject;
 
             this.logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_116.Play( logic_uScriptAct_PlayAudioSource_target_116, logic_uScriptAct_PlayAudioSource_audioClip_116 );
     
@@ -678,17 +678,17 @@ public partial class SavePrefsMenu : uScriptLogic
                 return;
             }
     
-            int logic_uScriptAct_PlayAudioSource_index_116 = 0;
+            int index = 0;
             if ( local_159_UnityEngine_GameObject_previous != local_159_UnityEngine_GameObject ||
                 m_RegisteredForEvents == false )
             {
                 local_159_UnityEngine_GameObject_previous = local_159_UnityEngine_GameObject;
             }
-            if ( this.logic_uScriptAct_PlayAudioSource_target_116.Length <= logic_uScriptAct_PlayAudioSource_index_116 )
+            if ( this.logic_uScriptAct_PlayAudioSource_target_116.Length <= index )
             {
-              Array.Resize< GameObject >(ref this.logic_uScriptAct_PlayAudioSource_target_116, logic_uScriptAct_PlayAudioSource_index_116 + 1);
+              Array.Resize< GameObject >(ref this.logic_uScriptAct_PlayAudioSource_target_116, index + 1);
             }
-            this.logic_uScriptAct_PlayAudioSource_target_116[logic_uScriptAct_PlayAudioSource_index_116++] = local_159_UnityEngine_GameObject;
+            this.logic_uScriptAct_PlayAudioSource_target_116[index++] = local_159_UnityEngine_GameObject;
 
             this.logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_116.Stop( logic_uScriptAct_PlayAudioSource_target_116, logic_uScriptAct_PlayAudioSource_audioClip_116 );
     
@@ -748,13 +748,13 @@ public partial class SavePrefsMenu : uScriptLogic
     
             // B_120 is an object array. Only slot 0 is written, and any existing length of 1 or
             // more is kept.
-            int logic_uScriptAct_Concatenate_index_120 = 0;
-            if ( this.logic_uScriptAct_Concatenate_B_120.Length <= logic_uScriptAct_Concatenate_index_120 )
+            int index = 0;
+            if ( this.logic_uScriptAct_Concatenate_B_120.Length <= index )
             {
-              Array.Resize< System.Object >(ref this.logic_uScriptAct_Concatenate_B_120, logic_uScriptAct_Concatenate_index_120 + 1);
+              Array.Resize< System.Object >(ref this.logic_uScriptAct_Concatenate_B_120, index + 1);
             }
             // Overwritten every run, so a changed local_27 gives a new key on the next pass.
-            this.logic_uScriptAct_Concatenate_B_120[logic_uScriptAct_Concatenate_index_120++] = local_27_System_String;
+            this.logic_uScriptAct_Concatenate_B_120[index++] = local_27_System_String;
 
             this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_120.In( logic_uScriptAct_Concatenate_A_120, logic_uScriptAct_Concatenate_B_120, logic_uScriptAct_Concatenate_Separator_120, out logic_uScriptAct_Concatenate_Result_120 );
             local_122_System_String = logic_uScriptAct_Concatenate_Result_120;
