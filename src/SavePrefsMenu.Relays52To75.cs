@@ -590,21 +590,18 @@ public partial class SavePrefsMenu : uScriptLogic
             }
 
             {
-               System.Array argArray;
                int index = 0;
-
-               argArray = (System.Array) local_68_System_StringArray;
 
                // The buffer is sized to exactly the source length before the copy. For example, a
                // lookup list of 4 names copied into a 6-slot buffer leaves 4 slots and no leftover
                // names at the tail. local_68 must not be null, because its Length is read here.
-               if (this.logic_uScriptAct_IsInListString_List_67.Length != (index + argArray.Length))
+               if (this.logic_uScriptAct_IsInListString_List_67.Length != (index + local_68_System_StringArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_IsInListString_List_67, index + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_IsInListString_List_67, index + local_68_System_StringArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_IsInListString_List_67, index, argArray.Length);
-               index = index + argArray.Length;
+               System.Array.Copy(local_68_System_StringArray, 0, (System.Array) this.logic_uScriptAct_IsInListString_List_67, index, local_68_System_StringArray.Length);
+               index = index + local_68_System_StringArray.Length;
             }
          }
 
@@ -641,21 +638,18 @@ public partial class SavePrefsMenu : uScriptLogic
 
          {
             {
-               System.Array argArray;
                int index = 0;
-
-               argArray = (System.Array) local_72_System_StringArray;
 
                // The buffer is rebuilt from local_72 on every call, so edits to that list between
                // clicks are seen. It uses the same exact-length resize as the lookup list, and
                // local_72 must not be null.
-               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + local_72_System_StringArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + local_72_System_StringArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, argArray.Length);
-               index = index + argArray.Length;
+               System.Array.Copy(local_72_System_StringArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, local_72_System_StringArray.Length);
+               index = index + local_72_System_StringArray.Length;
             }
          }
 
@@ -691,18 +685,15 @@ public partial class SavePrefsMenu : uScriptLogic
 
          {
             {
-               System.Array argArray;
                int index = 0;
 
-               argArray = (System.Array) local_72_System_StringArray;
-
-               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + local_72_System_StringArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + local_72_System_StringArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, argArray.Length);
-               index = index + argArray.Length;
+               System.Array.Copy(local_72_System_StringArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, local_72_System_StringArray.Length);
+               index = index + local_72_System_StringArray.Length;
             }
          }
 
@@ -737,18 +728,15 @@ public partial class SavePrefsMenu : uScriptLogic
 
          {
             {
-               System.Array argArray;
                int index = 0;
 
-               argArray = (System.Array) local_72_System_StringArray;
-
-               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + local_72_System_StringArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + local_72_System_StringArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, argArray.Length);
-               index = index + argArray.Length;
+               System.Array.Copy(local_72_System_StringArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, local_72_System_StringArray.Length);
+               index = index + local_72_System_StringArray.Length;
             }
          }
 
@@ -784,18 +772,15 @@ public partial class SavePrefsMenu : uScriptLogic
 
          {
             {
-               System.Array argArray;
                int index = 0;
 
-               argArray = (System.Array) local_72_System_StringArray;
-
-               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_70.Length != (index + local_72_System_StringArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_70, index + local_72_System_StringArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, argArray.Length);
-               index = index + argArray.Length;
+               System.Array.Copy(local_72_System_StringArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_70, index, local_72_System_StringArray.Length);
+               index = index + local_72_System_StringArray.Length;
             }
          }
 
@@ -832,18 +817,15 @@ public partial class SavePrefsMenu : uScriptLogic
 
          {
             {
-               System.Array argArray;
                int index = 0;
 
-               argArray = (System.Array) local_73_System_StringArray;
-
-               if (this.logic_uScriptAct_AccessListString_StringList_75.Length != (index + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_75.Length != (index + local_73_System_StringArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_75, index + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_75, index + local_73_System_StringArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_75, index, argArray.Length);
-               index = index + argArray.Length;
+               System.Array.Copy(local_73_System_StringArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_75, index, local_73_System_StringArray.Length);
+               index = index + local_73_System_StringArray.Length;
             }
          }
 
@@ -882,18 +864,15 @@ public partial class SavePrefsMenu : uScriptLogic
 
          {
             {
-               System.Array argArray;
                int index = 0;
 
-               argArray = (System.Array) local_73_System_StringArray;
-
-               if (this.logic_uScriptAct_AccessListString_StringList_75.Length != (index + argArray.Length))
+               if (this.logic_uScriptAct_AccessListString_StringList_75.Length != (index + local_73_System_StringArray.Length))
                {
-                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_75, index + argArray.Length);
+                  System.Array.Resize<string>(ref this.logic_uScriptAct_AccessListString_StringList_75, index + local_73_System_StringArray.Length);
                }
 
-               System.Array.Copy(argArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_75, index, argArray.Length);
-               index = index + argArray.Length;
+               System.Array.Copy(local_73_System_StringArray, 0, (System.Array) this.logic_uScriptAct_AccessListString_StringList_75, index, local_73_System_StringArray.Length);
+               index = index + local_73_System_StringArray.Length;
             }
          }
 
