@@ -8,14 +8,14 @@ public partial class SavePrefs : uScriptLogic
 {private void Relay_Driven_29()  
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {var b_Array = default( System.Array );
-int b_Index = 0;
+int index = 0;
 b_Array = this.local_Int_List_System_StringArray;
 // The node's list is resized to exactly the source length before the copy, so it always mirrors
 // local_Int_List_System_StringArray. An empty source gives a zero-length list, not leftover keys
 // from an earlier pass.
-if (this.logic_uScriptAct_ForEachListStringAuto_List_29.Length != b_Index + b_Array.Length) 
-{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_29, b_Index + b_Array.Length); }
-System.Array.Copy(b_Array, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_29, b_Index, b_Array.Length); b_Index += b_Array.Length;
+if (this.logic_uScriptAct_ForEachListStringAuto_List_29.Length != index + b_Array.Length) 
+{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_29, index + b_Array.Length); }
+System.Array.Copy(b_Array, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_29, index, b_Array.Length); index += b_Array.Length;
 // Driven advances an iteration that Relay_In_29 started. When it returns false, nothing below runs
 // and the chain stops here for this call.
 this.logic_uScriptAct_ForEachListStringAuto_Driven_29 = this.logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_29.Driven( out this.logic_uScriptAct_ForEachListStringAuto_Value_29, out this.logic_uScriptAct_ForEachListStringAuto_currentIndex_29 );
@@ -54,12 +54,12 @@ private void Relay_In_31()
 {if ( CheckDebugBreak("73ce633d-3a19-44d9-8ed0-5dcf6cfa20cc", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_31)) == true )
 { return; }
 System.Array logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31;
-int logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_31 = 0;
+int index = 0;
 logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31 = this.local_Float_List_System_StringArray;
 // Resizing to the source length keeps old entries from surviving when the float key list shrinks.
-if (this.logic_uScriptAct_ForEachListStringAuto_List_31.Length != logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_31 + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length) 
-{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_31, logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_31 + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length); }
-System.Array.Copy(logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_31, logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_31, logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length); logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_31 += logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length;
+if (this.logic_uScriptAct_ForEachListStringAuto_List_31.Length != index + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length) 
+{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_31, index + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length); }
+System.Array.Copy(logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_31, index, logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length); index += logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length;
 // In rebuilds the iterator from the freshly copied list. If it were called with a stale list, the
 // walk would use old keys.
 this.logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_31.In( this.logic_uScriptAct_ForEachListStringAuto_List_31, out this.logic_uScriptAct_ForEachListStringAuto_Value_31, out this.logic_uScriptAct_ForEachListStringAuto_currentIndex_31 );
@@ -90,11 +90,11 @@ uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefs.uscript a
 private void Relay_Driven_31()  
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {var b_Array = default( System.Array );
-int b_Index = 0;
+int index = 0;
 b_Array = this.local_Float_List_System_StringArray;
-if (this.logic_uScriptAct_ForEachListStringAuto_List_31.Length != b_Index + b_Array.Length) 
-{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_31, b_Index + b_Array.Length); }
-System.Array.Copy(b_Array, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_31, b_Index, b_Array.Length); b_Index += b_Array.Length;
+if (this.logic_uScriptAct_ForEachListStringAuto_List_31.Length != index + b_Array.Length) 
+{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_31, index + b_Array.Length); }
+System.Array.Copy(b_Array, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_31, index, b_Array.Length); index += b_Array.Length;
 this.logic_uScriptAct_ForEachListStringAuto_Driven_31 = this.logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_31.Driven( out this.logic_uScriptAct_ForEachListStringAuto_Value_31, out this.logic_uScriptAct_ForEachListStringAuto_currentIndex_31 );
 // A false result means the iterator has nothing more to give, and neither branch runs.
 if ( this.logic_uScriptAct_ForEachListStringAuto_Driven_31 == true )
@@ -126,15 +126,15 @@ private void Relay_In_33()
 { return; }
 // The index starts at 0 on every call, so only slot 0 of A is written. The array is grown to
 // length 1 only when it is empty.
-int logic_uScriptAct_Concatenate_IndexA_33 = 0;
-if ( this.logic_uScriptAct_Concatenate_A_33.Length <= logic_uScriptAct_Concatenate_IndexA_33 )
-{ System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_A_33, logic_uScriptAct_Concatenate_IndexA_33 + 1 ); }
-this.logic_uScriptAct_Concatenate_A_33[logic_uScriptAct_Concatenate_IndexA_33++] = (System.Object)(this.local_24_System_String);
-int logic_uScriptAct_Concatenate_IndexB_33 = 0;
+int indexA = 0;
+if ( this.logic_uScriptAct_Concatenate_A_33.Length <= indexA )
+{ System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_A_33, indexA + 1 ); }
+this.logic_uScriptAct_Concatenate_A_33[indexA++] = (System.Object)(this.local_24_System_String);
+int indexB = 0;
 // B follows the same rule as A: it is grown only when empty, and slot 0 is overwritten.
-if ( this.logic_uScriptAct_Concatenate_B_33.Length <= logic_uScriptAct_Concatenate_IndexB_33 )
-{ System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_B_33, logic_uScriptAct_Concatenate_IndexB_33 + 1 ); }
-this.logic_uScriptAct_Concatenate_B_33[logic_uScriptAct_Concatenate_IndexB_33++] = (System.Object)(this.local_27_System_String);
+if ( this.logic_uScriptAct_Concatenate_B_33.Length <= indexB )
+{ System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_B_33, indexB + 1 ); }
+this.logic_uScriptAct_Concatenate_B_33[indexB++] = (System.Object)(this.local_27_System_String);
 // If local_27_System_String still holds an empty value, no slot has been picked yet and the key is
 // formed from the int key and separator alone.
 this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_33.In( this.logic_uScriptAct_Concatenate_A_33, this.logic_uScriptAct_Concatenate_B_33, logic_uScriptAct_Concatenate_Separator_33, out logic_uScriptAct_Concatenate_Result_33 );
@@ -229,14 +229,14 @@ private void Relay_In_38()
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {if ( CheckDebugBreak("df41a2b8-02b9-4654-b18d-251856d665d0", "Concatenate", new ContinueExecution(this.Relay_In_38)) == true )
 { return; }
-int logic_uScriptAct_Concatenate_IndexA_38 = 0;
-if ( this.logic_uScriptAct_Concatenate_A_38.Length <= logic_uScriptAct_Concatenate_IndexA_38 )
-{ System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_A_38, logic_uScriptAct_Concatenate_IndexA_38 + 1 ); }
-this.logic_uScriptAct_Concatenate_A_38[logic_uScriptAct_Concatenate_IndexA_38++] = (System.Object)(this.local_144_System_String);
-int logic_uScriptAct_Concatenate_IndexB_38 = 0;
-if ( this.logic_uScriptAct_Concatenate_B_38.Length <= logic_uScriptAct_Concatenate_IndexB_38 )
-{ System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_B_38, logic_uScriptAct_Concatenate_IndexB_38 + 1 ); }
-this.logic_uScriptAct_Concatenate_B_38[logic_uScriptAct_Concatenate_IndexB_38++] = (System.Object)(this.local_39_System_String);
+int indexA = 0;
+if ( this.logic_uScriptAct_Concatenate_A_38.Length <= indexA )
+{ System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_A_38, indexA + 1 ); }
+this.logic_uScriptAct_Concatenate_A_38[indexA++] = (System.Object)(this.local_144_System_String);
+int indexB = 0;
+if ( this.logic_uScriptAct_Concatenate_B_38.Length <= indexB )
+{ System.Array.Resize<System.Object>( ref this.logic_uScriptAct_Concatenate_B_38, indexB + 1 ); }
+this.logic_uScriptAct_Concatenate_B_38[indexB++] = (System.Object)(this.local_39_System_String);
 this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_38.In( this.logic_uScriptAct_Concatenate_A_38, this.logic_uScriptAct_Concatenate_B_38, logic_uScriptAct_Concatenate_Separator_38, out logic_uScriptAct_Concatenate_Result_38 );
 // local_40_System_String is the value that Relay_In_36 later writes.
 this.local_40_System_String = logic_uScriptAct_Concatenate_Result_38;
@@ -287,11 +287,11 @@ private void Relay_In_42()
 {if ( CheckDebugBreak("1272ae45-880c-4a3b-96b3-ee7e2d359499", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_42)) == true )
 { return; }
 System.Array logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42;
-int logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_42 = 0;
+int index = 0;
 logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42 = this.local_43_System_StringArray;
-if (this.logic_uScriptAct_ForEachListStringAuto_List_42.Length != logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_42 + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length) 
-{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_42, logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_42 + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length); }
-System.Array.Copy(logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_42, logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_42, logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length); logic_uScriptAct_ForEachListStringAuto_List_ArrayIndex_42 += logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length;
+if (this.logic_uScriptAct_ForEachListStringAuto_List_42.Length != index + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length) 
+{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_42, index + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length); }
+System.Array.Copy(logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_42, index, logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length); index += logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length;
 this.logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_42.In( this.logic_uScriptAct_ForEachListStringAuto_List_42, out this.logic_uScriptAct_ForEachListStringAuto_Value_42, out this.logic_uScriptAct_ForEachListStringAuto_currentIndex_42 );
 // This node wires only Iteration onward. Nothing runs when the walk finishes.
 this.logic_uScriptAct_ForEachListStringAuto_Driven_42 = true;
@@ -317,11 +317,11 @@ uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefs.uscript a
 private void Relay_Driven_42()  
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {var b_Array = default( System.Array );
-int b_Index = 0;
+int index = 0;
 b_Array = this.local_43_System_StringArray;
-if (this.logic_uScriptAct_ForEachListStringAuto_List_42.Length != b_Index + b_Array.Length) 
-{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_42, b_Index + b_Array.Length); }
-System.Array.Copy(b_Array, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_42, b_Index, b_Array.Length); b_Index += b_Array.Length;
+if (this.logic_uScriptAct_ForEachListStringAuto_List_42.Length != index + b_Array.Length) 
+{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_42, index + b_Array.Length); }
+System.Array.Copy(b_Array, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_42, index, b_Array.Length); index += b_Array.Length;
 this.logic_uScriptAct_ForEachListStringAuto_Driven_42 = this.logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_42.Driven( out this.logic_uScriptAct_ForEachListStringAuto_Value_42, out this.logic_uScriptAct_ForEachListStringAuto_currentIndex_42 );
 if ( this.logic_uScriptAct_ForEachListStringAuto_Driven_42 == true )
 {this.local_44_System_String = this.logic_uScriptAct_ForEachListStringAuto_Value_42;
@@ -347,13 +347,13 @@ private void Relay_First_45()
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_First_45)) == true )
 { return; }
 System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
-int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = 0;
+int index = 0;
 // Save_GUI_Objects is mirrored into the node's list on every call, so objects added or removed in
 // between are seen at once.
 logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
-if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
-{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
-System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
+if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
+{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
+System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); index += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
 // The index is passed to every access mode, even though it only selects the object for AtIndex.
 this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.First( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
@@ -381,11 +381,11 @@ private void Relay_Last_45()
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_Last_45)) == true )
 { return; }
 System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
-int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = 0;
+int index = 0;
 logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
-if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
-{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
-System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
+if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
+{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
+System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); index += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
 this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Last( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
 this.local_47_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_45;
@@ -408,11 +408,11 @@ private void Relay_Random_45()
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_Random_45)) == true )
 { return; }
 System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
-int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = 0;
+int index = 0;
 logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
-if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
-{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
-System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
+if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
+{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
+System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); index += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
 this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Random( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
 this.local_47_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_45;
@@ -439,11 +439,11 @@ private void Relay_AtIndex_45()
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_AtIndex_45)) == true )
 { return; }
 System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
-int logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 = 0;
+int index = 0;
 logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
-if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
-{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
-System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayIndex_45 += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
+if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
+{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
+System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); index += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
 this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.AtIndex( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
 this.local_47_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_45;
