@@ -7,15 +7,13 @@ using UnityEngine;
 public partial class SavePrefs : uScriptLogic
 {private void Relay_Driven_29()  
 {if ( relayCallCount++ < MaxRelayCallCount ) 
-{var b_Array = default( System.Array );
-int index = 0;
-b_Array = this.local_Int_List_System_StringArray;
+{int index = 0;
 // The node's list is resized to exactly the source length before the copy, so it always mirrors
 // local_Int_List_System_StringArray. An empty source gives a zero-length list, not leftover keys
 // from an earlier pass.
-if (this.logic_uScriptAct_ForEachListStringAuto_List_29.Length != index + b_Array.Length) 
-{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_29, index + b_Array.Length); }
-System.Array.Copy(b_Array, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_29, index, b_Array.Length); index += b_Array.Length;
+if (this.logic_uScriptAct_ForEachListStringAuto_List_29.Length != index + this.local_Int_List_System_StringArray.Length) 
+{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_29, index + this.local_Int_List_System_StringArray.Length); }
+System.Array.Copy(this.local_Int_List_System_StringArray, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_29, index, this.local_Int_List_System_StringArray.Length); index += this.local_Int_List_System_StringArray.Length;
 // Driven advances an iteration that Relay_In_29 started. When it returns false, nothing below runs
 // and the chain stops here for this call.
 this.logic_uScriptAct_ForEachListStringAuto_Driven_29 = this.logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_29.Driven( out this.logic_uScriptAct_ForEachListStringAuto_Value_29, out this.logic_uScriptAct_ForEachListStringAuto_currentIndex_29 );
@@ -53,13 +51,11 @@ private void Relay_In_31()
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {if ( CheckDebugBreak("73ce633d-3a19-44d9-8ed0-5dcf6cfa20cc", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_31)) == true )
 { return; }
-System.Array logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31;
 int index = 0;
-logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31 = this.local_Float_List_System_StringArray;
 // Resizing to the source length keeps old entries from surviving when the float key list shrinks.
-if (this.logic_uScriptAct_ForEachListStringAuto_List_31.Length != index + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length) 
-{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_31, index + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length); }
-System.Array.Copy(logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_31, index, logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length); index += logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_31.Length;
+if (this.logic_uScriptAct_ForEachListStringAuto_List_31.Length != index + this.local_Float_List_System_StringArray.Length) 
+{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_31, index + this.local_Float_List_System_StringArray.Length); }
+System.Array.Copy(this.local_Float_List_System_StringArray, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_31, index, this.local_Float_List_System_StringArray.Length); index += this.local_Float_List_System_StringArray.Length;
 // In rebuilds the iterator from the freshly copied list. If it were called with a stale list, the
 // walk would use old keys.
 this.logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_31.In( this.logic_uScriptAct_ForEachListStringAuto_List_31, out this.logic_uScriptAct_ForEachListStringAuto_Value_31, out this.logic_uScriptAct_ForEachListStringAuto_currentIndex_31 );
@@ -89,12 +85,10 @@ uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefs.uscript a
 /// </summary>
 private void Relay_Driven_31()  
 {if ( relayCallCount++ < MaxRelayCallCount ) 
-{var b_Array = default( System.Array );
-int index = 0;
-b_Array = this.local_Float_List_System_StringArray;
-if (this.logic_uScriptAct_ForEachListStringAuto_List_31.Length != index + b_Array.Length) 
-{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_31, index + b_Array.Length); }
-System.Array.Copy(b_Array, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_31, index, b_Array.Length); index += b_Array.Length;
+{int index = 0;
+if (this.logic_uScriptAct_ForEachListStringAuto_List_31.Length != index + this.local_Float_List_System_StringArray.Length) 
+{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_31, index + this.local_Float_List_System_StringArray.Length); }
+System.Array.Copy(this.local_Float_List_System_StringArray, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_31, index, this.local_Float_List_System_StringArray.Length); index += this.local_Float_List_System_StringArray.Length;
 this.logic_uScriptAct_ForEachListStringAuto_Driven_31 = this.logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_31.Driven( out this.logic_uScriptAct_ForEachListStringAuto_Value_31, out this.logic_uScriptAct_ForEachListStringAuto_currentIndex_31 );
 // A false result means the iterator has nothing more to give, and neither branch runs.
 if ( this.logic_uScriptAct_ForEachListStringAuto_Driven_31 == true )
@@ -286,12 +280,10 @@ private void Relay_In_42()
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {if ( CheckDebugBreak("1272ae45-880c-4a3b-96b3-ee7e2d359499", "For_Each_In_List_Auto__String_", new ContinueExecution(this.Relay_In_42)) == true )
 { return; }
-System.Array logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42;
 int index = 0;
-logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42 = this.local_43_System_StringArray;
-if (this.logic_uScriptAct_ForEachListStringAuto_List_42.Length != index + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length) 
-{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_42, index + logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length); }
-System.Array.Copy(logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_42, index, logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length); index += logic_uScriptAct_ForEachListStringAuto_List_ArrayTemp_42.Length;
+if (this.logic_uScriptAct_ForEachListStringAuto_List_42.Length != index + this.local_43_System_StringArray.Length) 
+{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_42, index + this.local_43_System_StringArray.Length); }
+System.Array.Copy(this.local_43_System_StringArray, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_42, index, this.local_43_System_StringArray.Length); index += this.local_43_System_StringArray.Length;
 this.logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_42.In( this.logic_uScriptAct_ForEachListStringAuto_List_42, out this.logic_uScriptAct_ForEachListStringAuto_Value_42, out this.logic_uScriptAct_ForEachListStringAuto_currentIndex_42 );
 // This node wires only Iteration onward. Nothing runs when the walk finishes.
 this.logic_uScriptAct_ForEachListStringAuto_Driven_42 = true;
@@ -316,12 +308,10 @@ uScriptDebug.Log("Possible infinite loop detected in uScript SavePrefs.uscript a
 /// </summary>
 private void Relay_Driven_42()  
 {if ( relayCallCount++ < MaxRelayCallCount ) 
-{var b_Array = default( System.Array );
-int index = 0;
-b_Array = this.local_43_System_StringArray;
-if (this.logic_uScriptAct_ForEachListStringAuto_List_42.Length != index + b_Array.Length) 
-{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_42, index + b_Array.Length); }
-System.Array.Copy(b_Array, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_42, index, b_Array.Length); index += b_Array.Length;
+{int index = 0;
+if (this.logic_uScriptAct_ForEachListStringAuto_List_42.Length != index + this.local_43_System_StringArray.Length) 
+{ System.Array.Resize<System.String>(ref this.logic_uScriptAct_ForEachListStringAuto_List_42, index + this.local_43_System_StringArray.Length); }
+System.Array.Copy(this.local_43_System_StringArray, 0, (System.Array)this.logic_uScriptAct_ForEachListStringAuto_List_42, index, this.local_43_System_StringArray.Length); index += this.local_43_System_StringArray.Length;
 this.logic_uScriptAct_ForEachListStringAuto_Driven_42 = this.logic_uScriptAct_ForEachListStringAuto_uScriptAct_ForEachListStringAuto_42.Driven( out this.logic_uScriptAct_ForEachListStringAuto_Value_42, out this.logic_uScriptAct_ForEachListStringAuto_currentIndex_42 );
 if ( this.logic_uScriptAct_ForEachListStringAuto_Driven_42 == true )
 {this.local_44_System_String = this.logic_uScriptAct_ForEachListStringAuto_Value_42;
@@ -346,14 +336,12 @@ private void Relay_First_45()
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_First_45)) == true )
 { return; }
-System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
 int index = 0;
 // Save_GUI_Objects is mirrored into the node's list on every call, so objects added or removed in
 // between are seen at once.
-logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
-if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
-{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
-System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); index += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
+if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + this.Save_GUI_Objects.Length) 
+{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + this.Save_GUI_Objects.Length); }
+System.Array.Copy(this.Save_GUI_Objects, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, this.Save_GUI_Objects.Length); index += this.Save_GUI_Objects.Length;
 // The index is passed to every access mode, even though it only selects the object for AtIndex.
 this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.First( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
@@ -380,12 +368,10 @@ private void Relay_Last_45()
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_Last_45)) == true )
 { return; }
-System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
 int index = 0;
-logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
-if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
-{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
-System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); index += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
+if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + this.Save_GUI_Objects.Length) 
+{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + this.Save_GUI_Objects.Length); }
+System.Array.Copy(this.Save_GUI_Objects, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, this.Save_GUI_Objects.Length); index += this.Save_GUI_Objects.Length;
 this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Last( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
 this.local_47_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_45;
@@ -407,12 +393,10 @@ private void Relay_Random_45()
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_Random_45)) == true )
 { return; }
-System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
 int index = 0;
-logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
-if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
-{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
-System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); index += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
+if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + this.Save_GUI_Objects.Length) 
+{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + this.Save_GUI_Objects.Length); }
+System.Array.Copy(this.Save_GUI_Objects, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, this.Save_GUI_Objects.Length); index += this.Save_GUI_Objects.Length;
 this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.Random( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
 this.local_47_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_45;
@@ -438,12 +422,10 @@ private void Relay_AtIndex_45()
 {if ( relayCallCount++ < MaxRelayCallCount ) 
 {if ( CheckDebugBreak("71795c96-5fd1-4a93-96dd-943eb0ad1a6f", "Access_List__GameObject_", new ContinueExecution(this.Relay_AtIndex_45)) == true )
 { return; }
-System.Array logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45;
 int index = 0;
-logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45 = this.Save_GUI_Objects;
-if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length) 
-{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); }
-System.Array.Copy(logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length); index += logic_uScriptAct_AccessListGameObject_GameObjectList_ArrayTemp_45.Length;
+if (this.logic_uScriptAct_AccessListGameObject_GameObjectList_45.Length != index + this.Save_GUI_Objects.Length) 
+{ System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index + this.Save_GUI_Objects.Length); }
+System.Array.Copy(this.Save_GUI_Objects, 0, (System.Array)this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, index, this.Save_GUI_Objects.Length); index += this.Save_GUI_Objects.Length;
 this.logic_uScriptAct_AccessListGameObject_Index_45 = this.local_46_System_Int32;
 this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_45.AtIndex( this.logic_uScriptAct_AccessListGameObject_GameObjectList_45, this.logic_uScriptAct_AccessListGameObject_Index_45, out this.logic_uScriptAct_AccessListGameObject_GameObj_45 );
 this.local_47_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_45;
