@@ -462,7 +462,7 @@ private void uScriptAct_AccessListString(System.Collections.Generic.List<System.
 ///<param name="ToLowerCase">Changes the string to lower case.</param>
 ///<param name="TrimWhitespace">Trims whitespace from the start and end of the string.</param>
 ///<param name="Target">The string to be changed.</param>
-private void uScriptAct_SetString(System.Boolean ToUpperCase, System.Boolean ToLowerCase, System.Boolean TrimWhitespace, System.String Target )
+private void uScriptAct_SetString(System.Boolean ToUpperCase, System.Boolean ToLowerCase, System.Boolean TrimWhitespace, ref System.String Target )
 {
    
    // If target is empty or null, exit early since there is nothing to change on it.
@@ -484,10 +484,10 @@ private void uScriptAct_SetString(System.Boolean ToUpperCase, System.Boolean ToL
       return;
    }
    
-   // Asking for upper and lower case together leaves the string unchanged and applies neither.
+   // Asking for upper and lower case together applies neither; a trim already made stands.
    if (ToUpperCase && ToLowerCase)
    {
-      // Unsure of correct operation--just return target unchanged.
+      // Unsure of correct operation--just return target with its case unchanged.
       return;
    }
    else if (ToUpperCase)
